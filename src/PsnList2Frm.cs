@@ -1,0 +1,220 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MS
+{
+    /// <summary>
+    /// Toolbar window; only the exit button has a Click handler, and the write and delete buttons
+    /// start disabled, so the rest do nothing when pressed.
+    /// </summary>
+    public class PsnList2Frm : Form
+    {
+
+        private System.ComponentModel.IContainer components;
+        internal System.Windows.Forms.Panel MdoTopPnl;
+        internal System.Windows.Forms.Button MdoUpdateBtn;
+        internal System.Windows.Forms.Button MdoListBtn;
+        internal System.Windows.Forms.Button MdoExitBtn;
+        internal System.Windows.Forms.Button MdoHelpBtn;
+        internal System.Windows.Forms.Button MdoPrintBtn;
+        internal System.Windows.Forms.Button MdoSetsBtn;
+        internal System.Windows.Forms.Button MdoSelectBtn;
+        internal System.Windows.Forms.Button MdoDeleteBtn;
+        internal System.Windows.Forms.Button MdoCancelBtn;
+        internal System.Windows.Forms.Button MdoInputBtn;
+        internal System.Windows.Forms.Button MdoWriteBtn;
+        internal System.Windows.Forms.Button MdoViewBtn;
+        public PsnList2Frm()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Wired to Load but empty; opening the window loads nothing.
+        /// </summary>
+        private void PsnList2Frm_Load(object sender, EventArgs e)
+        {
+
+        }
+
+        private void MdoExitBtn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                // A failure while closing is stored in the shared message field rather than
+                // rethrown, so the window may stay open with no visible error.
+                Com.GsErrMessage = ex.Message;
+            }
+
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // components stays null here because InitializeComponent never assigns it, so only
+            // base disposal runs.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PsnList2Frm));
+            this.MdoTopPnl = new System.Windows.Forms.Panel();
+            this.MdoUpdateBtn = new System.Windows.Forms.Button();
+            this.MdoListBtn = new System.Windows.Forms.Button();
+            this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.MdoHelpBtn = new System.Windows.Forms.Button();
+            this.MdoPrintBtn = new System.Windows.Forms.Button();
+            this.MdoSetsBtn = new System.Windows.Forms.Button();
+            this.MdoSelectBtn = new System.Windows.Forms.Button();
+            this.MdoDeleteBtn = new System.Windows.Forms.Button();
+            this.MdoCancelBtn = new System.Windows.Forms.Button();
+            this.MdoInputBtn = new System.Windows.Forms.Button();
+            this.MdoWriteBtn = new System.Windows.Forms.Button();
+            this.MdoViewBtn = new System.Windows.Forms.Button();
+            this.MdoTopPnl.SuspendLayout();
+            this.SuspendLayout();
+
+            this.MdoTopPnl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.MdoTopPnl.Controls.Add(this.MdoUpdateBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoListBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoExitBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoHelpBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoPrintBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoSetsBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoSelectBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoDeleteBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoCancelBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoInputBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoWriteBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoViewBtn);
+            this.MdoTopPnl.Location = new System.Drawing.Point(0, 0);
+            this.MdoTopPnl.Name = "MdoTopPnl";
+            this.MdoTopPnl.Size = new System.Drawing.Size(1278, 47);
+            this.MdoTopPnl.TabIndex = 0;
+
+            this.MdoUpdateBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoUpdateBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoUpdateBtn.Image")));
+            this.MdoUpdateBtn.Location = new System.Drawing.Point(513, 5);
+            this.MdoUpdateBtn.Name = "MdoUpdateBtn";
+            this.MdoUpdateBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoUpdateBtn.TabIndex = 1;
+            this.MdoUpdateBtn.UseVisualStyleBackColor = true;
+
+            this.MdoListBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoListBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoListBtn.Image")));
+            this.MdoListBtn.Location = new System.Drawing.Point(431, 5);
+            this.MdoListBtn.Name = "MdoListBtn";
+            this.MdoListBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoListBtn.TabIndex = 0;
+            this.MdoListBtn.UseVisualStyleBackColor = true;
+
+            this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoExitBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoExitBtn.Image")));
+            this.MdoExitBtn.Location = new System.Drawing.Point(1087, 5);
+            this.MdoExitBtn.Name = "MdoExitBtn";
+            this.MdoExitBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoExitBtn.TabIndex = 8;
+            this.MdoExitBtn.UseVisualStyleBackColor = true;
+            this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+
+            this.MdoHelpBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoHelpBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoHelpBtn.Image")));
+            this.MdoHelpBtn.Location = new System.Drawing.Point(1169, 5);
+            this.MdoHelpBtn.Name = "MdoHelpBtn";
+            this.MdoHelpBtn.Size = new System.Drawing.Size(87, 37);
+            this.MdoHelpBtn.TabIndex = 9;
+            this.MdoHelpBtn.UseVisualStyleBackColor = true;
+
+            this.MdoPrintBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoPrintBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoPrintBtn.Image")));
+            this.MdoPrintBtn.Location = new System.Drawing.Point(923, 5);
+            this.MdoPrintBtn.Name = "MdoPrintBtn";
+            this.MdoPrintBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoPrintBtn.TabIndex = 6;
+            this.MdoPrintBtn.UseVisualStyleBackColor = true;
+
+            this.MdoSetsBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoSetsBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoSetsBtn.Image")));
+            this.MdoSetsBtn.Location = new System.Drawing.Point(1005, 5);
+            this.MdoSetsBtn.Name = "MdoSetsBtn";
+            this.MdoSetsBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoSetsBtn.TabIndex = 7;
+            this.MdoSetsBtn.UseVisualStyleBackColor = true;
+
+            this.MdoSelectBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoSelectBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoSelectBtn.Image")));
+            this.MdoSelectBtn.Location = new System.Drawing.Point(841, 5);
+            this.MdoSelectBtn.Name = "MdoSelectBtn";
+            this.MdoSelectBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoSelectBtn.TabIndex = 5;
+            this.MdoSelectBtn.UseVisualStyleBackColor = true;
+
+            this.MdoDeleteBtn.Enabled = false;
+            this.MdoDeleteBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoDeleteBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoDeleteBtn.Image")));
+            this.MdoDeleteBtn.Location = new System.Drawing.Point(759, 5);
+            this.MdoDeleteBtn.Name = "MdoDeleteBtn";
+            this.MdoDeleteBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoDeleteBtn.TabIndex = 4;
+            this.MdoDeleteBtn.UseVisualStyleBackColor = true;
+
+            this.MdoCancelBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoCancelBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoCancelBtn.Image")));
+            this.MdoCancelBtn.Location = new System.Drawing.Point(677, 5);
+            this.MdoCancelBtn.Name = "MdoCancelBtn";
+            this.MdoCancelBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoCancelBtn.TabIndex = 3;
+            this.MdoCancelBtn.UseVisualStyleBackColor = true;
+
+            this.MdoInputBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoInputBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoInputBtn.Image")));
+            this.MdoInputBtn.Location = new System.Drawing.Point(595, 5);
+            this.MdoInputBtn.Name = "MdoInputBtn";
+            this.MdoInputBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoInputBtn.TabIndex = 2;
+            this.MdoInputBtn.UseVisualStyleBackColor = true;
+
+            this.MdoWriteBtn.Enabled = false;
+            this.MdoWriteBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoWriteBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoWriteBtn.Image")));
+            this.MdoWriteBtn.Location = new System.Drawing.Point(121, 5);
+            this.MdoWriteBtn.Name = "MdoWriteBtn";
+            this.MdoWriteBtn.Size = new System.Drawing.Size(113, 37);
+            this.MdoWriteBtn.TabIndex = 11;
+            this.MdoWriteBtn.UseVisualStyleBackColor = true;
+
+            this.MdoViewBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoViewBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoViewBtn.Image")));
+            this.MdoViewBtn.Location = new System.Drawing.Point(5, 5);
+            this.MdoViewBtn.Name = "MdoViewBtn";
+            this.MdoViewBtn.Size = new System.Drawing.Size(113, 37);
+            this.MdoViewBtn.TabIndex = 10;
+            this.MdoViewBtn.UseVisualStyleBackColor = true;
+
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.ClientSize = new System.Drawing.Size(1278, 942);
+
+            this.Controls.Add(this.MdoTopPnl);
+
+            this.Name = "PsnList2Frm";
+            this.Text = "사원 코드 등록 현황2";
+            this.Load += new System.EventHandler(this.PsnList2Frm_Load);
+            this.MdoTopPnl.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+    }
+}

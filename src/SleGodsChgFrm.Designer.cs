@@ -1,0 +1,140 @@
+namespace MS
+{
+   partial class SleGodsChgFrm
+   {
+      /// <summary>
+      /// 필수 디자이너 변수입니다.
+      /// </summary>
+      private System.ComponentModel.IContainer components = null;
+
+      /// <summary>
+      /// 사용 중인 모든 리소스를 정리합니다.
+      /// </summary>
+      /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
+      protected override void Dispose(bool disposing)
+      {
+         if (disposing && (components != null))
+         {
+            components.Dispose();
+         }
+         base.Dispose(disposing);
+      }
+
+      #region Windows Form 디자이너에서 생성한 코드
+
+      /// <summary>
+      /// 디자이너 지원에 필요한 메서드입니다. 
+      /// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
+      /// </summary>
+      private void InitializeComponent()
+      {
+         this.SetFocusBtn = new System.Windows.Forms.Button();
+         this.DateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+         this.MdoExitBtn = new System.Windows.Forms.Button();
+         this.MdoEnterBtn = new System.Windows.Forms.Button();
+         this.CdeNoNewBtn = new System.Windows.Forms.Button();
+         this.CdeNosTxt = new System.Windows.Forms.TextBox();
+         this.SuspendLayout();
+         // 
+         // SetFocusBtn
+         // 
+         this.SetFocusBtn.Location = new System.Drawing.Point(0, 0);
+         this.SetFocusBtn.Name = "SetFocusBtn";
+         this.SetFocusBtn.Size = new System.Drawing.Size(1, 1);
+         this.SetFocusBtn.TabIndex = 0;
+         this.SetFocusBtn.UseVisualStyleBackColor = true;
+         // 
+         // DateTimePicker1
+         // 
+         this.DateTimePicker1.CalendarMonthBackground = System.Drawing.Color.White;
+         this.DateTimePicker1.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+         this.DateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+         this.DateTimePicker1.Location = new System.Drawing.Point(286, 12);
+         this.DateTimePicker1.Name = "DateTimePicker1";
+         this.DateTimePicker1.Size = new System.Drawing.Size(147, 29);
+         this.DateTimePicker1.TabIndex = 143;
+         // 
+         // MdoExitBtn
+         // 
+         this.MdoExitBtn.BackColor = System.Drawing.Color.Silver;
+         this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+         this.MdoExitBtn.Location = new System.Drawing.Point(235, 11);
+         this.MdoExitBtn.Name = "MdoExitBtn";
+         this.MdoExitBtn.Size = new System.Drawing.Size(45, 29);
+         this.MdoExitBtn.TabIndex = 142;
+         this.MdoExitBtn.Text = "취소";
+         this.MdoExitBtn.UseVisualStyleBackColor = false;
+         this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+         this.MdoExitBtn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MdoExitBtn_KeyDown);
+         // 
+         // MdoEnterBtn
+         // 
+         this.MdoEnterBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+         this.MdoEnterBtn.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+         this.MdoEnterBtn.Location = new System.Drawing.Point(189, 11);
+         this.MdoEnterBtn.Name = "MdoEnterBtn";
+         this.MdoEnterBtn.Size = new System.Drawing.Size(45, 29);
+         this.MdoEnterBtn.TabIndex = 141;
+         this.MdoEnterBtn.Text = "확인";
+         this.MdoEnterBtn.UseVisualStyleBackColor = false;
+         this.MdoEnterBtn.Click += new System.EventHandler(this.MdoEnterBtn_Click);
+         this.MdoEnterBtn.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MdoEnterBtn_KeyDown);
+         // 
+         // CdeNoNewBtn
+         // 
+         this.CdeNoNewBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(128)))));
+         this.CdeNoNewBtn.Font = new System.Drawing.Font("굴림", 12.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+         this.CdeNoNewBtn.Location = new System.Drawing.Point(10, 10);
+         this.CdeNoNewBtn.Name = "CdeNoNewBtn";
+         this.CdeNoNewBtn.Size = new System.Drawing.Size(94, 30);
+         this.CdeNoNewBtn.TabIndex = 140;
+         this.CdeNoNewBtn.Text = "등록번호";
+         this.CdeNoNewBtn.UseVisualStyleBackColor = false;
+         // 
+         // CdeNosTxt
+         // 
+         this.CdeNosTxt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+         this.CdeNosTxt.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+         this.CdeNosTxt.Location = new System.Drawing.Point(108, 11);
+         this.CdeNosTxt.Name = "CdeNosTxt";
+         this.CdeNosTxt.Size = new System.Drawing.Size(76, 29);
+         this.CdeNosTxt.TabIndex = 139;
+         this.CdeNosTxt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+         this.CdeNosTxt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CdeNosTxt_KeyDown);
+         this.CdeNosTxt.Leave += new System.EventHandler(this.CdeNosTxt_Leave);
+         this.CdeNosTxt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.CdeNosTxt_KeyPress);
+         this.CdeNosTxt.Enter += new System.EventHandler(this.CdeNosTxt_Enter);
+         // 
+         // SleGodsChgFrm
+         // 
+         this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+         this.ClientSize = new System.Drawing.Size(443, 51);
+         this.Controls.Add(this.SetFocusBtn);
+         this.Controls.Add(this.DateTimePicker1);
+         this.Controls.Add(this.MdoExitBtn);
+         this.Controls.Add(this.MdoEnterBtn);
+         this.Controls.Add(this.CdeNoNewBtn);
+         this.Controls.Add(this.CdeNosTxt);
+         this.MaximizeBox = false;
+         this.Name = "SleGodsChgFrm";
+         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+         this.Text = "행사할인 등록번호 변경";
+         this.Load += new System.EventHandler(this.SleGodsChgFrm_Load);
+         this.Activated += new System.EventHandler(this.SleGodsChgFrm_Activated);
+         this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SleGodsChgFrm_FormClosed);
+         this.ResumeLayout(false);
+         this.PerformLayout();
+
+      }
+
+      #endregion
+
+      private System.Windows.Forms.Button SetFocusBtn;
+      internal System.Windows.Forms.DateTimePicker DateTimePicker1;
+      internal System.Windows.Forms.Button MdoExitBtn;
+      internal System.Windows.Forms.Button MdoEnterBtn;
+      internal System.Windows.Forms.Button CdeNoNewBtn;
+      private System.Windows.Forms.TextBox CdeNosTxt;
+   }
+}
