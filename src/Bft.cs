@@ -6,12 +6,6 @@ namespace MS
 	{
         public static int GiEngFontSelect;
         public static int GiHanFontSelect;
-        public static string[] GsHanCode = new string[2375];
-        public static string[] GsEngFont = new string[256];
-        public static string[] GsHanFont = new string[360];
-        public static int[] GiHfont = new int[33];
-        public static int[] GiHPfont = new int[385];
-        public static string[] GsBinStr4 = new string[16];
 
         public static void gtReadBarcodeFont()
         {

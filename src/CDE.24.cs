@@ -4,15 +4,6 @@ namespace MS
 {
 	internal partial class Cde
 	{
-		/// <summary>
-		/// Doubles every single quote so a value stays inside its SQL literal, for example O'Neil
-		/// becomes O''Neil. A null comes back as null, and C# string concatenation treats it as
-		/// empty, so the caller's surrounding quotes still produce ''.
-		/// </summary>
-		static string gsSqlQuote(string sValue)
-		{
-			return sValue == null ? sValue : sValue.Replace("'", "''");
-		}
 
 
 		#region BfsCode  table sql구문(읽기/쓰기) 

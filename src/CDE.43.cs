@@ -8,14 +8,6 @@ namespace MS
 {
     partial class Cde
     {
-        //SlcCode
-        private static string fSqlText(string sValue)
-        {
-            // Quotes are doubled so a value such as O'Neil ends up as 'O''Neil' inside the
-            // literal. A null input comes back as null, and C# string concatenation turns that
-            // into an empty literal ''.
-            return sValue == null ? sValue : sValue.Replace("'", "''");
-        }
         /// <summary>
         /// Builds the JgoSave insert from the current JgoSaveWrite values. Text fields are wrapped
         /// in quotes and passed through fSqlText. Numeric fields are appended bare through their

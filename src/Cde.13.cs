@@ -4,10 +4,6 @@ namespace MS
 {
     internal partial class Cde
     {
-        private static string fSqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         public static string gsTelCodeInsert()
         {

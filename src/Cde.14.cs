@@ -9,13 +9,6 @@ namespace MS
 		
 		//==============================================================================
 		
-		private static string gsSqlQuote(string sValue)
-		{
-			// Doubles every single quote so the text stays inside one SQL string literal, for
-			// example it's becomes it''s. A null value becomes an empty literal. Every text column
-			// in the builders below passes through here, and numbers are added without quotes.
-			return sValue == null ? "" : sValue.Replace("'", "''");
-		}
 		//==============================================================================
 		
 		public static void gtExtCode_Clear(int iSel)

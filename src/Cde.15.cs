@@ -15,16 +15,6 @@ using System.Data.SqlClient;
 			// CdeCode																			// 공통코드																																	
 			//
 
-			static string gsSqlQuote(string sValue) 
-				{
-				// A null value yields an empty string, so the caller's surrounding quotes produce
-				// an empty SQL literal '' rather than failing.
-				if (sValue == null) return "";
-				// Doubling each single quote keeps a value such as O'Neil inside its literal: it
-				// becomes 'O''Neil'. Only string columns pass through here; numeric fields are
-				// appended as they are.
-				return sValue.Replace("'", "''");
-				}
 			
 			/// <summary>
 			/// Builds a DELETE for one CdeCode row keyed by both CdeIDX and CdeNo from

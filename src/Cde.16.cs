@@ -10,15 +10,6 @@ namespace MS
     //Cde_MejgInfo
     partial class Cde
     {
-        /// <summary>
-        /// Doubles each single quote so a value can sit inside a quoted SQL literal, e.g. O'Neil
-        /// becomes O''Neil. A null comes back as null, and concatenation turns it into nothing, so
-        /// the statement gets an empty quoted value ''.
-        /// </summary>
-        private static string gsSqlText(string sValue)
-        {
-            return sValue == null ? null : sValue.Replace("'", "''");
-        }
 
         /// <summary>
         /// Copies the current row of the recordset into GdsMejgRead. The caller must position the

@@ -15,17 +15,6 @@ namespace MS
 	//------------------------------------------------------------------------------
 	partial class Cde 
 	{
-		/// <summary>
-		/// Doubles every single quote so the value can sit inside a '...' SQL literal, so O'Neil
-		/// becomes O''Neil. A null value becomes an empty literal ''. Only the text columns go
-		/// through here; numeric values are concatenated without quotes.
-		/// </summary>
-		private static string gsSqlQuote(string sValue)
-		{
-			// Returns an empty string rather than null, so the surrounding quotes still close and
-			// the statement stays well formed.
-			return sValue == null ? "" : sValue.Replace("'", "''");
-		}
 
 	//--------------------------------------------
 	//   제품별 거래처 납품단가 기록

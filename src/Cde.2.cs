@@ -5,23 +5,6 @@ namespace MS
 {
     partial class Cde
     {
-        /// <summary>
-        /// Doubles every single quote so the value can sit inside a single-quoted SQL literal
-        /// without ending it early. For example, O'Neil becomes O''Neil, and the database stores it
-        /// back as O'Neil. Every text value in the statements below goes through this helper, and
-        /// numeric values do not.
-        /// </summary>
-        private static string fsSqlText (string sValue)
-        {
-            // A null value comes back as null, not as an empty string. The builders join it with
-            // the + operator, and in C# that turns null into nothing. The column is then written
-            // as '' (an empty string), never as SQL NULL.
-            if (sValue == null)
-            {
-                return sValue;
-            }
-            return sValue.Replace("'", "''");
-        }
 
 //////////////////// [ com_CdeComCode ] **********************************************************
         public static string gsComCodeInsert ()

@@ -117,13 +117,6 @@ namespace MS
         //--==============================================--
         //--==============================================--
 
-        private static string fSqlQuote(string sValue)
-        {
-            // Doubling each apostrophe lets a value sit inside a '...' literal without ending it
-            // early, so O'Neil becomes O''Neil. A null value comes back as an empty string, so the
-            // column is written as '' and never as NULL.
-            return sValue == null ? "" : sValue.Replace("'", "''");
-        }
 
         /// <summary>
         /// Builds one INSERT for CstCode from whatever CstCodeWrite holds right now, so the caller

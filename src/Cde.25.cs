@@ -6,16 +6,6 @@ namespace MS
 
 	internal partial class Cde
 	{
-		/// <summary>
-		/// Doubles every single quote so the text can sit inside a quoted SQL literal; for example,
-		/// O'Neil becomes O''Neil. A null stays null, and concatenating null into the statement
-		/// adds nothing, so a null field is written as the empty literal ''. Every string value in
-		/// the builders below passes through here; numbers are appended directly without quotes.
-		/// </summary>
-		private static string gsSqlText(string sText)
-		{
-			return sText == null ? null : sText.Replace("'", "''");
-		}
 
 		/// <summary>
 		/// Builds an INSERT for one Manage row from the current ManageWrite values. The column list

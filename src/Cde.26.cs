@@ -16,25 +16,10 @@ namespace MS
         /// </summary>
         public static TDatLogs DatLogsWrite;
 
-        /// <summary>
-        /// Shared by every statement builder below, so each call overwrites it. Use the returned
-        /// string, not this field, because the next builder call replaces it.
-        /// </summary>
-        static string fStrSQL;
 
         //********************************************************************
         // Method
 
-        /// <summary>
-        /// Doubles single quotes so a text value stays inside its SQL literal
-        /// </summary>
-        static string fSqlText(string sValue)
-        {
-            // Doubling keeps an embedded quote from ending the literal early: O'Brien becomes
-            // O''Brien. A null input comes back as null, and C# concatenation treats null as
-            // empty, so the statement gets ''.
-            return sValue == null ? sValue : sValue.Replace("'", "''");
-        }
 
         /// <summary>
         /// Clears the DataLogs records (0 = both, 1 = read, 2 = write)

@@ -12,15 +12,6 @@ namespace MS
 {
     internal partial class Cde
     {
-		/// <summary>
-		/// Doubles every single quote so the value can sit inside a quoted SQL literal, and turns
-		/// null into an empty literal instead of failing. For example, it's becomes it''s, which
-		/// the database reads back as it's.
-		/// </summary>
-		static string fSqlStr(string sValue)
-		{
-			return sValue == null ? "" : sValue.Replace("'", "''");
-		}
 		
 		public static string gsCrnCodeUpdate()
 		{

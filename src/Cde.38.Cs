@@ -10,12 +10,6 @@ namespace MS
     partial class Cde
 {
 
-     private static string fSqlText(string sValue)
-     {
-
-         return sValue == null ? null : sValue.Replace("'", "''");
-
-     }
 
      public static void gtDwkListRget(ref ADODB.Recordset fAdoRst)
      {

@@ -9,18 +9,6 @@ namespace MS
     partial class Cde
     {
         //
-        private static string fSqlQuote(string sValue)
-        {
-            // Doubling each single quote is what keeps a text value inside its SQL literal, for
-            // example O'Brien becomes O''Brien. A null input comes back as null, and string
-            // concatenation turns that into an empty literal '' in the statement, so a null text
-            // field is stored as an empty string and never as SQL NULL. Every text value placed
-            // between quotes in this class goes through this helper. Any new text column must use
-            // it too, or one apostrophe in user input will end the literal early and break the
-            // statement.
-            return sValue == null ? null : sValue.Replace("'", "''");
-        }
-        //
         public static string gsEquRepairInsert()
         {
             // The column list and the Values list are matched only by position. A column added,

@@ -13,14 +13,6 @@ namespace MS
 {
     partial class Cde
     {
-        // SQL 문자열 값의 작은따옴표 처리
-        static string fSqlText(string sValue)
-        {
-            // A null value becomes an empty string, and each single quote is doubled so the value
-            // stays inside its quoted SQL literal. For example, O'Neil becomes O''Neil, and null
-            // becomes nothing between the quotes.
-            return sValue == null ? "" : sValue.Replace("'", "''");
-        }
 
         /// <summary>
         /// Builds the insert text for one MdoProgram row from the values held in MdoProgWrite.

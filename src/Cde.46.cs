@@ -210,14 +210,6 @@ namespace MS
         public static decimal GcSleNewNo6;
         public static decimal GcSlhNewNo6;
         //-------------------------------------------------
-        private static string fsSqlText(string sText)
-        {
-            // Doubles each single quote so the text can sit inside a quoted SQL literal: O'Neil
-            // becomes O''Neil. A null string is written as an empty literal '' rather than SQL
-            // NULL, so callers cannot store NULL through this helper.
-            return sText == null ? "" : sText.Replace("'", "''");
-        }
-        //-------------------------------------------------
         public static void gtSlhGods_Clear(int iSel) //0,1,2
         {
             if (iSel == 0 || iSel == 1)

@@ -102,10 +102,6 @@ namespace MS
             return;
         }
 
-        private static string gsSqlText(string fValue)
-        {
-            return fValue == null ? fValue : fValue.Replace("'", "''");
-        }
 
         public static string gsPsnCodeInsert()
         {

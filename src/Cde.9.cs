@@ -5,10 +5,6 @@ namespace MS
     // 거래처 정보
     partial class Cde
     {
-        private static string gsSqlText(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
 
         public static string gsTrsCodeInsert()
         {

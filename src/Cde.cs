@@ -67,13 +67,7 @@ namespace MS
         public static TMdoMenu MdoMenuRead;
         public static TKjeCode KjeCodeRead; // 결재코드
         public static TColSize ColSizeRead;
-        public static TDatLogs DatLogsRead;
-        public static TMmoCode MmoCodeRead;
-        public static TMmoList MmoListRead;
-        public static TJikChul JikChulRead;
-        public static TCrnCode CrnCodeRead;
         public static TCrnWnjg CrnWnjgRead;
-        public static TCboCode CboCodeRead;
         public static TDwkList DwkListRead;
         public static TEquRepair EquRepairRead;
         public static TTwkList TwkListRead;
@@ -153,9 +147,6 @@ namespace MS
         public static TMdoMenu MdoMenuWrite;
         public static TKjeCode KjeCodeWrite; // 결재코드
         public static TColSize ColSizeWrite;
-        public static TDatLogs DatLogsWrite;
-        public static TMmoCode MmoCodeWrite;
-        public static TMmoList MmoListWrite;
         public static TJikChul JikChulWrite;
         public static TCrnCode CrnCodeWrite;
         public static TCrnWnjg CrnWnjgWrite;
@@ -188,13 +179,6 @@ namespace MS
         // 주의 문장별 Space 삽입하기
         //---------------------------------------------
 
-        // SQL 문자열 값의 따옴표 처리
-        private static string gsSqlQuote(string sValue)
-        {
-            // Doubling each single quote keeps a value inside its SQL string literal, so O'Neil
-            // becomes O''Neil. A null value becomes an empty literal rather than the text "null".
-            return sValue == null ? "" : sValue.Replace("'", "''");
-        }
 
         //* -------------------------------------------
         //* 테이블 초기화

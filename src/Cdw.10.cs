@@ -6,7 +6,7 @@ namespace MS
     /// <summary>
     /// 이 	클래스는 모든 업데이트에 사용
     /// </summary>
-    class Cdw
+    partial class Cdw
     {
         /// <summary>
         /// This one SQL buffer is shared by every method here, including the count helpers, and

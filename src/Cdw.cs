@@ -11,7 +11,6 @@ namespace MS
     {
         #region Modules/Declare
 
-        private static string fStrSQL;
         #endregion
 
         #region 컴로그-ComLogs

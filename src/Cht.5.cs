@@ -474,17 +474,6 @@ namespace MS
             // overwrite it. Callers should keep the returned string rather than read the field.
             return fStrSQL;
         }
-        //============================================================
-        // 문자열 값의 따옴표 처리
-        //============================================================
-        private static string fsSqlText(string sValue)
-        {
-            // Single quotes are doubled so the value stays inside its quoted SQL literal. For
-            // example, O'Neil becomes O''Neil. A null value becomes an empty string, so the
-            // statement always gets a pair of quotes with something valid between them. Only
-            // quotes are handled here, and only the text columns are passed through this method.
-            return sValue == null ? "" : sValue.Replace("'", "''");
-        }
         #endregion
     }
 }

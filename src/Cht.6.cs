@@ -5,15 +5,6 @@ namespace MS
 {
     internal partial class Cht
     {
-        /// <summary>
-        /// Makes a value safe to place inside a single-quoted SQL literal by doubling each quote,
-        /// so O'Neil becomes O''Neil. Null becomes an empty string, so the literal is written as ''
-        /// instead of failing.
-        /// </summary>
-        private static string fsSqlText(string sValue)
-        {
-            return sValue == null ? "" : sValue.Replace("'", "''");
-        }
 
 
         /// <summary>

@@ -34,13 +34,6 @@ namespace MS
         static String fStrSQL;
         static String fsYyMm;
 
-        // SQL 문자열 값(작은따옴표 처리)
-        static String fsSqlStr(String sValue)
-        {
-            // Only single quotes are doubled. A null value becomes an empty literal instead of
-            // throwing.
-            return (sValue ?? "").Replace("'", "''");
-        }
 
         // 상품기초(Read)
         public static int giGdsMastRead(int IDX, String sDate, decimal cGdsKey)

@@ -4,7 +4,6 @@ namespace MS
   using System.Drawing;
   using System.ComponentModel;
   using System.Windows.Forms;
-  using Cde = MS.CommonDefine;
 
   public partial class GdsSelectFrm : System.Windows.Forms.Form
   {
@@ -942,8 +941,6 @@ namespace MS
     /// </summary>
     private int fiMdoHelpExecute = 0;
     private string fStrSQL = "";
-    private Cde.TGdsCode WrkGdsCode = null;
-    private Cde.TGdsCodeEx WrkGdsCodeEx = null;
     /// <summary>
     /// These are the parts of the start (St) and end (Ed) product codes. The product lookup sets
     /// the end equal to the start.

@@ -2,62 +2,8 @@ namespace MS
 {
 	partial class GdsSelectFrm
 	{
-		internal System.Windows.Forms.CheckBox GdsBankIsntChk;
-		internal System.Windows.Forms.CheckBox GdsBankIsChk;
-		internal System.Windows.Forms.CheckBox GdsManageIsntChk;
-		internal System.Windows.Forms.CheckBox GdsManageIsChk;
-		internal System.Windows.Forms.CheckBox GdsLocateIsntChk;
-		internal System.Windows.Forms.CheckBox GdsLocateIsChk;
-		internal System.Windows.Forms.CheckBox GdsJejoIsntChk;
-		internal System.Windows.Forms.CheckBox GdsJejoIsChk;
-		internal System.Windows.Forms.CheckBox GdsBmn3IsntChk;
-		internal System.Windows.Forms.CheckBox GdsBmn3IsChk;
-		internal System.Windows.Forms.CheckBox GdsBmn2IsntChk;
-		internal System.Windows.Forms.CheckBox GdsBmn2IsChk;
-		internal System.Windows.Forms.CheckBox GdsBmn1IsntChk;
-		internal System.Windows.Forms.CheckBox GdsBmn1IsChk;
-		internal System.Windows.Forms.CheckBox GdsMeipIsntChk;
-		internal System.Windows.Forms.CheckBox GdsMeipIsChk;
-		private System.Windows.Forms.TextBox GdsManageName2Txt;
-		private System.Windows.Forms.TextBox GdsManageName1Txt;
-		private System.Windows.Forms.TextBox GdsLocateName2Txt;
-		private System.Windows.Forms.TextBox GdsLocateName1Txt;
-		private System.Windows.Forms.TextBox GdsBankNameTxt;
-		private System.Windows.Forms.TextBox GdsBankNoTxt;
-		private System.Windows.Forms.TextBox GdsManageNo2Txt;
-		private System.Windows.Forms.TextBox GdsManageNo1Txt;
-		private System.Windows.Forms.TextBox GdsManageName0Txt;
-		private System.Windows.Forms.TextBox GdsManageNo0Txt;
-		private System.Windows.Forms.TextBox GdsLocateNo2Txt;
-		private System.Windows.Forms.TextBox GdsLocateNo1Txt;
-		private System.Windows.Forms.TextBox GdsLocateName0Txt;
-		private System.Windows.Forms.TextBox GdsLocateNo0Txt;
-		private System.Windows.Forms.TextBox GdsJejoNameTxt;
-		private System.Windows.Forms.TextBox GdsJejoNoTxt;
-		private System.Windows.Forms.TextBox GdsBmn3Name2Txt;
-		private System.Windows.Forms.TextBox GdsBmn3Name1Txt;
-		private System.Windows.Forms.TextBox GdsBmn3No2Txt;
-		private System.Windows.Forms.TextBox GdsBmn3No1Txt;
-		private System.Windows.Forms.TextBox GdsBmn3Name0Txt;
-		private System.Windows.Forms.TextBox GdsBmn3No0Txt;
-		private System.Windows.Forms.TextBox GdsBmn2Name2Txt;
-		private System.Windows.Forms.TextBox GdsBmn2Name1Txt;
-		private System.Windows.Forms.TextBox GdsBmn2No2Txt;
-		private System.Windows.Forms.TextBox GdsBmn2No1Txt;
-		private System.Windows.Forms.TextBox GdsBmn2Name0Txt;
-		private System.Windows.Forms.TextBox GdsBmn2No0Txt;
-		private System.Windows.Forms.TextBox GdsBmn1Name2Txt;
-		private System.Windows.Forms.TextBox GdsBmn1Name1Txt;
-		private System.Windows.Forms.TextBox GdsBmn1No2Txt;
-		private System.Windows.Forms.TextBox GdsBmn1No1Txt;
-		private System.Windows.Forms.TextBox GdsBmn1Name0Txt;
-		private System.Windows.Forms.TextBox GdsBmn1No0Txt;
-		private System.Windows.Forms.TextBox GdsMeipNameTxt;
-		private System.Windows.Forms.TextBox GdsMeipNoTxt;
 		private Cde.TGdsCode WrkGdsCode;
 		private Cde.TGdsCodeEx WrkGdsCodeEx;
-		private decimal fcVal;
-		private string fsSeek;
 
 		/// <summary>
 		/// 銀行番号_

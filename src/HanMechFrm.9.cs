@@ -7,40 +7,11 @@ using AxFPSpread;
 
 namespace MS
 {
-    public class HanMechFrm : Form
+    public partial class HanMechFrm : Form
     {
-        private AxvaSpread vaSpread1;
 
-        private int fiInit_MjMech;
-        private string fsChtDate;
 
-        private int fiSaleSel;
-        private string fsSaleStDt;
-        private string fsSaleEdSt;
-        private Decimal fcSalega;
 
-        private Decimal fcHscSu;
-        private Decimal fcHscDanga;
-        private Decimal fcHscHab;
-        private Decimal fcHscBoxSu;
-        private Decimal fcHscBox;
-        private Decimal fcHscEa;
-        private Decimal fcHscWChaek;
-        private int fiHscWChaekChk;
-        private Decimal fcHscPChaek;
-        private int fiHscPChaekChk;
-        private Decimal fcHscPanme;
-        private Decimal fcHscPIik;
-        private Decimal fcHscPDanga;
-        private Decimal fcHscWonga;
-        private Decimal fcHscWIIk;
-        private Decimal fcHscWDanga;
-        private Decimal fcHscGDanga;
-        private Decimal fcHscTax;
-        private Decimal fcHscGum;
-        private Decimal fcHscBuga;
-        private Decimal fcHscNtx;
-        private Decimal fcHscZtx;
 
         /// <summary>
         /// Writes one grid row from the current recordset record and the fcHsc* totals. The Spread

@@ -11,7 +11,6 @@ namespace MS
 {
     public partial class HanMeipEditFrm : Form
     {
-        private TextBox GdsSuTxt;
 
         private void GdsEaTxt_Leave(object sender, EventArgs e)
         {

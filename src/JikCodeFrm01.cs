@@ -11,10 +11,6 @@ namespace MS
 	public partial class JikCodeFrm : Form
 	{
         int fiPsnNos = 1;                                       //인원번호
-        public JikCodeFrm()
-		{
-			InitializeComponent();
-		}
 
         private void JikCodeFrm_Load(object sender, EventArgs e)
 		{

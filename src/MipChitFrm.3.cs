@@ -7,69 +7,8 @@ namespace MS
 	
 	public partial class MipChitFrm : System.Windows.Forms.Form 
 	{
-		private Cht.TMipChit WrkMipChit;
-		private Cht.TMipChitEx WrkMipChitEx;
 		
-		private System.Windows.Forms.TextBox ChtBankTxt;
-		private System.Windows.Forms.TextBox ChtMoneyTxt;
-		private System.Windows.Forms.TextBox ChtNMisu2Txt;
-		internal System.Windows.Forms.CheckBox ChtMnyChk;
-		internal System.Windows.Forms.CheckBox ChtTaxChk;
-		private System.Windows.Forms.TextBox ChtCardTxt;
-		private System.Windows.Forms.TextBox ChtYMisu2Txt;
-		private System.Windows.Forms.TextBox ChtNMisuTxt;
-		private System.Windows.Forms.TextBox ChtYMisuTxt;
-		internal System.Windows.Forms.Label ChtIDTxt;
-		private System.Windows.Forms.TextBox ChtTimeTxt;
-		private System.Windows.Forms.TextBox ChtDateTxt;
-		private System.Windows.Forms.TextBox ChtPasonTxt;
-		private System.Windows.Forms.TextBox ChtBanpumTxt;
-		private System.Windows.Forms.TextBox ChtIrt2Txt;
-		private System.Windows.Forms.TextBox ChtIrt1Txt;
-		private System.Windows.Forms.TextBox ChtIikTxt;
-		private System.Windows.Forms.TextBox ChtHabBugaTxt;
-		private System.Windows.Forms.TextBox ChtHabGumTxt;
-		private System.Windows.Forms.TextBox ChtZtxTxt;
-		private System.Windows.Forms.TextBox ChtNtxTxt;
-		private System.Windows.Forms.TextBox ChtBugaTxt;
-		private System.Windows.Forms.TextBox ChtGumTxt;
-		private System.Windows.Forms.TextBox ChtMijiTxt;
-		private System.Windows.Forms.Button ChtGoto01Btn;
-		private System.Windows.Forms.TextBox ChtBnkNameTxt;
-		private System.Windows.Forms.TextBox ChtBnkTxt;
-		private System.Windows.Forms.TextBox ChtTrsNameTxt;
-		private System.Windows.Forms.TextBox ChtTrsTxt;
-		private System.Windows.Forms.TextBox ChtPsnNameTxt;
-		private System.Windows.Forms.TextBox ChtPsnTxt;
-		private System.Windows.Forms.Button ChtGoto02Btn;
-		private System.Windows.Forms.Button ChtGoto03Btn;
-		private System.Windows.Forms.TextBox ChtBigo1Txt;
-		private System.Windows.Forms.TextBox ChtTaxTxt;
-		private System.Windows.Forms.TextBox ChtHabTxt;
-		private System.Windows.Forms.TextBox ChtJikupTxt;
-		private System.Windows.Forms.TextBox ChtBigo2Txt;
-		private System.Windows.Forms.TextBox ChtDcTxt;
-		private System.Windows.Forms.TextBox ChtTrsPsnTxt;
-		private System.Windows.Forms.Button ChtGoto14Btn;
-		private System.Windows.Forms.Button ChtGoto13Btn;
-		private System.Windows.Forms.Button ChtGoto11Btn;
-		private System.Windows.Forms.Button ChtGoto10Btn;
-		private System.Windows.Forms.Button ChtGoto09Btn;
-		private System.Windows.Forms.Button ChtGoto08Btn;
-		private System.Windows.Forms.Button ChtGoto07Btn;
-		private System.Windows.Forms.Button ChtGoto06Btn;
-		private System.Windows.Forms.Button ChtGoto05Btn;
-		private System.Windows.Forms.Button ChtGoto04Btn;
-		private System.Windows.Forms.Button ChtGoto12Btn;
-		internal System.Windows.Forms.Label TrsWnjgLbl;
-		private System.Windows.Forms.TextBox ChtGbn1Txt;
-		private System.Windows.Forms.TextBox ChtGbn0Txt;
-		private System.Windows.Forms.TextBox ChtNosTxt;
-		private AxFPSpread.AxvaSpread vaSpread1;
 		
-		private Cht.TMipGods[] WrkMipGods;
-		private Cht.TMipGodsEx[] WrkMipGodsEx;
-		private int fiChtNos;
 
 		/// <summary>
 		/// Shows a loaded voucher: header fields first, then the goods grid, then the totals and

@@ -16,10 +16,6 @@ namespace MS
         /// </summary>
         private decimal[] fcSizeCol = new decimal[201];
         private decimal[] fcSizeCol2 = new decimal[201];
-        public MipWnjgFrm()
-        {
-            InitializeComponent();
-        }
         private void MipWnjgFrm_Load(object sender, EventArgs e)
         {
             MdoBottom2Lbl.Text = this.Name;

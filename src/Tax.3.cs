@@ -130,11 +130,6 @@ namespace MS
 			TaxStaVRead.GiTxvSss5 = Str.giGetNullValue(fAdoRst.Fields["TxvSss5"].Value.ToString());
 		}
 
-		// 문자열 값의 작은따옴표를 이스케이프한다
-		private static string fsSqlText(string fsValue)
-		{
-			return fsValue == null ? null : fsValue.Replace("'", "''");
-		}
 
 		//==============================
 		// [INSERT]구문 쓰기변수 설정

@@ -1,6 +1,6 @@
 namespace MS
 {
-    class Tax
+    partial class Tax
     {
         /// <summary>
         /// Shared goods-name and per-side values kept outside the records. The read and write
@@ -178,60 +178,10 @@ namespace MS
             public int GiTxvSss4;
             public int GiTxvSss5;
         }
-        /// <summary>
-        /// The Read records are only read here and the Write records only written, so data reaches
-        /// a Read record only if some caller copies it there.
-        /// </summary>
-        static public TTaxPrnt TaxStatRead;
-        static public TTaxPrnt TaxPrntRead;
 
-        static public TTaxPrnt TaxStatWrite;
-        static public TTaxPrnt TaxPrntWrite;
-        static public int GiTaxReadIDX;
-        static public int GiTaxReadSet;
-        static public int GiTaxReadComp;
-        static public string GsTaxReadDate;
-        static public int GiTaxReadIO;
-        static public decimal GcTaxReadTrsKey;
-        static public int GiTaxReadSeq;
 
-        static public int GiTaxReadTax;
-        static public int GiTaxReadDay;
-        static public decimal GcTaxReadHab;
-        static public decimal GcTaxReadGum;
-        static public decimal GcTaxReadBuga;
-        static public string GsTaxReadGName;
-        static public string GsTaxReadPBigo;
-        static public string GsTaxReadBigo;
-        static public int GiTaxReadYong;
-        static public int GiTaxReadHtx;
-        static public int GiTaxReadPrt;
-        static public int GiTaxReadChk;
 
-        /// <summary>
-        /// Inputs for the write routine. Set, IO and Tax select the destination, and the remaining
-        /// fields supply the values copied into it.
-        /// </summary>
-        static public int GiTaxWriteIDX;
-        static public int GiTaxWriteSet;
-        static public int GiTaxWriteComp;
-        static public string GsTaxWriteDate;
-        static public int GiTaxWriteIO;
-        static public decimal GcTaxWriteTrsKey;
-        static public int GiTaxWriteSeq;
 
-        static public int GiTaxWriteTax;
-        static public int GiTaxWriteDay;
-        static public decimal GcTaxWriteHab;
-        static public decimal GcTaxWriteGum;
-        static public decimal GcTaxWriteBuga;
-        static public string GsTaxWriteGName;
-        static public string GsTaxWritePBigo;
-        static public string GsTaxWriteBigo;
-        static public int GiTaxWriteYong;
-        static public int GiTaxWriteHtx;
-        static public int GiTaxWritePrt;
-        static public int GiTaxWriteChk;
 
         static private void ftTaxReadData_Gets()
         {

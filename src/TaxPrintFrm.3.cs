@@ -12,7 +12,6 @@ namespace MS
 {
 	public partial class TaxPrintFrm : System.Windows.Forms.Form
 	{
-		internal System.Windows.Forms.DateTimePicker DateTimePicker2;
 
 		private void HtxLoadBtn_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{

@@ -5,15 +5,7 @@ namespace MS
 {
 	public partial class TaxTotl2Frm : Form
 	{
-		private decimal fcSttMiHab, fcSttMiGum, fcSttMiBuga, fcSttMiTax, fcSttMiNtx, fcSttMiZtx;
-		private decimal fcSttMcHab, fcSttMcGum, fcSttMcBuga, fcSttMcTax, fcSttMcNtx, fcSttMcZtx;
-		private decimal fcStmMiHab, fcStmMiGum, fcStmMiBuga, fcStmMiTax, fcStmMiNtx, fcStmMiZtx;
-		private decimal fcStmMcHab, fcStmMcGum, fcStmMcBuga, fcStmMcTax, fcStmMcNtx, fcStmMcZtx;
 
-		private int fiSeq, fiStat, fiSaupChk, fiJuminChk;
-		private string fsSaup, fsJumin;
-		private decimal fcTaxMiHab, fcTaxMiGum, fcTaxMiBuga, fcTaxMiTax, fcTaxMiNtx, fcTaxMiZtx;
-		private decimal fcTaxMcHab, fcTaxMcGum, fcTaxMcBuga, fcTaxMcTax, fcTaxMcNtx, fcTaxMcZtx;
 
 		/// <summary>
 		/// Totals only rows whose column 1 is nonzero and whose columns 10 and 11 are both zero,

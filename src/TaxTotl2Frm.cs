@@ -165,7 +165,6 @@ namespace MS
 		private int[] fiTotYear = new int[121];
 		private int[] fiTotMon = new int[121];
 
-        private System.ComponentModel.IContainer components; // Required designer variable.
         internal System.Windows.Forms.Button MdoSelectNotBtn;
         internal System.Windows.Forms.Button MdoSelectAllBtn;
         internal System.Windows.Forms.Button MdoSelectOneBtn;

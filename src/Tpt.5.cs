@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace MS
 {
-    class Tpt
+    partial class Tpt
     {
         /// <summary>
         /// Grand totals are static so they carry across page calls. They are reset only when page 1

@@ -7,36 +7,8 @@ namespace MS
 	/// Prints one page of the daily card and cash-receipt report. Totals and the grid cursor live
 	/// in static fields, so they carry over from one page to the next.
 	/// </summary>
-	internal class Tpt
+	internal partial class Tpt
 	{
-        //------------------------------
-        static decimal fcTotTax;
-        /// <summary>
-        /// Grand totals. They add up only the "월계" rows, and page 1 resets them.
-        /// </summary>
-        static decimal fcTotGum;
-        static decimal fcTotBuga;
-        static decimal fcTotNtx;
-        static decimal fcTotZtx;
-        static decimal fcTotCardMBill;
-        static decimal fcTotCard;
-        static decimal fcTotMBill;
-        static decimal fcHab;
-        static decimal fcTax;
-        static decimal fcGum;
-        static decimal fcBuga;
-        static decimal fcNtx;
-        static decimal fcZtx;
-        //------------------------------
-        static int fiYear;
-        static int fiMon;
-        static int fiDay;
-        static string fsYoil;
-        static decimal fcCardMBill;
-        static decimal fcCard;
-        static decimal fcMBill;
-        //------------------------------
-        static string fsPrt;
         //------------------------------------------------------------------------
 
         public static bool gbPrintExecute_TaxCibo04(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)

@@ -10,39 +10,13 @@ namespace MS
     /// Prints one page of the purchase/sales issuance summary per call, keeping running state in
     /// static fields so totals and the list position carry across pages of the same print job.
     /// </summary>
-    internal class Tpt
+    internal partial class Tpt
     {
-        static decimal fcTotHab;
-        static int fiTotTaxCnt;
-        static decimal fcTotTax;
-        static decimal fcTotGum;
-        static decimal fcTotBuga;
-        static int fiTotNtxCnt;
-        static decimal fcTotNtx;
-        static int fiTotZtxCnt;
-        static decimal fcTotZtx;
         static decimal fcTotCardMBill;
         static decimal fcTotCard;
         static decimal fcTotMBill;
-        static int foTrsNo;
-        static string fsTrsName;
-        static string fsTrsPsn;
-        static string fsTrsSaupNo;
-        static string fsTrsSaupNo2;
         static string fsTrsSel;
-        static int fiTrsIdx;
-        static string fsTrsUpTae;
-        static string fsTrsJongMok;
         static string S1;
-        static decimal fcHab;
-        static int fiTaxCnt;
-        static decimal fcTax;
-        static decimal fcGum;
-        static decimal fcBuga;
-        static int fiNtxCnt;
-        static decimal fcNtx;
-        static int fiZtxCnt;
-        static decimal fcZtx;
         static int fiTaxSeq;
         static int fiTaxDay;
         static int fiNtxDay;
@@ -61,7 +35,6 @@ namespace MS
         static decimal fcCard;
         static decimal fcMBill;
         static System.Drawing.Color fcnColor;
-        static string fsPrt;
 
         /// <summary>
         /// Returns true when more pages follow. It is false when the list ran out on this page, and

@@ -37,81 +37,39 @@ namespace MS
 			}
 		}
 
-		//Windows Form 디자이너에 필요합니다.
-        private System.ComponentModel.IContainer components;
 
         //Windows Form Designer를 사용하여 수정할 수 있습니다.  
         //코드 편집기를 사용하여 수정하지 마세요.
         [System.Diagnostics.DebuggerStepThrough()]
-		private void InitializeComponent()
+		private void InitializeComponentPart5()
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TrsCodeFrm));
-			this.vaSpread3 = new AxFPSpreadADO.AxfpSpread();
-			InitCol3Btn = new System.Windows.Forms.Button();
 			InitCol3Btn.Click += new System.EventHandler(this.InitCol3Btn_Click);
-			Label72 = new System.Windows.Forms.Label();
-			TrsHTele2Txt = new System.Windows.Forms.TextBox();
 			TrsHTele2Txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.TrsHTele2Txt_KeyDown);
 			TrsHTele2Txt.Leave += new System.EventHandler(this.TrsHTele2Txt_Leave);
 			TrsHTele2Txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.TrsHTele2Txt_KeyPress);
 			TrsHTele2Txt.Enter += new System.EventHandler(this.TrsHTele2Txt_Enter);
-			Label73 = new System.Windows.Forms.Label();
-			MdoExitBtn = new System.Windows.Forms.Button();
 			MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
-			MdoHelpBtn = new System.Windows.Forms.Button();
-			MdoPrintBtn = new System.Windows.Forms.Button();
 			MdoPrintBtn.Click += new System.EventHandler(this.MdoPrintBtn_Click);
-			MdoSetsBtn = new System.Windows.Forms.Button();
 			MdoSetsBtn.Click += new System.EventHandler(this.MdoSetsBtn_Click);
-			MdoWorkGbx = new System.Windows.Forms.GroupBox();
-			MdoView0Btn = new System.Windows.Forms.Button();
-			MdoView3Btn = new System.Windows.Forms.Button();
-			MdoView2Btn = new System.Windows.Forms.Button();
-			MdoView1Btn = new System.Windows.Forms.Button();
-			MdoTopPnl = new System.Windows.Forms.Panel();
-			MdoSelectBtn = new System.Windows.Forms.Button();
 			MdoSelectBtn.Click += new System.EventHandler(this.MdoSelectBtn_Click);
-			MdoDeleteBtn = new System.Windows.Forms.Button();
 			MdoDeleteBtn.Click += new System.EventHandler(this.MdoDeleteBtn_Click);
-			MdoCancelBtn = new System.Windows.Forms.Button();
 			MdoCancelBtn.Click += new System.EventHandler(this.MdoCancelBtn_Click);
-			MdoWriteBtn = new System.Windows.Forms.Button();
 			MdoWriteBtn.Click += new System.EventHandler(this.MdoWriteBtn_Click);
-			MdoViewBtn = new System.Windows.Forms.Button();
 			MdoViewBtn.Click += new System.EventHandler(this.MdoViewBtn_Click);
-			MdoBottom2Lbl = new System.Windows.Forms.Label();
-			MdoBottom1Lbl = new System.Windows.Forms.Label();
-			MdoBottom1Btn = new System.Windows.Forms.Button();
-			MdoBottomBtn = new System.Windows.Forms.Button();
-			MdoBottomLbl = new System.Windows.Forms.Label();
-			MdoCompGbx = new System.Windows.Forms.GroupBox();
-			MdoComp10Opt = new System.Windows.Forms.RadioButton();
 			MdoComp10Opt.CheckedChanged += new System.EventHandler(this.MdoComp10Opt_CheckedChanged);
-			MdoComp09Opt = new System.Windows.Forms.RadioButton();
 			MdoComp09Opt.CheckedChanged += new System.EventHandler(this.MdoComp09Opt_CheckedChanged);
-			MdoComp08Opt = new System.Windows.Forms.RadioButton();
 			MdoComp08Opt.CheckedChanged += new System.EventHandler(this.MdoComp08Opt_CheckedChanged);
-			MdoComp07Opt = new System.Windows.Forms.RadioButton();
 			MdoComp07Opt.CheckedChanged += new System.EventHandler(this.MdoComp07Opt_CheckedChanged);
-			MdoComp06Opt = new System.Windows.Forms.RadioButton();
 			MdoComp06Opt.CheckedChanged += new System.EventHandler(this.MdoComp06Opt_CheckedChanged);
-			MdoComp05Opt = new System.Windows.Forms.RadioButton();
 			MdoComp05Opt.CheckedChanged += new System.EventHandler(this.MdoComp05Opt_CheckedChanged);
-			MdoComp04Opt = new System.Windows.Forms.RadioButton();
 			MdoComp04Opt.CheckedChanged += new System.EventHandler(this.MdoComp04Opt_CheckedChanged);
-			MdoComp03Opt = new System.Windows.Forms.RadioButton();
 			MdoComp03Opt.CheckedChanged += new System.EventHandler(this.MdoComp03Opt_CheckedChanged);
-			MdoComp02Opt = new System.Windows.Forms.RadioButton();
 			MdoComp02Opt.CheckedChanged += new System.EventHandler(this.MdoComp02Opt_CheckedChanged);
-			MdoComp01Opt = new System.Windows.Forms.RadioButton();
 			MdoComp01Opt.CheckedChanged += new System.EventHandler(this.MdoComp01Opt_CheckedChanged);
-			MdoComp00Opt = new System.Windows.Forms.RadioButton();
 			MdoComp00Opt.CheckedChanged += new System.EventHandler(this.MdoComp00Opt_CheckedChanged);
-			MdoLockBtn = new System.Windows.Forms.Button();
 			MdoLockBtn.Click += new System.EventHandler(this.MdoLockBtn_Click);
-			MdoRightPnl = new System.Windows.Forms.Panel();
-			SetFocusBtn = new System.Windows.Forms.Button();
 			this.GroupBox25.SuspendLayout();
 			this.LogPnl.SuspendLayout();
 			this.MdoExtc3Tpg.SuspendLayout();
@@ -668,10 +626,5 @@ namespace MS
 			this.ResumeLayout(false);
 
         }
-		internal System.Windows.Forms.Button InitCol3Btn;
-		internal System.Windows.Forms.Label Label72;
-		internal System.Windows.Forms.TextBox TrsHTele2Txt;
-		internal System.Windows.Forms.Label Label73;
-        private AxFPSpreadADO.AxfpSpread vaSpread3;
     }
 }
