@@ -1,6 +1,6 @@
 namespace MS
 {
-    using Acc;
+    using static MS.Acc;
     using System.Windows.Forms;
 
     public partial class AccChitEditFrm : Form

@@ -3,7 +3,6 @@ using Microsoft.VisualBasic;
 using Microsoft.Win32;
 using AxFPSpread;
 using ADODB;
-using MS.Cmm;
 using System.Drawing;
 using System.Windows.Forms;
 namespace MS

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using TcPkg;
 
 namespace MS
 {

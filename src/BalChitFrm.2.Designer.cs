@@ -1,7 +1,6 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using MS.My;
 
 namespace MS
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Common;
 
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

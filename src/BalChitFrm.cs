@@ -1,10 +1,8 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using AxFPSpread;
-using Cht;
-using Microsoft.Office.Interop;
+using static MS.Cht;
 using Microsoft.VisualBasic;
-using MS.MS_Lib;
 
 namespace MS
 {

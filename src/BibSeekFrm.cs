@@ -4,7 +4,6 @@ namespace MS
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using Excel									= Microsoft.Office.Interop.Excel;
 
 	public class BibSeekFrm : System.Windows.Forms.Form
 	{

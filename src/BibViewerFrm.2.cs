@@ -4,8 +4,6 @@ using Microsoft.Win32;
 using System.Drawing;
 using System.Windows.Forms;
 using MS;
-using PS;
-using PSA;
 using System.IO;
 using System.Web;
 using Npgsql;

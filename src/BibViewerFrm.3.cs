@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Data.Odbc;
 
 using System.Data.OleDb;
-using Microsoft.Office.Interop.Excel;
 using Npgsql;
 
 namespace MS

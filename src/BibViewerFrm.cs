@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Web;
 using ADODB;
 using System.Data.OleDb;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

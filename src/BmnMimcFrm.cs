@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
-using Excel = Microsoft.Office.Interop.Excel;
 using ADODB;
 using Npgsql;
 

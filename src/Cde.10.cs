@@ -3,9 +3,7 @@ using System.Data;
 using AxFPSpreadADO;
 using ADODB;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 
 namespace MS

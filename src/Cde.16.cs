@@ -3,7 +3,6 @@ using ADODB;
 using System.Windows.Forms;
 using Npgsql;
 
-using SQLPara;
 
 namespace MS
 {

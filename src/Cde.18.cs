@@ -1,5 +1,4 @@
 using System;
-using Const;
  
 namespace MS {
 	partial class Cde {

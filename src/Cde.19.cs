@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Services;
 using System.Windows.Forms;
 using System.Xml;     //시스템 파일 읽기 XmlDucument,XmlNodeList 사용..
-using Excel = Microsoft.Office.Interop.Excel;	// <== 엑셀조작시 추가함
 using ADODB;          //레코드셋,레코드 개체 사용하기   레코드셋 선언시
 
 

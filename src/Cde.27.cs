@@ -1,5 +1,4 @@
 using System.Security.Cryptography;
-using AxInterop.FPSpread;
 using System.Web.Services.Protocols;
 
 namespace MS

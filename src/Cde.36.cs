@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MS_VB;
 using ADODB;
 
 namespace MS {

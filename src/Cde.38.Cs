@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ADODB;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -4,7 +4,6 @@ using System;
 using System.Data;                      // DataSet
 using System.Drawing;                   // SystemColors
 using System.Data.SqlClient;            // SqlDataAdapter, SqlCommand, SqlParameter   (Database에 관련한 Class)
-using Microsoft.Office.Interop.Excel;   // Excel(VS2013 참조 -> Excel를 찾아 추가).
 using System.Runtime.InteropServices;   // Marshal.ReleaseComObject(objExcel)
 using Microsoft.VisualBasic;     // Conversion...남은일수
 using System.Windows.Forms;             // Form

@@ -2,15 +2,9 @@ using System;
 using System.Windows.Forms;
 using ADODB; // from COM MSAdo15.dll  "Microsoft ActiveX Data Object 1.5"
 
-using MIPlatform;
-
-using MM;
-using UURyangJS;
-using JohapJS;
-using ReportLib;
 
 
-using JsLib;
+
 
 
 

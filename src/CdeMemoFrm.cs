@@ -1,4 +1,3 @@
-using CSV;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using ADODB;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

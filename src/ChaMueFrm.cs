@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
-using MS.Basic;
 
 
 namespace MS

@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using System.Xml;        // For XMLform 
 using System.IO;  // For FileStream,...
 using System.Reflection; // For typeOf
-using std = stdJLIB.Func;
-using db_conn = dbConn.Conn;
 using cid = MS;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 using MS;
-using ELLEDEX;
-using CDs;
 
 namespace MS
 {

@@ -2,7 +2,6 @@
 
  using ADODB;
  using FPSpread;
- using Excel = Microsoft.Office.Interop.Excel;
 //==class [Cht] start==============
 namespace MS {
 	partial class Cht {

@@ -1,7 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using MS.My;
-using MS.My.Resources;
 
 #pragma warning disable RedundantUsingDirective
 

@@ -4,7 +4,6 @@ using Microsoft.VisualBasic;
 using System.Data.Common;
 using ADODB;
 using Npgsql;
-using Excel = Microsoft.Office.Interop.Excel;
 using static MS.Cht;
 
 namespace MS

@@ -1,18 +1,5 @@
-using Cd = Jin.Cd;
-using Com = Jin.Com;
-using Num = Jin.Num;
-using Ser = Jin.Ser;
-using Vlu = Jin.Vlu;
-using Wcf = Jin.Wcf;
-using Str = Jin.Str;
 
-using Ado = Jin.Ado;
-using Xls = Jin.Xls;
 
-using Acc = Progs.Acc;
-using Cht = Progs.Cht;
-using Mip = Progs.Mip;
-using Ext = Progs.Ext;
 
 namespace MS
 {

@@ -1,4 +1,3 @@
-using MM;
 using System.Windows.Forms;
 
 namespace MS

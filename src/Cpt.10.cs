@@ -1,7 +1,6 @@
 using System.Web.Services.Protocols;
 
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using Excel = Microsoft.Office.Interop.Excel;
 using VB = Microsoft.VisualBasic;
 
-using MTool;
-using FClass;
 
 namespace MS
 {

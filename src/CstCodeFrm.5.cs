@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MS.My;
 using System.Data.SqlClient;
 using Microsoft.VisualBasic;
 

@@ -4,26 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Dbt=ADODB;
 
-using Cht=ComN.Cht;
-using Acc=ComN.Acc;
-using Chf=ComN.Chf;
-using Acf=ComN.Acf;
-using Chw=ComN.Chw;
-using Acw=ComN.Acw;
-using Ado=ComN.Ado;
-using Mcf=ComN.Mcf;
-using Vlu=ComN.Vlu;
-using Str=ComN.Str;
-using Dbc=ComN.Dbc;
-using Set=ComN.Set;
-using Mnu=ComN.Mnu;
-using Prt=ComN.Prt;
-using Com=ComN.Com;
-using Spd=ComN.Spd;
-using Grd=ComN.Grd;
-using Msg=ComN.Msg;
-using Pic=ComN.Pic;
-using Td=ComN.Td;
 
 namespace MS
 {

@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 using ADODB;
-using FPSpreadADO;
 
 namespace MS
 {

@@ -12,10 +12,6 @@ using System.IO.Ports;
 using System.Reflection;//Missing.Value 사용시 참조필요
 using Microsoft.VisualBasic;
 using System.Runtime.InteropServices; //Marshal.ReleaseComObject 
-using Microsoft.Office.Interop.Excel;
-using Com = MM.Common;
-using Init = MM.Initial;
-using Ado = MM.AdoDbCon;
 
 
 

@@ -1,5 +1,4 @@
 using System;
-using Excel = Microsoft.Office.Interop.Excel;
 using AxFPSpread;
 using ADODB;
 using FPSpread;

@@ -1,7 +1,6 @@
 using ADODB;
 using System;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

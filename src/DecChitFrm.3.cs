@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using Npgsql;
 

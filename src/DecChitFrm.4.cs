@@ -2,11 +2,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using ADODB;
-using MS.Frm;
-using MS.Cls;
-using MS.Clsp;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.FileIO;
 namespace MS

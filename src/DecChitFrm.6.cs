@@ -4,15 +4,12 @@
 using AxFPSpreadADO;
 using ADODB;
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using UnaryMadang;
 
 namespace MS
 {

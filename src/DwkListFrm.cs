@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

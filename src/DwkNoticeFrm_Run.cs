@@ -2,7 +2,6 @@ using ADODB;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MM;
 using FPSpread;
 
 namespace MS

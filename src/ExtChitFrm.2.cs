@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 using Npgsql;

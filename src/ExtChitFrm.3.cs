@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ADODB;
 using static System.Math;
-using static MS.Cmm;
-using static MS.Mdr;
 
 namespace MS
 {

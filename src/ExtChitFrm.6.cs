@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using MjLib;
-using AxFarPoint.Win.Spread;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -2,7 +2,6 @@ using Npgsql;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace MS

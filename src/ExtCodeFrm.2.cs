@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using PgDataStep;
 
 namespace MS
 {

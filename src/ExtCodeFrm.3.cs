@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using PgDataStep;
 
 namespace MS
 {

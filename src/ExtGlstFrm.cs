@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using FPSpread;
-using FM;
 namespace MS
 {
 	public class ExtGlstFrm : System.Windows.Forms.Form

@@ -4,17 +4,6 @@ using System.Data.Odbc;
 using System.Data.OleDb;
 using AxFPSpreadADO;
 
-using Cde = Cmn.Cde;
-using Cmn = Cmn.Cmn;
-using Cdf = Cmn.Cdf;
-using My = Cmn.My;
-using Stw = Cmn.MyStopWatch;
-using Std4 = GdsStd4;
-using Std22 = SysStd22;
-using Span = FarPoint.Win.Spread;
-using static GdsStd4.GdsMod4;
-using static SysStd22.SysMod22;
-using static Cmn.MyError;
 
 namespace MS
 {

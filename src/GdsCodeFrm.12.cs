@@ -3,21 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using CrpNet;
-using App;
-using Com;
-using Cfm;
-using Cnf;
-using Mdi;
-using Cpr;
-using Cmd = Cfm.Cmd;
-using Def = CfgApp.Def;
-using Sys = Cfm.Sys;
-using Cdf = Com.Cod;
-using Cda = Com.Cod;
-using Cdp = Com.Cod;
-using Csp = Com.Com;
-using FarPoint.Win.Spread;
+using static MS.Com;
 
 namespace MS
 {

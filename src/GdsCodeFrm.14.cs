@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using MM;
-using Com = MM.ComFunction;
-using Str = MM.StringBuilder;
-using Cde = MM.ComUtil;
 
 namespace MS
 {

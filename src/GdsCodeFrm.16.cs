@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Npgsql;
 using System.Drawing.Printing;
-using RENLARIX_Api.Helpers;
 
 namespace MS
 {

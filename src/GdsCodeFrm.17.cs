@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ADODB;
 using AxFPSpread;
 using FPSpread;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using MS;
 

@@ -4,7 +4,6 @@ using System;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using VBData;
 
 namespace MS
 { 

@@ -1,4 +1,3 @@
-using FarPoint.Win.Spread.CellType;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.Win32;
 using Npgsql;
@@ -10,7 +9,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using ADODB;
-using _Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -4,17 +4,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Ctm;
-using Dat;
-using Cdt;
-using Acc;
-using Cdw;
-using Ctf;
-using Cdf;
-using Trx;
-using Trc;
-using Mnu;
-using Mv;
+using static MS.Acc;
+using static MS.Cdw;
+using static MS.Cdf;
+using static MS.Mnu;
 
 #endregion
 

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RDAL;
-using STDM = MS.MSM.STDM;
 
 
 namespace MS

@@ -1,9 +1,6 @@
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using ADODB;
 
-using clsDbConn;
-using clsSClient;
 
 namespace MS
 {

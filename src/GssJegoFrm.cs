@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using ADODB;
 
-using clsDbConn;
-using clsSClient;
 using MS;
 
 namespace MS

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MS.Interop;
-using MS.Base.Common;
-using MS.Base.ADO;
 using Microsoft.VisualBasic;
 using ADODB;
 

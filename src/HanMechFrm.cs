@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using Npgsql;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace MS

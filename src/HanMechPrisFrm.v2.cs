@@ -4,8 +4,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.CellType;
 using Microsoft.Win32;
 
 #endregion Namespaces

@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static MS.Spd;
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

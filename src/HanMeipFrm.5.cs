@@ -3,13 +3,11 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ADODB;
 using AxFPSpread;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MS;
 using Npgsql;
 using NpgsqlTypes;
-using MS.My;
 
 namespace MS
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using MM.MmComLib;
 
 using ADODB;
 using VB = Microsoft.VisualBasic;

@@ -2,11 +2,6 @@ using System.Drawing;
 using System.Web;
 using System.Windows.Forms;
 using Npgsql;
-using MS.Framework;
-using MS.Framework.Datatype;
-using static MS.Framework.Scripting;
-using static MS.Framework.Commons;
-using static MS.Framework.UtilDialog;
 using MS;
 
 namespace MS

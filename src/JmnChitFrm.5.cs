@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using AxFPSpread;
-using Excel = Microsoft.Office.Interop.Excel;
 using FPSpread;
 using System;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 #region
 
 using System.Windows.Forms;
-using komi;
 using Npgsql;
 
 #endregion

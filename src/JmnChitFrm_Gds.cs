@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using AxFPSpread;
 using Npgsql;
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop;
 
 namespace MS
 {

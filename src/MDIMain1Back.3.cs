@@ -4,9 +4,6 @@ using System.Data.OleDb;
 using Microsoft.VisualBasic;
 using System.Windows.Forms;
 using ADODB;
-using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.CellType;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -1,4 +1,3 @@
-using STD;
 using System;
 using System.Windows.Forms;
 

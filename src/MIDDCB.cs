@@ -1,6 +1,3 @@
-using Debug;
-using What.Data;
-using mszMSX;
 using System.Windows.Forms;
 namespace MS
 {

@@ -1,4 +1,3 @@
-using MS.Basic;
 
 namespace MS
 {

@@ -1,7 +1,6 @@
 using System.Net.Mail;
 using System.Net.Mime;
 using System.Xml.Serialization;
-using Excel = Microsoft.Office.Interop.Excel; //마이크로소프트 엑셀 사용
 using System.Drawing;
 using System.Windows.Forms;
 

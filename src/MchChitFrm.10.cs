@@ -7,8 +7,6 @@ using Npgsql; // C#에서 PostgreSQL 연결을 처리하는 라이브러리
 using System.Security.Cryptography;
 using System.Security.Policy;
 using Microsoft.Win32;
-using Excel = Microsoft.Office.Interop.Excel; // Excel 관련 라이브러리 추가
-using MODULE; 
 
 namespace MS
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using Microsoft.VisualBasic;
-using MM;
 using Npgsql;
 
 

@@ -5,11 +5,6 @@ using System.Windows.Forms;
 using AxFPSpreadADO;
 using Npgsql;
 using NpgsqlTypes;
-using CDaConfig;
-using COMM;
-using MIP;
-using MIN;
-using MNU;
 
 namespace MS
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Reflection;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -2,39 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Cdw = MS.Cmw.CmwMod;
-using Com = MS.Cmw.CmwMod;
-using Cpi = MS.Cmw.CmwMod;
-using Cwt = MS.Cmw.CmwMod;
-using Cxl = MS.Cmw.CmwMod;
-using Clk = MS.Cmw.CMwLook;
-using Cre = MS.Cmw.CMwResource;
-using Cst = MS.Cmw.CMwConstant;
-using Clt = MS.Cmw.CMwLibrary;
-using Chl = MS.Cmw.CMwHangul;
-using M1 = MS.Cmw.CMwMain;
-using Cf = MS.Cmw.CMwFile;
-using Mtd = MS.Cmw.CmwMod;
 
-using Cdb = MS.Cmm.Code;
-using Lbr = MS.Cmm.Cml;
-using Sys = MS.Cmm.Cmm;
-using Cd1 = MS.Dan.Code;
-using Dns = MS.Dan.Cmn;
-using Dnd = MS.Dan.Cmd;
-using Mfm = MS.Cmm.Main;
-using Dnf = MS.Dan.Cmf;
-using Cpl = MS.Cpl.Util;
-using Pub = MS.Mcp.MchPub;
-using Cg = MS.Cgd.Gd;
 
-using Mst = MS.Mst.MstData;
-using Ctd = MS.Cht.CthData;
-using Cts = MS.Cht.Cmn;
-using Acc = MS.Acc.AccData;
-using Gdx = MS.Gdx.GdxData;
-using Adt = MS.Cmm.AdoTcp;
-using Dno = MS.Dao.Data;
 
 namespace MS
 {

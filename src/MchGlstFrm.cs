@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using ADODB;
 using FPSpread;
-using Excel = Microsoft.Office.Interop.Excel;
 using Npgsql;
 
 namespace MS

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PACKAGE.Base;
-using PACKAGE;
-using PBASE.Properties;
 using AxFPSpread;
 
 namespace MS

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Web.Services;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
 
 using Microsoft.VisualBasic;
 using Microsoft.Win32;

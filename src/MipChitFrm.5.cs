@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Web.Services;
 using Microsoft.VisualBasic;
 using FPSpread;
-using Core;
 
 namespace MS
 {

@@ -3,7 +3,6 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Rac210;
 
 namespace MS
 {

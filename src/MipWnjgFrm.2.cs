@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using static MS.Com;
-using static MS.Cval;
 
 namespace MS
 {

@@ -4,10 +4,6 @@ using ADODB;
 
 using System.Data.OleDb;
 using VB = Microsoft.VisualBasic;
-using ComQ;
-using ComLibQ;
-using MM;
-using excel = Microsoft.Office.Interop.Excel;
 
 
 namespace MS

@@ -7,7 +7,6 @@ using Microsoft.VisualBasic;
 using Npgsql;
 using System.Xml.Serialization;
 using System.Web;
-using Microsoft.Office.Interop.Excel;
 using DataTable = System.Data.DataTable;
 using MessageBox = System.Windows.Forms.MessageBox;
 using ComboBox = System.Windows.Forms.ComboBox;
@@ -15,11 +14,8 @@ using CheckBox = System.Windows.Forms.CheckBox;
 using Label = System.Windows.Forms.Label;
 using Control = System.Windows.Forms.Control;
 using Button = System.Windows.Forms.Button;
-using LibMath;
 using MS;
-using sun;
 using Microsoft.Win32;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -5,7 +5,6 @@ using System.Threading;													// C# 지연(Sleep) 처리
 using Npgsql;															// PostgeSQL 연결 
 using NpgsqlTypes;														// PostgeSQL 연결 
 
-using Microsoft.Office.Interop.Excel ;
 
 namespace MS
 { // 네임스페이스 시작

@@ -8,15 +8,12 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic.Logging;
 using MS;
 using System.Data.OleDb;
 using AxFPSpreadADO;
 using System.Security.Policy;
 using System.Windows.Forms.VisualStyles;
-using Resources;
-using MToolBar;
 using Microsoft;
 
 namespace MS

@@ -4,8 +4,6 @@ namespace MS
     using System.Windows.Forms;
     #region
     using Microsoft.VisualBasic;
-    using Microsoft.Office.Interop;
-    using Excel = Microsoft.Office.Interop.Excel;
     #endregion
 
     public partial class MonCheckFrm : Form

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using AxFPSpreadADO;
 using ADODB;
 using System.Drawing.Imaging;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -7,7 +7,6 @@ using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Xml.XPath;
 using MS;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 
 namespace MS

@@ -5,7 +5,6 @@ using System.Resources;
 using System.Security.Cryptography;
 using System.Web;
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop.Excel;
 
 
 namespace MS {

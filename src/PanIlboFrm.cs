@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using ADODB;
 using FPSpread;
-using PBase;
 using Microsoft.VisualBasic;
 using Npgsql;
 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ADODB;
-using ELLEDEX;
-using MS.Properties;
 
 namespace MS
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Web.Services;
 using Microsoft.VisualBasic;
 using ADODB;
-using Excels = Microsoft.Office.Interop.Excel;
 using Npgsql;
 using AxFPSpread;
 

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
-using FarPoint.Win.Spread;
-using FarPoint.Win.Spread.CellType;
 using Npgsql;
 
 namespace MS

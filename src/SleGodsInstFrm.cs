@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using NpgsqlTypes;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
-using FarPoint.Win.Spread;
 using System.Reflection;
 using Microsoft.VisualBasic;
 

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
-using Transfer;                     /* For ERP - Client DataBase Config */
 
 namespace MS
 {

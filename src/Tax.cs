@@ -1,5 +1,3 @@
-using MS.EXT.MS_COMMON.STD;
-using MS.MSDataSet;
 
 namespace MS
 {

@@ -1,7 +1,6 @@
 namespace MS
 {
 	using Microsoft.VisualBasic;
-	using Microsoft.Office.Interop;
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;

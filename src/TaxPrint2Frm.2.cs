@@ -4,7 +4,6 @@ namespace MS
 	using Microsoft.VisualBasic;
 	using Microsoft.VisualBasic.CompilerServices;
 	using Npgsql;
-	using Excel = Microsoft.Office.Interop.Excel;
     using System.Windows.Forms;
 	using ADODB;
 

@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using AxFPSpreadADO;
 using ADODB;
-using WSet;
-using EcKwa;
-using EmpCommon;
 
 namespace MS
 {

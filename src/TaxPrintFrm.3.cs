@@ -3,8 +3,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using AxFPSpread;
 
-using Microsoft.Office.Interop;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace MS

@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using Npgsql;
 using ADODB;
-using ELLEDEX;
-using ELLEDEX.My;
-using ELLEDEX.My.Resources;
 using AxFPSpread;
 
 namespace MS

@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 using System.Xml.Xsl;
 using Npgsql;
 
-using MSExcel = Microsoft.Office.Interop.Excel;
 using MSVisualBasic = Microsoft.VisualBasic;
 
 namespace MS

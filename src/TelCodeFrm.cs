@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ADODB;
-using Excel = Microsoft.Office.Interop.Excel;
 using Npgsql;
 
 namespace MS

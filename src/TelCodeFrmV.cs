@@ -5,7 +5,6 @@ namespace MS
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using Excel = Microsoft.Office.Interop.Excel;
     using Npgsql;
     using NpgsqlTypes;
     using ADODB;

@@ -3,7 +3,6 @@ namespace MS
   using System.Drawing;
   using System.Windows.Forms;
   using System.Data.OleDb;
-  using Excel = Microsoft.Office.Interop.Excel;
 
   using Npgsql;
 

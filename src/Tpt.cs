@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
-using MM;
 
 namespace MS
 {

@@ -9,7 +9,6 @@ using ADODB;
 
 
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Web;

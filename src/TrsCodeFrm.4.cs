@@ -1,23 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Men = MS.MenuPage;
-using Cdb = Ctl.Ctl_Lib.DbCtl;
-using Cdp = Ctl.Ctl_Lib.Print;
-using Cst = Ctl.Ctl_Lib.Struct;
-using Cdf = MS.MsDef;
-using OraDB = Ctl.Ctl_Lib.OraDB;
-using OraCls = Ctl.Ctl_Lib.OraCls;
-using MssCls = Ctl.Ctl_Lib.MssCls;
-using MssDB = Ctl.Ctl_Lib.MssDB;
-using Cde = Ctl.Ctl_Lib.msDefEx;
-using Fun = Ctl.Ctl_Lib.Lib_Fun;
-using BIO = MS.Biometrics;
-using fpSpread = MS.FSpread;
-using Str = Ctl.Ctl_Lib.Arg.Str;    //String Com
-using Order = Ctl.Ctl_Lib.Arg.Order;   //Sort
-using Com = Ctl.Ctl_Lib.Arg.Com;  //Int Com
-using static Ctl.Ctl_Lib.Win.Event;  //event 처리
 
 namespace MS
 {

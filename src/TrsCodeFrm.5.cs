@@ -3,7 +3,6 @@ using System.Web;
 using System.Windows.Forms;
 using AxFPSpreadADO;
 using Microsoft.VisualBasic;
-using Excel = Microsoft.Office.Interop.Excel;
 using ADODB;
 
 namespace MS {

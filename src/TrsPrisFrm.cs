@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using ADODB;
-using ELLEDEX;
 
 namespace MS
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ComFunc;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using ADODB;
 using System.Security;
 using System.Security.AccessControl;

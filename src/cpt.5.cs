@@ -2,12 +2,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FarPoint.Win.Spread;
 using System.Drawing.Printing;
 
 namespace MS
 {
-    using ElveRex;
 
     // Print ( 프린터 찍기 => 거래명세표 => 윈도프린팅 )
     internal partial class Cpt
