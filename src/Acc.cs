@@ -15,7 +15,12 @@ namespace MS
 	{
 		
 		//  Read:DB Read ,  Write: DB Write  
-		 public static TAccCode AccCodeRead = default(TAccCode) , AtsCodeRead = default(TAtsCode) , AccChitRead = default(TAccChit) , AccChitExRead = default(TAccChitEx) , AccMastRead = default(TAccMast) , AtsMastRead = default(TAtsMast) , AccCodeWrite = default(TAccCode) , AtsCodeWrite = default(TAtsCode) , AccChitWrite = default(TAccChit) , AccChitWrtOrg = default(TAccChit) , AccChitExWrite = default(TAccChitEx) , AccChitExWrtOrg = default(TAccChitEx) , AccMastWrite = default(TAccMast) , AtsMastWrite = default(TAtsMast);
+		 public static TAccCode AccCodeRead = default(TAccCode) , AccCodeWrite = default(TAccCode);
+		 public static TAtsCode AtsCodeRead = default(TAtsCode) , AtsCodeWrite = default(TAtsCode);
+		 public static TAccChit AccChitRead = default(TAccChit) , AccChitWrite = default(TAccChit) , AccChitWrtOrg = default(TAccChit);
+		 public static TAccChitEx AccChitExRead = default(TAccChitEx) , AccChitExWrite = default(TAccChitEx) , AccChitExWrtOrg = default(TAccChitEx);
+		 public static TAccMast AccMastRead = default(TAccMast) , AccMastWrite = default(TAccMast);
+		 public static TAtsMast AtsMastRead = default(TAtsMast) , AtsMastWrite = default(TAtsMast);
 
 		  /// <summary>
 		  /// Outputs of giAccNoIsOk, valid only until the next call. Tot is the subtotal account

@@ -221,7 +221,7 @@ namespace MS
                     decimal num14 = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsSusu"].Value.ToString());
                     // When the scale setting is 1, a coded department with Jata 0 and a nonzero
                     // YsIrt uses Hab minus MiHab in place of the summed amount.
-                    if (((Acc.Acc.GiActBmnScaleIik == 1) && (num4 == 0)) && ((num5 == 0) && (num12 != 0M)))
+                    if (((Acc.GiActBmnScaleIik == 1) && (num4 == 0)) && ((num5 == 0) && (num12 != 0M)))
                     {
                         num10 = Vlu.gcSub(num11, num13, 1);
                     }

@@ -278,7 +278,7 @@ namespace MS
 				TemDataRead.GiTemSss9 = 0;
 				TemDataRead.GiTemSss10 = 0;
 				// Cashier number and name, the last fields cleared in the read buffer.
-				TemDataRead.GoTemPsnNo = 0m;
+				TemDataRead.GoTemPsnNo = 0;
 				TemDataRead.GsTemPsnName = "";
 			}
 			// Reached for iSel 0 as well as 2, so a full reset also clears this block.

@@ -436,7 +436,7 @@ namespace MS
 				int QvI = Ado.GAdoRst.RecordCount;
 				if (QvI >= 1) {
 					int SaveNo = 0;
-					while (!Convert.ToBoolean(Ado.GAdoRst.EOF)) {
+					while (!System.Convert.ToBoolean(Ado.GAdoRst.EOF)) {
 						// Rows are numbered again from 1 across all loaded saves, so merged
 						// batches get unique HscNo values on this computer.
 						SaveNo++;

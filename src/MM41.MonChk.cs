@@ -95,11 +95,11 @@ namespace MS
                            "  Order by T.MacAcc ";
                     // A keyset cursor is opened so that RecordCount is filled in and MoveFirst can
                     // rewind the second recordset later.
-                    MS.DAO.Ado.GAdoRst4.Open(fStrSQL1, MS.DAO.Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-                    iAccCnt = MS.DAO.Ado.GAdoRst4.RecordCount;
+                    Ado.GAdoRst4.Open(fStrSQL1, Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                    iAccCnt = Ado.GAdoRst4.RecordCount;
 
-                    MS.DAO.Ado.GAdoRst5.Open(fStrSQL2, MS.DAO.Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-                    iTrsCnt = MS.DAO.Ado.GAdoRst5.RecordCount;
+                    Ado.GAdoRst5.Open(fStrSQL2, Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                    iTrsCnt = Ado.GAdoRst5.RecordCount;
 
                     // An empty end side is checked before an empty start side. When both are
                     // empty, "-" is shown.
@@ -124,10 +124,10 @@ namespace MS
                         bDone = false;
                         for (Pi01 = 1; Pi01 <= iAccCnt; ++Pi01)
                         {
-                            iAccNo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["AccNo"].Value.ToString());
-                            iAccDcc = Str.giGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["AccDcc"].Value.ToString());
-                            cTotDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MacDrGum"].Value.ToString());
-                            cTotCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MacCrGum"].Value.ToString());
+                            iAccNo = Str.giGetNullValue(Ado.GAdoRst4.Fields["AccNo"].Value.ToString());
+                            iAccDcc = Str.giGetNullValue(Ado.GAdoRst4.Fields["AccDcc"].Value.ToString());
+                            cTotDrGum = Str.gcGetNullValue(Ado.GAdoRst4.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst4.Fields["MacDrGum"].Value.ToString());
+                            cTotCrGum = Str.gcGetNullValue(Ado.GAdoRst4.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst4.Fields["MacCrGum"].Value.ToString());
 
                             // A row whose AccNo reads as 0 ends the walk. bDone is set, which also
                             // skips the tail check and the 458 check for this month.
@@ -195,10 +195,10 @@ namespace MS
                                     {
                                         iSelCnt = iSelCnt + 1;
 
-                                        iTrsAccNo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
-                                        iTrsAccDcc = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
-                                        cTrsDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
-                                        cTrsCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
+                                        iTrsAccNo = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
+                                        iTrsAccDcc = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
+                                        cTrsDrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
+                                        cTrsCrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
 
                                         if (iTrsAccDcc == 1)
                                         {
@@ -214,7 +214,7 @@ namespace MS
                                         // MoveNext comes before the skip tests. That way a row
                                         // passed over by continue is still consumed and stays in
                                         // step with iSelCnt.
-                                        MS.DAO.Ado.GAdoRst5.MoveNext();
+                                        Ado.GAdoRst5.MoveNext();
                                         if (cTrsDrGum == 0 && cTrsCrGum == 0)
                                         {
                                             continue;
@@ -259,7 +259,7 @@ namespace MS
                                 }
                             }
 
-                            MS.DAO.Ado.GAdoRst4.MoveNext();
+                            Ado.GAdoRst4.MoveNext();
                         }
 
                         // All start rows matched, but end rows remain. Any remaining row with a
@@ -268,10 +268,10 @@ namespace MS
                         {
                             for (Pi01 = 1; Pi01 <= (iTrsCnt - iSelCnt); ++Pi01)
                             {
-                                iTrsAccNo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
-                                iTrsAccDcc = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
-                                cTrsDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
-                                cTrsCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
+                                iTrsAccNo = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
+                                iTrsAccDcc = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
+                                cTrsDrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
+                                cTrsCrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
 
                                 if (iTrsAccDcc == 1)
                                 {
@@ -284,7 +284,7 @@ namespace MS
                                     cTrsDrGum = 0;
                                 }
 
-                                MS.DAO.Ado.GAdoRst5.MoveNext();
+                                Ado.GAdoRst5.MoveNext();
                                 // Reaching a 458 row ends the tail scan, and rows after it are not
                                 // checked here. It is tested before the amount test, so a 458
                                 // balance is never reported here.
@@ -316,13 +316,13 @@ namespace MS
 
                             // The second recordset was partly consumed by the merge, so it is
                             // rewound to search for 458 from the top.
-                            MS.DAO.Ado.GAdoRst5.MoveFirst();
+                            Ado.GAdoRst5.MoveFirst();
                             for (Pi02 = 1; Pi02 <= iTrsCnt; ++Pi02)
                             {
-                                if (Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccNo"].Value.ToString()) == 458)
+                                if (Str.giGetNullValue(Ado.GAdoRst5.Fields["AccNo"].Value.ToString()) == 458)
                                 {
-                                    cTrsDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
-                                    cTrsCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
+                                    cTrsDrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
+                                    cTrsCrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
                                     // The 458 end balance is netted into credit whatever its
                                     // AccDcc. The debit keeps its gross value, so it is compared
                                     // against an expected debit of 0. If no 458 row exists, both
@@ -330,7 +330,7 @@ namespace MS
                                     cTrsCrGum = cTrsCrGum - cTrsDrGum;
                                     break;
                                 }
-                                MS.DAO.Ado.GAdoRst5.MoveNext();
+                                Ado.GAdoRst5.MoveNext();
                             }
 
                             if (cTotDrGum != cTrsDrGum || cTotCrGum != cTrsCrGum)
@@ -356,13 +356,13 @@ namespace MS
                 // Both recordsets are shared objects and are opened again on the next pass. They
                 // must be closed here, and the state test covers months where neither one was
                 // opened.
-                if (MS.DAO.Ado.GAdoRst4.State == (int)ADODB.ObjectStateEnum.adStateOpen)
+                if (Ado.GAdoRst4.State == (int)ADODB.ObjectStateEnum.adStateOpen)
                 {
-                    MS.DAO.Ado.GAdoRst4.Close();
+                    Ado.GAdoRst4.Close();
                 }
-                if (MS.DAO.Ado.GAdoRst5.State == (int)ADODB.ObjectStateEnum.adStateOpen)
+                if (Ado.GAdoRst5.State == (int)ADODB.ObjectStateEnum.adStateOpen)
                 {
-                    MS.DAO.Ado.GAdoRst5.Close();
+                    Ado.GAdoRst5.Close();
                 }
             }
         }
@@ -450,11 +450,11 @@ namespace MS
                            "          Left Outer Join AccCode A On B.AtsAcc=A.AccNo" +
                            "  Group by A.AccNo, A.AccDcc, B.AtsNo, B.AtsKey, T.MatAts" +
                            "  Order by A.AccNo, B.AtsNo ";
-                    MS.DAO.Ado.GAdoRst4.Open(fStrSQL1, MS.DAO.Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-                    iAccCnt = MS.DAO.Ado.GAdoRst4.RecordCount;
+                    Ado.GAdoRst4.Open(fStrSQL1, Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                    iAccCnt = Ado.GAdoRst4.RecordCount;
 
-                    MS.DAO.Ado.GAdoRst5.Open(fStrSQL2, MS.DAO.Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-                    iTrsCnt = MS.DAO.Ado.GAdoRst5.RecordCount;
+                    Ado.GAdoRst5.Open(fStrSQL2, Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                    iTrsCnt = Ado.GAdoRst5.RecordCount;
 
                     if (iTrsCnt == 0)
                     {
@@ -471,12 +471,12 @@ namespace MS
                         bDone = false;
                         for (Pi01 = 1; Pi01 <= iAccCnt; ++Pi01)
                         {
-                            iAccNo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["AccNo"].Value.ToString());
-                            iAccDcc = Str.giGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["AccDcc"].Value.ToString());
-                            iBuseo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["AtsNo"].Value.ToString());
-                            cAtsKey = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["AtsKey"].Value.ToString());
-                            cTotDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MatYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MatDrGum"].Value.ToString());
-                            cTotCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MatYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst4.Fields["MatCrGum"].Value.ToString());
+                            iAccNo = Str.giGetNullValue(Ado.GAdoRst4.Fields["AccNo"].Value.ToString());
+                            iAccDcc = Str.giGetNullValue(Ado.GAdoRst4.Fields["AccDcc"].Value.ToString());
+                            iBuseo = Str.giGetNullValue(Ado.GAdoRst4.Fields["AtsNo"].Value.ToString());
+                            cAtsKey = Str.gcGetNullValue(Ado.GAdoRst4.Fields["AtsKey"].Value.ToString());
+                            cTotDrGum = Str.gcGetNullValue(Ado.GAdoRst4.Fields["MatYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst4.Fields["MatDrGum"].Value.ToString());
+                            cTotCrGum = Str.gcGetNullValue(Ado.GAdoRst4.Fields["MatYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst4.Fields["MatCrGum"].Value.ToString());
 
                             // A row with no account number or no customer number ends the walk,
                             // and the tail check is skipped for this month.
@@ -519,12 +519,12 @@ namespace MS
                                 while (iSelCnt < iTrsCnt)
                                 {
                                     iSelCnt = iSelCnt + 1;
-                                    iTrsAccNo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
-                                    iTrsAccDcc = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
-                                    iTrsBuseo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AtsNo"].Value.ToString());
-                                    cTrsAtsKey = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AtsKey"].Value.ToString());
-                                    cTrsDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatDrGum"].Value.ToString());
-                                    cTrsCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatCrGum"].Value.ToString());
+                                    iTrsAccNo = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
+                                    iTrsAccDcc = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
+                                    iTrsBuseo = Str.giGetNullValue(Ado.GAdoRst5.Fields["AtsNo"].Value.ToString());
+                                    cTrsAtsKey = Str.gcGetNullValue(Ado.GAdoRst5.Fields["AtsKey"].Value.ToString());
+                                    cTrsDrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatDrGum"].Value.ToString());
+                                    cTrsCrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatCrGum"].Value.ToString());
 
                                     if (iTrsAccDcc == 1)
                                     {
@@ -539,7 +539,7 @@ namespace MS
 
                                     // MoveNext comes before the zero test, so skipped rows are
                                     // consumed and stay in step with iSelCnt.
-                                    MS.DAO.Ado.GAdoRst5.MoveNext();
+                                    Ado.GAdoRst5.MoveNext();
                                     if (!(cTrsDrGum == 0 && cTrsCrGum == 0))
                                     {
                                         bFound = true;
@@ -577,7 +577,7 @@ namespace MS
                                     break;
                                 }
                             }
-                            MS.DAO.Ado.GAdoRst4.MoveNext();
+                            Ado.GAdoRst4.MoveNext();
                         }
 
                         // All start rows matched, but end rows remain. Each remaining non-zero row
@@ -587,12 +587,12 @@ namespace MS
                         {
                             for (Pi01 = 1; Pi01 <= (iTrsCnt - iSelCnt); ++Pi01)
                             {
-                                iTrsAccNo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
-                                iTrsAccDcc = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
-                                iTrsBuseo = Str.giGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AtsNo"].Value.ToString());
-                                cTrsAtsKey = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["AtsKey"].Value.ToString());
-                                cTrsDrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatYDrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatDrGum"].Value.ToString());
-                                cTrsCrGum = Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatYCrGum"].Value.ToString()) + Str.gcGetNullValue(MS.DAO.Ado.GAdoRst5.Fields["MatCrGum"].Value.ToString());
+                                iTrsAccNo = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccNo"].Value.ToString());
+                                iTrsAccDcc = Str.giGetNullValue(Ado.GAdoRst5.Fields["AccDcc"].Value.ToString());
+                                iTrsBuseo = Str.giGetNullValue(Ado.GAdoRst5.Fields["AtsNo"].Value.ToString());
+                                cTrsAtsKey = Str.gcGetNullValue(Ado.GAdoRst5.Fields["AtsKey"].Value.ToString());
+                                cTrsDrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatDrGum"].Value.ToString());
+                                cTrsCrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MatCrGum"].Value.ToString());
 
                                 if (iTrsAccDcc == 1)
                                 {
@@ -605,7 +605,7 @@ namespace MS
                                     cTrsDrGum = 0;
                                 }
 
-                                MS.DAO.Ado.GAdoRst5.MoveNext();
+                                Ado.GAdoRst5.MoveNext();
                                 if (cTrsDrGum != 0 || cTrsCrGum != 0)
                                 {
                                     St01 = "X";
@@ -629,13 +629,13 @@ namespace MS
 
                 // Closed after each month because the same shared recordsets are opened again on
                 // the next pass.
-                if (MS.DAO.Ado.GAdoRst4.State == (int)ADODB.ObjectStateEnum.adStateOpen)
+                if (Ado.GAdoRst4.State == (int)ADODB.ObjectStateEnum.adStateOpen)
                 {
-                    MS.DAO.Ado.GAdoRst4.Close();
+                    Ado.GAdoRst4.Close();
                 }
-                if (MS.DAO.Ado.GAdoRst5.State == (int)ADODB.ObjectStateEnum.adStateOpen)
+                if (Ado.GAdoRst5.State == (int)ADODB.ObjectStateEnum.adStateOpen)
                 {
-                    MS.DAO.Ado.GAdoRst5.Close();
+                    Ado.GAdoRst5.Close();
                 }
             }
         }

@@ -2028,7 +2028,7 @@ namespace MS
 						// Only target kinds 1, 3 and 5 are checked against the approval date. The
 						// buttons on this screen pass 2, 3 and 4, so only the 매출 copy can be
 						// blocked here.
-						if (((iCht == 1) || (iCht == 3) || (iCht == 5)) && Cdf.giReadKjeDate(fiCompNo, sCtsDate) > 0) //'결재작업여부
+						if (((iCht == 1) || (iCht == 3) || (iCht == 5)) && Cdf.giReadKjeDate(fiCompNo, sCtsDate, 0) > 0) //'결재작업여부
 						{
 							MessageBox.Show("* 결재작업으로작업불가 !", "확인");
 						}

@@ -13,7 +13,7 @@ namespace MS {
       fsEdDate = Com.gsGetDateTimePicker( DateTimePicker1 );
 
       //거래처원장의 미지급금, 미수금 월의 이월액
-      Velrenix.gtComputeTrsMastCarry( fiCompNo, fcTrs2Key,  fsStDate,  ref fcTrsMiji, ref fcTrsMisu );
+      Chf.gtComputeTrsMastCarry( fiCompNo, fcTrs2Key,  fsStDate,  ref fcTrsMiji, ref fcTrsMisu );
 
 
       //================= 상세내역의 우리측 전표 ===================

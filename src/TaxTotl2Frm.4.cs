@@ -250,7 +250,7 @@ namespace MS
                                 for (i = 1; i <= vaSpread1.MaxCols; i++)
                                 {
                                     vaSpread1.Col = i;
-                                    vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(12648447);
+                                    vaSpread1.BackColor = Clr.GcnClrFromArgb(12648447);
                                 }
                             }
                             else
@@ -264,11 +264,11 @@ namespace MS
                                     {
                                         // Foreground colour follows TcdStatus 1 to 3. Other status
                                         // values keep whatever colour the cell already had.
-                                        if (fiStat == 1) vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(12632319);
-                                        if (fiStat == 2) vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(16761024);
-                                        if (fiStat == 3) vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(12632064);
+                                        if (fiStat == 1) vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632319);
+                                        if (fiStat == 2) vaSpread1.ForeColor = Clr.GcnClrFromArgb(16761024);
+                                        if (fiStat == 3) vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632064);
                                     }
-                                    vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(16761024);
+                                    vaSpread1.BackColor = Clr.GcnClrFromArgb(16761024);
                                 }
                             }
                             // These are the same resets as on the undated path. The header row
@@ -356,9 +356,9 @@ namespace MS
                                         vaSpread1.Col = i;
                                         if (i != 8)
                                         {
-                                            vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(16711935);
+                                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711935);
                                         }
-                                        vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(8454016);
+                                        vaSpread1.BackColor = Clr.GcnClrFromArgb(8454016);
                                     }
                                     // The new month key is stored and the month subtotals are
                                     // cleared, so ftDisplayDataMon starts again for this month.
@@ -520,7 +520,7 @@ namespace MS
                             for (i = 1; i <= vaSpread1.MaxCols; i++)
                             {
                                 vaSpread1.Col = i;
-                                vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(12648447);
+                                vaSpread1.BackColor = Clr.GcnClrFromArgb(12648447);
                             }
                         }
                         else
@@ -530,11 +530,11 @@ namespace MS
                                 vaSpread1.Col = i;
                                 if (i != 8)
                                 {
-                                    if (fiStat == 1) vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(12632319);
-                                    if (fiStat == 2) vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(16761024);
-                                    if (fiStat == 3) vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(12632064);
+                                    if (fiStat == 1) vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632319);
+                                    if (fiStat == 2) vaSpread1.ForeColor = Clr.GcnClrFromArgb(16761024);
+                                    if (fiStat == 3) vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632064);
                                 }
-                                vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(16761024);
+                                vaSpread1.BackColor = Clr.GcnClrFromArgb(16761024);
                             }
                         }
                     }
@@ -545,9 +545,9 @@ namespace MS
                             vaSpread1.Col = i;
                             if (i != 8)
                             {
-                                vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(16711935);
+                                vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711935);
                             }
-                            vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(8454016);
+                            vaSpread1.BackColor = Clr.GcnClrFromArgb(8454016);
                         }
                     }
                     else
@@ -557,7 +557,7 @@ namespace MS
                             vaSpread1.Col = i;
                             if (i != 8)
                             {
-                                vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(16711680);
+                                vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
                             }
                         }
                         // Partner and month subtotals are refreshed after each positive-sequence
@@ -632,8 +632,8 @@ namespace MS
 				for( i=1; i <= vaSpread1.MaxCols; i++)
 				{
 					vaSpread1.Col = i;
-					vaSpread1.ForeColor = GcnStd.Clr.GcnClrFromArgb(255);
-					vaSpread1.BackColor = GcnStd.Clr.GcnClrFromArgb(8454143);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.BackColor = Clr.GcnClrFromArgb(8454143);
 					if( i == 6)
 					{
                         vaSpread1.Value = "[[ 합        계 ]]";
