@@ -86,7 +86,6 @@ namespace MS
 			this.MaximizeBox = false;
 			this.MinimizeBox = false;
 			this.Name = "DirectGoFrm";
-			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "직접 이동";
 			this.Activated += new System.EventHandler(this.DirectGoFrm_Activated);

@@ -24,7 +24,7 @@ namespace MS
 		private static readonly string[] fsColCap = { "코드", "거래처명", "사업자번호",
 			"매출세금매수", "매출공급가액", "매출세액", "매출계산매수", "매출계산금액",
 			"매입세금매수", "매입공급가액", "매입세액", "매입계산매수", "매입계산금액" };
-		private static readonly int[] fiColWid = { 8, 24, 13, 6, 14, 12, 6, 14, 6, 14, 12, 6, 14 };
+		private static readonly int[] fiColWid = { 8, 24, 13, 10, 14, 12, 10, 14, 10, 14, 12, 10, 14 };
 
 		public TaxPhabFrm()
 		{
