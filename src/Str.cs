@@ -107,7 +107,6 @@ namespace MS
         public static int giLen(string S) { return FN.gmiLen(S); }
         public static string gsTrim(string S) { return FN.gmsTrim(S ?? ""); }
         public static string gsLeft(string S, int iLn) { return FN.gmsLeft(S ?? "", iLn); }
-        public static string gsLeft(string S, long iLn) { return gsLeft(S, (int)iLn); }
         public static string gsRight(string S, int iLn) { return FN.gmsRight(S ?? "", iLn); }
         public static string gsRight(string S, long iLn) { return gsRight(S, (int)iLn); }
         public static string gsMid(string S, int iSt) { return FN.gmsMid(S ?? "", iSt, 0); }
