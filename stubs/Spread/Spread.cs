@@ -30,9 +30,9 @@ namespace AxFPSpread
 {
     public class _DSpreadEvents_KeyDownEvent
     {
-        public int keyCode;
-        public int shift;
-        public _DSpreadEvents_KeyDownEvent(int keyCode, int shift) { this.keyCode = keyCode; this.shift = shift; }
+        public short keyCode;
+        public short shift;
+        public _DSpreadEvents_KeyDownEvent(short keyCode, short shift) { this.keyCode = keyCode; this.shift = shift; }
     }
     public delegate void _DSpreadEvents_KeyDownEventHandler(object sender, _DSpreadEvents_KeyDownEvent e);
 
@@ -54,7 +54,7 @@ namespace AxFPSpread
         readonly List<object[]> fColFmt = new List<object[]>();
         readonly object[] fAllFmt = new object[4];
         int fRow, fCol, fActRow = 1, fActCol = 1;
-        bool fReDraw = true, fSorting;
+        bool fReDraw = true, fSorting, fInKey;
         Font fBoldFont;
         static Dictionary<string, string[]> GLayout;
 
@@ -429,10 +429,18 @@ namespace AxFPSpread
             if (e.KeyCode != Keys.Enter && e.KeyCode != Keys.Escape) base.OnKeyDown(e);
         }
 
+        // 편집을 시작하는 키는 편집 칸에도 전해지므로 한 번만 알린다.
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            fInKey = true;
+            try { return base.ProcessKeyEventArgs(ref m); }
+            finally { fInKey = false; }
+        }
+
         void RaiseKeyDown(KeyEventArgs e)
         {
             if (KeyDownEvent != null)
-                KeyDownEvent(this, new _DSpreadEvents_KeyDownEvent((int)e.KeyCode, (e.Shift ? 1 : 0) + (e.Control ? 2 : 0) + (e.Alt ? 4 : 0)));
+                KeyDownEvent(this, new _DSpreadEvents_KeyDownEvent((short)e.KeyCode, (short)((e.Shift ? 1 : 0) + (e.Control ? 2 : 0) + (e.Alt ? 4 : 0))));
         }
 
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
@@ -444,7 +452,9 @@ namespace AxFPSpread
 
         void EditKeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode != Keys.Enter && e.KeyCode != Keys.Escape) RaiseKeyDown(e);
+            if (fInKey) return;
+            if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) { e.Handled = true; EndEdit(); }
+            RaiseKeyDown(e);
         }
     }
 }
