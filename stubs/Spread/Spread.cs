@@ -112,7 +112,9 @@ namespace AxFPSpread
                 if (value < 0) value = 0;
                 if (value < fRows.Count) fRows.RemoveRange(value, fRows.Count - value);
                 while (fRows.Count < value) fRows.Add(null);
-                if (MaxCols > 0) RowCount = value;
+                if (MaxCols == 0) return;
+                if (value == 0) Rows.Clear();
+                else RowCount = value;
             }
         }
 
