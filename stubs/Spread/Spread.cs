@@ -6,8 +6,8 @@
 // the KeyDown/DblClick events, and ExportToExcel, which writes a real .xls through NPOI.
 // Columns: the designers kept them in OcxState, which is not read here. A grid starts with the
 // columns of its line in Data/SpreadLayout.txt beside the program ("Form.grid", then one
-// tab-separated "caption" or "caption:width" a column), and MaxCols grows to the highest column
-// the code addresses.
+// tab-separated "caption" or "caption:width" a column; a negative width hides the column), and
+// MaxCols grows to the highest column the code addresses.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -96,7 +96,10 @@ namespace AxFPSpread
             {
                 string[] cw = s[c].Split(':');
                 Columns[c - 1].HeaderText = cw[0];
-                if (cw.Length > 1) set_ColWidth(c, double.Parse(cw[1], CultureInfo.InvariantCulture));
+                if (cw.Length < 2) continue;
+                double w = double.Parse(cw[1], CultureInfo.InvariantCulture);
+                set_ColWidth(c, Math.Abs(w));
+                Columns[c - 1].Visible = w > 0;
             }
         }
 
