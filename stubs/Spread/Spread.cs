@@ -6,8 +6,9 @@
 // the KeyDown/DblClick events, and ExportToExcel, which writes a real .xls through NPOI.
 // Columns: the designers kept them in OcxState, which is not read here. A grid starts with the
 // columns of its line in Data/SpreadLayout.txt beside the program ("Form.grid", then one
-// tab-separated "caption" or "caption:width" a column; a negative width hides the column), and
-// MaxCols grows to the highest column the code addresses.
+// tab-separated "caption" or "caption:width" a column, empty for a plain column; a negative width
+// hides the column), and MaxCols grows to the highest column the code addresses. The file first
+// held, for each grid, as many columns as its form's code addresses by number.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -95,7 +96,7 @@ namespace AxFPSpread
             for (int c = 1; c < s.Length; c++)
             {
                 string[] cw = s[c].Split(':');
-                Columns[c - 1].HeaderText = cw[0];
+                if (cw[0] != "") Columns[c - 1].HeaderText = cw[0];
                 if (cw.Length < 2) continue;
                 double w = double.Parse(cw[1], CultureInfo.InvariantCulture);
                 set_ColWidth(c, Math.Abs(w));
