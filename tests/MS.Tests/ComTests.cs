@@ -3,6 +3,8 @@ using Xunit;
 
 namespace MS.Tests
 {
+    // Sts.GiSetMainMySQL and Ado.GAdoCon are shared statics: one collection with the other database tests.
+    [Collection("Database")]
     public class ComTests
     {
         [Fact]
