@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Services;
 using System.Windows.Forms;
 using System.Xml;     //시스템 파일 읽기 XmlDucument,XmlNodeList 사용..
-using Excel = Microsoft.Office.Interop.Excel;	// <== 엑셀조작시 추가함
 using ADODB;          //레코드셋,레코드 개체 사용하기   레코드셋 선언시
 
 
@@ -15,17 +14,6 @@ namespace MS
 	//------------------------------------------------------------------------------
 	partial class Cde 
 	{
-		/// <summary>
-		/// Doubles every single quote so the value can sit inside a '...' SQL literal, so O'Neil
-		/// becomes O''Neil. A null value becomes an empty literal ''. Only the text columns go
-		/// through here; numeric values are concatenated without quotes.
-		/// </summary>
-		private static string gsSqlQuote(string sValue)
-		{
-			// Returns an empty string rather than null, so the surrounding quotes still close and
-			// the statement stays well formed.
-			return sValue == null ? "" : sValue.Replace("'", "''");
-		}
 
 	//--------------------------------------------
 	//   제품별 거래처 납품단가 기록

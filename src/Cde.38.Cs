@@ -3,19 +3,12 @@ using System.Windows.Forms;
 using ADODB;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {
     partial class Cde
 {
 
-     private static string fSqlText(string sValue)
-     {
-
-         return sValue == null ? null : sValue.Replace("'", "''");
-
-     }
 
      public static void gtDwkListRget(ref ADODB.Recordset fAdoRst)
      {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using Microsoft.Office.Interop.Excel;
 using Microsoft.VisualBasic;
 using ADODB;
 
@@ -11,7 +10,6 @@ namespace MS
     {
         #region Modules/Declare
 
-        private static string fStrSQL;
         #endregion
 
         #region 컴로그-ComLogs

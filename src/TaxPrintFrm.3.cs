@@ -3,8 +3,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using AxFPSpread;
 
-using Microsoft.Office.Interop;
-using Excel = Microsoft.Office.Interop.Excel;
 using Microsoft.Win32;
 
 
@@ -12,7 +10,6 @@ namespace MS
 {
 	public partial class TaxPrintFrm : System.Windows.Forms.Form
 	{
-		internal System.Windows.Forms.DateTimePicker DateTimePicker2;
 
 		private void HtxLoadBtn_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
