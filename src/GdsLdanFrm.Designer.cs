@@ -1,0 +1,98 @@
+namespace MS
+{
+    partial class GdsLdanFrm
+    {
+        private System.ComponentModel.IContainer components;
+        internal System.Windows.Forms.Panel MdoTopPnl;
+        internal System.Windows.Forms.Button MdoViewBtn;
+        internal System.Windows.Forms.Label GdsNameLbl;
+        internal System.Windows.Forms.Button MdoExitBtn;
+        private AxFPSpread.AxvaSpread vaSpread1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.MdoTopPnl = new System.Windows.Forms.Panel();
+            this.MdoViewBtn = new System.Windows.Forms.Button();
+            this.GdsNameLbl = new System.Windows.Forms.Label();
+            this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.vaSpread1 = new AxFPSpread.AxvaSpread();
+            this.MdoTopPnl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // MdoTopPnl
+            // 
+            this.MdoTopPnl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.MdoTopPnl.Controls.Add(this.MdoViewBtn);
+            this.MdoTopPnl.Controls.Add(this.GdsNameLbl);
+            this.MdoTopPnl.Controls.Add(this.MdoExitBtn);
+            this.MdoTopPnl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.MdoTopPnl.Name = "MdoTopPnl";
+            this.MdoTopPnl.Size = new System.Drawing.Size(1278, 47);
+            this.MdoTopPnl.TabIndex = 0;
+            // 
+            // MdoViewBtn
+            // 
+            this.MdoViewBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoViewBtn.Location = new System.Drawing.Point(5, 5);
+            this.MdoViewBtn.Name = "MdoViewBtn";
+            this.MdoViewBtn.Size = new System.Drawing.Size(113, 37);
+            this.MdoViewBtn.TabIndex = 0;
+            this.MdoViewBtn.Text = "상품선택";
+            this.MdoViewBtn.UseVisualStyleBackColor = true;
+            this.MdoViewBtn.Click += new System.EventHandler(this.MdoViewBtn_Click);
+            // 
+            // GdsNameLbl
+            // 
+            this.GdsNameLbl.BackColor = System.Drawing.Color.White;
+            this.GdsNameLbl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.GdsNameLbl.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.GdsNameLbl.Location = new System.Drawing.Point(123, 10);
+            this.GdsNameLbl.Name = "GdsNameLbl";
+            this.GdsNameLbl.Size = new System.Drawing.Size(380, 27);
+            this.GdsNameLbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // MdoExitBtn
+            // 
+            this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoExitBtn.Location = new System.Drawing.Point(1087, 5);
+            this.MdoExitBtn.Name = "MdoExitBtn";
+            this.MdoExitBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoExitBtn.TabIndex = 1;
+            this.MdoExitBtn.Text = "종 료";
+            this.MdoExitBtn.UseVisualStyleBackColor = true;
+            this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+            // 
+            // vaSpread1
+            // 
+            this.vaSpread1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.vaSpread1.Name = "vaSpread1";
+            this.vaSpread1.TabIndex = 2;
+            this.vaSpread1.DblClick += new AxFPSpread._DSpreadEvents_DblClickEventHandler(this.vaSpread1_DblClick);
+            // 
+            // GdsLdanFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.ClientSize = new System.Drawing.Size(1278, 942);
+            this.Controls.Add(this.vaSpread1);
+            this.Controls.Add(this.MdoTopPnl);
+            this.Name = "GdsLdanFrm";
+            this.Text = "최종 매입매출 단가 조회";
+            this.Load += new System.EventHandler(this.GdsLdanFrm_Load);
+            this.MdoTopPnl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,135 @@
+namespace MS
+{
+    partial class GdsSeekFrm
+    {
+        private System.ComponentModel.IContainer components;
+        internal System.Windows.Forms.Panel MdoTopPnl;
+        internal System.Windows.Forms.Button MdoViewBtn;
+        internal System.Windows.Forms.Label GdsNameLbl;
+        internal System.Windows.Forms.DateTimePicker DateTimePicker0;
+        internal System.Windows.Forms.DateTimePicker DateTimePicker1;
+        internal System.Windows.Forms.Button MdoEnterBtn;
+        internal System.Windows.Forms.Button MdoExitBtn;
+        private AxFPSpread.AxvaSpread vaSpread1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.MdoTopPnl = new System.Windows.Forms.Panel();
+            this.MdoViewBtn = new System.Windows.Forms.Button();
+            this.GdsNameLbl = new System.Windows.Forms.Label();
+            this.DateTimePicker0 = new System.Windows.Forms.DateTimePicker();
+            this.DateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.MdoEnterBtn = new System.Windows.Forms.Button();
+            this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.vaSpread1 = new AxFPSpread.AxvaSpread();
+            this.MdoTopPnl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // MdoTopPnl
+            // 
+            this.MdoTopPnl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.MdoTopPnl.Controls.Add(this.MdoViewBtn);
+            this.MdoTopPnl.Controls.Add(this.GdsNameLbl);
+            this.MdoTopPnl.Controls.Add(this.DateTimePicker0);
+            this.MdoTopPnl.Controls.Add(this.DateTimePicker1);
+            this.MdoTopPnl.Controls.Add(this.MdoEnterBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoExitBtn);
+            this.MdoTopPnl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.MdoTopPnl.Name = "MdoTopPnl";
+            this.MdoTopPnl.Size = new System.Drawing.Size(1278, 47);
+            this.MdoTopPnl.TabIndex = 0;
+            // 
+            // MdoViewBtn
+            // 
+            this.MdoViewBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoViewBtn.Location = new System.Drawing.Point(5, 5);
+            this.MdoViewBtn.Name = "MdoViewBtn";
+            this.MdoViewBtn.Size = new System.Drawing.Size(113, 37);
+            this.MdoViewBtn.TabIndex = 0;
+            this.MdoViewBtn.Text = "상품선택";
+            this.MdoViewBtn.UseVisualStyleBackColor = true;
+            this.MdoViewBtn.Click += new System.EventHandler(this.MdoViewBtn_Click);
+            // 
+            // GdsNameLbl
+            // 
+            this.GdsNameLbl.BackColor = System.Drawing.Color.White;
+            this.GdsNameLbl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.GdsNameLbl.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.GdsNameLbl.Location = new System.Drawing.Point(123, 10);
+            this.GdsNameLbl.Name = "GdsNameLbl";
+            this.GdsNameLbl.Size = new System.Drawing.Size(380, 27);
+            this.GdsNameLbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // DateTimePicker0
+            // 
+            this.DateTimePicker0.Font = new System.Drawing.Font("굴림", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.DateTimePicker0.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.DateTimePicker0.Location = new System.Drawing.Point(513, 7);
+            this.DateTimePicker0.Name = "DateTimePicker0";
+            this.DateTimePicker0.Size = new System.Drawing.Size(159, 32);
+            this.DateTimePicker0.TabIndex = 1;
+            // 
+            // DateTimePicker1
+            // 
+            this.DateTimePicker1.Font = new System.Drawing.Font("굴림", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.DateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.DateTimePicker1.Location = new System.Drawing.Point(678, 7);
+            this.DateTimePicker1.Name = "DateTimePicker1";
+            this.DateTimePicker1.Size = new System.Drawing.Size(159, 32);
+            this.DateTimePicker1.TabIndex = 2;
+            // 
+            // MdoEnterBtn
+            // 
+            this.MdoEnterBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoEnterBtn.Location = new System.Drawing.Point(843, 5);
+            this.MdoEnterBtn.Name = "MdoEnterBtn";
+            this.MdoEnterBtn.Size = new System.Drawing.Size(113, 37);
+            this.MdoEnterBtn.TabIndex = 3;
+            this.MdoEnterBtn.Text = "조  회";
+            this.MdoEnterBtn.UseVisualStyleBackColor = true;
+            this.MdoEnterBtn.Click += new System.EventHandler(this.MdoEnterBtn_Click);
+            // 
+            // MdoExitBtn
+            // 
+            this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoExitBtn.Location = new System.Drawing.Point(1087, 5);
+            this.MdoExitBtn.Name = "MdoExitBtn";
+            this.MdoExitBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoExitBtn.TabIndex = 4;
+            this.MdoExitBtn.Text = "종 료";
+            this.MdoExitBtn.UseVisualStyleBackColor = true;
+            this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+            // 
+            // vaSpread1
+            // 
+            this.vaSpread1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.vaSpread1.Name = "vaSpread1";
+            this.vaSpread1.TabIndex = 5;
+            // 
+            // GdsSeekFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.ClientSize = new System.Drawing.Size(1278, 942);
+            this.Controls.Add(this.vaSpread1);
+            this.Controls.Add(this.MdoTopPnl);
+            this.Name = "GdsSeekFrm";
+            this.Text = "특정 상품 조회 작업";
+            this.Load += new System.EventHandler(this.GdsSeekFrm_Load);
+            this.MdoTopPnl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
