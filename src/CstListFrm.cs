@@ -22,8 +22,9 @@ namespace MS
         {
             fiCompNo = Com.GiCompNo;
             string[] sCols = { "고객번호", "고 객 명", "핸드폰", "전화", "주 소", "생 일", "방문횟수", "누계판매", "점 수", "등록일자", "Key" };
+            int[] iWids = { 8, 12, 14, 14, 30, 10, 8, 12, 10, 11, 10 };
             vaSpread1.Row = 0;
-            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; }
+            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; vaSpread1.set_ColWidth(i, iWids[i - 1]); }
             vaSpread1.Row = -1;
             vaSpread1.Col = -1;
             vaSpread1.Lock = true;

@@ -25,8 +25,9 @@ namespace MS
             DateTimePicker0.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Str.gsLeft(Com.GsDate, 6) + "01"));
             DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
             string[] sCols = { "고객번호", "고 객 명", "핸드폰", "판매건수", "판매금액" };
+            int[] iWids = { 8, 12, 14, 8, 12 };
             vaSpread1.Row = 0;
-            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; }
+            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; vaSpread1.set_ColWidth(i, iWids[i - 1]); }
             vaSpread1.Row = -1;
             vaSpread1.Col = -1;
             vaSpread1.Lock = true;

@@ -26,8 +26,9 @@ namespace MS
             DateTimePicker0.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Str.gsLeft(Com.GsDate, 6) + "01"));
             DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
             string[] sCols = { "일 자", "매입수량", "매입금액", "매출수량", "매출금액" };
+            int[] iWids = { 11, 10, 12, 10, 12 };
             vaSpread1.Row = 0;
-            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; }
+            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; vaSpread1.set_ColWidth(i, iWids[i - 1]); }
             vaSpread1.Row = -1;
             vaSpread1.Col = -1;
             vaSpread1.Lock = true;

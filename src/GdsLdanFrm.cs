@@ -23,8 +23,9 @@ namespace MS
         {
             fiCompNo = Com.GiCompNo;
             string[] sCols = { "거래처코드", "거 래 처", "최종매입일", "매입단가", "최종매출일", "매출단가", "Key" };
+            int[] iWids = { 10, 20, 11, 10, 11, 10, 10 };
             vaSpread1.Row = 0;
-            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; }
+            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; vaSpread1.set_ColWidth(i, iWids[i - 1]); }
             vaSpread1.Row = -1;
             vaSpread1.Col = -1;
             vaSpread1.Lock = true;

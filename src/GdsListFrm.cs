@@ -22,8 +22,9 @@ namespace MS
         {
             fiCompNo = Com.GiCompNo;
             string[] sCols = { "상품코드", "상 품 명", "규 격", "단위", "바코드", "매입단가", "판매단가", "과세", "매입처", "Key" };
+            int[] iWids = { 12, 24, 14, 6, 15, 10, 10, 6, 20, 10 };
             vaSpread1.Row = 0;
-            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; }
+            for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; vaSpread1.set_ColWidth(i, iWids[i - 1]); }
             vaSpread1.Row = -1;
             vaSpread1.Col = -1;
             vaSpread1.Lock = true;
