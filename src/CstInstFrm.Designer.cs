@@ -15,6 +15,7 @@ namespace MS
         internal System.Windows.Forms.TextBox CstBirthTxt;
         internal System.Windows.Forms.Button MdoWriteBtn;
         internal System.Windows.Forms.Button MdoExitBtn;
+        internal System.Windows.Forms.Label NewCodeLbl;
 
         protected override void Dispose(bool disposing)
         {
@@ -39,6 +40,7 @@ namespace MS
             this.CstBirthTxt = new System.Windows.Forms.TextBox();
             this.MdoWriteBtn = new System.Windows.Forms.Button();
             this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.NewCodeLbl = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // Label1
@@ -133,12 +135,18 @@ namespace MS
             this.MdoExitBtn.UseVisualStyleBackColor = true;
             this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
             // 
+            // NewCodeLbl
+            // 
+            this.NewCodeLbl.Location = new System.Drawing.Point(15, 220);
+            this.NewCodeLbl.Name = "NewCodeLbl";
+            this.NewCodeLbl.Size = new System.Drawing.Size(405, 21);
+            // 
             // CstInstFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.ClientSize = new System.Drawing.Size(440, 225);
+            this.ClientSize = new System.Drawing.Size(440, 255);
             this.Controls.Add(this.Label1);
             this.Controls.Add(this.CstNameTxt);
             this.Controls.Add(this.Label2);
@@ -151,6 +159,7 @@ namespace MS
             this.Controls.Add(this.CstBirthTxt);
             this.Controls.Add(this.MdoWriteBtn);
             this.Controls.Add(this.MdoExitBtn);
+            this.Controls.Add(this.NewCodeLbl);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -35,7 +35,7 @@ namespace MS
             Cde.CstCodeWrite.GsCcdBirth = Str.gsGetNumber(CstBirthTxt.Text, 8);
             if (Cdw.giCstCodeWrite(1) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
 
-            MessageBox.Show("* 고객번호 " + Vlu.gsNos06c(Cde.CstCodeWrite.GcCcdNo) + " 로 등록되었습니다.", "확인");
+            NewCodeLbl.Text = "* 고객번호 " + Vlu.gsNos06c(Cde.CstCodeWrite.GcCcdNo) + " 로 등록되었습니다.";
             CstNameTxt.Text = ""; CstHpTxt.Text = ""; CstTeleTxt.Text = ""; CstJusoTxt.Text = ""; CstBirthTxt.Text = "";
             CstNameTxt.Focus();
         }

@@ -38,7 +38,7 @@ namespace MS
             if (Cdw.giGdsCodeWrite(Com.GiCompNo, Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
             Mnu.GiGdsCodeEditFlg = 1;
 
-            MessageBox.Show("* 상품코드 " + Vlu.gsNos10coFm(Cde.GdsCodeWrite.GcGcdNo) + " 로 등록되었습니다.", "확인");
+            NewCodeLbl.Text = "* 상품코드 " + Vlu.gsNos10coFm(Cde.GdsCodeWrite.GcGcdNo) + " 로 등록되었습니다.";
             GdsNameTxt.Text = ""; GdsKygTxt.Text = ""; GdsDanwiTxt.Text = ""; GdsBarcodeTxt.Text = "";
             GdsDangaTxt.Text = ""; GdsMechTxt.Text = ""; GdsTaxChk.Checked = false;
             GdsNameTxt.Focus();

@@ -18,6 +18,7 @@ namespace MS
         internal System.Windows.Forms.CheckBox TrsIO1Chk;
         internal System.Windows.Forms.Button MdoWriteBtn;
         internal System.Windows.Forms.Button MdoExitBtn;
+        internal System.Windows.Forms.Label NewCodeLbl;
 
         protected override void Dispose(bool disposing)
         {
@@ -45,6 +46,7 @@ namespace MS
             this.TrsIO1Chk = new System.Windows.Forms.CheckBox();
             this.MdoWriteBtn = new System.Windows.Forms.Button();
             this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.NewCodeLbl = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // Label1
@@ -161,12 +163,18 @@ namespace MS
             this.MdoExitBtn.UseVisualStyleBackColor = true;
             this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
             // 
+            // NewCodeLbl
+            // 
+            this.NewCodeLbl.Location = new System.Drawing.Point(15, 280);
+            this.NewCodeLbl.Name = "NewCodeLbl";
+            this.NewCodeLbl.Size = new System.Drawing.Size(405, 21);
+            // 
             // TrsInstFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.ClientSize = new System.Drawing.Size(440, 285);
+            this.ClientSize = new System.Drawing.Size(440, 315);
             this.Controls.Add(this.Label1);
             this.Controls.Add(this.TrsNameTxt);
             this.Controls.Add(this.Label2);
@@ -182,6 +190,7 @@ namespace MS
             this.Controls.Add(this.TrsIO1Chk);
             this.Controls.Add(this.MdoWriteBtn);
             this.Controls.Add(this.MdoExitBtn);
+            this.Controls.Add(this.NewCodeLbl);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

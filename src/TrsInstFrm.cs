@@ -38,7 +38,7 @@ namespace MS
             Cde.TrsCodeWrite.GsTcdJuso1 = Str.gsGetNullTrim(TrsJusoTxt.Text);
             if (Cdw.giTrsCodeWrite(Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
 
-            MessageBox.Show("* 거래처번호 " + Vlu.gsNos06c(Cde.TrsCodeWrite.GcTcdNo) + " 로 등록되었습니다.", "확인");
+            NewCodeLbl.Text = "* 거래처번호 " + Vlu.gsNos06c(Cde.TrsCodeWrite.GcTcdNo) + " 로 등록되었습니다.";
             TrsNameTxt.Text = ""; TrsDepyoTxt.Text = ""; TrsSaupNoTxt.Text = ""; TrsTeleTxt.Text = "";
             TrsHpTxt.Text = ""; TrsJusoTxt.Text = ""; TrsIO1Chk.Checked = false;
             TrsNameTxt.Focus();
