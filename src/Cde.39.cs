@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using ADODB;
 using Npgsql;
 
@@ -8,18 +7,6 @@ namespace MS
 {
     partial class Cde
     {
-        //
-        private static string fSqlQuote(string sValue)
-        {
-            // Doubling each single quote is what keeps a text value inside its SQL literal, for
-            // example O'Brien becomes O''Brien. A null input comes back as null, and string
-            // concatenation turns that into an empty literal '' in the statement, so a null text
-            // field is stored as an empty string and never as SQL NULL. Every text value placed
-            // between quotes in this class goes through this helper. Any new text column must use
-            // it too, or one apostrophe in user input will end the literal early and break the
-            // statement.
-            return sValue == null ? null : sValue.Replace("'", "''");
-        }
         //
         public static string gsEquRepairInsert()
         {

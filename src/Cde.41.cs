@@ -4,7 +4,6 @@ using System;
 using System.Data;                      // DataSet
 using System.Drawing;                   // SystemColors
 using System.Data.SqlClient;            // SqlDataAdapter, SqlCommand, SqlParameter   (Database에 관련한 Class)
-using Microsoft.Office.Interop.Excel;   // Excel(VS2013 참조 -> Excel를 찾아 추가).
 using System.Runtime.InteropServices;   // Marshal.ReleaseComObject(objExcel)
 using Microsoft.VisualBasic;     // Conversion...남은일수
 using System.Windows.Forms;             // Form
@@ -13,14 +12,6 @@ namespace MS
 {
     partial class Cde
     {
-        // SQL 문자열 값의 작은따옴표 처리
-        static string fSqlText(string sValue)
-        {
-            // A null value becomes an empty string, and each single quote is doubled so the value
-            // stays inside its quoted SQL literal. For example, O'Neil becomes O''Neil, and null
-            // becomes nothing between the quotes.
-            return sValue == null ? "" : sValue.Replace("'", "''");
-        }
 
         /// <summary>
         /// Builds the insert text for one MdoProgram row from the values held in MdoProgWrite.

@@ -1,17 +1,13 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using static MS.Spd;
 using Microsoft.VisualBasic;
-using Microsoft.Office.Interop;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace MS
 {
     public partial class HanMeipEditFrm : Form
     {
-        private TextBox GdsSuTxt;
 
         private void GdsEaTxt_Leave(object sender, EventArgs e)
         {

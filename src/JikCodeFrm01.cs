@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using MM.MmComLib;
 
 using ADODB;
 using VB = Microsoft.VisualBasic;
@@ -11,10 +10,6 @@ namespace MS
 	public partial class JikCodeFrm : Form
 	{
         int fiPsnNos = 1;                                       //인원번호
-        public JikCodeFrm()
-		{
-			InitializeComponent();
-		}
 
         private void JikCodeFrm_Load(object sender, EventArgs e)
 		{

@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using static MS.Com;
-using static MS.Cval;
 
 namespace MS
 {
@@ -16,10 +15,6 @@ namespace MS
         /// </summary>
         private decimal[] fcSizeCol = new decimal[201];
         private decimal[] fcSizeCol2 = new decimal[201];
-        public MipWnjgFrm()
-        {
-            InitializeComponent();
-        }
         private void MipWnjgFrm_Load(object sender, EventArgs e)
         {
             MdoBottom2Lbl.Text = this.Name;
