@@ -36,7 +36,6 @@ namespace MS
             Cde.GdsCodeWrite.GcGcdMech = Vlu.gcStrToCur140(GdsMechTxt.Text);
             Cde.GdsCodeWrite.GiGcdTax = GdsTaxChk.Checked ? 1 : 0;
             if (Cdw.giGdsCodeWrite(Com.GiCompNo, Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
-            Mnu.GiGdsCodeEditFlg = 1;
 
             NewCodeLbl.Text = "* 상품코드 " + Vlu.gsNos10coFm(Cde.GdsCodeWrite.GcGcdNo) + " 로 등록되었습니다.";
             GdsNameTxt.Text = ""; GdsKygTxt.Text = ""; GdsDanwiTxt.Text = ""; GdsBarcodeTxt.Text = "";
