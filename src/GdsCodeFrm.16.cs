@@ -768,6 +768,18 @@ namespace MS
 			LogLogLbl.Text = Str.gsIStr(WrkGdsCode.GiGcdWrtLog);
 			LogPsnLbl.Text = WrkGdsCode.GsGcdWrtPsn;
 		}
+
+		/// <summary>
+		/// 신규 입력을 위해 화면을 비웁니다. 빈 레코드를 보이되, 입력한 코드번호(fiGdsNo0-2)는 그대로 둡니다.
+		/// </summary>
+		private void ftDisplayClearRtn()
+		{
+			Cde.gtGdsCode_Clear(1);
+			WrkGdsCode = Cde.GdsCodeRead;
+			WrkGdsCodeEx = Cde.GdsCodeExRead;
+			WrkGdsCode.GiGcdNo0 = fiGdsNo0; WrkGdsCode.GiGcdNo1 = fiGdsNo1; WrkGdsCode.GiGcdNo2 = fiGdsNo2;
+			ftDisplayViewRtn();
+		}
 		#endregion
 	}
 	

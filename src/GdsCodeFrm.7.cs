@@ -14,6 +14,15 @@ namespace MS
         {
             InitializeComponent();
         }
+        int fiCompNo, fiFirstRun;
+        int fiMdoEnterExecute, fiMdoHelpExecute, fiMdoSeltExecute, fiMdoChangeExecute, fiMnuAll, fiMnuView, fiMnuKyolJe, fiMnuPrintNot, fiRunCodeEdit, fiRunBoxChange, fiCodeTab, fiInit_MjMech;
+        string fStrSQL;
+        Cde.TGdsCode WrkGdsCode, OrgGdsCode;
+        Cde.TGdsCodeEx WrkGdsCodeEx;
+        decimal fcVal, fcWkGum;
+        int fiVal, fiEditState;
+        bool fbCompState;
+        string fsSeek, fsNowDate, fsNowDateFm;
         decimal[] fcSizeCol2 = new decimal[201];
         decimal[] fcSizeCol3 = new decimal[201];
 
