@@ -95,13 +95,13 @@ namespace MS
             mnuRun02Btn = new System.Windows.Forms.Button();
             mnuRun01Btn = new System.Windows.Forms.Button();
             Panel5 = new System.Windows.Forms.Panel();
-            WelderixJeeLbl = new System.Windows.Forms.Label();
+            MdoJeeLbl = new System.Windows.Forms.Label();
             MnuDisp4Lbl = new System.Windows.Forms.Label();
             MnuDisp3Lbl = new System.Windows.Forms.Label();
             MnuDisp2Lbl = new System.Windows.Forms.Label();
             MnuDisp1Lbl = new System.Windows.Forms.Label();
             Label16 = new System.Windows.Forms.Label();
-            WelderixLockBtn = new System.Windows.Forms.Button();
+            MdoLockBtn = new System.Windows.Forms.Button();
             TabControl1 = new System.Windows.Forms.TabControl();
             TabPage11 = new System.Windows.Forms.TabPage();
             Panel6 = new System.Windows.Forms.Panel();
@@ -350,7 +350,7 @@ namespace MS
             DateTimePicker1 = new System.Windows.Forms.DateTimePicker();
             MenuYoilLbl = new System.Windows.Forms.Label();
             NowDateLbl = new System.Windows.Forms.Label();
-            WelderixUpgradeLbl = new System.Windows.Forms.Label();
+            MdoUpgradeLbl = new System.Windows.Forms.Label();
             TabControl2 = new System.Windows.Forms.TabControl();
             TabPage21 = new System.Windows.Forms.TabPage();
             Panel7 = new System.Windows.Forms.Panel();
