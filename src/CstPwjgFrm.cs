@@ -2659,7 +2659,7 @@ namespace MS
 
             //Button/Spread현황
             Com.Gb_InitColsBtn = InitColsBtn.Enabled;
-            Com.Gb_vaSpread1 = ((AxHost)vaSpread1).Enabled;
+            Com.Gb_vaSpread1 = vaSpread1.Enabled;
 
             ///////////////////////////////////////////////////////////////////////////////////////////
             //버튼설정
@@ -2687,7 +2687,7 @@ namespace MS
 
             //Button/Spread
             InitColsBtn.Enabled = false;
-            ((AxHost)vaSpread1).Enabled = false;
+            vaSpread1.Enabled = false;
             //////////////////////////////////////////////////////////////////////////////////////
         }
 
@@ -2721,7 +2721,7 @@ namespace MS
 
             //Button/Spread
             InitColsBtn.Enabled = Com.Gb_InitColsBtn;
-            ((AxHost)vaSpread1).Enabled = Com.Gb_vaSpread1;
+            vaSpread1.Enabled = Com.Gb_vaSpread1;
             //////////////////////////////////////////////////////////////////////////////////////
         }
 

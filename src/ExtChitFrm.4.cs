@@ -575,12 +575,12 @@ namespace MS
 				Com.gtSwap(ref ls, ref ls2);
 
 				vaSpread1.Row = iLn1;
-				vaSpread1.Value = (object)ss1;
+				vaSpread1.Value = ss1;
 				vaSpread1.ForeColor = cs;
 				vaSpread1.BackColor = ls;
 
 				vaSpread1.Row = iLn2;
-				vaSpread1.Value = (object)ss2;
+				vaSpread1.Value = ss2;
 				vaSpread1.ForeColor = cs2;
 				vaSpread1.BackColor = ls2;
 			}

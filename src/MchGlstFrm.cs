@@ -1623,7 +1623,7 @@ namespace MS
 			Com.Gb_MdoWorkGbx = MdoWorkGbx.Enabled;
 			Com.Gb_MdoSetsGbx = MdoSetsGbx.Enabled;
 			Com.Gb_InitColsBtn = InitColsBtn.Enabled;
-			Com.Gb_vaSpread1 = ((AxHost)vaSpread1).Enabled;
+			Com.Gb_vaSpread1 = vaSpread1.Enabled;
 			MdoViewBtn.Enabled = false;
 			MdoWriteBtn.Enabled = false;
 			MdoListBtn.Enabled = false;
@@ -1639,7 +1639,7 @@ namespace MS
 			MdoWorkGbx.Enabled = false;
 			MdoSetsGbx.Enabled = false;
 			InitColsBtn.Enabled = false;
-			((AxHost)vaSpread1).Enabled = false;
+			vaSpread1.Enabled = false;
 		}
 
 		private void ft_AllButton_Enable()
@@ -1660,7 +1660,7 @@ namespace MS
 			MdoWorkGbx.Enabled = Com.Gb_MdoWorkGbx;
 			MdoSetsGbx.Enabled = Com.Gb_MdoSetsGbx;
 			InitColsBtn.Enabled = Com.Gb_InitColsBtn;
-			((AxHost)vaSpread1).Enabled = Com.Gb_vaSpread1;
+			vaSpread1.Enabled = Com.Gb_vaSpread1;
 		}
 
 	}

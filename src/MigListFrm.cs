@@ -2045,7 +2045,7 @@ public class MigListFrm : Form
 		Com.Gb_MdoWorkGbx = MdoWorkGbx.Enabled;
 		Com.Gb_MdoSetsGbx = MdoSetsGbx.Enabled;
 		Com.Gb_InitColsBtn = InitColsBtn.Enabled;
-		Com.Gb_vaSpread1 = ((AxHost)vaSpread1).Enabled;
+		Com.Gb_vaSpread1 = vaSpread1.Enabled;
 		MdoViewBtn.Enabled = false;
 		MdoWriteBtn.Enabled = false;
 		MdoListBtn.Enabled = false;
@@ -2061,7 +2061,7 @@ public class MigListFrm : Form
 		MdoWorkGbx.Enabled = false;
 		MdoSetsGbx.Enabled = false;
 		InitColsBtn.Enabled = false;
-		((AxHost)vaSpread1).Enabled = false;
+		vaSpread1.Enabled = false;
 	}
 
 	private void ft_AllButton_Enable()
@@ -2084,7 +2084,7 @@ public class MigListFrm : Form
 		// Restores the state saved by ft_AllButton_Disable. The two calls must always come in
 		// pairs, or the stored flags belong to an earlier call.
 		InitColsBtn.Enabled = Com.Gb_InitColsBtn;
-		((AxHost)vaSpread1).Enabled = Com.Gb_vaSpread1;
+		vaSpread1.Enabled = Com.Gb_vaSpread1;
 	}
 
 	protected override void Dispose(bool disposing)

@@ -824,10 +824,10 @@ namespace MS
                     // Column 1 holds the partner number and column 12 holds the key.
                     // ftMdoEnterBtnClick reads both back by these indexes, so moving either column
                     // breaks selection.
-                    vaSpread1.Value = (object)Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdNo"].Value.ToString()));
+                    vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdNo"].Value.ToString()));
 
                     vaSpread1.Col = 2;
-                    vaSpread1.Value = (object)Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst.Fields["TcdIdx"].Value.ToString()));
+                    vaSpread1.Value = Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst.Fields["TcdIdx"].Value.ToString()));
 
                     vaSpread1.Col = 3;
                     vaSpread1.Value = "";
@@ -843,19 +843,19 @@ namespace MS
                     }
 
                     vaSpread1.Col = 4;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdName"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdName"].Value.ToString());
                     
                     vaSpread1.Col = 5;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdPsn"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdPsn"].Value.ToString());
 
                     vaSpread1.Col = 6;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdUpJong"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdUpJong"].Value.ToString());
 
                     vaSpread1.Col = 7;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["PcdName"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["PcdName"].Value.ToString());
 
                     vaSpread1.Col = 8;
-                    vaSpread1.Value = (object)Com.gsFormatSaupNo((Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdSaupNo"].Value.ToString()).ToString()));
+                    vaSpread1.Value = Com.gsFormatSaupNo((Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdSaupNo"].Value.ToString()).ToString()));
                     // Colours the tax-number cell, column 8, when TcdSaupNoChk is 1. The colour
                     // goes on the current column, which is still 8 at this point.
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdSaupNoChk"].Value.ToString()) == 1)
@@ -864,16 +864,16 @@ namespace MS
                     }
 
                     vaSpread1.Col = 9;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele1"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele1"].Value.ToString());
 
                     vaSpread1.Col = 10;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele2"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele2"].Value.ToString());
 
                     vaSpread1.Col = 11;
-                    vaSpread1.Value = (object)Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdHp"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdHp"].Value.ToString());
 
                     vaSpread1.Col = 12;
-                    vaSpread1.Value = (object)Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdKey"].Value.ToString()));
+                    vaSpread1.Value = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdKey"].Value.ToString()));
 
                     vaSpread1.Col = 13;
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdJata"].Value.ToString()) == 1)
