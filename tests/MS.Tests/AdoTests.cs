@@ -8,6 +8,7 @@ namespace MS.Tests
     /// The program's own connect, create-table, write and read against the test database:
     /// MS_TEST_DB_HOST, _PORT, _NAME, _USER, _PASS, else 127.0.0.1:5432 ms_test ms/ms.
     /// </summary>
+    [Collection("Database")]
     public class AdoTests : IDisposable
     {
         static string fsEnv(string sName, string sDefault)
