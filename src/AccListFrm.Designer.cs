@@ -1,0 +1,146 @@
+namespace MS
+{
+    partial class AccListFrm
+    {
+        private System.ComponentModel.IContainer components;
+        internal System.Windows.Forms.Panel MdoTopPnl;
+        internal System.Windows.Forms.DateTimePicker DateTimePicker0;
+        internal System.Windows.Forms.Label DateTimeLbl;
+        internal System.Windows.Forms.DateTimePicker DateTimePicker1;
+        internal System.Windows.Forms.Button MdoListBtn;
+        internal System.Windows.Forms.Button MdoPrintBtn;
+        internal System.Windows.Forms.Button MdoExitBtn;
+        internal System.Windows.Forms.Label GdsCountLbl;
+        private AxFPSpread.AxvaSpread vaSpread1;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.MdoTopPnl = new System.Windows.Forms.Panel();
+            this.DateTimePicker0 = new System.Windows.Forms.DateTimePicker();
+            this.DateTimeLbl = new System.Windows.Forms.Label();
+            this.DateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.MdoListBtn = new System.Windows.Forms.Button();
+            this.MdoPrintBtn = new System.Windows.Forms.Button();
+            this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.GdsCountLbl = new System.Windows.Forms.Label();
+            this.vaSpread1 = new AxFPSpread.AxvaSpread();
+            this.MdoTopPnl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // MdoTopPnl
+            // 
+            this.MdoTopPnl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            this.MdoTopPnl.Controls.Add(this.DateTimePicker0);
+            this.MdoTopPnl.Controls.Add(this.DateTimeLbl);
+            this.MdoTopPnl.Controls.Add(this.DateTimePicker1);
+            this.MdoTopPnl.Controls.Add(this.MdoListBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoPrintBtn);
+            this.MdoTopPnl.Controls.Add(this.MdoExitBtn);
+            this.MdoTopPnl.Controls.Add(this.GdsCountLbl);
+            this.MdoTopPnl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.MdoTopPnl.Name = "MdoTopPnl";
+            this.MdoTopPnl.Size = new System.Drawing.Size(1278, 47);
+            this.MdoTopPnl.TabIndex = 0;
+            // 
+            // DateTimePicker0
+            // 
+            this.DateTimePicker0.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.DateTimePicker0.Location = new System.Drawing.Point(5, 5);
+            this.DateTimePicker0.Name = "DateTimePicker0";
+            this.DateTimePicker0.Size = new System.Drawing.Size(150, 37);
+            this.DateTimePicker0.TabIndex = 0;
+            this.DateTimePicker0.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // 
+            // DateTimeLbl
+            // 
+            this.DateTimeLbl.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.DateTimeLbl.Location = new System.Drawing.Point(161, 5);
+            this.DateTimeLbl.Name = "DateTimeLbl";
+            this.DateTimeLbl.Size = new System.Drawing.Size(20, 37);
+            this.DateTimeLbl.TabIndex = 1;
+            this.DateTimeLbl.Text = "~";
+            this.DateTimeLbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // DateTimePicker1
+            // 
+            this.DateTimePicker1.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.DateTimePicker1.Location = new System.Drawing.Point(187, 5);
+            this.DateTimePicker1.Name = "DateTimePicker1";
+            this.DateTimePicker1.Size = new System.Drawing.Size(150, 37);
+            this.DateTimePicker1.TabIndex = 2;
+            this.DateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // 
+            // MdoListBtn
+            // 
+            this.MdoListBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoListBtn.Location = new System.Drawing.Point(343, 5);
+            this.MdoListBtn.Name = "MdoListBtn";
+            this.MdoListBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoListBtn.TabIndex = 3;
+            this.MdoListBtn.Text = "조 회";
+            this.MdoListBtn.UseVisualStyleBackColor = true;
+            this.MdoListBtn.Click += new System.EventHandler(this.MdoListBtn_Click);
+            // 
+            // MdoPrintBtn
+            // 
+            this.MdoPrintBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoPrintBtn.Location = new System.Drawing.Point(428, 5);
+            this.MdoPrintBtn.Name = "MdoPrintBtn";
+            this.MdoPrintBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoPrintBtn.TabIndex = 4;
+            this.MdoPrintBtn.Text = "출 력";
+            this.MdoPrintBtn.UseVisualStyleBackColor = true;
+            this.MdoPrintBtn.Click += new System.EventHandler(this.MdoPrintBtn_Click);
+            // 
+            // MdoExitBtn
+            // 
+            this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoExitBtn.Location = new System.Drawing.Point(513, 5);
+            this.MdoExitBtn.Name = "MdoExitBtn";
+            this.MdoExitBtn.Size = new System.Drawing.Size(79, 37);
+            this.MdoExitBtn.TabIndex = 5;
+            this.MdoExitBtn.Text = "종 료";
+            this.MdoExitBtn.UseVisualStyleBackColor = true;
+            this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+            // 
+            // GdsCountLbl
+            // 
+            this.GdsCountLbl.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.GdsCountLbl.Location = new System.Drawing.Point(598, 5);
+            this.GdsCountLbl.Name = "GdsCountLbl";
+            this.GdsCountLbl.Size = new System.Drawing.Size(100, 37);
+            this.GdsCountLbl.TabIndex = 6;
+            this.GdsCountLbl.Text = "";
+            this.GdsCountLbl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // vaSpread1
+            // 
+            this.vaSpread1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.vaSpread1.Name = "vaSpread1";
+            this.vaSpread1.TabIndex = 7;
+            // 
+            // AccListFrm
+            // 
+            this.ClientSize = new System.Drawing.Size(1278, 942);
+            this.Controls.Add(this.vaSpread1);
+            this.Controls.Add(this.MdoTopPnl);
+            this.Name = "AccListFrm";
+            this.Text = "분  개  장";
+            this.Load += new System.EventHandler(this.AccListFrm_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.AccListFrm_FormClosed);
+            this.MdoTopPnl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
