@@ -1,4 +1,6 @@
 using MS;
+using Microsoft.VisualBasic;
+using System.Windows.Forms;
 
 /// <summary>
 /// STAThread is required because Windows Forms and the ActiveX spread control need a
@@ -9,6 +11,30 @@ public class PROGRAM
 	[System.STAThread()]
 	public static void Main(string[] args)
 	{
-		System.Windows.Forms.Application.Run(HanMechFrm.DefInstance);
+		Form MainForm = gfStartOn();
+		if (MainForm != null) System.Windows.Forms.Application.Run(MainForm);
+	}
+
+	/// <summary>
+	/// The start: settings (SetupFrm when there are none), connect, first run, log-on and the
+	/// after-log-on checks; gives the main window, or null when the start stops.
+	/// </summary>
+	public static Form gfStartOn()
+	{
+		Sts.gtReadRegSet(); Sts.gtReadRegSetSelt(); Sts.gtReadRegInstallDate(); Sts.gtReadRegSetMain(Sts.GiSetMainSelect);
+		if (Str.gsGetNullTrim(Sts.GsSetMainDB) == "")
+		{
+			SetupFrm a = new SetupFrm(); a.ShowDialog(); a.Dispose();
+			Sts.gtReadRegSet(); Sts.gtReadRegSetMain(Sts.GiSetMainSelect);
+		}
+		if (Ado.gtDbConnect() != 0) { MessageBox.Show(Com.GsErrMessage, "확인"); return null; }
+		Run.gtFirstRunBeforeOn();
+		string sLogID = Interaction.InputBox("사용자 ID", "로그온", "Admin");
+		string sLogPwd = Interaction.InputBox("비밀번호", "로그온", "");
+		if (Ado.giLogOnIs(sLogID, sLogPwd) != 0) { MessageBox.Show("* 사용자 비밀번호를 확인하세요 !", "확인"); return null; }
+		Run.gtFirstRunAfterOn();
+		if (Run.GiComputerLogOff != 0) { MessageBox.Show(Run.GsComputerLogOffMsg, "확인"); return null; }
+		Cdw.gtComLogsWrite_LogOn();
+		return new MDIMain1Frm();
 	}
 }
