@@ -1,0 +1,16 @@
+namespace MS
+{
+    public partial class PsnCodeFrm
+    {
+        /// <summary>
+        /// Empties the entry fields: a cleared PsnCode record is shown through ftDisplayViewRtn.
+        /// </summary>
+        private void ftDisplayClearRtn()
+        {
+            Cde.gtPsnCode_Clear(1);
+            WrkPsnCode = Cde.PsnCodeRead;
+            WrkPsnCodeEx = Cde.PsnCodeExRead;
+            ftDisplayViewRtn();
+        }
+    }
+}

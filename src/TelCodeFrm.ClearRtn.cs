@@ -1,0 +1,16 @@
+namespace MS
+{
+    public partial class TelCodeFrm
+    {
+        /// <summary>
+        /// Empties the entry fields: a cleared TelCode record is shown through ftDisplayViewRtn.
+        /// </summary>
+        private void ftDisplayClearRtn()
+        {
+            Cde.gtTelCode_Clear(1);
+            WrkTelCode = Cde.TelCodeRead;
+            WrkTelCodeEx = Cde.TelCodeExRead;
+            ftDisplayViewRtn();
+        }
+    }
+}
