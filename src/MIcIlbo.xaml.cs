@@ -1905,11 +1905,11 @@ namespace MS
             // removed.
             if (Mnu.GiPrtSelectFlg == 3)
             {
-                gtCmmnSendToExcel(ref vaSpread1, 0);
+                Xls.gtCmmnSendToExcel(ref vaSpread1, 0);
             }
             else if (Mnu.GiPrtSelectFlg == 4)
             {
-                gtCmmnSendToExcel(ref vaSpread1, 1);
+                Xls.gtCmmnSendToExcel(ref vaSpread1, 1);
             }
             else if (Mnu.GiPrtSelectFlg == 5)
             {
