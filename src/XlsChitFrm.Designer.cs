@@ -1,0 +1,156 @@
+namespace MS
+{
+	partial class XlsChitFrm
+	{
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.SetFocusBtn = new System.Windows.Forms.Button();
+			this.MdoTitleLbl = new System.Windows.Forms.Label();
+			this.XlsTextTxt = new System.Windows.Forms.TextBox();
+			this.MdoExitBtn = new System.Windows.Forms.Button();
+			this.MdoEnterBtn = new System.Windows.Forms.Button();
+			this.ChtDateLbl = new System.Windows.Forms.Label();
+			this.ChtDateDtp = new System.Windows.Forms.DateTimePicker();
+			this.TrsNoLbl = new System.Windows.Forms.Label();
+			this.TrsNoTxt = new System.Windows.Forms.TextBox();
+			this.TrsNameLbl = new System.Windows.Forms.Label();
+			this.SuspendLayout();
+			// 
+			// ChtDateLbl
+			// 
+			this.ChtDateLbl.Location = new System.Drawing.Point(10, 50);
+			this.ChtDateLbl.Name = "ChtDateLbl";
+			this.ChtDateLbl.Size = new System.Drawing.Size(60, 20);
+			this.ChtDateLbl.Text = "전표일자";
+			// 
+			// ChtDateDtp
+			// 
+			this.ChtDateDtp.CustomFormat = "yyyy-MM-dd";
+			this.ChtDateDtp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+			this.ChtDateDtp.Location = new System.Drawing.Point(75, 46);
+			this.ChtDateDtp.Name = "ChtDateDtp";
+			this.ChtDateDtp.Size = new System.Drawing.Size(110, 21);
+			this.ChtDateDtp.TabIndex = 1;
+			// 
+			// TrsNoLbl
+			// 
+			this.TrsNoLbl.Location = new System.Drawing.Point(200, 50);
+			this.TrsNoLbl.Name = "TrsNoLbl";
+			this.TrsNoLbl.Size = new System.Drawing.Size(70, 20);
+			this.TrsNoLbl.Text = "거래처번호";
+			// 
+			// TrsNoTxt
+			// 
+			this.TrsNoTxt.Location = new System.Drawing.Point(275, 46);
+			this.TrsNoTxt.Name = "TrsNoTxt";
+			this.TrsNoTxt.Size = new System.Drawing.Size(80, 21);
+			this.TrsNoTxt.TabIndex = 2;
+			this.TrsNoTxt.Leave += new System.EventHandler(this.TrsNoTxt_Leave);
+			// 
+			// TrsNameLbl
+			// 
+			this.TrsNameLbl.Location = new System.Drawing.Point(365, 50);
+			this.TrsNameLbl.Name = "TrsNameLbl";
+			this.TrsNameLbl.Size = new System.Drawing.Size(205, 20);
+			// 
+			// SetFocusBtn
+			// 
+			this.SetFocusBtn.Location = new System.Drawing.Point(0, 0);
+			this.SetFocusBtn.Name = "SetFocusBtn";
+			this.SetFocusBtn.Size = new System.Drawing.Size(1, 1);
+			this.SetFocusBtn.TabIndex = 0;
+			this.SetFocusBtn.UseVisualStyleBackColor = true;
+			// 
+			// MdoTitleLbl
+			// 
+			this.MdoTitleLbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+			this.MdoTitleLbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+			this.MdoTitleLbl.Location = new System.Drawing.Point(10, 10);
+			this.MdoTitleLbl.Name = "MdoTitleLbl";
+			this.MdoTitleLbl.Size = new System.Drawing.Size(560, 32);
+			this.MdoTitleLbl.TabIndex = 651;
+			this.MdoTitleLbl.Text = "엑셀에서 복사한 행을 붙여넣으세요 (탭 구분, 한 행에 한 상품):\r\n바코드 또는 상품번호 | 수량 | 매입단가 (빈칸이면 상품의 매입단가)";
+			// 
+			// XlsTextTxt
+			// 
+			this.XlsTextTxt.Location = new System.Drawing.Point(10, 76);
+			this.XlsTextTxt.Multiline = true;
+			this.XlsTextTxt.Name = "XlsTextTxt";
+			this.XlsTextTxt.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+			this.XlsTextTxt.Size = new System.Drawing.Size(560, 270);
+			this.XlsTextTxt.TabIndex = 650;
+			this.XlsTextTxt.WordWrap = false;
+			// 
+			// MdoExitBtn
+			// 
+			this.MdoExitBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+			this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+			this.MdoExitBtn.Location = new System.Drawing.Point(440, 354);
+			this.MdoExitBtn.Name = "MdoExitBtn";
+			this.MdoExitBtn.Size = new System.Drawing.Size(130, 33);
+			this.MdoExitBtn.TabIndex = 653;
+			this.MdoExitBtn.Text = "닫  기";
+			this.MdoExitBtn.UseVisualStyleBackColor = false;
+			this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+			// 
+			// MdoEnterBtn
+			// 
+			this.MdoEnterBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+			this.MdoEnterBtn.Font = new System.Drawing.Font("굴림", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+			this.MdoEnterBtn.Location = new System.Drawing.Point(300, 354);
+			this.MdoEnterBtn.Name = "MdoEnterBtn";
+			this.MdoEnterBtn.Size = new System.Drawing.Size(130, 33);
+			this.MdoEnterBtn.TabIndex = 652;
+			this.MdoEnterBtn.Text = "등  록";
+			this.MdoEnterBtn.UseVisualStyleBackColor = false;
+			this.MdoEnterBtn.Click += new System.EventHandler(this.MdoEnterBtn_Click);
+			// 
+			// XlsChitFrm
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.ClientSize = new System.Drawing.Size(580, 397);
+			this.Controls.Add(this.MdoEnterBtn);
+			this.Controls.Add(this.MdoExitBtn);
+			this.Controls.Add(this.XlsTextTxt);
+			this.Controls.Add(this.MdoTitleLbl);
+			this.Controls.Add(this.SetFocusBtn);
+			this.Controls.Add(this.ChtDateLbl);
+			this.Controls.Add(this.ChtDateDtp);
+			this.Controls.Add(this.TrsNoLbl);
+			this.Controls.Add(this.TrsNoTxt);
+			this.Controls.Add(this.TrsNameLbl);
+			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "XlsChitFrm";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "엑셀 전표 등록 (매입)";
+			this.Load += new System.EventHandler(this.XlsChitFrm_Load);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		internal System.Windows.Forms.Button SetFocusBtn;
+		internal System.Windows.Forms.Label MdoTitleLbl;
+		internal System.Windows.Forms.TextBox XlsTextTxt;
+		internal System.Windows.Forms.Button MdoExitBtn;
+		internal System.Windows.Forms.Button MdoEnterBtn;
+		internal System.Windows.Forms.Label ChtDateLbl;
+		internal System.Windows.Forms.DateTimePicker ChtDateDtp;
+		internal System.Windows.Forms.Label TrsNoLbl;
+		internal System.Windows.Forms.TextBox TrsNoTxt;
+		internal System.Windows.Forms.Label TrsNameLbl;
+	}
+}
