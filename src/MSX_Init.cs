@@ -86,5 +86,28 @@ namespace MS
             //====MSX MSXDISK.ROM
         }
 
+        //====ROM: the free C-BIOS system ROMs (Debian package cbios), as the hex text read above,
+        // three characters a byte. BASIC has no free counterpart: C-BIOS's main ROM fills pages 0
+        // and 1 itself, so its second half stands where BASIC would. A missing file reads as an
+        // empty slot (0xFF).
+        private const string CBIOS_DIR = "/usr/share/cbios/";
+
+        public static string gs_Get_MSX1_BIOS() { return fs_Get_ROM_Hex("cbios_main_msx1.rom", 0); }
+        public static string gs_Get_MSX1_BASIC() { return fs_Get_ROM_Hex("cbios_main_msx1.rom", 0x4000); }
+        public static string gs_Get_MSX2_BIOS() { return fs_Get_ROM_Hex("cbios_main_msx2.rom", 0); }
+        public static string gs_Get_MSX2_BASIC() { return fs_Get_ROM_Hex("cbios_main_msx2.rom", 0x4000); }
+        public static string gs_Get_MSX2X_BIOS() { return fs_Get_ROM_Hex("cbios_sub.rom", 0); }
+        public static string gs_Get_MSX_DISK() { return fs_Get_ROM_Hex("cbios_disk.rom", 0); }
+
+        private static string fs_Get_ROM_Hex(string sFile, int iOffset)
+        {
+            byte[] bRom = System.IO.File.Exists(CBIOS_DIR + sFile) ? System.IO.File.ReadAllBytes(CBIOS_DIR + sFile) : new byte[0];
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(0x4000 * 3);
+            for (int i = 0; i <= 0x3FFF; i++)
+            {
+                sb.Append((iOffset + i < bRom.Length ? bRom[iOffset + i] : (byte)0xFF).ToString("X2")).Append(' ');
+            }
+            return sb.ToString();
+        }
     }
 }
