@@ -29,8 +29,9 @@ namespace MS
             Z80A.Z80A_REG_IFF2 = 1;
         }
 
-        public static void gt_IM_0() { Z80A_INT_MODE = 0; }
-        public static void gt_IM_0_1() { Z80A_INT_MODE = 0; }
+        // MSX 에서는 인터럽트 응답 때 데이터 버스가 0xFF(RST 38h)라서 모드 0 도 모드 1 과 같이 움직인다
+        public static void gt_IM_0() { Z80A_INT_MODE = 1; }
+        public static void gt_IM_0_1() { Z80A_INT_MODE = 1; }
         public static void gt_IM_1() { Z80A_INT_MODE = 1; }
         public static void gt_IM_2() { Z80A_INT_MODE = 2; }
 

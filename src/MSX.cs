@@ -86,7 +86,8 @@ namespace MS
             INT.Gi_MSX_Interrupt = 0;
             INT.Go_MSX_InterruptBack = 0;
             INT.Z80A_HALT = 0;
-            INT.Z80A_INT_MODE = 0;
+            // 켤 때는 모드 0, MSX 에서는 모드 1 과 같다 (INT.gt_IM_0)
+            INT.Z80A_INT_MODE = 1;
 
             Array.Clear(VDT.MSX_VRAM, 0, VDT.MSX_VRAM.Length);
             Array.Clear(VDT.MSX_VDT_REG, 0, VDT.MSX_VDT_REG.Length);
