@@ -14,7 +14,7 @@ namespace MS
         public static int[] Gi_M_Table16 = new int[Size];
         public static byte[] Gi_M_Table32 = new byte[Size];
         public static int[] Gi_M_Table36 = new int[Size];
-        public static byte[] Gi_M_Table64 = new byte[Size];
+        public static int[] Gi_M_Table64 = new int[Size];
         public static int[] Go_M_Table128 = new int[Size];
         public static int[] Go_M_Table256 = new int[Size];
         public static int[] Go_M_Table512 = new int[Size];
@@ -63,7 +63,7 @@ namespace MS
                 Gi_M_Table16[i] = i * 16;
                 Gi_M_Table32[i] = (byte)(i * 32);
                 Gi_M_Table36[i] = i * 36;
-                Gi_M_Table64[i] = (byte)(i * 64);
+                Gi_M_Table64[i] = i * 64;
                 Go_M_Table128[i] = i * 128;
                 Go_M_Table256[i] = i * 256;
                 Go_M_Table512[i] = i * 512;

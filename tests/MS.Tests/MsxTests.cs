@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.InteropServices;
 using System.Text;
 using MS;
 using Xunit;
@@ -31,6 +33,19 @@ namespace MS.Tests
             var sb = new StringBuilder();
             for (int i = 0; i < 6; i++) sb.Append((char)VDT.MSX_VRAM[TBL.Go_M_Table1024[VDT.MSX_VDT_REG[2] & 0xF] + i]);
             Assert.Equal("C-BIOS", sb.ToString());
+            // One frame drawn into the emulator's window: white text on one background colour,
+            // both from the colour table at R3 * 64
+            using (var frm = new System.Windows.Forms.Form { Name = "csMSX2Frm" })
+            {
+                frm.Controls.Add(new System.Windows.Forms.PictureBox { Name = "ScrnMSX", Size = new System.Drawing.Size(965, 714) });
+                frm.Show();
+                MSX.Gi_MSX_Execute = 1; MSX.Gi_MSX_Timer_16_VDP = 1;
+                VDTOUT.MSX_SCREEN_DISP();
+                MSX.Gi_MSX_Execute = 0;
+            }
+            var colours = new System.Collections.Generic.HashSet<int>(VDTOUT.vdtBuffer32);
+            Assert.Equal(2, colours.Count);
+            Assert.Contains(VDT.Go_MSX_Color[15], colours);
         }
 
         [Fact]
@@ -107,6 +122,27 @@ namespace MS.Tests
             // Status 0 reads the collision bit and the fifth-sprite number
             VDT.MSX_VDT_ST_REG_C = 1; VDT.MSX_VDT_ST_REG_5SN = 3;
             Assert.Equal(0x23, IO.GET_MSX_PORT(0x99));
+        }
+
+        [DllImport("libX11.so.6")] private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] private static extern byte XKeysymToKeycode(IntPtr dpy, IntPtr keysym);
+        [DllImport("libX11.so.6")] private static extern int XFlush(IntPtr dpy);
+        [DllImport("libXtst.so.6")] private static extern int XTestFakeKeyEvent(IntPtr dpy, uint keycode, bool press, IntPtr delay);
+
+        [Fact]
+        public void KeyHeldOnTheDisplayReachesTheKeyboardMatrix()
+        {
+            Machine();
+            MSX.Gi_MSX_GotFocus = 1;
+            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
+            Assert.NotEqual(IntPtr.Zero, dpy);
+            byte kc = XKeysymToKeycode(dpy, (IntPtr)0x61);   // XK_a
+            // Row 2 through PPI port C (0xAA); port B (0xA9) reads the row, a pressed key as 0
+            IO.PUT_MSX_PORT(0xAA, 0x02);
+            Assert.Equal(0x40, IO.GET_MSX_PORT(0xA9) & 0x40);
+            XTestFakeKeyEvent(dpy, kc, true, IntPtr.Zero); XFlush(dpy);
+            try { Assert.Equal(0, IO.GET_MSX_PORT(0xA9) & 0x40); }
+            finally { XTestFakeKeyEvent(dpy, kc, false, IntPtr.Zero); XFlush(dpy); }
         }
     }
 }
