@@ -249,6 +249,8 @@ namespace MS
         public static void gtPrintBarcodeFree()
         {
             String BinStr = "";
+            // The serial sender reads the shared port, so the port chosen for the free print goes there, as in gtPrintBarcodeAll.
+            Mnu.GiBarPrintPort = Mnu.GiBarPrintFreePort;
             // A return of 0 means the layout header was not found, and nothing is printed.
             Int32 TmpRes = Cdw.giBfnCodeRead(Mnu.GiBarPrintFreeIDX, Mnu.GiBarPrintFreeNo);
             //

@@ -1,0 +1,436 @@
+using System;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+
+namespace MS
+{
+    // ==========================================================================
+    // 작 업 명 : 일반행사 수정 (행사 한 건: SleCode, SleIO=1)
+    // ==========================================================================
+    public partial class SleGodsEditFrm : Form
+    {
+        private int fiCompNo;
+        private int fiIO;
+        private string fsNowDate;
+        private int fiFirstRun;
+        private int fiMdoEnterExecute;
+        private int fiRunCodeEdit;
+
+        private Cde.TSleCode WrkSleCode;
+
+        private decimal fcVal;
+        private int fiEditState;
+        private int fiSleNos = 1;
+
+        public SleGodsEditFrm()
+        {
+            InitializeComponent();
+        }
+
+        private void SleGodsEditFrm_Load(object sender, EventArgs e)
+        {
+            Mnu.GiSleGodsEditFlg = 0;
+
+            fsNowDate = Mnu.gsMnuNowDate;
+            fiCompNo = Mnu.GiSleGodsEditIDX;
+            fiIO = Mnu.GiSleGodsEditIO;
+
+            // 고객등급: 0 은 전체, 1~5 는 Cde.gsGetCstDegreeSets 의 등급명
+            GdsCstSeltCbo.Items.Add("전체");
+            for (int i = 1; i <= 5; i++) GdsCstSeltCbo.Items.Add(Cde.gsGetCstDegreeSets(i));
+
+            // 번호 0 은 신규, 그 외는 Key 로 읽어서 수정
+            if (Mnu.GiSleGodsEditNo == 0)
+            {
+                fiRunCodeEdit = 0;
+                fiEditState = 1;
+                return;
+            }
+            fiRunCodeEdit = 1;
+            fiEditState = 3;
+        }
+
+        private void SleGodsEditFrm_Activated(object sender, EventArgs e)
+        {
+            if (fiFirstRun == 0)
+            {
+                fiFirstRun = 1;
+
+                if (fiRunCodeEdit == 0)
+                {
+                    // 신규 입력 처리: 목록의 일자로 시작
+                    DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Mnu.GsSleGodsEditDate));
+                    ftMdoInputBtn_Execute();
+                }
+                else
+                {
+                    // 변경 선택 처리
+                    ftMdoUpdateBtn_Execute(Mnu.GcSleGodsEditKey);
+                }
+            }
+        }
+
+        private void ftMdoInputBtn_Execute()
+        {
+            fiEditState = 1;
+
+            MdoCodePnl.Enabled = true;
+            MdoLeftPnl.Enabled = false;
+
+            ftDisplayClearRtn();
+            CdeNosTxt.Text = Str.gsIStr(fiSleNos);
+
+            CdeNosTxt.Focus();
+        }
+
+        private void ftMdoUpdateBtn_Execute(decimal cSleKey)
+        {
+            if (fiMdoEnterExecute != 0) return;
+            fiMdoEnterExecute = 1;
+
+            Cursor = Cursors.WaitCursor;
+            Application.DoEvents();
+
+            if (cSleKey != 0)
+            {
+                fiEditState = 3;
+
+                MdoCodePnl.Enabled = false;
+                MdoLeftPnl.Enabled = true;
+
+                if (0 < Cdw.giSleCodeRead(cSleKey))
+                {
+                    WrkSleCode = Cde.SleCodeRead;
+                    ftDisplayViewRtn();
+                    GdsNameTxt.Focus();
+                }
+                else
+                {
+                    ftMdoCancelBtn_Execute();
+                }
+            }
+
+            fiMdoEnterExecute = 0;
+
+            Cursor = Cursors.Default;
+            Application.DoEvents();
+        }
+
+        private void ftMdoCancelBtn_Execute()
+        {
+            fiEditState = 0;
+
+            MdoCodePnl.Enabled = false;
+            MdoLeftPnl.Enabled = false;
+
+            if (fiSleNos < 999999) fiSleNos = fiSleNos + 1;
+        }
+
+        private void MdoEnterBtn_Click(object sender, EventArgs e)
+        {
+            if (fiMdoEnterExecute != 0) return;
+            fiMdoEnterExecute = 1;
+            SetFocusBtn.Focus();
+            MdoEnterBtn.Enabled = false;
+
+            // 2: 새 번호 선택, 3: 읽은 행사 수정
+            if (fiEditState == 2 || fiEditState == 3)
+            {
+                Mnu.gtGetRunMenuID(Idm.GsMnuSleGodsID);
+
+                if (Mnu.GiMnuAll != 1)
+                {
+                    MessageBox.Show("* 작업 권한이 없습니다 !", "확인");
+                }
+                else if (Str.gsGetNullTrim(GdsNameTxt.Text) == "")
+                {
+                    // 행사명 확인
+                    GdsNameTxt.Focus();
+                }
+                else
+                {
+                    // 목록은 1 이면 Cde.SleCodeWrite 로 그 행을 다시 그린다
+                    Mnu.GiSleGodsEditFlg = 0;
+                    ftMdoWriteBtn_Execute();
+                    if (Mnu.GiSleGodsEditFlg != 0)
+                    {
+                        Mnu.GiSleGodsEditFlg = 1;
+                        Close();
+                        return;
+                    }
+                }
+            }
+
+            MdoEnterBtn.Enabled = true;
+            fiMdoEnterExecute = 0;
+        }
+
+        private void ftMdoWriteBtn_Execute()
+        {
+            ftMoveCheckToVars();
+
+            if (fiEditState == 2)
+            {
+                WrkSleCode.GiSleIO = fiIO;
+                WrkSleCode.GsSleDate = Com.gsGetDateTimePicker(DateTimePicker1);
+                WrkSleCode.GcSleNos = fiSleNos;
+                WrkSleCode.GiSleIdx = fiCompNo;
+                WrkSleCode.GsSleInpDate = Com.GsNowDate;
+                WrkSleCode.GsSleInpTime = Com.GsNowTime;
+
+                Cde.SleCodeWrite = WrkSleCode;
+                if (Cdw.giSleCodeWrite(1) != 1)
+                {
+                    MessageBox.Show(Com.GsErrMessage, "확인");
+                    return;
+                }
+                Mnu.GiSleGodsEditFlg = 1;
+            }
+
+            if (fiEditState == 3)
+            {
+                Cde.SleCodeWrite = WrkSleCode;
+                if (Cdw.giSleCodeWrite(2) != 1)
+                {
+                    MessageBox.Show(Com.GsErrMessage, "확인");
+                    return;
+                }
+                Mnu.GiSleGodsEditFlg = 2;
+            }
+        }
+
+        private void MdoDeleteBtn_Click(object sender, EventArgs e)
+        {
+            if (fiMdoEnterExecute != 0) return;
+            fiMdoEnterExecute = 1;
+            SetFocusBtn.Focus();
+            MdoEnterBtn.Enabled = false;
+
+            if (fiEditState == 3)
+            {
+                Mnu.gtGetRunMenuID(Idm.GsMnuSleGodsID);
+                if (Mnu.GiMnuAll != 1)
+                {
+                    MessageBox.Show("* 작업 권한이 없습니다 !", "확인");
+                }
+                else if (GdsOnOff1Opt.Checked == false)
+                {
+                    MessageBox.Show("* 적용을 해제후에 삭제하세요 !", "확인");
+                }
+                else if (MessageBox.Show("* 행사 정보를 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    String InputYet = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
+
+                    if (InputYet == "4093764")
+                    {
+                        // 목록은 2 이면 그 행을 비운다
+                        Mnu.GiSleGodsEditFlg = 0;
+                        Cde.SleCodeWrite = WrkSleCode;
+                        if (Cdw.giSleCodeWrite(3) != 1)
+                        {
+                            MessageBox.Show(Com.GsErrMessage, "확인");
+                        }
+                        else
+                        {
+                            Mnu.GiSleGodsEditFlg = 2;
+                            Close();
+                            return;
+                        }
+                    }
+                    else
+                    {
+                        MessageBox.Show("* 인증번호   입력 오류 !", "확인");
+                    }
+                }
+            }
+
+            MdoEnterBtn.Enabled = true;
+            fiMdoEnterExecute = 0;
+        }
+
+        private void MdoExitBtn_Click(object sender, EventArgs e)
+        {
+            SetFocusBtn.Focus();
+            MdoExitBtn.Enabled = false;
+
+            try
+            {
+                Close();
+            }
+            catch (Exception er)
+            {
+                Com.GsErrMessage = er.Message;
+            }
+        }
+
+        private void MdoBtn_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) MdoExitBtn_Click(sender, e);
+        }
+
+        private void Txt_Enter(object sender, EventArgs e)
+        {
+            ((Control)sender).BackColor = System.Drawing.Color.Yellow;
+        }
+
+        private void Txt_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if ((e.KeyChar == (char)13) || (e.KeyChar == (char)27)) e.Handled = true;
+        }
+
+        /// <summary>
+        /// Enter 와 아래쪽은 다음 칸, 위쪽은 앞 칸, Esc 는 확인 버튼으로 간다.
+        /// </summary>
+        private void Txt_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) MdoEnterBtn.Focus();
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down) SelectNextControl((Control)sender, true, true, true, true);
+            if (e.KeyCode == Keys.Up) SelectNextControl((Control)sender, false, true, true, true);
+        }
+
+        private void CdeNosTxt_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) MdoExitBtn_Click(sender, e);
+            if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Down) CdeNoEntBtn_Click(sender, e);
+            if (e.KeyCode == Keys.F1) CdeNoSeekBtn_Click(sender, e);
+        }
+
+        private void CdeNosTxt_Leave(object sender, EventArgs e)
+        {
+            CdeNosTxt.BackColor = System.Drawing.Color.White;
+
+            CdeNosTxt.Text = Str.gsGetTrimH(CdeNosTxt.Text, 6);
+            fcVal = (decimal)Str.goValue06(CdeNosTxt.Text);
+            if (fcVal < 0) fcVal = 0;
+            CdeNosTxt.Text = Str.gsCStr(fcVal);
+
+            fiSleNos = (int)fcVal;
+        }
+
+        /// <summary>
+        /// 번호 버튼과 - 버튼은 1 부터 빈 번호를 찾는다.
+        /// </summary>
+        private void CdeNoNewBtn_Click(object sender, EventArgs e)
+        {
+            fiSleNos = 1;
+            CdeNosTxt.Text = Str.gsIStr(fiSleNos);
+            CdeNoSeekBtn_Click(sender, e);
+        }
+
+        /// <summary>
+        /// 입력한 번호를 그 일자에 잡는다. 이미 있으면 다음 번호로 번호 입력에 돌아간다.
+        /// </summary>
+        private void CdeNoEntBtn_Click(object sender, EventArgs e)
+        {
+            if (fiMdoEnterExecute != 0) return;
+            fiMdoEnterExecute = 1;
+            SetFocusBtn.Focus();
+
+            if (fiSleNos < 1) fiSleNos = 1;
+            CdeNosTxt.Text = Str.gsIStr(fiSleNos);
+
+            if (Cdw.giSleCodeRead_No(fiIO, Com.gsGetDateTimePicker(DateTimePicker1), fiSleNos) > 0)
+            {
+                ftMdoCancelBtn_Execute();
+                ftMdoInputBtn_Execute();
+            }
+            else
+            {
+                ftNewCodeRtn();
+            }
+
+            fiMdoEnterExecute = 0;
+        }
+
+        /// <summary>
+        /// 그 일자의 빈 번호를 찾아 새 행사로 연다. 없으면(0) 그대로 둔다.
+        /// </summary>
+        private void CdeNoSeekBtn_Click(object sender, EventArgs e)
+        {
+            if (fiMdoEnterExecute != 0) return;
+            fiMdoEnterExecute = 1;
+            SetFocusBtn.Focus();
+
+            if (fiSleNos < 1) fiSleNos = 1;
+
+            decimal cFind = Cdw.gcFindSleCode_No(fiIO, Com.gsGetDateTimePicker(DateTimePicker1), fiSleNos);
+            if (cFind != 0)
+            {
+                fiSleNos = (int)cFind;
+                CdeNosTxt.Text = Str.gsIStr(fiSleNos);
+                ftNewCodeRtn();
+            }
+
+            fiMdoEnterExecute = 0;
+        }
+
+        private void ftNewCodeRtn()
+        {
+            fiEditState = 2;
+
+            MdoCodePnl.Enabled = false;
+            MdoLeftPnl.Enabled = true;
+
+            Cde.gtSleCode_Clear(1);
+            WrkSleCode = Cde.SleCodeRead;
+
+            ftDisplayClearRtn();
+            GdsNameTxt.Focus();
+        }
+
+        private void Txt_Leave(object sender, EventArgs e)
+        {
+            ((Control)sender).BackColor = System.Drawing.Color.White;
+
+            GdsNameTxt.Text = Str.gsGetTrimH(GdsNameTxt.Text, 50);
+            GdsBigoTxt.Text = Str.gsGetTrimH(GdsBigoTxt.Text, 50);
+            // 포인트 적립률(%)
+            GdsPRatTxt.Text = Vlu.gsCurToStr122Int(Str.gcValue(GdsPRatTxt.Text), 1);
+        }
+
+        private void ftMoveCheckToVars()
+        {
+            WrkSleCode.GsSleName = GdsNameTxt.Text;
+            WrkSleCode.GsSleBigo = GdsBigoTxt.Text;
+            WrkSleCode.GiSleOnOff = GdsOnOff1Opt.Checked ? 1 : 0;
+            WrkSleCode.GiSleCstSelt = GdsCstSeltCbo.SelectedIndex < 0 ? 0 : GdsCstSeltCbo.SelectedIndex;
+            WrkSleCode.GiSlePNot = GdsPNotChk.Checked ? 1 : 0;
+            WrkSleCode.GcSlePRat = Str.gcValue(GdsPRatTxt.Text);
+            WrkSleCode.GsSleStDate = Com.gsGetDateTimePicker(MdoStDateDtp);
+            WrkSleCode.GsSleEdDate = Com.gsGetDateTimePicker(MdoEdDateDtp);
+        }
+
+        private void ftDisplayViewRtn()
+        {
+            CdeNosTxt.Text = Str.gsCStr(WrkSleCode.GcSleNos);
+            fiSleNos = (int)WrkSleCode.GcSleNos;
+            DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(WrkSleCode.GsSleDate));
+
+            GdsNameTxt.Text = WrkSleCode.GsSleName;
+            GdsBigoTxt.Text = WrkSleCode.GsSleBigo;
+            GdsOnOff0Opt.Checked = WrkSleCode.GiSleOnOff == 0;
+            GdsOnOff1Opt.Checked = WrkSleCode.GiSleOnOff == 1;
+            GdsCstSeltCbo.SelectedIndex = (WrkSleCode.GiSleCstSelt < 0 || WrkSleCode.GiSleCstSelt > 5) ? 0 : WrkSleCode.GiSleCstSelt;
+            GdsPNotChk.Checked = WrkSleCode.GiSlePNot == 1;
+            GdsPRatTxt.Text = Vlu.gsCurToStr122Int(WrkSleCode.GcSlePRat, 1);
+            MdoStDateDtp.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(WrkSleCode.GsSleStDate));
+            MdoEdDateDtp.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(WrkSleCode.GsSleEdDate));
+        }
+
+        /// <summary>
+        /// 시작일자와 종료일자는 메뉴의 오늘 일자로 시작한다.
+        /// </summary>
+        private void ftDisplayClearRtn()
+        {
+            GdsNameTxt.Text = "";
+            GdsBigoTxt.Text = "";
+            GdsOnOff0Opt.Checked = true;
+            GdsOnOff1Opt.Checked = false;
+            GdsCstSeltCbo.SelectedIndex = 0;
+            GdsPNotChk.Checked = false;
+            GdsPRatTxt.Text = "";
+            MdoStDateDtp.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(fsNowDate));
+            MdoEdDateDtp.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(fsNowDate));
+        }
+    }
+}
