@@ -61,6 +61,7 @@ namespace MS
 		private void MdoEnterBtn_Click(object sender, EventArgs e)
 		{
 			SetFocusBtn.Focus();
+			ftBarCntRtn();
 
 			if (fiBarCnt == 0)
 			{
@@ -117,6 +118,11 @@ namespace MS
 		private void BarPrtSuTxt_Leave(object sender, EventArgs e)
 		{
 			BarPrtSuTxt.BackColor = Color.White;
+			ftBarCntRtn();
+		}
+
+		private void ftBarCntRtn()
+		{
 			// BarPrintFrm 과 같이 0~1000, 범위 밖은 0
 			fiBarCnt = Str.giValue(Str.gsGetTrim(BarPrtSuTxt.Text));
 			if (fiBarCnt < 0 || fiBarCnt > 1000)
