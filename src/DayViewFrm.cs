@@ -431,9 +431,9 @@ namespace MS
         }
         private void DayViewFrm_KeyDown(System.Object eventSender, KeyEventArgs eventArgs)
         {
-            KeyCodeConstants KeyCode = (KeyCodeConstants)((int)eventArgs.KeyCode);
+            Keys KeyCode = eventArgs.KeyCode;
 
-            if (KeyCode == KeyCodeConstants.vbKeyEscape)
+            if (KeyCode == Keys.Escape)
             {
                 // fiMdoDispExecute is 1 while the grid is redrawn. DoEvents inside the redraw can
                 // deliver keys, and closing the form mid-redraw is refused.

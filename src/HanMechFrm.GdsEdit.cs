@@ -74,11 +74,12 @@ namespace MS
 		private decimal fcMcgGdsLast = 0;
 		private decimal fcMcgGdsLastAll = 0;
 		private decimal fcMcgGdsYsIrt = 0;
-		internal System.Windows.Forms.CheckBox ChtGoTaxChk;
-		internal System.Windows.Forms.CheckBox ChtGoBpmChk;
-		internal System.Windows.Forms.CheckBox ChtGoGumChk;
-		internal System.Windows.Forms.CheckBox ChtGoDanChk;
-		internal System.Windows.Forms.CheckBox ChtGoBoxChk;
+		// The sales chit's focus options; HanMechFrm shows none of them, so they stay unchecked.
+		internal System.Windows.Forms.CheckBox ChtGoTaxChk = new System.Windows.Forms.CheckBox();
+		internal System.Windows.Forms.CheckBox ChtGoBpmChk = new System.Windows.Forms.CheckBox();
+		internal System.Windows.Forms.CheckBox ChtGoGumChk = new System.Windows.Forms.CheckBox();
+		internal System.Windows.Forms.CheckBox ChtGoDanChk = new System.Windows.Forms.CheckBox();
+		internal System.Windows.Forms.CheckBox ChtGoBoxChk = new System.Windows.Forms.CheckBox();
 
 		private void ftDisplayGdsCode_Execute()
 		{
