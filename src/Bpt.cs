@@ -400,6 +400,23 @@ namespace MS
                 // Port setting 0 to 9 maps to COM1 to COM10, because the port name adds one to the
                 // setting. Negative or larger values send nothing.
                 if (Mnu.GiBarPrintPort > 9) { return; }
+                // A port name set in gsSetBarPrintPortName (on Linux the label-printer stand-in's
+                // line, stubs/LabelPrinter) replaces COM{n+1}. Mono's SerialPort cannot open a
+                // pseudo-terminal, so the same bytes are written to that line directly.
+                String sPortName = Sts.gsGetSetting("MdoPanme", "MdoMainSet", "gsSetBarPrintPortName");
+                if (sPortName != "")
+                {
+                    try
+                    {
+                        using (System.IO.FileStream fs = new System.IO.FileStream(sPortName, System.IO.FileMode.Open, System.IO.FileAccess.Write))
+                        {
+                            byte[] b = (iByte == 0) ? sp.Encoding.GetBytes(sPrt) : fbByte;
+                            fs.Write(b, 0, (iByte == 0) ? b.Length : fiLn);
+                        }
+                    }
+                    catch (Exception ex) { Com.GsErrMessage = ex.Message; }
+                    return;
+                }
                 //
                 try
                 {
