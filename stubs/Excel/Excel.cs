@@ -23,27 +23,26 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbooks
     {
         // A new workbook with one empty sheet; it has no file until it is saved under a name.
-        public Workbook Add(object Template)
+        public Workbook Add(object oTemplate)
         {
             var oBook = new Workbook(new NPOI.HSSF.UserModel.HSSFWorkbook(), null);
             oBook.fWb.CreateSheet("Sheet1");
             return oBook;
         }
 
-        public Workbook Open(string Filename, object UpdateLinks, object ReadOnly, object Format, object Password,
-            object WriteResPassword, object IgnoreReadOnlyRecommended, object Origin, object Delimiter, object Editable,
-            object Notify, object Converter, object AddToMru, object Local, object CorruptLoad)
+        // The options after the file name (links, read-only and the like) change nothing here.
+        public Workbook Open(string sFile, params object[] oOptions)
         {
             IWorkbook wb;
-            using (var fs = File.OpenRead(Filename)) wb = WorkbookFactory.Create(fs);
-            return new Workbook(wb, Filename);
+            using (var fs = File.OpenRead(sFile)) wb = WorkbookFactory.Create(fs);
+            return new Workbook(wb, sFile);
         }
     }
 
     public class Workbook
     {
         internal readonly IWorkbook fWb;
-        string fsFile;
+        readonly string fsFile;
 
         internal Workbook(IWorkbook wb, string sFile)
         {
@@ -58,11 +57,10 @@ namespace Microsoft.Office.Interop.Excel
             using (var fs = File.Create(fsFile)) fWb.Write(fs);
         }
 
-        // SaveChanges true writes the book (to Filename when one is given) before it closes.
-        public void Close(object SaveChanges, object Filename, object RouteWorkbook)
+        // oSave true writes the book to its file before it closes.
+        public void Close(object oSave, params object[] oOptions)
         {
-            if (Filename is string) fsFile = (string)Filename;
-            if (SaveChanges is bool && (bool)SaveChanges) Save();
+            if (oSave is bool && (bool)oSave) Save();
         }
     }
 
@@ -73,9 +71,9 @@ namespace Microsoft.Office.Interop.Excel
         internal Sheets(IWorkbook wb) { fWb = wb; }
 
         // Sheets count from 1.
-        public object this[object Index]
+        public object this[int iSheet]
         {
-            get { return new Worksheet(fWb.GetSheetAt(Convert.ToInt32(Index) - 1)); }
+            get { return new Worksheet(fWb.GetSheetAt(iSheet - 1)); }
         }
     }
 
@@ -85,11 +83,11 @@ namespace Microsoft.Office.Interop.Excel
 
         internal Worksheet(ISheet sh) { fSheet = sh; }
 
-        // Cell1 and Cell2 are A1-style addresses of two corners.
-        public Range get_Range(object Cell1, object Cell2)
+        // sFrom and sTo are A1-style addresses of two corners.
+        public Range get_Range(string sFrom, string sTo)
         {
-            var a = new CellReference((string)Cell1);
-            var b = new CellReference((string)Cell2);
+            var a = new CellReference(sFrom);
+            var b = new CellReference(sTo);
             return new Range(fSheet, Math.Min(a.Row, b.Row), Math.Min(a.Col, b.Col), Math.Max(a.Row, b.Row), Math.Max(a.Col, b.Col));
         }
     }
@@ -106,18 +104,18 @@ namespace Microsoft.Office.Interop.Excel
 
         // A one-dimensional array fills each row of the range from its left cell; cells past the
         // end of the array are left as they are, values past the right edge are not written.
-        // Anything else goes into every cell. Values are kept as text, as they are handed in.
+        // Values are kept as text, as they are handed in.
         public object Value2
         {
             set
             {
-                var arr = value as Array;
+                var arr = (Array)value;
                 for (int r = fR1; r <= fR2; r++)
                 {
                     IRow row = fSheet.GetRow(r) ?? fSheet.CreateRow(r);
-                    for (int c = fC1; c <= fC2 && (arr == null || c - fC1 < arr.Length); c++)
+                    for (int c = fC1; c <= fC2 && c - fC1 < arr.Length; c++)
                     {
-                        object v = arr == null ? value : arr.GetValue(c - fC1);
+                        object v = arr.GetValue(c - fC1);
                         ICell cell = row.GetCell(c) ?? row.CreateCell(c);
                         if (v == null) cell.SetBlank(); else cell.SetCellValue(Convert.ToString(v));
                     }
