@@ -122,14 +122,17 @@ namespace MS
 				if (Prt.GiPrintExecuteView == 0) {
 				// Without preview this blocks the UI thread in a busy loop until EndPrint sets
 				// GiPrintExecuteOnOff to 1 or 2; DoEvents keeps messages pumping so the preview
-				// control can render the document and raise EndPrint. If nothing ever triggers a
-				// print pass, the loop never ends.
-				while (Prt.GiPrintExecuteOnOff == 0) {
+				// control can render the document and raise EndPrint. With no printer the preview
+				// pass fails before EndPrint, so the wait is skipped and nothing is printed.
+				while (Prt.GiPrintExecuteOnOff == 0 && this.fiPrinterOn == 1) {
 					Application.DoEvents();
 				}
 				// After the wait, the value is 1 only if some page handler ran during the preview
 				// pass; 2 means no layout matched, so nothing is sent to the printer.
 				if (Prt.GiPrintExecuteOnOff == 1 && this.fiPrinterOn == 1) {
+					// Mono's preview control leaves its own controller on the document; this one
+					// sends the pages to the printer.
+					this.printDocument1.PrintController = new StandardPrintController();
 					this.printDocument1.Print();
 				}
 				this.ftFormClose();
@@ -157,6 +160,7 @@ namespace MS
 			// Printing needs both a finished render with a matching layout (OnOff 1) and a default
 			// printer (fiPrinterOn 1).
 			if (Prt.GiPrintExecuteOnOff == 1 && fiPrinterOn == 1) {
+				printDocument1.PrintController = new StandardPrintController();
 				printDocument1.Print();
 			}
 		}

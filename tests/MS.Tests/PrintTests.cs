@@ -1,0 +1,86 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using MS;
+using Xunit;
+
+namespace MS.Tests
+{
+    /// <summary>
+    /// Page printing through SetPrinterFrm to the default printer, which CI makes the CUPS PDF
+    /// printer (cups-pdf writes each job to ~/PDF), on the test database (MS_TEST_DB_HOST, _PORT,
+    /// _NAME, _USER, _PASS, else 127.0.0.1:5432 ms_test ms/ms) that the slip's balances are read from.
+    /// </summary>
+    [Collection("Database")]
+    public class PrintTests : IDisposable
+    {
+        static string fsEnv(string sName, string sDefault)
+        {
+            return Environment.GetEnvironmentVariable("MS_TEST_DB_" + sName) ?? sDefault;
+        }
+
+        public PrintTests()
+        {
+            Sts.GsSetMainDB = "server=" + fsEnv("HOST", "127.0.0.1") + ";driver={SQL Server};uid=" + fsEnv("USER", "ms") +
+                              ";pwd=" + fsEnv("PASS", "ms") + ";database=" + fsEnv("NAME", "ms_test") + ";port=" + fsEnv("PORT", "5432");
+            Sts.GsSetMain2DB = "";
+            Sts.GiSetMainMySQL = 1;
+            Assert.Equal(0, Ado.giDbCon());
+        }
+
+        public void Dispose()
+        {
+            Ado.gtDbClose();
+        }
+
+        [Fact]
+        public void SalesSlipPrintsToThePdfPrinter()
+        {
+            string sDir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            DateTime dStart = DateTime.Now.AddSeconds(-1);
+
+            // The slip as Chw.giMchChitRead leaves it in the read buffers, printed the way
+            // MchChitFrm prints it: no preview, the plain slip layout.
+            Cht.gtMipChit_Clear(1);
+            Cht.gtMipGods_Clear(1);
+            Cht.MipChitRead.GsMctDate = "20261214";
+            Cht.MipChitRead.GiMctChtNo = 4711;
+            Cht.MipChitRead.GcMctHab = 11000;
+            Cht.MipChitRead.GcMctBuga = 1000;
+            Cht.MipGodsRead[1].GcMcgGdsKey = 1;
+            Cht.MipGodsRead[1].GcMcgSu = 2;
+            Cht.MipGodsRead[1].GcMcgHab = 11000;
+            Cht.MipGodsExRead[1].GsMcgGdsName = "PRINTED GOODS";
+            Prt.GiPrintExecuteView = 0;
+            Prt.GsPrintExecuteCall = "MchChit";
+            Prt.GiPrintExecuteSfrm = 0;
+            Prt.GiPrintExecuteSelt = 0;
+
+            SetPrinterFrm frm = new SetPrinterFrm();
+            // Xvfb has no window manager to activate the dialog; this does what activation does.
+            frm.Shown += (o, e) => typeof(System.Windows.Forms.Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
+            frm.ShowDialog();
+            frm.Dispose();
+
+            string sText = "";
+            for (int i = 0; i < 60 && sText == ""; i++)
+            {
+                Thread.Sleep(500);
+                string sPdf = Directory.Exists(sDir) ? Directory.GetFiles(sDir, "*.pdf").FirstOrDefault(s => File.GetLastWriteTime(s) >= dStart) : null;
+                if (sPdf != null) { sText = ftPdfText(sPdf); }
+            }
+            Assert.Contains("4711", sText);
+            Assert.Contains("PRINTED GOODS", sText);
+        }
+
+        static string ftPdfText(string sPdf)
+        {
+            Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + sPdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false });
+            string s = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return s;
+        }
+    }
+}
