@@ -232,6 +232,8 @@ namespace MS
 			} else { 
 				fiPrinterOn = 1;
 			}
+			// Without a printer the page settings below throw InvalidPrinterException.
+			if (fiPrinterOn == 0) return;
 
 			printDocument1.DocumentName = "출력 미리 보기 (MSPOS) !";
 			printDocument1.PrinterSettings.PrinterName = fsPrintName;
