@@ -317,6 +317,8 @@ namespace MS
                     AdoCon.CommandTimeout = 0;
                     AdoCon.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
                     AdoCon.Open(fsGetConnString(fsDB_Server, fsDB_DB, fsDB_UID, fsDB_PWD, fsDB_Port) + sUrlAdd, "", "", 0);
+                    ftCreateChatTable(AdoCon, "MdoChat2Log");
+                    ftCreateChatTable(AdoCon, "MdoChat2Msg");
 
                     iRet = 1;
                 }
@@ -329,7 +331,29 @@ namespace MS
             return iRet;
         }
 
-        
+        /// <summary>
+        /// 채팅 서버의 테이블이 없으면 만든다: 본 DB 가 제 테이블을 얻듯이 (Dbc.giIsExistTable, gtCreate..),
+        /// 본 DB 의 MdoChatLog / MdoChatMsg 와 같은 꼴에 이름만 MdoChat2Log / MdoChat2Msg 로.
+        /// </summary>
+        private static void ftCreateChatTable(ADODB.Connection AdoCon, string sTbName)
+        {
+            ADODB.Connection eMainCon = Ado.GAdoCon;
+            Ado.GAdoCon = AdoCon;   // Dbc.giIsExistTable 은 Ado.GAdoCon 에서 찾는다
+            try
+            {
+                if (Dbc.giIsExistTable(sTbName) == 0)
+                {
+                    if (sTbName == "MdoChat2Log") Dbc.gtCreateMdoChatLog(1); else Dbc.gtCreateMdoChatMsg(1);
+                    AdoCon.Execute(Str.gsReplace(Dbc.GsDbCreate0, "MdoChat", "MdoChat2"), out Ado.GobjRecAffected, 0);
+                    AdoCon.Execute(Str.gsReplace(Dbc.GsDbCreate1, "MdoChat", "MdoChat2"), out Ado.GobjRecAffected, 0);
+                }
+            }
+            finally
+            {
+                Ado.GAdoCon = eMainCon;
+            }
+        }
+
         private static string fsGetConnString(string sSever, string sDB, string sID, string sPass, string sPort)
         {
             string rstring;
@@ -337,6 +361,10 @@ namespace MS
             if (sPort != "")
             {
                 rstring = rstring + ";port=" + sPort;
+            }
+            if (Sts.GiSetMainMySQL != 0)
+            {
+                rstring = Str.gsReplace(rstring, "{SQL Server}", "{PostgreSQL Ansi}");
             }
 
             return rstring;
@@ -428,7 +456,7 @@ namespace MS
         /// </summary>
         public static void gtGetChatServerIp()
         {
-            string url = "http://posserver.example/weblogon.php?hh=00028888&hs=0"; //요청 URL.
+            string url = Properties.Settings.Default.ChatServerUrl; //요청 URL. (설정: .config 의 ChatServerUrl)
 
             string returnString = "";
 

@@ -208,7 +208,7 @@ namespace MS
 		{
 
 			// The scanned barcode goes into the query string without encoding.
-			string sURIbdy = "http://webprice.example/msposwebbarcode.php?Bar=" + Mnu.GsWebBarcodeBar + "&Tna=00029999";
+			string sURIbdy = Properties.Settings.Default.WebBarcodeUrl + "?Bar=" + Mnu.GsWebBarcodeBar + "&Tna=00029999";
 			try
 			{
 				System.Net.HttpWebRequest webRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(sURIbdy);
