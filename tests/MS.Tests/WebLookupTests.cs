@@ -19,7 +19,7 @@ namespace MS.Tests
     {
         const string Prefix = "http://localhost:8017/";
         readonly string fsGoods = Path.GetTempFileName();
-        readonly WebLookup fService;
+        WebLookup fService;
 
         public WebLookupTests()
         {
@@ -129,6 +129,18 @@ namespace MS.Tests
             Form[] f = Chat(() => new MdoChat2Frm());
             Assert.True(f[0].Visible && f[1].Visible);
             Exchange(f);
+        }
+
+        [Fact]
+        public void TheChatClosesWhenItsServerRefusesTheLogOn()
+        {
+            fService.Stop();
+            fService = new WebLookup(fsGoods, "127.0.0.1;ms_test;ms;wrong;5432");
+            fService.Start(Prefix);
+            Com.GsErrMessage = "";
+            Form[] f = Chat(() => new MdoChat2Frm());
+            Assert.False(f[0].Visible || f[1].Visible);
+            Assert.NotEqual("", Com.GsErrMessage);
         }
 
         [Fact]
