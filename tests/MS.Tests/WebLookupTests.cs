@@ -84,6 +84,8 @@ namespace MS.Tests
             Assert.Equal("8801234567890", Cell(g, 1, 1));
             Assert.Equal("새우깡", Cell(g, 1, 2));
             Assert.Equal("면세", Cell(g, 1, 4));
+            Com.GsUserID = "직원";   // others see only the first four digits
+            Assert.Equal("8801????", Cell(WebPrices("8801234567890"), 1, 1));
 
             Assert.Equal(0, WebPrices("8800000000000").MaxRows);
         }
