@@ -331,6 +331,7 @@ namespace MS
             return iRet;
         }
 
+        
         /// <summary>
         /// 채팅 서버의 테이블이 없으면 만든다: 본 DB 가 제 테이블을 얻듯이 (Dbc.giIsExistTable, gtCreate..),
         /// 본 DB 의 MdoChatLog / MdoChatMsg 와 같은 꼴에 이름만 MdoChat2Log / MdoChat2Msg 로.
