@@ -63,13 +63,25 @@ namespace MS.Tests
             return Convert.ToString(g.Value);
         }
 
-        static AxFPSpread.AxvaSpread WebPrices(string sBar)
+        // The price button's launcher (GdsCodeFrm → Mnu.mnuWebBarcode_Run): rows, then row 1's barcode, name and tax.
+        static string[] WebPrices(string sBar)
         {
+            string[] s = null;
             Mnu.GsWebBarcodeBar = sBar;
-            WebBarcodeFrm f = new WebBarcodeFrm();
-            f.Show();
-            Call(f, "WebBarcodeFrm_Activated", f, EventArgs.Empty);
-            return Grid(f, "vaSpread1");
+            EventHandler h = null;
+            h = (o, e) =>
+            {
+                Form f = Application.OpenForms["WebBarcodeFrm"];
+                if (f == null || !f.Visible) { return; }
+                Application.Idle -= h;
+                Call(f, "WebBarcodeFrm_Activated", f, EventArgs.Empty);
+                AxFPSpread.AxvaSpread g = Grid(f, "vaSpread1");
+                s = new[] { g.MaxRows.ToString(), Cell(g, 1, 1), Cell(g, 1, 2), Cell(g, 1, 4) };
+                f.Close();
+            };
+            Application.Idle += h;
+            Mnu.mnuWebBarcode_Run();
+            return s;
         }
 
         [Fact]
@@ -79,30 +91,11 @@ namespace MS.Tests
                 "8801234567890\t새우깡\t90g\t1000\t1100\t25\t1\t20\t20261201",
                 "8809999999999\t감자깡\t75g\t900\t950\t20\t0\t30\t20261101" });
 
-            AxFPSpread.AxvaSpread g = WebPrices("8801234567890");
-            Assert.Equal(1, g.MaxRows);
-            Assert.Equal("8801234567890", Cell(g, 1, 1));
-            Assert.Equal("새우깡", Cell(g, 1, 2));
-            Assert.Equal("면세", Cell(g, 1, 4));
+            Assert.Equal(new[] { "1", "8801234567890", "새우깡", "면세" }, WebPrices("8801234567890"));
             Com.GsUserID = "직원";   // others see only the first four digits
-            Assert.Equal("8801????", Cell(WebPrices("8801234567890"), 1, 1));
+            Assert.Equal("8801????", WebPrices("8801234567890")[1]);
 
-            Assert.Equal(0, WebPrices("8800000000000").MaxRows);
-        }
-
-        // Two users of one chat, each in its own window, as the menu opens it.
-        static Form[] Chat(Func<Form> oNew)
-        {
-            Form[] f = new Form[2];
-            string[] sName = { "갑", "을" };
-            for (int i = 0; i < 2; i++)
-            {
-                Com.GsUserName = sName[i];
-                f[i] = oNew();
-                f[i].Show();
-                Call(f[i], f[i].Name + "_Activated", f[i], EventArgs.Empty);
-            }
-            return f;
+            Assert.Equal("0", WebPrices("8800000000000")[0]);
         }
 
         static void Say(Form f, string sText)
@@ -111,26 +104,47 @@ namespace MS.Tests
             Call(f, "ftSendMessageRtn");
         }
 
-        static void Exchange(Form[] f)
+        // Two users of one chat: 갑 opens it from the menu, 을 is another program's window. Gives what
+        // 을 sees of 갑's message, then 갑's last two rows after 을's answer; null if either window closed.
+        static string[] Exchange(Action oMenu, Func<Form> oNew, string sForm)
         {
-            Say(f[0], "안녕하세요");
-            Call(f[1], "timer1_Tick", f[1], EventArgs.Empty);
-            Assert.Equal("안녕하세요", Cell(Grid(f[1], "vaSpread1"), 32, 2));
-            Say(f[1], "반갑습니다");
-            Call(f[0], "timer1_Tick", f[0], EventArgs.Empty);
-            AxFPSpread.AxvaSpread g = Grid(f[0], "vaSpread1");
-            Assert.Equal("시험상사(갑)", Cell(g, 31, 1));
-            Assert.Equal("반갑습니다", Cell(g, 32, 2));
-            Assert.Equal("시험상사(을)", Cell(g, 32, 1));
-            foreach (Form x in f) { x.Close(); }
+            string[] s = null;
+            Com.GsUserName = "갑";
+            EventHandler h = null;
+            h = (o, e) =>
+            {
+                Form a = Application.OpenForms[sForm];
+                if (a == null || !a.Visible) { return; }
+                Application.Idle -= h;
+                Call(a, sForm + "_Activated", a, EventArgs.Empty);
+                Com.GsUserName = "을";
+                Form b = oNew();
+                b.Show();
+                Call(b, sForm + "_Activated", b, EventArgs.Empty);
+                if (!a.IsDisposed && a.Visible && b.Visible)
+                {
+                    Say(a, "안녕하세요");
+                    Call(b, "timer1_Tick", b, EventArgs.Empty);
+                    string sSeen = Cell(Grid(b, "vaSpread1"), 32, 2);
+                    Say(b, "반갑습니다");
+                    Call(a, "timer1_Tick", a, EventArgs.Empty);
+                    AxFPSpread.AxvaSpread g = Grid(a, "vaSpread1");
+                    s = new[] { sSeen, Cell(g, 31, 1), Cell(g, 32, 1), Cell(g, 32, 2) };
+                }
+                b.Close();
+                a.Close();
+            };
+            Application.Idle += h;
+            oMenu();
+            return s;
         }
+
+        static readonly string[] Exchanged = { "안녕하세요", "시험상사(갑)", "시험상사(을)", "반갑습니다" };
 
         [Fact]
         public void TwoUsersExchangeMessagesOnTheChatServer()
         {
-            Form[] f = Chat(() => new MdoChat2Frm());
-            Assert.True(f[0].Visible && f[1].Visible);
-            Exchange(f);
+            Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat2_Run, () => new MdoChat2Frm(), "MdoChat2Frm"));
         }
 
         [Fact]
@@ -140,8 +154,7 @@ namespace MS.Tests
             fService = new WebLookup(fsGoods, "127.0.0.1;ms_test;ms;wrong;5432");
             fService.Start(Prefix);
             Com.GsErrMessage = "";
-            Form[] f = Chat(() => new MdoChat2Frm());
-            Assert.False(f[0].Visible || f[1].Visible);
+            Assert.Null(Exchange(Mnu.mnuMdoChat2_Run, () => new MdoChat2Frm(), "MdoChat2Frm"));
             Assert.NotEqual("", Com.GsErrMessage);
         }
 
@@ -150,7 +163,7 @@ namespace MS.Tests
         {
             if (Dbc.giIsExistTable("MdoChatLog") == 0) { Dbc.gtCreateMdoChatLog(); }
             if (Dbc.giIsExistTable("MdoChatMsg") == 0) { Dbc.gtCreateMdoChatMsg(); }
-            Exchange(Chat(() => new MdoChatFrm()));
+            Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat_Run, () => new MdoChatFrm(), "MdoChatFrm"));
         }
     }
 }
