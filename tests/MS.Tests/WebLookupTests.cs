@@ -1,0 +1,169 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using MS;
+using WebStandIn;
+using Xunit;
+
+namespace MS.Tests
+{
+    /// <summary>
+    /// The web price look-up (WebBarcodeFrm) and the second chat (MdoChat2Frm) against the local
+    /// stand-in of their web pages (stubs/WebLookup), whose chat answer names the test database;
+    /// the first chat (MdoChatFrm) on the main database. The program's settings are pointed at the
+    /// stand-in here, as the program's .config points them.
+    /// </summary>
+    [Collection("Database")]
+    public class WebLookupTests : IDisposable
+    {
+        const string Prefix = "http://localhost:8017/";
+        readonly string fsGoods = Path.GetTempFileName();
+        WebLookup fService;
+
+        public WebLookupTests()
+        {
+            Sts.GiSetMainMySQL = 1;
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=ms_test;port=5432";
+            Sts.GsSetMain2DB = "";
+            Assert.Equal(0, Ado.giDbCon());
+            if (Dbc.giIsExistTable("ColSize") == 0) { Dbc.gtCreateColSize(); }
+            fService = new WebLookup(fsGoods, "127.0.0.1;ms_test;ms;ms;5432");
+            fService.Start(Prefix);
+            MS.Properties.Settings.Default["WebBarcodeUrl"] = Prefix + "msposwebbarcode.php";
+            MS.Properties.Settings.Default["ChatServerUrl"] = Prefix + "weblogon.php?hh=00028888&hs=0";
+            Sts.GiSetCompNo = 0;
+            Com.GsCompName[0] = "시험상사";
+            Com.GsUserID = "Admin";
+            Com.GsNowDate = "20261214";
+            Com.GsNowTime = "120000";
+        }
+
+        public void Dispose()
+        {
+            fService.Stop();
+            File.Delete(fsGoods);
+            Ado.gtDbClose();
+        }
+
+        static object Call(Form f, string sMethod, params object[] o)
+        {
+            return f.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, o);
+        }
+
+        static AxFPSpread.AxvaSpread Grid(Form f, string sName)
+        {
+            return (AxFPSpread.AxvaSpread)f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+        }
+
+        static string Cell(AxFPSpread.AxvaSpread g, int iRow, int iCol)
+        {
+            g.Row = iRow;
+            g.Col = iCol;
+            return Convert.ToString(g.Value);
+        }
+
+        // The price button's launcher (GdsCodeFrm → Mnu.mnuWebBarcode_Run): rows, then row 1's barcode, name and tax.
+        static string[] WebPrices(string sBar)
+        {
+            string[] s = null;
+            Mnu.GsWebBarcodeBar = sBar;
+            EventHandler h = null;
+            h = (o, e) =>
+            {
+                Form f = Application.OpenForms["WebBarcodeFrm"];
+                if (f == null || !f.Visible) { return; }
+                Application.Idle -= h;
+                Call(f, "WebBarcodeFrm_Activated", f, EventArgs.Empty);
+                AxFPSpread.AxvaSpread g = Grid(f, "vaSpread1");
+                s = new[] { g.MaxRows.ToString(), Cell(g, 1, 1), Cell(g, 1, 2), Cell(g, 1, 4) };
+                f.Close();
+            };
+            Application.Idle += h;
+            Mnu.mnuWebBarcode_Run();
+            return s;
+        }
+
+        [Fact]
+        public void WebPricesOfABarcodeAreListedAndAnUnknownOneListsNothing()
+        {
+            File.WriteAllLines(fsGoods, new[] {
+                "8801234567890\t새우깡\t90g\t1000\t1100\t25\t1\t20\t20261201",
+                "8809999999999\t감자깡\t75g\t900\t950\t20\t0\t30\t20261101" });
+
+            Assert.Equal(new[] { "1", "8801234567890", "새우깡", "면세" }, WebPrices("8801234567890"));
+            Com.GsUserID = "직원";   // others see only the first four digits
+            Assert.Equal("8801????", WebPrices("8801234567890")[1]);
+
+            Assert.Equal("0", WebPrices("8800000000000")[0]);
+        }
+
+        static void Say(Form f, string sText)
+        {
+            ((TextBox)f.GetType().GetField("MdoTextTxt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = sText;
+            Call(f, "ftSendMessageRtn");
+        }
+
+        // Two users of one chat: 갑 opens it from the menu, 을 is another program's window. Gives what
+        // 을 sees of 갑's message, then 갑's last two rows after 을's answer; null if either window closed.
+        static string[] Exchange(Action oMenu, Func<Form> oNew, string sForm)
+        {
+            string[] s = null;
+            Com.GsUserName = "갑";
+            EventHandler h = null;
+            h = (o, e) =>
+            {
+                Form a = Application.OpenForms[sForm];
+                if (a == null || !a.Visible) { return; }
+                Application.Idle -= h;
+                Call(a, sForm + "_Activated", a, EventArgs.Empty);
+                Com.GsUserName = "을";
+                Form b = oNew();
+                b.Show();
+                Call(b, sForm + "_Activated", b, EventArgs.Empty);
+                if (!a.IsDisposed && a.Visible && b.Visible)
+                {
+                    Say(a, "안녕하세요");
+                    Call(b, "timer1_Tick", b, EventArgs.Empty);
+                    string sSeen = Cell(Grid(b, "vaSpread1"), 32, 2);
+                    Say(b, "반갑습니다");
+                    Call(a, "timer1_Tick", a, EventArgs.Empty);
+                    AxFPSpread.AxvaSpread g = Grid(a, "vaSpread1");
+                    s = new[] { sSeen, Cell(g, 31, 1), Cell(g, 32, 1), Cell(g, 32, 2) };
+                }
+                b.Close();
+                a.Close();
+            };
+            Application.Idle += h;
+            oMenu();
+            return s;
+        }
+
+        static readonly string[] Exchanged = { "안녕하세요", "시험상사(갑)", "시험상사(을)", "반갑습니다" };
+
+        [Fact]
+        public void TwoUsersExchangeMessagesOnTheChatServer()
+        {
+            Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat2_Run, () => new MdoChat2Frm(), "MdoChat2Frm"));
+        }
+
+        [Fact]
+        public void TheChatClosesWhenItsServerRefusesTheLogOn()
+        {
+            fService.Stop();
+            fService = new WebLookup(fsGoods, "127.0.0.1;ms_test;ms;wrong;5432");
+            fService.Start(Prefix);
+            Com.GsErrMessage = "";
+            Assert.Null(Exchange(Mnu.mnuMdoChat2_Run, () => new MdoChat2Frm(), "MdoChat2Frm"));
+            Assert.NotEqual("", Com.GsErrMessage);
+        }
+
+        [Fact]
+        public void TwoUsersExchangeMessagesOnTheMainDatabase()
+        {
+            if (Dbc.giIsExistTable("MdoChatLog") == 0) { Dbc.gtCreateMdoChatLog(); }
+            if (Dbc.giIsExistTable("MdoChatMsg") == 0) { Dbc.gtCreateMdoChatMsg(); }
+            Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat_Run, () => new MdoChatFrm(), "MdoChatFrm"));
+        }
+    }
+}
