@@ -1,15 +1,18 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using MS;
 using Xunit;
 
 namespace MS.Tests
 {
     /// <summary>
-    /// A goods label printed by Bpt to the label-printer stand-in (stubs/LabelPrinter), with the
-    /// label fonts Bft reads at start, on the test database (MS_TEST_DB_*, else ms_test ms/ms).
+    /// A goods label confirmed in BarPrintFrm and printed by Bpt, as the chit screens do, to the
+    /// label-printer stand-in (stubs/LabelPrinter), with the label fonts Bft reads at start, on
+    /// the test database (MS_TEST_DB_*, else ms_test ms/ms).
     /// </summary>
     [Collection("Database")]
     public class BarLabelTests : IDisposable
@@ -27,12 +30,23 @@ namespace MS.Tests
             Sts.GiSetMainMySQL = 1;
             Assert.Equal(0, Ado.giDbCon());
             if (Dbc.giIsExistTable("MdoEnvironment") == 0) { Dbc.gtCreateMdoEnvironment(); }
+            if (Dbc.giIsExistTable("GdsCode") == 0) { Dbc.gtCreateGdsCode(); }
+            if (Dbc.giIsExistTable("GdsMejg") == 0) { Dbc.gtCreateGdsMejg(); }
+            if (Dbc.giIsExistTable("TrsCode") == 0) { Dbc.gtCreateTrsCode(); }
+            if (Dbc.giIsExistTable("ExtCode") == 0) { Dbc.gtCreateExtCode(); }
+            if (Dbc.giIsExistTable("TrsPris") == 0) { Dbc.gtCreateTrsPris(); }
         }
 
         public void Dispose()
         {
             Sts.gtSaveSetting("MdoPanme", "MdoMainSet", "gsSetBarPrintPortName", "");
             Ado.gtDbClose();
+        }
+
+        static object ftMember(Form f, string sName, params object[] o)
+        {
+            if (o.Length == 0) { return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
+            return f.GetType().GetMethod(sName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, o);
         }
 
         [Fact]
@@ -48,15 +62,22 @@ namespace MS.Tests
                 Sts.gtSaveSetting("MdoPanme", "MdoMainSet", "gsSetBarPrintPortName", sDir + "/line");
 
                 Bft.gtReadBarcodeFont();
-                Mnu.GiBarPrintPrinter = 0;
-                Mnu.GiBarPrintPort = 0;
-                Mnu.GiBarPrintPaper = 0;
-                Mnu.GiBarPrintPaper0Top = 0;
-                Mnu.GiBarPrintCnt = 1;
-                Mnu.GsBarPrintGdsBarcode = "8801234567893";
-                Mnu.GsBarPrintGdsName = "한글";
-                Mnu.GsBarPrintGdsKyg = "";
-                Mnu.GcBarPrintPrice = 1000;
+                Cde.gtGdsCode_Clear(0);
+                Cde.GdsCodeWrite.GcGcdKey = 1000;
+                Cde.GdsCodeWrite.GcGcdNo = 1000;
+                Cde.GdsCodeWrite.GsGcdBarcode = "8801234567893";
+                Cde.GdsCodeWrite.GsGcdName = "한글";
+                Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
+                Mnu.GcBarPrintKey = Cde.GdsCodeWrite.GcGcdKey;
+                using (BarPrintFrm f = new BarPrintFrm())
+                {
+                    f.Show();
+                    Application.DoEvents();
+                    ((TextBox)ftMember(f, "BarPrtSuTxt")).Text = "1";
+                    ftMember(f, "BarPrtSuTxt_Leave", null, EventArgs.Empty);
+                    ftMember(f, "MdoEnterBtn_Click", null, EventArgs.Empty);
+                }
+                Assert.Equal(1, Mnu.GiBarPrintFlg);
                 Bpt.gtPrintBarcode();
                 Thread.Sleep(1000);
 
