@@ -155,7 +155,8 @@ namespace MS
             int iPos = 1;
             foreach (char c in S ?? "")
             {
-                int iW = fEnc.GetByteCount(c.ToString());
+                if (iPos > iSt + iLn - 1) { break; }
+                int iW = c < 0x80 ? 1 : fEnc.GetByteCount(c.ToString());
                 if (iPos >= iSt && iPos + iW - 1 <= iSt + iLn - 1) { sb.Append(c); }
                 iPos += iW;
             }
