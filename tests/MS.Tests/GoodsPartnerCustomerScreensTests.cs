@@ -9,16 +9,17 @@ namespace MS.Tests
     /// <summary>
     /// The goods, partner and customer screens of issue 12, opened through their Mnu launchers as
     /// the menus open them, on a database that the program's own start creates (Admin, HQ).
-    /// Pending until Com, Str, Mnu and the forms compile: move to tests/MS.Tests/ then.
     /// </summary>
     public class GoodsPartnerCustomerScreensTests : IDisposable
     {
         public GoodsPartnerCustomerScreensTests()
         {
-            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=ms_test;port=5432";
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=" + (Environment.GetEnvironmentVariable("MS_TEST_DB_NAME") ?? "ms_test") + ";port=5432";
             Sts.GsSetMain2DB = "";
             Sts.GiSetMainMySQL = 1;
             Assert.Equal(0, Ado.giDbCon());
+            // Other tests rebuild Manage: with no Admin log-on the start writes it again with every menu's rights.
+            Ado.GAdoCon.Execute("Drop Table If Exists LogOn", out Ado.GobjRecAffected, 0);
             Run.gtFirstRunBeforeOn();
             Com.GsDate = "20261214";
             Com.GsNowDate = "20261214";
@@ -144,7 +145,9 @@ namespace MS.Tests
         // another goods' purchase, written by the program's own chit writers.
         static decimal ftWriteChits()
         {
+            Ado.GAdoCon.Execute("Drop Table If Exists MipChit2612", out Ado.GobjRecAffected, 0);
             Dbc.gtCreateMipChit("2612");
+            Ado.GAdoCon.Execute("Drop Table If Exists MipGods2612", out Ado.GobjRecAffected, 0);
             Dbc.gtCreateMipGods("2612");
             Ado.GAdoCon.Execute("Delete From MipChit2612", out Ado.GobjRecAffected, 0);
             Ado.GAdoCon.Execute("Delete From MipGods2612", out Ado.GobjRecAffected, 0);
@@ -230,6 +233,7 @@ namespace MS.Tests
         [Fact]
         public void CustomerSalesAddTheReceiptsOfEachCustomer()
         {
+            Ado.GAdoCon.Execute("Drop Table If Exists PanChit2612", out Ado.GobjRecAffected, 0);
             Dbc.gtCreatePanChit("2612");
             Ado.GAdoCon.Execute("Delete From PanChit2612", out Ado.GobjRecAffected, 0);
             decimal[] cCst = { 8800000000, 8800000000, 0 };

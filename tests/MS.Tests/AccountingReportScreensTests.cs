@@ -12,23 +12,25 @@ namespace MS.Tests
     /// which also keeps the daily AccMast/AtsMast balances). December 2026: 12/05 외상 회수 400
     /// (현금/외상매출금 가나상사), 12/10 현금 매출 500 (현금/상품매출), 12/14 급여 300 (급여/현금),
     /// 12/03 외상 매출 1,000 (외상매출금 가나상사/상품매출).
-    /// Pending until Mnu, Acc, Acw, Cdf and Run compile: move to tests/MS.Tests/ then.
     /// </summary>
     [Collection("Database")]
     public class AccountingReportScreensTests : IDisposable
     {
         public AccountingReportScreensTests()
         {
-            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=ms_test;port=5432";
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=" + (Environment.GetEnvironmentVariable("MS_TEST_DB_NAME") ?? "ms_test") + ";port=5432";
             Sts.GsSetMain2DB = "";
             Sts.GiSetMainMySQL = 1;
             Assert.Equal(0, Ado.giDbCon());
+            // Other tests rebuild Manage: with no Admin log-on the start writes it again with every menu's rights.
+            Ado.GAdoCon.Execute("Drop Table If Exists LogOn", out Ado.GobjRecAffected, 0);
             Run.gtFirstRunBeforeOn();
             Com.GsDate = "20261214";
             Com.GsNowDate = "20261214";
             Sts.GiSetCompNo = 0;
             Com.GiUserGrb = 0;
             Com.GcPsnKey = 8800000000;
+            Ado.GAdoCon.Execute("Drop Table If Exists Act_m2612", out Ado.GobjRecAffected, 0);
             Dbc.gtCreateTable_Act_m("2612");
             // The accounting tables belong to these tests alone.
             foreach (string sTb in new[] { "AccChit2612", "AccMast2612", "AtsMast2612", "AccCode", "AtsCode" })

@@ -7,17 +7,18 @@ namespace MS.Tests
 {
     /// <summary>
     /// The import, settings and selector screens of issue 13, opened as their launchers open them,
-    /// on a database that the program's own start creates. Pending until Com, Mnu, SetupFrm and
-    /// PosInitFrm compile: rename to .cs then.
+    /// on a database that the program's own start creates.
     /// </summary>
     public class ImportSettingsSelectorScreensTests : IDisposable
     {
         public ImportSettingsSelectorScreensTests()
         {
-            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=ms_test;port=5432";
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=" + (Environment.GetEnvironmentVariable("MS_TEST_DB_NAME") ?? "ms_test") + ";port=5432";
             Sts.GsSetMain2DB = "";
             Sts.GiSetMainMySQL = 1;
             Assert.Equal(0, Ado.giDbCon());
+            // Other tests rebuild Manage: with no Admin log-on the start writes it again with every menu's rights.
+            Ado.GAdoCon.Execute("Drop Table If Exists LogOn", out Ado.GobjRecAffected, 0);
             Run.gtFirstRunBeforeOn();
             Com.GsDate = "20261214";
             Com.GsNowDate = "20261214";

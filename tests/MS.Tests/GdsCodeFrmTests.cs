@@ -8,13 +8,12 @@ namespace MS.Tests
     /// <summary>
     /// The goods code screen (GdsCodeFrm), opened through its Mnu launcher as the menu opens it,
     /// on a database that the program's own start creates (Admin, HQ).
-    /// Pending until Com, Str, Mnu and the forms compile: move to tests/MS.Tests/ then.
     /// </summary>
     public class GdsCodeFrmTests : IDisposable
     {
         public GdsCodeFrmTests()
         {
-            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=ms_test;port=5432";
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=" + (Environment.GetEnvironmentVariable("MS_TEST_DB_NAME") ?? "ms_test") + ";port=5432";
             Sts.GsSetMain2DB = "";
             Sts.GiSetMainMySQL = 1;
             Assert.Equal(0, Ado.giDbCon());
@@ -24,6 +23,10 @@ namespace MS.Tests
             Sts.GiSetCompNo = 0;
             Com.GiUserGrb = 0;
             Com.GcPsnKey = 8800000000;
+            // Other tests rebuild Manage: give the Admin this menu again.
+            Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = Idm.GsMnuGdsCodeID, GsMngMenuName = "", GiMngAll = 1,
+                                                GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+            Assert.Equal(1, Cdw.giManageWrite());
             Com.MDIMain = new Form { IsMdiContainer = true };
             Com.MDIMain.Show();
         }
