@@ -64,7 +64,7 @@ namespace MS.Tests
             Sts.GiSetMainMySQL = 1; Sts.GsSetMain2DB = "";
             Sts.GsSetMainDB = sServer.Replace(";port=", ";database=" + fsEnv("NAME", "ms_test") + ";port=");
             Assert.Equal(0, Ado.giDbCon());
-            Ado.GAdoCon.Execute("Drop Database If Exists ms_start", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute("Drop Database If Exists ms_start With (Force)", out Ado.GobjRecAffected, 0);
             Ado.GAdoCon.Execute("Create Database ms_start", out Ado.GobjRecAffected, 0);
             Ado.gtDbClose();
 
