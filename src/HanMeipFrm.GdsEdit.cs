@@ -148,7 +148,7 @@ namespace MS
 
 			// A failed read zeroes the key and all code parts, but the fields below are still
 			// copied from the reader, so they hold whatever it left.
-			if(Chf.giGdsCodeRead_Chit(2, fiCompNo, fcMcgGdsKey, WrkMipChit.GcMctTrsKey) != 1)
+			if(Chf.giGdsCodeRead_Chit(2, fiCompNo, fcMcgGdsKey, fcTrs2Key) != 1)
 			{
 				fcMcgGdsKey		= 0;
 				fiMcgGdsNo0		= 0;
@@ -283,7 +283,7 @@ namespace MS
             // With no customer, or with option 0 selected, the list is emptied. Setting MaxRows to
             // 0 and then to 20 leaves 20 blank rows. The caches are also zeroed so the next real
             // selection always reloads.
-            if (WrkMipChit.GcMctTrsKey == 0 || GdsMonSelt0Opt.Checked == true)
+            if (fcTrs2Key == 0 || GdsMonSelt0Opt.Checked == true)
             {
                 vaSpread2.MaxRows = 0;
                 vaSpread2.MaxRows = 20;
@@ -302,7 +302,7 @@ namespace MS
             {
                 fiTGdsMons_Chk = iMons;
                 fcTGdsList_Chk = fcMcgGdsKey;
-                ftDisplayTGdsList_Dsp(WrkMipChit.GcMctTrsKey, fcMcgGdsKey, cDate, iMons);
+                ftDisplayTGdsList_Dsp(fcTrs2Key, fcMcgGdsKey, cDate, iMons);
             }
         }
 
@@ -334,6 +334,65 @@ namespace MS
 
         private void ftComputeGdsIik () {
             ftComputeGdsIik ( 0 );
+        }
+
+        /// <summary>
+        /// Purchase side, as MipChitFrm: the selling-price margin of the line against its total.
+        /// </summary>
+        private void ftComputeGdsIik ( int iSel ) {
+            Chf.gtComputeMipGdsIik ( ref Edt.ChtEdit.GcEdtPDanga, ref Edt.ChtEdit.GcEdtPanme, ref Edt.ChtEdit.GcEdtPIik,
+                Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtHab, Edt.ChtEdit.GcEdtGdsMech1, Edt.ChtEdit.GcEdtGdsMech2, Edt.ChtEdit.GcEdtGdsYsIrt, iSel );
+        }
+
+        /// <summary>
+        /// Goods look-up for the open edit box, against the supplier of this screen. A result
+        /// flag of 1 fills the box with the item, 2 (several items) closes the box, and any other
+        /// result returns focus to the first code field.
+        /// </summary>
+        private void ftGdsHelpBtn_Click(string sSeek)
+        {
+            if (!GdsEditGbx.Visible) return;
+            if (fiMdoHelpExecute != 0) return;
+            fiMdoHelpExecute = 1;
+
+            Mnu.GiGdsHelpIDX = fiCompNo;
+            Mnu.GsGdsHelpSeek = sSeek;
+            Mnu.GiGdsHelpSelt = 1;
+            Mnu.GiGdsHelpTrsIO = 2;
+            Mnu.GcGdsHelpTrsKey = fcTrs2Key;
+            Mnu.GcGdsHelpTrsNo = foTrs2No;
+            Mnu.GsGdsHelpTrsName = fsTrs2Name;
+            Mnu.mnuGdsHelp_Run();
+            Cursor = Cursors.WaitCursor;
+            Application.DoEvents();
+            if (Mnu.GiGdsHelpFlg == 1)
+            {
+                fcMcgGdsKey = Mnu.GcGdsHelpKey;
+                fcMcgGdsNo = Mnu.GcGdsHelpNo;
+                Vlu.gtGet334(fcMcgGdsNo, ref fiMcgGdsNo0, ref fiMcgGdsNo1, ref fiMcgGdsNo2);
+                GdsNo0Txt.Text = Str.gsIStr(fiMcgGdsNo0, 1);
+                GdsNo1Txt.Text = Str.gsIStr(fiMcgGdsNo1, 1);
+                GdsNo2Txt.Text = Str.gsIStr(fiMcgGdsNo2, 1);
+                ftDisplayGdsCode_Execute();
+                ftGdsEditDisplayGds();
+                ftGdsEditComputeBoxEa();
+                if (fiMcgGdsReadChk == 1)
+                {
+                    ftComputeGdsGumBuga();
+                    ftComputeGdsIik();
+                    ftComputeGdsChaek();
+                    ftGdsEditDisplayEdt();
+                }
+                if (fbChtGoBoxChk) GdsBoxTxt.Focus();
+                else GdsSuTxt.Focus();
+                ftDisplayTGdsList();
+                ftDisplayJegoStat();
+            }
+            else if (Mnu.GiGdsHelpFlg == 2) ftGdsEditGbx_Close();
+            else GdsNo0Txt.Focus();
+            Cursor = Cursors.Default;
+            Application.DoEvents();
+            fiMdoHelpExecute = 0;
         }
 
         private void ftComputeGdsChaek () {
