@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MS;
+using Xunit;
+
+namespace MS.Tests
+{
+    /// <summary>
+    /// The grid stand-in through a real list screen, AccCodeFrm, on the test database
+    /// (MS_TEST_DB_HOST, _PORT, _NAME, _USER, _PASS, else 127.0.0.1:5432 ms_test ms/ms).
+    /// </summary>
+    [Collection("Database")]
+    public class SpreadTests : IDisposable
+    {
+        static string fsEnv(string sName, string sDefault)
+        {
+            return Environment.GetEnvironmentVariable("MS_TEST_DB_" + sName) ?? sDefault;
+        }
+
+        public SpreadTests()
+        {
+            Sts.GsSetMainDB = "server=" + fsEnv("HOST", "127.0.0.1") + ";driver={SQL Server};uid=" + fsEnv("USER", "ms") +
+                              ";pwd=" + fsEnv("PASS", "ms") + ";database=" + fsEnv("NAME", "ms_test") + ";port=" + fsEnv("PORT", "5432");
+            Sts.GsSetMain2DB = "";
+            Sts.GiSetMainMySQL = 1;
+            Assert.Equal(0, Ado.giDbCon());
+            if (Dbc.giIsExistTable("AccCode") == 0) { Dbc.gtCreateAccCode(); }
+        }
+
+        public void Dispose()
+        {
+            Ado.gtDbClose();
+        }
+
+        static T ftField<T>(Form f, string sName)
+        {
+            return (T)f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(f);
+        }
+
+        // The grid's visible cells of rows 997–999 (column 1 is the number), as the screen shows them.
+        static List<string> ftOurRows(AxFPSpread.AxvaSpread oSpr)
+        {
+            var l = new List<string>();
+            for (int r = 1; r <= oSpr.MaxRows; r++)
+            {
+                oSpr.Row = r; oSpr.Col = 1;
+                string sNo = Convert.ToString(oSpr.Value);
+                if (sNo != "997" && sNo != "998" && sNo != "999") continue;
+                oSpr.Col = 2; string sName = Convert.ToString(oSpr.Value);
+                oSpr.Col = 3; l.Add(sNo + " " + sName + " " + Convert.ToString(oSpr.Value));
+            }
+            return l;
+        }
+
+        [Fact]
+        public void AccountListFillsSortsAndExportsItsGrid()
+        {
+            object o;
+            Ado.GAdoCon.Execute(" Delete from AccCode Where AccNo>=997 And AccNo<=999 ", out o, 0);
+            foreach (var a in new[] { Tuple.Create(997, "다계정", 1), Tuple.Create(998, "가계정", 2), Tuple.Create(999, "나계정", 1) })
+            {
+                Acc.gtAccCode_Clear(2);
+                Acc.AccCodeWrite.GcAccNo = a.Item1;
+                Acc.AccCodeWrite.GsAccName = a.Item2;
+                Acc.AccCodeWrite.GiAccDcc = a.Item3;
+                Ado.GAdoCon.Execute(Acc.gsAccCodeInsert(), out o, 0);
+            }
+
+            // The log-on sets the working date that the screen's date picker starts from.
+            Com.GsDate = DateTime.Now.ToString("yyyyMMdd");
+            AccCodeFrm frm = new AccCodeFrm();
+            frm.Show();
+            // Xvfb has no window manager to activate the screen; this does what activation does.
+            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            var oSpr = ftField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+            ftField<Button>(frm, "MdoListBtn").PerformClick();
+            Assert.Equal(new[] { "997 다계정 차변", "998 가계정 대변", "999 나계정 차변" }, ftOurRows(oSpr));
+
+            // Name order: the name option sorts the loaded rows.
+            ftField<RadioButton>(frm, "MdoSort1Opt").PerformClick();
+            Assert.Equal(new[] { "998 가계정 대변", "999 나계정 차변", "997 다계정 차변" }, ftOurRows(oSpr));
+
+            // The print chooser's Excel choice; its message box is closed by the timer.
+            string sFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "MdoBackup", frm.Text.Replace(" ", "") + ".xls");
+            Directory.CreateDirectory(Path.GetDirectoryName(sFile));
+            File.Delete(sFile);
+            var t = new Timer { Interval = 300 };
+            t.Tick += (s, e) => { foreach (Form w in Application.OpenForms.Cast<Form>().ToList()) if (w.Modal) w.Close(); };
+            t.Start();
+            Xls.gtCmmnSendToExcel(ref oSpr);
+            t.Stop();
+            int iRows = oSpr.MaxRows;
+            frm.Close();
+
+            NPOI.SS.UserModel.ISheet oSheet;
+            using (var oIn = File.OpenRead(sFile)) oSheet = new NPOI.HSSF.UserModel.HSSFWorkbook(oIn).GetSheetAt(0);
+            Assert.Equal(iRows, oSheet.LastRowNum);
+            Assert.Equal("계정코드", oSheet.GetRow(0).GetCell(0).StringCellValue);
+            var lFile = Enumerable.Range(1, iRows).Select(r => oSheet.GetRow(r)).Where(x => new[] { "997", "998", "999" }.Contains(x.GetCell(0).StringCellValue))
+                .Select(x => x.GetCell(0).StringCellValue + " " + x.GetCell(1).StringCellValue + " " + x.GetCell(2).StringCellValue).ToList();
+            Assert.Equal(new[] { "998 가계정 대변", "999 나계정 차변", "997 다계정 차변" }, lFile);
+            // The hidden code columns 7 and 8 stay out: the ninth grid column is the seventh cell.
+            Assert.Equal(7, oSheet.GetRow(0).LastCellNum);
+        }
+    }
+}
