@@ -10,7 +10,8 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The grid stand-in through a real list screen, AccCodeFrm, on the test database
+    /// The grid stand-in through real screens, the account list AccCodeFrm and the hand-scanner sales
+    /// entry HanMechFrm, on the test database
     /// (MS_TEST_DB_HOST, _PORT, _NAME, _USER, _PASS, else 127.0.0.1:5432 ms_test ms/ms).
     /// </summary>
     [Collection("Database")]
@@ -106,6 +107,28 @@ namespace MS.Tests
             Assert.Equal(new[] { "998 가계정 대변", "999 나계정 차변", "997 다계정 차변" }, lFile);
             // The hidden code columns 7 and 8 stay out: the ninth grid column is the seventh cell.
             Assert.Equal(7, oSheet.GetRow(0).LastCellNum);
+        }
+
+        [Fact]
+        public void ScannerSaleDeletesAnEmptyLineAndTheLinesBelowMoveUp()
+        {
+            Com.GsDate = DateTime.Now.ToString("yyyyMMdd");
+            HanMechFrm frm = new HanMechFrm();
+            frm.Show();
+            Application.DoEvents();
+            var oSpr = ftField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+            // Line 2 is an empty line between two goods lines.
+            oSpr.MaxRows = 3;
+            oSpr.Row = 1; oSpr.Col = 1; oSpr.Value = "101"; oSpr.Col = 2; oSpr.Value = "FIRST";
+            oSpr.Row = 3; oSpr.Col = 1; oSpr.Value = "103"; oSpr.Col = 2; oSpr.Value = "THIRD";
+            oSpr.SetActiveCell(2, 2);
+            ftField<Button>(frm, "GdsDeleteBtn").PerformClick();
+            Assert.Equal(2, oSpr.MaxRows);
+            oSpr.Row = 2; oSpr.Col = 1;
+            Assert.Equal("103", oSpr.Value);
+            oSpr.Col = 2;
+            Assert.Equal("THIRD", oSpr.Value);
+            frm.Close();
         }
     }
 }
