@@ -779,6 +779,14 @@ namespace MS
 
             Mnu.GcBarPrintKey = WrkGdsCode.GcGcdKey;
             Mnu.mnuBarPrint_Run();
+            if (Mnu.GiBarPrintFlg == 1)
+            {
+                Cursor = Cursors.WaitCursor;
+                Application.DoEvents();
+                Bpt.gtPrintBarcode();
+                Cursor = Cursors.Default;
+                Application.DoEvents();
+            }
 
             fiMdoHelpExecute = 0;
         }

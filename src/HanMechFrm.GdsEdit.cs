@@ -92,7 +92,7 @@ namespace MS
 
 			// A failed read zeroes the key and all code parts, but the fields below are still
 			// copied from the reader, so they hold whatever it left.
-			if(Chf.giGdsCodeRead_Chit(2, fiCompNo, fcMcgGdsKey, WrkMipChit.GcMctTrsKey) != 1)
+			if(Chf.giGdsCodeRead_Chit(2, fiCompNo, fcMcgGdsKey, fcTrs2Key) != 1)
 			{
 				fcMcgGdsKey		= 0;
 				fiMcgGdsNo0		= 0;
@@ -227,7 +227,7 @@ namespace MS
             // With no customer, or with option 0 selected, the list is emptied. Setting MaxRows to
             // 0 and then to 20 leaves 20 blank rows. The caches are also zeroed so the next real
             // selection always reloads.
-            if (WrkMipChit.GcMctTrsKey == 0 || GdsMonSelt0Opt.Checked == true)
+            if (fcTrs2Key == 0 || GdsMonSelt0Opt.Checked == true)
             {
                 vaSpread2.MaxRows = 0;
                 vaSpread2.MaxRows = 20;
@@ -246,7 +246,7 @@ namespace MS
             {
                 fiTGdsMons_Chk = iMons;
                 fcTGdsList_Chk = fcMcgGdsKey;
-                ftDisplayTGdsList_Dsp(WrkMipChit.GcMctTrsKey, fcMcgGdsKey, cDate, iMons);
+                ftDisplayTGdsList_Dsp(fcTrs2Key, fcMcgGdsKey, cDate, iMons);
             }
         }
 
@@ -388,7 +388,7 @@ namespace MS
 			if(fiMdoHelpExecute != 0) return;
 			fiMdoHelpExecute						= 1;
 			Mnu.GiGdsLdanEditIDX		= fiCompNo;
-			Mnu.GcGdsLdanEditTrsKey	= WrkMipChit.GcMctTrsKey;
+			Mnu.GcGdsLdanEditTrsKey	= fcTrs2Key;
 			Mnu.GcGdsLdanEditGdsKey	= fcMcgGdsKey;
 			Mnu.GiGdsLdanEditIO		= 2;
 			Mnu.mnuGdsLdanEdit_Run();
@@ -1320,9 +1320,9 @@ namespace MS
             Mnu.GsGdsHelpSeek = sSeek;
             Mnu.GiGdsHelpSelt = 1;
             Mnu.GiGdsHelpTrsIO = 2;
-            Mnu.GcGdsHelpTrsKey = WrkMipChit.GcMctTrsKey;
-            Mnu.GcGdsHelpTrsNo = WrkMipChitEx.GcMctTrsNo;
-            Mnu.GsGdsHelpTrsName = WrkMipChitEx.GsMctTrsName;
+            Mnu.GcGdsHelpTrsKey = fcTrs2Key;
+            Mnu.GcGdsHelpTrsNo = foTrs2No;
+            Mnu.GsGdsHelpTrsName = fsTrs2Name;
             Mnu.mnuGdsHelp_Run();
             // The wait cursor and DoEvents calls come after the dialog closes, so the following
             // reloads show progress. Both are restored before the guard is cleared.
@@ -1616,8 +1616,8 @@ namespace MS
                 fcGdsJego3_Chk = fcMcgGdsKey;
                 if (fcMcgGdsKey != 0)
                 {
-                    // Uses the bank key of the current slip.
-                    Chf.gtComputeBnkMastNow(fiCompNo, WrkMipChit.GcMctBnkKey, fcMcgGdsKey, cDate, ref nJego);
+                    // Uses the warehouse set on this screen.
+                    Chf.gtComputeBnkMastNow(fiCompNo, fcSetsBnkKey, fcMcgGdsKey, cDate, ref nJego);
                 }
                 else nJego = 0;
                 GdsJego3Lbl.Text = Vlu.gsCurToStr122Int(nJego);

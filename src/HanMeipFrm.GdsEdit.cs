@@ -9,7 +9,6 @@ namespace MS
 	/// </summary>
 	public partial class HanMeipFrm : Form
 	{
-		private Cht.TMipChit WrkMipChit;
 		private decimal fcMcgGdsKey = 0;
 		private decimal fcMcgGdsNo = 0;
 		private int fiMcgGdsNo0 = 0;
@@ -676,8 +675,8 @@ namespace MS
                 fcGdsJego3_Chk = fcMcgGdsKey;
                 if (fcMcgGdsKey != 0)
                 {
-                    // Uses the bank key of the current slip.
-                    Chf.gtComputeBnkMastNow(fiCompNo, WrkMipChit.GcMctBnkKey, fcMcgGdsKey, cDate, ref nJego);
+                    // Uses the warehouse set on this screen.
+                    Chf.gtComputeBnkMastNow(fiCompNo, fcSetsBnkKey, fcMcgGdsKey, cDate, ref nJego);
                 }
                 else nJego = 0;
                 GdsJego3Lbl.Text = Vlu.gsCurToStr122Int(nJego);

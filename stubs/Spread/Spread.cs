@@ -230,7 +230,7 @@ namespace AxFPSpread
 
         public bool ColHidden
         {
-            get { return fCol >= 1 && fCol <= MaxCols && !Columns[fCol - 1].Visible; }
+            get { return fCol >= 1 && fCol <= MaxCols && !Column(fCol).Visible; }
             set
             {
                 int c1 = fCol == -1 ? 1 : fCol, c2 = fCol == -1 ? MaxCols : fCol;
@@ -243,7 +243,17 @@ namespace AxFPSpread
         }
 
         // 칼럼 폭은 글자 수 단위 (1 = 8 픽셀)
-        public double get_ColWidth(int iCol) { return iCol >= 1 && iCol <= MaxCols ? Columns[iCol - 1].Width / 8.0 : 0; }
+        public double get_ColWidth(int iCol) { return iCol >= 1 && iCol <= MaxCols ? Column(iCol).Width / 8.0 : 0; }
+
+        // Mono disposes an MDI child's controls before its FormClosed, where the screens save
+        // their column widths: the columns are kept for that.
+        DataGridViewColumn[] fClosedCols;
+        DataGridViewColumn Column(int iCol) { return fClosedCols != null ? fClosedCols[iCol - 1] : Columns[iCol - 1]; }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && fClosedCols == null) { fClosedCols = new DataGridViewColumn[Columns.Count]; Columns.CopyTo(fClosedCols, 0); }
+            base.Dispose(disposing);
+        }
         public void set_ColWidth(int iCol, double dWidth)
         {
             if (iCol > MaxCols) SetMaxCols(iCol);

@@ -10,7 +10,7 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// A goods label confirmed in BarPrintFrm and printed by Bpt, as the chit screens do, to the
+    /// A goods label asked for on the goods screen, confirmed in BarPrintFrm and printed by Bpt to the
     /// label-printer stand-in (stubs/LabelPrinter), with the label fonts Bft reads at start, on
     /// the test database (MS_TEST_DB_*, else ms_test ms/ms).
     /// </summary>
@@ -35,10 +35,22 @@ namespace MS.Tests
             if (Dbc.giIsExistTable("TrsCode") == 0) { Dbc.gtCreateTrsCode(); }
             if (Dbc.giIsExistTable("ExtCode") == 0) { Dbc.gtCreateExtCode(); }
             if (Dbc.giIsExistTable("TrsPris") == 0) { Dbc.gtCreateTrsPris(); }
+            Run.gtFirstRunBeforeOn();
+            Com.GsDate = "20261214";
+            Com.GsNowDate = "20261214";
+            Sts.GiSetCompNo = 0;
+            Com.GiUserGrb = 0;
+            Com.GcPsnKey = 8800000000;
+            Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = Idm.GsMnuGdsCodeID, GsMngMenuName = "", GiMngAll = 1,
+                                                GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+            Assert.Equal(1, Cdw.giManageWrite());
+            Com.MDIMain = new Form { IsMdiContainer = true };
+            Com.MDIMain.Show();
         }
 
         public void Dispose()
         {
+            Com.MDIMain.Dispose();
             Sts.gtSaveSetting("MdoPanme", "MdoMainSet", "gsSetBarPrintPortName", "");
             Ado.gtDbClose();
         }
@@ -64,21 +76,42 @@ namespace MS.Tests
                 Bft.gtReadBarcodeFont();
                 Cde.gtGdsCode_Clear(0);
                 Cde.GdsCodeWrite.GcGcdKey = 1000;
-                Cde.GdsCodeWrite.GcGcdNo = 1000;
+                Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey=1000 Or GcdNo=" + Vlu.gcNos10T3(7, 2, 4), out Ado.GobjRecAffected, 0);
+                Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(7, 2, 4);
                 Cde.GdsCodeWrite.GsGcdBarcode = "8801234567893";
                 Cde.GdsCodeWrite.GsGcdName = "한글";
                 Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
-                Mnu.GcBarPrintKey = Cde.GdsCodeWrite.GcGcdKey;
-                using (BarPrintFrm f = new BarPrintFrm())
+
+                // The goods screen's label button, on the goods looked up by its number; the
+                // label dialog gets one label and is confirmed.
+                Mnu.mnuGdsCode_Run();
+                GdsCodeFrm g = (GdsCodeFrm)Application.OpenForms["GdsCodeFrm"];
+                Application.DoEvents();
+                g.MdoInputBtn.PerformClick();
+                foreach (var x in new[] { Tuple.Create("CdeNo0Txt", "7", "CdeNo1Txt"), Tuple.Create("CdeNo1Txt", "2", "CdeNo2Txt"), Tuple.Create("CdeNo2Txt", "4", "CdeNoEntBtn") })
                 {
-                    f.Show();
-                    Application.DoEvents();
+                    g.Controls.Find(x.Item1, true)[0].Focus();
+                    g.Controls.Find(x.Item1, true)[0].Text = x.Item2;
+                    g.Controls.Find(x.Item3, true)[0].Focus();
+                }
+                g.CdeNoEntBtn.PerformClick();
+                var t = new System.Windows.Forms.Timer { Interval = 300 };
+                t.Tick += (o, e) =>
+                {
+                    Form f = Application.OpenForms["BarPrintFrm"];
+                    if (f == null || !f.Visible) { return; }
+                    t.Stop();
                     ((TextBox)ftMember(f, "BarPrtSuTxt")).Text = "1";
                     ftMember(f, "BarPrtSuTxt_Leave", null, EventArgs.Empty);
                     ftMember(f, "MdoEnterBtn_Click", null, EventArgs.Empty);
-                }
+                };
+                t.Start();
+                g.Controls.Find("BarPrintBtn", true)[0].Select();
+                ((Button)g.Controls.Find("BarPrintBtn", true)[0]).PerformClick();
+                t.Stop();
+                Assert.Equal(1000m, ((Cde.TGdsCode)ftMember(g, "WrkGdsCode")).GcGcdKey);
+                g.Close();
                 Assert.Equal(1, Mnu.GiBarPrintFlg);
-                Bpt.gtPrintBarcode();
                 Thread.Sleep(1000);
 
                 byte[] b = File.ReadAllBytes(sDir + "/job0001.prn");

@@ -130,5 +130,37 @@ namespace MS.Tests
             Assert.Equal("THIRD", oSpr.Value);
             frm.Close();
         }
+
+        [Fact]
+        public void ClosingTheMainWindowSavesTheColumnWidthsOfAnOpenScreen()
+        {
+            object o;
+            Ado.GAdoCon.Execute(" Delete from ColSize Where ColName='HanMechFrm' ", out o, 0);
+            Com.GsDate = DateTime.Now.ToString("yyyyMMdd");
+            var t = new Timer { Interval = 300 };
+            t.Tick += (s, e) => { foreach (Form w in Application.OpenForms.Cast<Form>().ToList()) if (w.Modal) w.Close(); };
+            t.Start();
+            var main = new Form { IsMdiContainer = true };
+            main.Show();
+            HanMechFrm frm = new HanMechFrm { MdiParent = main };
+            frm.Show();
+            Application.DoEvents();
+            var oSpr = ftField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+            oSpr.set_ColWidth(2, 17);
+            oSpr.Col = 3; oSpr.ColHidden = true;
+            // The main window's close closes its screens, whose close saves their grid's widths.
+            main.Close();
+            // The screen opened again reads them back.
+            frm = new HanMechFrm();
+            frm.Show();
+            Application.DoEvents();
+            t.Stop();
+            oSpr = ftField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+            Assert.Equal(17, oSpr.get_ColWidth(2));
+            oSpr.Col = 3;
+            Assert.True(oSpr.ColHidden);
+            frm.Close();
+            Ado.GAdoCon.Execute(" Delete from ColSize Where ColName='HanMechFrm' ", out o, 0);
+        }
     }
 }

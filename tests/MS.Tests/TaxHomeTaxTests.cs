@@ -13,9 +13,9 @@ namespace MS.Tests
     /// The HomeTax bulk-issue file (세금 › 홈택스): two sales tax invoices issued through Tax's own
     /// write, listed on the tax invoice screen (TaxPrintFrm), exported by TaxHomeTaxFrm from the
     /// template in Data/ and read back from the .xls it made.
-    /// Parked: under dotnet test the screen copies the
-    /// templates from Application.StartupPath\Data, which Mono takes from the command line: run
-    /// it from a host in the test output folder (dotnet test's host sits in the SDK's folder).
+    /// The screen copies the templates from Application.StartupPath\Data, the folder of the
+    /// running program; under dotnet test that is the test host's folder in the SDK, so the test
+    /// puts them there for the run.
     /// </summary>
     [Collection("Database")]
     public class TaxHomeTaxTests : IDisposable
@@ -58,12 +58,25 @@ namespace MS.Tests
             ftIssue(ftPartner(1, "다라상회", "2208154321"), 5, 100000, 10000);
             ftIssue(ftPartner(2, "마바유통", "1248167890"), 9, 250000, 25000);
             Directory.CreateDirectory(Com.GsDataBackupDirTax);
+            fsHostData = Path.Combine(Application.StartupPath, "Data");
+            if (Directory.Exists(fsHostData)) { fsHostData = null; }
+            else
+            {
+                Directory.CreateDirectory(fsHostData);
+                foreach (string sXls in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"), "*.xls"))
+                {
+                    File.Copy(sXls, Path.Combine(fsHostData, Path.GetFileName(sXls)));
+                }
+            }
             Com.MDIMain = new Form { IsMdiContainer = true };
             Com.MDIMain.Show();
         }
 
+        readonly string fsHostData;
+
         public void Dispose()
         {
+            if (fsHostData != null) { Directory.Delete(fsHostData, true); }
             Com.MDIMain.Dispose();
             Ado.gtDbClose();
         }
