@@ -5,77 +5,51 @@ using System.Windows.Forms;
 namespace MS
 {
 	/// <summary>
-	/// The hand-scanner file routines HanMeipFrm calls, as HanWorkFrm has them (same grid columns).
+	/// The hand-scanner file routines HanMeipFrm calls, as HanMechFrm, its sales twin, has them (same grid columns).
 	/// </summary>
 	public partial class HanMeipFrm : Form
 	{
-		private int fiColTsKey = 69;
-
 		private void ftGdsEditGbx_Close()
 		{
 			GdsEditGbx.Visible = false;
 		}
 
-		/// <summary>
-		/// Colours row iLn. A zero iOn greys the whole row. A non-zero fiColTsKey value gives red
-		/// on a highlight colour. A non-empty column 67 gives a single fixed colour. Otherwise
-		/// barcode columns 3 and 14 are coloured by the barcode check result, and column 2 is red.
-		/// </summary>
 		private void ftSelectLineSets(int iLn, int iOn)
 		{
-			checked
+			vaSpread1.Row = iLn;
+			vaSpread1.Col = 67;
+			// A value in column 67 marks the line. Marked lines get one colour across all cells,
+			// and iOn 0 greys the whole row.
+			int iOCheck = Str.gsGetNullTrim((vaSpread1.Value)) != "" ? 1 : 0;
+
+			int iCol;
+			
+			for (iCol = 1; iCol <= vaSpread1.MaxCols; iCol++)
 			{
-				vaSpread1.Row = iLn;
-				vaSpread1.Col = 67;
-				int num = Str.gsGetNullTrim(vaSpread1.Value) != "" ? 1 : 0;
-				vaSpread1.Col = fiColTsKey;
-				decimal num2 = Str.gcGetNullValue(vaSpread1.Value);
-				int num3 = 1;
-				int maxCols = vaSpread1.MaxCols;
-				for (int i = num3; i <= maxCols; i++)
+				vaSpread1.Col = iCol;
+				if (iOn == 1)
 				{
-					vaSpread1.Col = i;
-					((Control)vaSpread1).ForeColor = Color.Black;
-					((Control)vaSpread1).BackColor = Color.White;
-					if (iOn == 1)
+					if (iOCheck == 0)
 					{
-						if (num2 == 0m)
+						vaSpread1.ForeColor = Color.Black;
+						if (iCol == 2) vaSpread1.ForeColor = Color.Red;
+						// Barcode cells in columns 3 and 14 are coloured by the barcode check
+						// result 1 or 2.
+						if (iCol == 3 || iCol == 14)
 						{
-							if (num == 0)
-							{
-								((Control)vaSpread1).ForeColor = Color.Black;
-								if (i == 2)
-								{
-									((Control)vaSpread1).ForeColor = Color.Red;
-								}
-								if (i == 3 || i == 14)
-								{
-									string text = Str.gsGetNullTrim(vaSpread1.Value);
-									if (Com.giCheckBarcode(text, 1) == 1)
-									{
-										((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
-									}
-									if (Com.giCheckBarcode(text, 1) == 2)
-									{
-										((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(8421376);
-									}
-								}
-							}
-							else
-							{
-								((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(12632319);
-							}
-						}
-						else
-						{
-							((Control)vaSpread1).ForeColor = Color.Red;
-							((Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(16761024);
+							string sBar = Str.gsGetNullTrim(vaSpread1.Value);
+							if (Com.giCheckBarcode(sBar, 1) == 1) vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
+							if (Com.giCheckBarcode(sBar, 1) == 2) vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 						}
 					}
 					else
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(12632256);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632319);
 					}
+				}
+				else
+				{
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632256);
 				}
 			}
 		}
@@ -607,13 +581,13 @@ namespace MS
 			Cde.HanSaveWrite.GcHscPanme = Str.gcGetNullValue(vaSpread1.Value);
 			vaSpread1.Col = 27;
 			Cde.HanSaveWrite.GcHscPIik = Str.gcGetNullValue(vaSpread1.Value);
-			vaSpread1.Col = 70;
+			vaSpread1.Col = 69;
 			Cde.HanSaveWrite.GcHscWChaek = Str.gcGetNullValue(vaSpread1.Value);
-			vaSpread1.Col = 71;
+			vaSpread1.Col = 70;
 			Cde.HanSaveWrite.GiHscWChaekChk = Str.giGetNullValue(vaSpread1.Value);
-			vaSpread1.Col = 72;
+			vaSpread1.Col = 71;
 			Cde.HanSaveWrite.GcHscPChaek = Str.gcGetNullValue(vaSpread1.Value);
-			vaSpread1.Col = 73;
+			vaSpread1.Col = 72;
 			Cde.HanSaveWrite.GiHscPChaekChk = Str.giGetNullValue(vaSpread1.Value);
 			vaSpread1.Col = 36;
 			Cde.HanSaveWrite.GcHscPDan1 = Str.gcGetNullValue(vaSpread1.Value);
