@@ -1120,7 +1120,7 @@ namespace MS
 				{
 					vaSpread1.MaxRows = 1;
 					vaSpread1.Row = 1;
-					vaSpread1.Col = 14;
+					vaSpread1.Col = 18;
 					vaSpread1.Value = Vlu.gsCurToStr122Int(fcGdsNow);
 				}
 			}

@@ -972,17 +972,17 @@ namespace MS
                   vaSpread1.Col = 2;
                   vaSpread1.Value = "√";
 
-                  vaSpread1.Col = 37;
-                  lsTemp  = Str.gsGetNullTrim(vaSpread1.Value);
                   vaSpread1.Col = 38;
-                  lsTemp1 = Str.gsGetNullTrim(vaSpread1.Value);
+                  lsTemp  = Str.gsGetNullTrim(vaSpread1.Value);
                   vaSpread1.Col = 39;
-                  lsTemp2 = Str.gsGetNullTrim(vaSpread1.Value);
+                  lsTemp1 = Str.gsGetNullTrim(vaSpread1.Value);
                   vaSpread1.Col = 40;
+                  lsTemp2 = Str.gsGetNullTrim(vaSpread1.Value);
+                  vaSpread1.Col = 41;
                   lsTemp3 = Str.gsGetNullTrim(vaSpread1.Value);
 
-                  // A selected row is unselected again when its column 37 is not "해제" and columns
-                  // 38 to 40 are all empty, so only rows with some promotion data stay marked.
+                  // A selected row is unselected again when its column 38 is not "해제" and columns
+                  // 39 to 41 are all empty, so only rows with some promotion data stay marked.
                   if (lsTemp != "해제" &&
                       lsTemp1 == "" &&
                       lsTemp2 == "" &&
@@ -1097,18 +1097,15 @@ namespace MS
                         vaSpread1.Col = fiColSelt;
                         vaSpread1.Value = "";
 
-                        // Columns 37 to 40 are reset here, which matches the columns read by the
-                        // automatic selection routine (37 to 40), while the load routine writes
-                        // the promotion flag to 38 and the dates to 39 and 40; keep both routines
-                        // aligned if columns move.
-                        vaSpread1.Col = 37;
-                        vaSpread1.Value = "";
-                        vaSpread1.ForeColor = Clr.GcnClrFromArgb(0);
+                        // The promotion flag, dates and rate (columns 38 to 41) are reset here.
                         vaSpread1.Col = 38;
                         vaSpread1.Value = "";
+                        vaSpread1.ForeColor = Clr.GcnClrFromArgb(0);
                         vaSpread1.Col = 39;
                         vaSpread1.Value = "";
                         vaSpread1.Col = 40;
+                        vaSpread1.Value = "";
+                        vaSpread1.Col = 41;
                         vaSpread1.Value = "";
                       }
                     }

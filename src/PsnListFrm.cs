@@ -2251,9 +2251,9 @@ namespace MS
 		  vaSpread1.Row = oRow;
 		  vaSpread1.Col = 4;   sCsName = Com.gsGetTelName(Str.gsGetNullTrim(vaSpread1.Value)); 
 			sCsName = Str.gsLeftH(Str.gsSpcNot(sCsName), 20);
-		  vaSpread1.Col = 8;   sCsTel1 = Com.gsGetTelNumber(Str.gsGetNullTrim(vaSpread1.Value));
-		  vaSpread1.Col = 9;   string sCsTel2 = Com.gsGetTelNumber(Str.gsGetNullTrim(vaSpread1.Value));
-		  vaSpread1.Col = 10;  string sCsTel3 = Com.gsGetTelNumber(Str.gsGetNullTrim(vaSpread1.Value));
+		  vaSpread1.Col = 9;   sCsTel1 = Com.gsGetTelNumber(Str.gsGetNullTrim(vaSpread1.Value));
+		  vaSpread1.Col = 10;  string sCsTel2 = Com.gsGetTelNumber(Str.gsGetNullTrim(vaSpread1.Value));
+		  vaSpread1.Col = 11;  string sCsTel3 = Com.gsGetTelNumber(Str.gsGetNullTrim(vaSpread1.Value));
 		  //---------------------------------------------
 		  if (sCsTel1 == "") sCsTel1 = sCsTel2;
 		  if (sCsTel1 == "") sCsTel1 = sCsTel3;

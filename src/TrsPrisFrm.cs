@@ -2292,7 +2292,7 @@ namespace MS
 						Mnu.GcTrsPrisEditMch2  = Str.gcGetNullValue(vaSpread1.Value);
 						vaSpread1.Col        = 12;
 						Mnu.GsTrsPrisEditBar   = Str.gsGetNullTrim(vaSpread1.Value);
-						vaSpread1.Col        = 72;
+						vaSpread1.Col        = 69;
 						Mnu.GsTrsPrisEditBigo  = Str.gsGetNullTrim(vaSpread1.Value);
 
 						ftMdoPriceEditBtn_Click();
@@ -2322,7 +2322,7 @@ namespace MS
 								vaSpread1.ForeColor = Clr.GcnClrFromArgb((int)8421376);
 							}
 
-							vaSpread1.Col   = 72;
+							vaSpread1.Col   = 69;
 							vaSpread1.Value = Mnu.GsTrsPrisEditBigo;
 
 							//---------------------
