@@ -992,7 +992,7 @@ namespace MS
                     vaSpread1.Value = "";
                   }
 
-                  // Also unselect a row whose date range in columns 38 and 39 contains today,
+                  // Also unselect a row whose date range in columns 39 and 40 contains today,
                   // compared as formatted date strings; this relies on fsNowDateFm having been set
                   // by the date picker change event.
                   if (lsTemp != "해제" &&
