@@ -71,6 +71,8 @@ namespace MS.Tests
                 Assert.Contains("And Length(CcdBarcode)=13", Com.gsSQL(sLen));
                 Assert.Equal(" Select  Right('0000'||LTrim(Cast(A.TcdNo As VarChar)),4) As GcdBarcode From TrsCode A", Com.gsSQL(sStr));
                 Assert.Equal(" Select * from LogOn Where LogIDX=0 And LogID='Admin' ", Com.gsSQL(" Select * from LogOn Where LogIDX=0 And LogID='Admin' "));
+                Assert.Equal(" Select T.PctHab, Case When T.PctBillNo<>0 Then T.PctMoney Else 0 End As PctMoneyBill, T.PctCard from PanChit T Where T.PctHab=0 ",
+                             Com.gsSQL(" Select T.PctHab, PctMoneyBill=Case When T.PctBillNo<>0 Then T.PctMoney Else 0 End, T.PctCard from PanChit T Where T.PctHab=0 "));
             }
             finally { Sts.GiSetMainMySQL = iKeep; }
         }
