@@ -27,6 +27,8 @@ public class PROGRAM
 			SetupFrm a = new SetupFrm(); a.ShowDialog(); a.Dispose();
 			Sts.gtReadRegSet(); Sts.gtReadRegSetMain(Sts.GiSetMainSelect);
 		}
+		// 백업 드라이브: 이 호스트의 자료 폴더는 사용자 폴더 하나(C)뿐, 설정이 없으면 C
+		if (Str.gsGetNullTrim(Sts.gsGetSetting("MdoPanme", "MdoMainSet", "giSetDbBackDriv")) == "") Sts.gtSaveSetting("MdoPanme", "MdoMainSet", "giSetDbBackDriv", "3");
 		if (Ado.gtDbConnect() != 0) { MessageBox.Show(Com.GsErrMessage, "확인"); return null; }
 		Run.gtFirstRunBeforeOn();
 		string sLogID = Interaction.InputBox("사용자 ID", "로그온", "Admin");
