@@ -928,8 +928,8 @@ namespace MS
 
             // For non-month tables after the first backup, the file is copied from the working
             // dump named by GsDataBackupWorkSt instead of being queried again. That file must
-            // already exist in sFolder.
-            if (iMulti == 0 && iLt != 0)
+            // already exist in sFolder. A single-month run (flag 1) is its own first month: dumped.
+            if (iMulti == 0 && iLt != 0 && GsDataBackupWorkSt != sa)
             {
                 ft_Execute_FileCopy(sFolder + @"\(" + GsDataBackupWorkSt + ")" + sTbName + ".txt", sFolder + @"\" + sb);
                 return;
@@ -1820,6 +1820,8 @@ namespace MS
             if (iMulti == 1) sTbName = sTbName + sa;
 
 
+            // Drive C is the data folder itself, as in the backup's copy rule, whatever its path begins with.
+            if (sDrv == "C") sDrv = Str.gsLeft(Com.GsDataBackupDirMon, 1);
             if (iSub == 0)
             {
                 // The source is always the DirMon tree on drive sDrv, never the Win or auto trees.
