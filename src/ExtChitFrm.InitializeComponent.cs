@@ -1132,8 +1132,8 @@ namespace MS
             Bnk2HelpBtn.Text = "Bnk2Help";
             MdoDataPnl.Controls.Add(ChtBnk2NameTxt);
             ChtBnk2NameTxt.Name = "ChtBnk2NameTxt";
-            ChtBnk2NameTxt.Location = new Point(8, 723);
-            ChtBnk2NameTxt.Size = new Size(120, 21);
+            ChtBnk2NameTxt.Location = new Point(232, 36);
+            ChtBnk2NameTxt.Size = new Size(354, 29);
             MdoDataPnl.Controls.Add(Label3);
             Label3.Name = "Label3";
             Label3.Location = new System.Drawing.Point(5, 67);
@@ -1143,9 +1143,9 @@ namespace MS
             Label3.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Label3.Font = new System.Drawing.Font("굴림", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Label3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            MdoSetsGbx.Controls.Add(ChtBnk2Txt);
+            MdoDataPnl.Controls.Add(ChtBnk2Txt);
             ChtBnk2Txt.Name = "ChtBnk2Txt";
-            ChtBnk2Txt.Location = new System.Drawing.Point(107, 51);
+            ChtBnk2Txt.Location = new System.Drawing.Point(102, 36);
             ChtBnk2Txt.Size = new System.Drawing.Size(76, 29);
             ChtBnk2Txt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             ChtBnk2Txt.Font = new System.Drawing.Font("굴림", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -1177,7 +1177,7 @@ namespace MS
             Label2.Name = "Label2";
             Label2.Location = new System.Drawing.Point(5, 36);
             Label2.Size = new System.Drawing.Size(93, 28);
-            Label2.Text = "매출처";
+            Label2.Text = "창고入";
             Label2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(128)))));
             Label2.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             Label2.Font = new System.Drawing.Font("굴림", 14.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
