@@ -92,7 +92,7 @@ namespace MS
 				{
 					sText1 = sText1 + "+ 전    표; 주문전표-" + Str.gsIStr(Cht.MipChitWrite.GiMctIDX) + Str.vbCrLf();
 				}
-				sText1 = string.Concat(sText1, new string[6]
+				sText1 += string.Concat(new string[6]
 				{
 					"+ 전표번호; ",
 					Str.gsOStr(Cht.MipChitWrite.GiMctChtNo),
@@ -191,7 +191,7 @@ namespace MS
 				{
 					sText1 = sText1 + "+ 전    표; 주문전표-" + Str.gsIStr(Cht.MipChitWrite.GiMctIDX) + Str.vbCrLf();
 				}
-				sText1 = string.Concat(sText1, new string[6]
+				sText1 += string.Concat(new string[6]
 				{
 					"+ 전표번호; ",
 					Str.gsOStr(Cht.MipChitWrite.GiMctChtNo),
@@ -435,7 +435,7 @@ namespace MS
 				{
 					sText1 = sText1 + "+ 전    표; 주문전표-" + Str.gsIStr(Cht.MipChitWrite.GiMctIDX) + Str.vbCrLf();
 				}
-				sText1 = string.Concat(sText1, new string[6]
+				sText1 += string.Concat(new string[6]
 				{
 					"+ 전표번호; ",
 					Str.gsOStr(Cht.MipChitWrtOrg.GiMctChtNo),
