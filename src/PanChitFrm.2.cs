@@ -94,6 +94,10 @@ namespace MS
             }
 
             ftFormLoadExecute();
+
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; PanChitFrm_Activated(sender, e); }
         }
 
         void PanChitFrm_Activated(System.Object sender, System.EventArgs e)
