@@ -571,8 +571,9 @@ namespace MS
 			{
 				// When GiSetMainMySQL is 1, the lookup goes to information_schema with the name
 				// lowercased first. The name is matched against lowercase table names, so
-				// "GdsMast2401" is looked up as "gdsmast2401".
-				fStrSQL = " Select table_name As name from information_schema.tables Where table_name='" + (Str.gsLowerCase(sTbName) ?? "").Replace("'", "''") + "' And table_type='BASE TABLE' ";
+				// "GdsMast2401" is looked up as "gdsmast2401"; trailing blanks are dropped, as SQL
+				// Server's comparison ignores them ("AccChit2612 " is the table accchit2612).
+				fStrSQL = " Select table_name As name from information_schema.tables Where table_name='" + (Str.gsLowerCase(sTbName) ?? "").TrimEnd().Replace("'", "''") + "' And table_type='BASE TABLE' ";
 			};
 			// A keyset cursor is opened because a forward-only cursor may report RecordCount as
 			// -1. A count of -1 would not equal 0, so every missing table would pass as present.
