@@ -559,9 +559,9 @@ namespace MS {
 			int		li_TotOCnt = 0;
 			decimal	lr_TotOGum = 0;
 
-			// Keeps only the digits of the date text, so a formatted date becomes the 8-character
-			// key that ActDate is compared with as text. If sNowDate is null or has no digits,
-			// sDateKey stays empty and no row matches.
+			// Keeps only the digits of the date text, so a formatted date becomes the bare numeric
+			// key that ActDate is compared with. If sNowDate is null or has no digits, sDateKey
+			// stays empty and the Where clause ends in "ActDate=" with no value.
 			String sDateKey = "";
 			if (sNowDate != null) {
 				foreach (char ch in sNowDate) {
@@ -585,7 +585,7 @@ namespace MS {
 			fStrSQL+="          Left Outer Join AtsCode E On A.ActCrTrs=E.AtsKey";
 			fStrSQL+="          Left Outer Join PsnCode P On A.ActPsnKey=P.PcdKey";
 			fStrSQL+="  Where   A.ActIDX="+ fiCompNo;
-			fStrSQL+="    And   A.ActDate='"+ sDateKey + "'";
+			fStrSQL+="    And   A.ActDate="+ sDateKey;
 			fStrSQL+="  Order by ActChtNo ";
 			// A keyset cursor is used so RecordCount returns the real row count before reading.
 			// The grid is sized from that count.

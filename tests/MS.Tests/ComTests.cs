@@ -73,6 +73,7 @@ namespace MS.Tests
                 Assert.Equal(" Select * from LogOn Where LogIDX=0 And LogID='Admin' ", Com.gsSQL(" Select * from LogOn Where LogIDX=0 And LogID='Admin' "));
                 Assert.Equal(" Select T.PctHab, Case When T.PctBillNo<>0 Then T.PctMoney Else 0 End As PctMoneyBill, T.PctCard from PanChit T Where T.PctHab=0 ",
                              Com.gsSQL(" Select T.PctHab, PctMoneyBill=Case When T.PctBillNo<>0 Then T.PctMoney Else 0 End, T.PctCard from PanChit T Where T.PctHab=0 "));
+                Assert.Equal(" Select A.* from AccChit2612 A Where A.ActIDX=2 And A.ActDate='20261214' ", Com.gsSQL(" Select A.* from AccChit2612 A Where A.ActIDX=2 And A.ActDate=20261214 "));
             }
             finally { Sts.GiSetMainMySQL = iKeep; }
         }
