@@ -68,6 +68,9 @@ namespace MS
 				else { fcSizeCol[J1] = 0; }
 			}
 			ftFormLoadExecute();
+			// Mono raises an MDI child's first Activated while its handle is made, before Load has
+			// read the edit parameters; that pass is run again now.
+			if (fiFirstRun == 1) { fiFirstRun = 0; AccChitFrm_Activated(sender, e); }
 		}
 		
 		// 폼 활성화시 수행

@@ -106,6 +106,9 @@ namespace MS
 			// Runs after the default widths are captured, because it applies saved user widths
 			// that would otherwise overwrite the defaults.
 			ftFormLoadExecute();
+			// Mono raises an MDI child's first Activated while its handle is made, before Load has
+			// read the edit parameters; that pass is run again now.
+			if (fiFirstRun == 1) { fiFirstRun = 0; BalChitFrm_Activated(sender, e); }
 		}
 
 		/// <summary>

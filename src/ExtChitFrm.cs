@@ -99,6 +99,9 @@ namespace MS
             // Reads saved column widths over the defaults, so the defaults above must be captured
             // first.
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; ExtChitFrm_Activated(sender, e); }
         }
 
         /// <summary>

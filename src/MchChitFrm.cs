@@ -702,6 +702,9 @@ namespace MS
 
             //본폼 실행을 위한....
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; MchChitFrm_Activated(sender, e); }
 
         }
 

@@ -595,6 +595,9 @@ namespace MS
             // This runs last, after both grids are configured and the widths are saved, so it sees
             // the prepared grids and the fcSizeCol values.
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; MipChitFrm_Activated(sender, e); }
         }
     }
 }
