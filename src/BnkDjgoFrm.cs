@@ -186,6 +186,9 @@ public partial class BnkDjgoFrm : Form
         }
 
         this.ftFormLoadExecute();
+        // Mono raises an MDI child's first Activated while its handle is made, before Load has
+        // read the edit parameters; that pass is run again now.
+        if (fiFirstRun == 1) { fiFirstRun = 0; BnkDjgoFrm_Activated(sender, e); }
     }
 
     /// <summary>

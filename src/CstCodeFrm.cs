@@ -355,6 +355,9 @@ namespace MS
             this.DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
 
             this.ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; CstCodeFrm_Activated(sender, e); }
         }
 
         private void CstCodeFrm_Activated(object sender, EventArgs e)

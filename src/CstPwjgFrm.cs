@@ -1077,6 +1077,9 @@ namespace MS
             //////////////////////////////////////////////////////////////////////////////////////
             //화면폼 로드
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; CstPwjgFrm_Activated(sender, e); }
         }
 
 

@@ -74,6 +74,9 @@ namespace MS
 
             // Only a head-office login may register barcodes on the web.
             GdsPriceBtn.Enabled = Com.GiCompNo == 0;
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; GdsCodeFrm_Activated(sender, e); }
         }
 
         private void GdsCodeFrm_Activated(object sender, System.EventArgs e)

@@ -278,6 +278,9 @@ namespace MS
 				}
 			}
 			ftFormLoadExecute();
+			// Mono raises an MDI child's first Activated while its handle is made, before Load has
+			// read the edit parameters; that pass is run again now.
+			if (fiFirstRun == 1) { fiFirstRun = 0; GssMimcFrm_Activated(sender, e); }
 		}
 
 		private void GssMimcFrm_Activated(object sender, EventArgs e)

@@ -42,6 +42,9 @@ namespace MS
 			DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));	//현재일자
 
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; JikCodeFrm_Activated(sender, e); }
 		}
 
         private void JikCodeFrm_Activated(object sender, EventArgs e)

@@ -173,6 +173,9 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; MchGsekFrm_Activated(sender, e); }
         }
 
         private void MchGsekFrm_Activated(System.Object sender, System.EventArgs e) {

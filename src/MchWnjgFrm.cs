@@ -222,6 +222,9 @@ public partial class MchWnjgFrm: Form {
 
         ftFormLoadExecute();
 
+        // Mono raises an MDI child's first Activated while its handle is made, before Load has
+        // read the edit parameters; that pass is run again now.
+        if (fiFirstRun == 1) { fiFirstRun = 0; MchWnjgFrm_Activated(eventSender, eventArgs); }
         return;
     }  //MchWnjgFrm_Load()
 

@@ -1308,6 +1308,9 @@ public class MipListFrm : System.Windows.Forms.Form
 		}
 
 		ftFormLoadExecute();
+		// Mono raises an MDI child's first Activated while its handle is made, before Load has
+		// read the edit parameters; that pass is run again now.
+		if (fiFirstRun == 1) { fiFirstRun = 0; MipListFrm_Activated(eventSender, eventArgs); }
 	}
 
     private void MipListFrm_Activated(System.Object eventSender, System.EventArgs eventArgs)

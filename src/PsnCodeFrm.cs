@@ -306,6 +306,9 @@ namespace MS
             // clock.
             DateTimePicker1.Value=Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
             ftFormLoadExecute();
+            // Mono raises an MDI child's first Activated while its handle is made, before Load has
+            // read the edit parameters; that pass is run again now.
+            if (fiFirstRun == 1) { fiFirstRun = 0; PsnCodeFrm_Activated(sender, e); }
         }
         /// <summary>
         /// Activated fires every time the form regains focus. fiFirstRun makes sure the company

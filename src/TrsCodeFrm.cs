@@ -424,6 +424,9 @@ namespace MS
 			// Must come after the width snapshot above. Otherwise the "reset" values would be the
 			// user's stored widths instead of the designer defaults.
 			ftFormLoadExecute();
+			// Mono raises an MDI child's first Activated while its handle is made, before Load has
+			// read the edit parameters; that pass is run again now.
+			if (fiFirstRun == 1) { fiFirstRun = 0; TrsCodeFrm_Activated(sender, e); }
 		}
 		
 		/// <summary>
