@@ -226,7 +226,7 @@ namespace MS
                 }
                 // When this screen is opened for editing from another screen, that screen's
                 // branch, dates and supplier are used and the list is loaded at once.
-                if (fiRunListEdit == 1) fiCompNo = Mnu.GiMipWnjgEditComp;
+                if (fiRunListEdit == 1) fiCompNo = Mnu.GiMchGsekEditComp;
                 if (fiCompNo == 1) MdoComp01Opt.Checked = true;
                 if (fiCompNo == 2) MdoComp02Opt.Checked = true;
                 if (fiCompNo == 3) MdoComp03Opt.Checked = true;

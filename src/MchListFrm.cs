@@ -365,7 +365,7 @@ namespace MS
 				// choice made above.
 				if (fiRunListEdit == 1)
 				{
-					fiCompNo = Mnu.GiMipWnjgEditComp;
+					fiCompNo = Mnu.GiMchListEditComp;
 				}
 				
 				if (fiCompNo == 1)

@@ -205,7 +205,7 @@ namespace MS
                 // supplier are taken from Mnu and the list loads immediately.
                 if (fiRunListEdit == 1)
                 {
-                    fiCompNo = Mnu.GiMipWnjgEditComp;
+                    fiCompNo = Mnu.GiMipGsekEditComp;
                 }
 
                 if (fiCompNo == 1)

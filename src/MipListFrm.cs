@@ -1367,7 +1367,7 @@ public class MipListFrm : System.Windows.Forms.Form
             // When opened from another screen in list-edit mode, that screen's company, dates,
             // employee, supplier and 담당 flag replace the defaults, and the list loads at once.
             if (fiRunListEdit == 1) {
-                fiCompNo = Mnu.GiMipWnjgEditComp;
+                fiCompNo = Mnu.GiMipListEditComp;
             }
 
             if (fiCompNo == 1) { MdoComp01Opt.Checked = true; }

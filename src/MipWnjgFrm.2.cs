@@ -145,7 +145,7 @@ namespace MS
             // choices above.
             if (fiRunListEdit == 1)
             {
-                fiCompNo = Mnu.GiMchWnjgEditComp;
+                fiCompNo = Mnu.GiMipWnjgEditComp;
             }
             // Checking an option raises CheckedChanged, which calls ftSelectCompNo, sets fiCompNo
             // again and clears both grids.
