@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace MS
 {
 	/// <summary>
-	/// The hand-scanner file routines HanMeipFrm calls, as HanMechFrm, its sales twin, has them (same grid columns).
+	/// The hand-scanner file routines HanMeipFrm calls, as HanWorkFrm and its sales twin HanMechFrm have them, on HanMeipFrm's own grid columns.
 	/// </summary>
 	public partial class HanMeipFrm : Form
 	{
