@@ -25,6 +25,12 @@ namespace MS
         {
             if (fiMnuAll != 1) { MessageBox.Show("* 작업 권한이 없습니다 !", "확인"); return; }
             if (Str.gsGetNullTrim(GdsNameTxt.Text) == "") { MessageBox.Show("* 상품명을 입력하세요 !", "확인"); GdsNameTxt.Focus(); return; }
+            // 상품 코드 등록과 같이 다른 상품의 바코드는 받지 않는다.
+            if (Str.gsGetNullTrim(GdsBarcodeTxt.Text) != "" && Cdf.gcGdsBarcodeSeek(Str.gsGetNullTrim(GdsBarcodeTxt.Text)) != 0)
+            {
+                MessageBox.Show("* 바코드중복 [" + Vlu.gsNos10c(Cdf.GcBarGdsCodeNo) + ", " + Cdf.GsBarGdsCodeName + ", " + Cdf.GsBarGdsCodeKyg + "] !", "확인");
+                GdsBarcodeTxt.Focus(); return;
+            }
 
             Cde.gtGdsCode_Clear(2);
             Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(1, 1, 1);
@@ -35,6 +41,8 @@ namespace MS
             Cde.GdsCodeWrite.GcGcdDanga = Vlu.gcStrToCur140(GdsDangaTxt.Text);
             Cde.GdsCodeWrite.GcGcdMech = Vlu.gcStrToCur140(GdsMechTxt.Text);
             Cde.GdsCodeWrite.GiGcdTax = GdsTaxChk.Checked ? 1 : 0;
+            // 매입가는 상품 코드 등록과 같이 매입단가에서 낸다: 과세는 부가세를 뺀 값, 면세는 그대로.
+            Cde.GdsCodeWrite.GcGcdMeip = Cde.GdsCodeWrite.GiGcdTax == 0 ? Vlu.gcGetTaxToGum(Cde.GdsCodeWrite.GcGcdDanga) : Cde.GdsCodeWrite.GcGcdDanga;
             if (Cdw.giGdsCodeWrite(Com.GiCompNo, Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
 
             NewCodeLbl.Text = "* 상품코드 " + Vlu.gsNos10coFm(Cde.GdsCodeWrite.GcGcdNo) + " 로 등록되었습니다.";

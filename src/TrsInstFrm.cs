@@ -31,8 +31,11 @@ namespace MS
             // 거래처 구분: 0 매입, 1 매출 (거래처코드 작업의 TrsIO0Opt/TrsIO1Opt와 같다)
             Cde.TrsCodeWrite.GiTcdIO = TrsIO1Chk.Checked ? 1 : 0;
             Cde.TrsCodeWrite.GsTcdName = Str.gsGetNullTrim(TrsNameTxt.Text);
-            Cde.TrsCodeWrite.GsTcdDepyo = Str.gsGetNullTrim(TrsDepyoTxt.Text);
+            // 대표자는 목록, 조회, 세금계산서가 대표로 읽는 TcdPsn에 쓴다.
+            Cde.TrsCodeWrite.GsTcdPsn = Str.gsGetNullTrim(TrsDepyoTxt.Text);
             Cde.TrsCodeWrite.GsTcdSaupNo = Str.gsGetNumber(TrsSaupNoTxt.Text, 10);
+            // 거래처 코드 등록과 같이 틀린 사업자번호는 1로 표시한다.
+            Cde.TrsCodeWrite.GiTcdSaupNoChk = Com.gbCheckSaupNo(Cde.TrsCodeWrite.GsTcdSaupNo) ? 0 : 1;
             Cde.TrsCodeWrite.GsTcdTele1 = Str.gsGetNullTrim(TrsTeleTxt.Text);
             Cde.TrsCodeWrite.GsTcdHp = Str.gsGetNullTrim(TrsHpTxt.Text);
             Cde.TrsCodeWrite.GsTcdJuso1 = Str.gsGetNullTrim(TrsJusoTxt.Text);

@@ -71,15 +71,35 @@ namespace MS.Tests
             return 0;
         }
 
+        // Presses a button; a message box it raises is closed and its text returned.
+        static string ftPress(Button oBtn)
+        {
+            string sMsg = null;
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += (o, e) =>
+            {
+                foreach (Form w in Application.OpenForms)
+                {
+                    if (w.GetType().Name.Contains("MessageBox")) { sMsg = (string)w.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w); w.Close(); break; }
+                }
+            };
+            t.Start();
+            oBtn.PerformClick();
+            t.Dispose();
+            return sMsg;
+        }
+
         [Fact]
         public void QuickAddedGoodsShowsInTheGoodsList()
         {
             string sName = "시험상품" + DateTime.Now.Ticks % 100000;
+            string sBar = "881" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
             ftWhenShown("GdsInstFrm", f =>
             {
                 GdsInstFrm d = (GdsInstFrm)f;
                 d.GdsNameTxt.Text = sName;
-                d.GdsDangaTxt.Text = "800";
+                d.GdsBarcodeTxt.Text = sBar;
+                d.GdsDangaTxt.Text = "880";
                 d.GdsMechTxt.Text = "1,200";
                 d.MdoWriteBtn.PerformClick();
             });
@@ -90,6 +110,24 @@ namespace MS.Tests
             int r = ftFindRow(g, 2, sName);
             Assert.NotEqual(0, r);
             Assert.Equal("1,200", ftCell(g, r, 7));
+            // 매입가 is 매입단가 without VAT for a taxable goods, as 상품 코드 등록 stores it.
+            decimal cKey = Cdf.gcGdsBarcodeSeek(sBar);
+            Assert.NotEqual(0, Cdw.giGdsCodeRead(0, cKey));
+            Assert.Equal(800m, Cde.GdsCodeRead.GcGcdMeip);
+
+            // A second goods with the same barcode is refused, and the barcode stays the first goods'.
+            string sMsg = null;
+            ftWhenShown("GdsInstFrm", f =>
+            {
+                GdsInstFrm d = (GdsInstFrm)f;
+                d.GdsNameTxt.Text = sName + "B";
+                d.GdsBarcodeTxt.Text = sBar;
+                sMsg = ftPress(d.MdoWriteBtn);
+            });
+            Mnu.mnuGdsInst_Run();
+            Assert.StartsWith("* 바코드중복", sMsg);
+            Mnu.mnuGdsList_Run();
+            Assert.Equal(0, ftFindRow(ftGrid("GdsListFrm"), 2, sName + "B"));
         }
 
         [Fact]
@@ -111,6 +149,8 @@ namespace MS.Tests
             {
                 TrsInstFrm d = (TrsInstFrm)f;
                 d.TrsNameTxt.Text = sName;
+                d.TrsDepyoTxt.Text = "홍길동";
+                d.TrsSaupNoTxt.Text = "111-11-11111";
                 d.TrsIO1Chk.Checked = true;
                 d.MdoWriteBtn.PerformClick();
             });
@@ -119,6 +159,9 @@ namespace MS.Tests
             Assert.NotEqual(0, Cdw.giTrsCodeRead(Cde.TrsCodeWrite.GcTcdKey));
             Assert.Equal(sName, Str.gsGetNullTrim(Cde.TrsCodeRead.GsTcdName));
             Assert.Equal(1, Cde.TrsCodeRead.GiTcdIO);
+            // The representative is where the lists and tax invoices read 대표; a wrong number is flagged.
+            Assert.Equal("홍길동", Str.gsGetNullTrim(Cde.TrsCodeRead.GsTcdPsn));
+            Assert.Equal(1, Cde.TrsCodeRead.GiTcdSaupNoChk);
         }
 
         [Fact]
