@@ -1219,7 +1219,7 @@ namespace MS
             ((System.ComponentModel.ISupportInitialize)(vaSpread1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(vaSpread2)).EndInit();
             ClientSize = new Size(1278, 942);
-            Text = "이관 코드 등록";
+            Text = "기타 코드 등록";
             Name = "ExtCodeFrm";
         }
     }

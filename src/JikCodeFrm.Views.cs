@@ -16,11 +16,16 @@ namespace MS
             fiPsnNos = (int)WrkJikCode.GcPcdNo;
         }
 
+        /// <summary>
+        /// Empties the entry fields; the cleared record keeps the screen's number, which a new
+        /// record is written under.
+        /// </summary>
         private void ftDisplayClearRtn()
         {
             Cde.gtJikCode_Clear(1);
             WrkJikCode = Cde.JikCodeRead;
             WrkJikCodeEx = Cde.JikCodeExRead;
+            WrkJikCode.GcPcdNo = fiPsnNos;
             ftDisplayViewRtn();
         }
 
