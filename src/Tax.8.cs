@@ -179,10 +179,17 @@ namespace MS
         }
 
         /// <summary>
-        /// Writes the entry held in the write fields into TaxStat or TaxPrnt.
+        /// Writes the entry held in the write fields into TaxStat or TaxPrnt. A new entry (number
+        /// 0) takes the first free number from 1 of its company, date and partner, as new chits do
+        /// (Chw.giFindMipChit_No); the number is left in GiTaxWriteSeq.
         /// </summary>
         public static void gtTaxChitInsert()
         {
+            if (GiTaxWriteSeq == 0)
+            {
+                GiTaxWriteSeq = 1;
+                while (fiTaxChitReadRow() >= 1) GiTaxWriteSeq++;
+            }
             ftTaxChitWrite();
         }
 
