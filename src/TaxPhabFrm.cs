@@ -66,10 +66,11 @@ namespace MS
 		/// <summary>
 		/// The month tables of the range are read whole (the SQL holds only their names) and the
 		/// rows are kept by TaxDate, company (TaxIDX, when a company is chosen) and TaxComp 0.
+		/// TaxDate is stored as yyyymm00, so the start is taken from day 00 of its month.
 		/// </summary>
 		private void ftDisplayDataRtn()
 		{
-			string sStDate = Com.gsGetDateTimePicker(DateTimePicker0);
+			string sStDate = Str.gsLeft(Com.gsGetDateTimePicker(DateTimePicker0), 6) + "00";
 			string sEdDate = Com.gsGetDateTimePicker(DateTimePicker1);
 
 			var Sums = new SortedDictionary<decimal, decimal[]>();

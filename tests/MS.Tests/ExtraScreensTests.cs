@@ -211,9 +211,9 @@ namespace MS.Tests
             Cde.TrsCodeWrite.GsTcdName = "가나상사";
             Cde.TrsCodeWrite.GsTcdSaupNo = "1234567890";
             Exec(Cde.gsTrsCodeInsert());
-            // Sales: a taxable and a tax-free invoice on 12-03, a zero-rated one on 12-10; a
-            // taxable one on 11-20 lies before the period.
-            string[] sDate = { "20261203", "20261210", "20261120" };
+            // Sales: a taxable and a tax-free invoice and a zero-rated one in December; a taxable
+            // one in November lies before the period. The date is kept as yyyymm00, as Tax writes it.
+            string[] sDate = { "20261200", "20261200", "20261100" };
             decimal[,] cMc = { { 110000, 100000, 10000, 5000, 0 }, { 0, 0, 0, 0, 7000 }, { 55000, 50000, 5000, 0, 0 } };
             for (int i = 0; i < 3; i++)
             {
@@ -231,8 +231,7 @@ namespace MS.Tests
 
             Mnu.mnuTaxPhab_Run();
             TaxPhabFrm d = (TaxPhabFrm)Application.OpenForms["TaxPhabFrm"];
-            d.DateTimePicker0.Value = new DateTime(2026, 12, 1);
-            d.DateTimePicker1.Value = new DateTime(2026, 12, 14);
+            // The default period: the 1st to today (2026-12-14).
             d.MdoListBtn.PerformClick();
             AxFPSpread.AxvaSpread g = d.vaSpread1;
             Assert.Equal(2, g.MaxRows);
