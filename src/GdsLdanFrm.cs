@@ -22,15 +22,14 @@ namespace MS
         private void GdsLdanFrm_Load(object sender, EventArgs e)
         {
             fiCompNo = Com.GiCompNo;
-            string[] sCols = { "거래처코드", "거 래 처", "최종매입일", "매입단가", "최종매출일", "매출단가", "Key" };
-            int[] iWids = { 10, 20, 11, 10, 11, 10, 10 };
+            string[] sCols = { "거래처코드", "거 래 처", "최종매입일", "매입단가", "최종매출일", "매출단가", "Key", "매입상호", "매출상호" };
+            int[] iWids = { 10, 20, 11, 10, 11, 10, 10, 4, 4 };
             vaSpread1.Row = 0;
             for (int i = 1; i <= sCols.Length; i++) { vaSpread1.Col = i; vaSpread1.Value = sCols[i - 1]; vaSpread1.set_ColWidth(i, iWids[i - 1]); }
             vaSpread1.Row = -1;
             vaSpread1.Col = -1;
             vaSpread1.Lock = true;
-            vaSpread1.Col = 7;
-            vaSpread1.ColHidden = true;
+            for (int i = 7; i <= 9; i++) { vaSpread1.Col = i; vaSpread1.ColHidden = true; }
         }
 
         private void MdoViewBtn_Click(object sender, EventArgs e)
@@ -84,8 +83,9 @@ namespace MS
 
         private void ftDisplayTrs(ref int r, decimal cTrsKey, string sTrsNo, string sTrsName)
         {
-            int iMip = Cdw.giGdsLmipRead(fiCompNo, fcGdsKey, cTrsKey);
-            int iMch = Cdw.giGdsLmchRead(fiCompNo, fcGdsKey, cTrsKey);
+            int iMipIDX = fiLastIDX(1, cTrsKey), iMchIDX = fiLastIDX(2, cTrsKey);
+            int iMip = Cdw.giGdsLmipRead(iMipIDX, fcGdsKey, cTrsKey);
+            int iMch = Cdw.giGdsLmchRead(iMchIDX, fcGdsKey, cTrsKey);
             if (iMip == 0 && iMch == 0) { return; }
             r++;
             vaSpread1.MaxRows = r;
@@ -103,14 +103,36 @@ namespace MS
                 vaSpread1.Col = 6; vaSpread1.Value = Vlu.gsCurToStr140(Cde.GdsLmchRead.GcLmcDanga);
             }
             vaSpread1.Col = 7; vaSpread1.Value = Vlu.gsNos10c(cTrsKey);
+            vaSpread1.Col = 8; vaSpread1.Value = Str.gsIStr(iMipIDX);
+            vaSpread1.Col = 9; vaSpread1.Value = Str.gsIStr(iMchIDX);
+        }
+
+        /// <summary>
+        /// 단가는 전표의 상호로 남는다. 상호가 정해져 있으면 그 상호를, 통합(0)이면 상호 1~10 가운데
+        /// 단가(iIO 1 매입, 2 매출)가 가장 나중인 상호를 돌려준다(없으면 0).
+        /// </summary>
+        private int fiLastIDX(int iIO, decimal cTrsKey)
+        {
+            if (fiCompNo != 0) { return fiCompNo; }
+            int iIDX = 0;
+            string sLast = "";
+            for (int c = 1; c <= 10; c++)
+            {
+                string sDate = "";
+                if (iIO == 1 && Cdw.giGdsLmipRead(c, fcGdsKey, cTrsKey) >= 1) { sDate = Cde.GdsLmipRead.GsLmiDate; }
+                if (iIO == 2 && Cdw.giGdsLmchRead(c, fcGdsKey, cTrsKey) >= 1) { sDate = Cde.GdsLmchRead.GsLmcDate; }
+                if (sDate != "" && Str.gbStrCompGt(sDate, sLast)) { iIDX = c; sLast = sDate; }
+            }
+            return iIDX;
         }
 
         private void vaSpread1_DblClick(object sender, AxFPSpread._DSpreadEvents_DblClickEvent e)
         {
             if (e.row < 1 || e.row > vaSpread1.MaxRows) { return; }
             vaSpread1.Row = e.row;
+            vaSpread1.Col = e.col <= 4 ? 8 : 9;
+            Mnu.GiGdsLdanEditIDX = Str.giValue(vaSpread1.Value);
             vaSpread1.Col = 7;
-            Mnu.GiGdsLdanEditIDX = fiCompNo;
             Mnu.GcGdsLdanEditTrsKey = Str.gcValue(vaSpread1.Value);
             Mnu.GcGdsLdanEditGdsKey = fcGdsKey;
             Mnu.GiGdsLdanEditIO = e.col <= 4 ? 1 : 2;

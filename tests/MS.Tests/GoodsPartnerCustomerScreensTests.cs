@@ -261,7 +261,8 @@ namespace MS.Tests
         [Fact]
         public void LastPricesListThePartnersOfOneGoods()
         {
-            Cdw.gtGdsLmipEditUpdate(0, 8800000000, 8800000000, "20261201", 1, 1, 800);
+            // Last prices stay under the chit's company; head office (0) reads every company.
+            Cdw.gtGdsLmipEditUpdate(1, 8800000000, 8800000000, "20261201", 1, 1, 800);
             Mnu.mnuGdsLdan_Run();
             Form f = Application.OpenForms["GdsLdanFrm"];
             f.GetType().GetField("fcGdsKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, 8800000000m);
