@@ -25,6 +25,8 @@ namespace MS
 		private void XlsChitFrm_Load(object sender, EventArgs e)
 		{
 			fiCompNo = Com.GiCompNo;
+			// 전표 작업과 같이 통합(0)에서는 골라 둔 상호(이름이 있을 때)로 쓰고, 없으면 등록하지 않는다.
+			if (fiCompNo == 0 && Com.GiCompSeltNo >= 1 && Com.GiCompSeltNo <= 10 && Com.GsCompRunName[Com.GiCompSeltNo] != "") fiCompNo = Com.GiCompSeltNo;
 			fiMnuAll = Mnu.GiMnuAll;
 			ChtDateDtp.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsNowDate));
 		}
@@ -43,6 +45,7 @@ namespace MS
 			MdoEnterBtn.Enabled = false;
 
 			if (fiMnuAll != 1) { MessageBox.Show("* 작업 권한이 없습니다 !", "확인"); }
+			else if (fiCompNo == 0) { }
 			else if (fcTrsKey == 0) { TrsNoTxt.Focus(); }
 			else if (MessageBox.Show("* 매입 전표를 등록할까요 ? [" + TrsNameLbl.Text + "]", "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
 			{

@@ -222,6 +222,9 @@ namespace MS.Tests
         [Fact]
         public void PastedRowsMakeOnePurchaseChitAndUnknownGoodsAreLeftOut()
         {
+            // Head office writes chits under the company chosen for the chit screens.
+            Com.GsCompRunName[1] = "가나상사";
+            Com.GiCompSeltNo = 1;
             Mnu.mnuXlsChit_Run();
             XlsChitFrm d = (XlsChitFrm)Application.OpenForms["XlsChitFrm"];
             d.TrsNoTxt.Text = "88000";
@@ -232,7 +235,7 @@ namespace MS.Tests
             oYes.Dispose();
             Assert.Equal("", d.XlsTextTxt.Text);
             // chit no. 1 of the day is taken now
-            Assert.True(Chw.giFindMipChit_No(0, "20261214", 1) > 1);
+            Assert.True(Chw.giFindMipChit_No(1, "20261214", 1) > 1);
         }
     }
 }
