@@ -25,7 +25,7 @@ namespace MS
 		private void XlsChitFrm_Load(object sender, EventArgs e)
 		{
 			fiCompNo = Com.GiCompNo;
-			// 전표 작업과 같이 통합(0)에서는 골라 둔 상호(이름이 있을 때)로 쓰고, 없으면 등록하지 않는다.
+			// 전표 작업과 같이 통합(0)에서는 골라 둔 상호(이름이 있을 때)로 쓴다.
 			if (fiCompNo == 0 && Com.GiCompSeltNo >= 1 && Com.GiCompSeltNo <= 10 && Com.GsCompRunName[Com.GiCompSeltNo] != "") fiCompNo = Com.GiCompSeltNo;
 			fiMnuAll = Mnu.GiMnuAll;
 			ChtDateDtp.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsNowDate));
@@ -44,6 +44,8 @@ namespace MS
 			SetFocusBtn.Focus();
 			MdoEnterBtn.Enabled = false;
 
+			// 골라 둔 상호가 없으면 상호를 고르게 하고, 고르지 않으면 전표를 쓰지 않는다.
+			if (fiCompNo == 0 && fiMnuAll == 1) { Mnu.mnuComSelect_Run(); if (Mnu.GiComSelectFlg == 1) fiCompNo = Mnu.GiComSelectNo; }
 			if (fiMnuAll != 1) { MessageBox.Show("* 작업 권한이 없습니다 !", "확인"); }
 			else if (fiCompNo == 0) { }
 			else if (fcTrsKey == 0) { TrsNoTxt.Focus(); }
