@@ -66,6 +66,14 @@ namespace MS
 		private static decimal fcTotNow = 0;
 		private static decimal fcTotBanpum = 0;
 
+		//리스트 : 인쇄열 { 스프레드 열, 인쇄 칸(gcP9X), 폭 } - 음수 폭은 오른쪽 정렬(금액)
+		private static int fiPrtLstTotRow = 0;
+		private static readonly int[,] fiPrtLstChtCols = { { 1, 1, 10 }, { 4, 12, 4 }, { 5, 17, 4 }, { 6, 22, 8 }, { 8, 31, 10 }, { 10, 42, 16 }, { 11, 59, 8 }, { 12, 68, -13 }, { 13, 82, -10 }, { 14, 93, -13 }, { 15, 107, -13 } };
+		private static readonly int[,] fiPrtLstExtCols = { { 1, 1, 10 }, { 5, 12, 4 }, { 6, 17, 8 }, { 8, 26, 10 }, { 10, 37, 14 }, { 12, 52, 14 }, { 13, 67, 6 }, { 14, 74, 6 }, { 15, 81, 20 }, { 16, 102, 20 } };
+		private static readonly int[,] fiPrtLstGdsCols = { { 2, 1, 4 }, { 4, 6, 12 }, { 7, 19, 24 }, { 8, 44, 10 }, { 9, 55, 6 }, { 11, 62, -9 }, { 12, 72, -10 }, { 13, 83, -13 }, { 19, 97, -13 }, { 20, 111, -11 } };
+		private static readonly int[,] fiPrtLstExgCols = { { 2, 1, 4 }, { 4, 6, 12 }, { 7, 19, 24 }, { 8, 44, 10 }, { 9, 55, 6 }, { 11, 62, -9 }, { 20, 72, -10 }, { 21, 83, -12 }, { 22, 96, -10 }, { 23, 107, -12 } };
+		private static readonly int[,] fiPrtLstMisCols = { { 1, 1, 6 }, { 6, 8, 20 }, { 7, 29, 8 }, { 8, 38, -13 }, { 9, 52, -13 }, { 10, 66, -10 }, { 11, 77, -13 }, { 12, 91, -13 }, { 13, 105, -12 }, { 17, 118, -6 } };
+
 
 
 		//[ 후무리기 ] ==========================================================================================================================================================================================
@@ -73,6 +81,13 @@ namespace MS
 		public static bool gbPrintExecute_MipList00(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			bool lbReturn = false;
+
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "매 입 전 표 등 록 현 황", fiPrtLstChtCols,
+					new string[] { "일자", "종류", "회사", "전표번호", "담당자", "거래처명", "창고", "합계금액", "D/C", "지급액", "미지급금" }, 6, "[총  계]");
+			}
 
 			return lbReturn;
 		}
@@ -82,6 +97,13 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "매 출 전 표 등 록 현 황", fiPrtLstChtCols,
+					new string[] { "일자", "종류", "회사", "전표번호", "담당자", "거래처명", "창고", "합계금액", "D/C", "수금액", "미수금" }, 6, "[총  계]");
+			}
+
 			return lbReturn;
 		}
 
@@ -89,6 +111,13 @@ namespace MS
 		public static bool gbPrintExecute_ExtList00(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			bool lbReturn = false;
+
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "이 관 전 표 등 록 현 황", fiPrtLstExtCols,
+					new string[] { "일자", "회사", "전표번호", "사원명", "출고지명", "도착지명", "구분", "구분2", "적요1", "적요2" }, 6, "[총  계]");
+			}
 
 			return lbReturn;
 		}
@@ -98,6 +127,13 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "발 주 전 표 등 록 현 황", fiPrtLstChtCols,
+					new string[] { "일자", "종류", "회사", "전표번호", "사원명", "거래처명", "창고", "합계금액", "할인", "지급", "미지급" }, 6, "[총  계]");
+			}
+
 			return lbReturn;
 		}
 
@@ -105,6 +141,13 @@ namespace MS
 		public static bool gbPrintExecute_JmnList00(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			bool lbReturn = false;
+
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "주 문 전 표 등 록 현 황", fiPrtLstChtCols,
+					new string[] { "일자", "종류", "매장", "전표번호", "담당자", "거래처명", "창고", "합계금액", "할인", "수금금액", "미수금" }, 6, "[총  계]");
+			}
 
 			return lbReturn;
 		}
@@ -117,6 +160,13 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "매 입 전 표 상 품 집 계", fiPrtLstGdsCols,
+					new string[] { "구분", "상품코드", "상품명", "규격", "단위", "수량", "단가", "금액", "공급가액", "부가세" }, 2, "합계");
+			}
+
 			return lbReturn;
 		}
 
@@ -124,6 +174,13 @@ namespace MS
 		public static bool gbPrintExecute_MchGlst00(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			bool lbReturn = false;
+
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "매 출 전 표 상 품 집 계", fiPrtLstGdsCols,
+					new string[] { "구분", "상품번호", "상품명", "규격", "단위", "수량", "단가", "금액", "공급가액", "세액" }, 2, "합계");
+			}
 
 			return lbReturn;
 		}
@@ -133,6 +190,13 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "이 관 전 표 상 품 집 계", fiPrtLstExgCols,
+					new string[] { "구분", "상품번호", "상품명", "규격", "단위", "수량", "매입단가", "매입금액", "판매단가", "판매금액" }, 2, "합계");
+			}
+
 			return lbReturn;
 		}
 
@@ -141,6 +205,13 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "발 주 전 표 상 품 집 계", fiPrtLstGdsCols,
+					new string[] { "구분", "상품코드", "상품명", "규격", "단위", "수량", "단가", "금액", "공급가액", "세액" }, 2, "합계");
+			}
+
 			return lbReturn;
 		}
 
@@ -148,6 +219,13 @@ namespace MS
 		public static bool gbPrintExecute_JmnGlst00(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)
 		{
 			bool lbReturn = false;
+
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "주 문 전 표 상 품 집 계", fiPrtLstGdsCols,
+					new string[] { "구분", "상품번호", "상품명", "규격", "단위", "수량", "단가", "금액", "공급가액", "세액" }, 2, "합계");
+			}
 
 			return lbReturn;
 		}
@@ -160,6 +238,13 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "매 입 처 미 지 급 현 황", fiPrtLstMisCols,
+					new string[] { "코드", "거래처명", "대표자", "이전잔액", "매입금액", "할인금액", "지급금액", "외상매입", "현재잔액", "회전일" }, 6, "[[ 합        계 ]]");
+			}
+
 			return lbReturn;
 		}
 
@@ -168,9 +253,196 @@ namespace MS
 		{
 			bool lbReturn = false;
 
+			//Print
+			if (Prt.GiPrintExecutePrnt == 0)
+			{
+				lbReturn = fbPrintExecute_List00_Nm(ref sender, ref e, "매 출 처 미 수 금 현 황", fiPrtLstMisCols,
+					new string[] { "코드", "거래처명", "대표자", "이전잔액", "매출금액", "할인금액", "수금금액", "외상매출", "현재잔액", "회전일" }, 6, "[[ 합        계 ]]");
+			}
+
 			return lbReturn;
 		}
 		//[ 미수금리스트인쇄 ] ==========================================================================================================================================================================================
+
+
+		//[ 리스트인쇄 ] ==========================================================================================================================================================================================
+		//***********************************************************************
+		private static bool fbPrintExecute_List00_Nm(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e, string sTitle, int[,] aCols, string[] aNames, int iTotCol, string sTotName)
+		{
+			//일반양식 : 페이지 (리스트 화면의 스프레드 한 줄 = 인쇄 한 줄)
+			bool lbReturn = false;
+			int liExit = 0;
+			int liPage = 60;
+			int liCol = 0;
+
+			float lfX = 0;
+			float lfY = 0;
+
+			//라인수
+			int liCnt = 0;
+
+			// As in the ledger: only the first page call resets the cursor, so a later page goes on
+			// from the row where the previous page stopped.
+			if (Prt.GiPrintExecutePage == 1)
+			{
+				GiPrtLstLineNo = 0;
+
+				//TrsNo >> Name,Comp
+				Prt.GiChtIdx = Prt.GiPrintExecuteIDX;
+				fcPrtTrsKey = Prt.GcPrintExecuteTrsKey;
+				ftGetPrintChitTrsName();
+
+				//lstView to Report Row
+				GiPrtLstMaxLine = Prt.GobjVaSpread.MaxRows;
+				GiPrtLstNowLine = 0;
+				fiPrtLstTotRow = 0;
+			}
+
+			//라인 간격
+			Prt.GiPrintYy = 30;
+			Prt.GiPrintYp = 3.3f;
+
+			lfX = -1; lfX += Prt.GiPrtSelectMarginLeft;
+			lfY = -0.5f; lfY += Prt.GiPrtSelectMarginTop;
+
+			e.Graphics.DrawString(sTitle, new Font("명조체", 20, FontStyle.Bold), Brushes.Black, lfX + 68, lfY + 14);
+
+			//명세서 상호
+			fsPrt = "[ 상  호 ]: " + fsPrtComName;
+			e.Graphics.DrawString(fsPrt, new Font("돋움체", 9, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(2), lfY + Prt.GiPrintYy);
+
+			//명세서 기간
+			fsPrt = "기  간 : " + Com.gsDate8To_Fm(Prt.GsPrintExecuteStDate, 1) + " ~ " + Com.gsDate8To_Fm(Prt.GsPrintExecuteEdDate, 1);
+			e.Graphics.DrawString(fsPrt, new Font("돋움체", 9, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(90), lfY + Prt.GiPrintYy);
+			Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+			//제목바
+			fsPrt = "===========================================================================================================================";
+			e.Graphics.DrawString(fsPrt, new Font("돋움체", 8.5f, FontStyle.Bold), Brushes.Black, lfX, lfY + Prt.GiPrintYy);
+			Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+			//제목 : 화면의 열 제목, 금액은 오른쪽 정렬
+			for (liCol = 0; liCol < aNames.Length; liCol++)
+			{
+				fsPrt = (aCols[liCol, 2] < 0 ? Str.gsRightSpaceH(aNames[liCol], -aCols[liCol, 2]) : aNames[liCol]);
+				e.Graphics.DrawString(fsPrt, new Font("돋움체", 9f, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(aCols[liCol, 1]), lfY + Prt.GiPrintYy);
+			}
+			Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+			//제목바
+			fsPrt = "===========================================================================================================================";
+			e.Graphics.DrawString(fsPrt, new Font("돋움체", 8.5f, FontStyle.Bold), Brushes.Black, lfX, lfY + Prt.GiPrintYy);
+			Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+			if (GiPrtLstNowLine >= GiPrtLstMaxLine)
+			{
+				liExit = 1;
+			}
+			else
+			{
+				//라인출력
+				int liLine = 0;
+				for (liLine = 1; liLine <= GiPrtLstMaxLine; liLine++)
+				{
+					bool lbPass = true;
+
+					GiPrtLstNowLine = GiPrtLstNowLine + 1;
+					Prt.GobjVaSpread.Row = GiPrtLstNowLine;
+
+					// The screen's grand-total row is kept for the totals line at the end; a row with
+					// none of the printed columns filled (rows left over by a cancelled load) is skipped.
+					Prt.GobjVaSpread.Col = iTotCol;
+					if (Str.gsGetNullTrim(Prt.GobjVaSpread.Value) == sTotName)
+					{
+						fiPrtLstTotRow = GiPrtLstNowLine;
+					}
+					else
+					{
+						for (liCol = 0; liCol < aNames.Length; liCol++)
+						{
+							Prt.GobjVaSpread.Col = aCols[liCol, 0];
+							if (Str.gsGetNullTrim(Prt.GobjVaSpread.Value) != "") { lbPass = false; }
+						}
+					}
+
+					if (!lbPass)
+					{
+						//라인
+						liCnt = liCnt + 1;
+						GiPrtLstLineNo = GiPrtLstLineNo + 1;
+
+						for (liCol = 0; liCol < aNames.Length; liCol++)
+						{
+							Prt.GobjVaSpread.Col = aCols[liCol, 0];
+							fsPrt = Str.gsGetNullTrim(Prt.GobjVaSpread.Value);
+							fsPrt = (aCols[liCol, 2] < 0 ? Str.gsRightSpaceH(fsPrt, -aCols[liCol, 2]) : Str.gsLeftH(fsPrt, aCols[liCol, 2]));
+							e.Graphics.DrawString(fsPrt, new Font("돋움체", 9f, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(aCols[liCol, 1]), lfY + Prt.GiPrintYy);
+						}
+						Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+						//5라인마다 구분선
+						if (liCnt % 5 == 0 && liCnt <= 55)
+						{
+							fsPrt = "---------------------------------------------------------------------------------------------------------------------------";
+							e.Graphics.DrawString(fsPrt, new Font("돋움체", 8.5f, FontStyle.Bold), Brushes.Black, lfX, lfY + Prt.GiPrintYy);
+							Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+						}
+					}
+
+					liExit = 1;
+					if (GiPrtLstNowLine >= GiPrtLstMaxLine) { break; }
+
+					if (liCnt >= liPage)
+					{
+						liExit = 0;
+						lbReturn = true;
+						break;
+					}
+				}
+			}
+
+			//제목바
+			fsPrt = "===========================================================================================================================";
+			e.Graphics.DrawString(fsPrt, new Font("돋움체", 8.5f, FontStyle.Bold), Brushes.Black, lfX, lfY + Prt.GiPrintYy);
+			Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+			//합계 적용 : 화면의 합계 줄의 금액
+			if (liExit == 1)
+			{
+				fsPrt = "합계"; e.Graphics.DrawString(fsPrt, new Font("돋움체", 9f, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(1), lfY + Prt.GiPrintYy);
+				if (fiPrtLstTotRow > 0)
+				{
+					Prt.GobjVaSpread.Row = fiPrtLstTotRow;
+					for (liCol = 0; liCol < aNames.Length; liCol++)
+					{
+						if (aCols[liCol, 2] < 0)
+						{
+							Prt.GobjVaSpread.Col = aCols[liCol, 0];
+							fsPrt = Str.gsRightSpaceH(Str.gsGetNullTrim(Prt.GobjVaSpread.Value), -aCols[liCol, 2]);
+							e.Graphics.DrawString(fsPrt, new Font("돋움체", 9f, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(aCols[liCol, 1]), lfY + Prt.GiPrintYy);
+						}
+					}
+				}
+				Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+				//제목바
+				fsPrt = "===========================================================================================================================";
+				e.Graphics.DrawString(fsPrt, new Font("돋움체", 8.5f, FontStyle.Bold), Brushes.Black, lfX, lfY + Prt.GiPrintYy);
+				Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+			}
+
+			//출력페이지
+			fsPrt = "* Page : " + Str.gsIStr(Prt.GiPrintExecutePage);
+			e.Graphics.DrawString(fsPrt, new Font("명조체", 9, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(2), lfY + Prt.GiPrintYy);
+
+			//출력일시
+			fsPrt = Prt.GsPrtNowDate + Prt.GsPrtNowTime;
+			e.Graphics.DrawString(fsPrt, new Font("명조체", 9, FontStyle.Bold), Brushes.Black, lfX + PrtLx.gcP9X(107), lfY + Prt.GiPrintYy);
+			Prt.GiPrintYy = Prt.GiPrintYy + Prt.GiPrintYp;
+
+			return lbReturn;
+		}
+		//[ 리스트인쇄 ] ==========================================================================================================================================================================================
 
 
 
