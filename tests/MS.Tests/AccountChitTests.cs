@@ -77,8 +77,6 @@ namespace MS.Tests
             Form f = Application.OpenForms["AccChitFrm"];
             try
             {
-                // Xvfb has no window manager to activate the screen; this does what activation does.
-                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
                 ftField<Button>(f, "MdoInputBtn").PerformClick();
                 ftType(f, "ChtNosTxt", "1");
                 ftField<Button>(f, "ChtNoEntBtn").PerformClick();

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -53,7 +52,6 @@ namespace MS.Tests
         {
             Mnu.mnuCstCode_Run();
             CstCodeFrm f = (CstCodeFrm)Application.OpenForms["CstCodeFrm"];
-            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
             Application.DoEvents();
             ((Button)ftBox(f, "MdoInputBtn")).PerformClick();
             ftType(f, "CdeNosTxt", iNo.ToString(), "CdeNoEntBtn");

@@ -33,7 +33,9 @@ namespace MS.Tests
                 try { f = (Form)Activator.CreateInstance(t); }
                 catch (Exception e) { failed.Add(t.Name + ": " + (e.InnerException ?? e).Message); continue; }
                 if (f.IsMdiContainer) { f.Dispose(); continue; }   // the main window opens after the log-on (StartTests)
-                try { fShown = f; f.Show(); Application.DoEvents(); f.Close(); }
+                // Closed before the window manager activates it: a form's Activated does its work
+                // (prints, backs up) on the database, which is closed here.
+                try { fShown = f; f.Show(); f.Close(); Application.DoEvents(); }
                 catch (Exception e)
                 {
                     for (Exception x = e; x != null; x = x.InnerException)

@@ -64,7 +64,6 @@ namespace MS.Tests
             ftGoods(2612140002m, 0, "", "", 0);                     // no promotion
             Mnu.mnuGdsSale_Run();
             Form f = Application.OpenForms["GdsSaleFrm"];
-            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
             Application.DoEvents();
             var g = (AxFPSpread.AxvaSpread)f.GetType().GetField("vaSpread1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
             Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };

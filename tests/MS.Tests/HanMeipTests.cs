@@ -72,7 +72,8 @@ namespace MS.Tests
             foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList())
             {
                 if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
-                if ((int)ftMember(w, "fiFirstRun") == 0) { ftMember(w, w.Name + "_Activated", w, EventArgs.Empty); }
+                // A dialog not yet activated by the window manager is left for the next tick.
+                if ((int)ftMember(w, "fiFirstRun") == 0) { continue; }
                 if (w.Name == "HanHelpFrm")
                 {
                     var oSpr = (AxFPSpread.AxvaSpread)ftMember(w, "vaSpread1");
@@ -109,7 +110,6 @@ namespace MS.Tests
             {
                 Mnu.mnuHanMeip_Run();
                 Form f = Application.OpenForms["HanMeipFrm"];
-                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
                 ((Button)ftMember(f, "MdoLoadBtn")).PerformClick();
                 var oSpr = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
                 Assert.Equal(1, oSpr.MaxRows);

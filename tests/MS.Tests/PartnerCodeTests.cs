@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -54,7 +53,6 @@ namespace MS.Tests
         {
             Mnu.mnuTrsCode_Run();
             TrsCodeFrm f = (TrsCodeFrm)Application.OpenForms["TrsCodeFrm"];
-            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
             Application.DoEvents();
             f.MdoInputBtn.PerformClick();
             ftType(f, "CdeNosTxt", iNo.ToString(), "CdeNoEntBtn");

@@ -59,8 +59,6 @@ namespace MS.Tests
             Prt.GiPrintExecuteSelt = 0;
 
             SetPrinterFrm frm = new SetPrinterFrm();
-            // Xvfb has no window manager to activate the dialog; this does what activation does.
-            frm.Shown += (o, e) => typeof(System.Windows.Forms.Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
             frm.ShowDialog();
             frm.Dispose();
 

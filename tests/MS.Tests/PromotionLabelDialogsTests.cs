@@ -51,16 +51,13 @@ namespace MS.Tests
             return (T)f.Controls.Find(sName, true)[0];
         }
 
-        /// <summary>Shows the dialog (the launchers show it modal), lets it come up, runs the user's steps, and closes it if they did not.</summary>
+        /// <summary>Shows the dialog (the launchers show it modal), lets the window manager activate it, runs the user's steps, and closes it if they did not.</summary>
         static void ftRun(Form f, Action<Form> user)
         {
             Exception err = null;
-            // With no window manager under Xvfb nothing activates the window: do what activating it does.
             f.Shown += (s, e) =>
             {
-                typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
-                Application.DoEvents();
-                try { user(f); } catch (Exception x) { err = x; }
+                try { Activation.Wait(f); user(f); } catch (Exception x) { err = x; }
                 if (f.Visible) f.Close();
             };
             f.ShowDialog();

@@ -63,7 +63,6 @@ namespace MS.Tests
 
             Mnu.mnuPsnList_Run();
             Form fList = Application.OpenForms["PsnListFrm"];
-            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fList, new object[] { EventArgs.Empty });
             ftField<Button>(fList, "MdoListBtn").PerformClick();
             ftField<Button>(fList, "MdoSmsTeleBtn").PerformClick();
 

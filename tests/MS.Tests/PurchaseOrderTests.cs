@@ -79,7 +79,6 @@ namespace MS.Tests
             {
                 Mnu.mnuBalChit_Run();
                 Form f = Application.OpenForms["BalChitFrm"];
-                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
                 ((Button)ftMember(f, "MdoInputBtn")).PerformClick();
                 ((Button)ftMember(f, "ChtNoNewBtn")).PerformClick();
                 iChtNo = Str.giValue(((TextBox)ftMember(f, "ChtNosTxt")).Text);

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -90,7 +89,6 @@ namespace MS.Tests
             {
                 Mnu.mnuMchChit_Run();
                 Form f = Application.OpenForms["MchChitFrm"];
-                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
                 ftClick(f, "MdoInputBtn");
                 ftClick(f, "ChtNoNewBtn");
                 iNo = int.Parse(f.Controls.Find("ChtNosTxt", true)[0].Text);

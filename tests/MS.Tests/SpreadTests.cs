@@ -75,10 +75,10 @@ namespace MS.Tests
             Com.GsDate = DateTime.Now.ToString("yyyyMMdd");
             AccCodeFrm frm = new AccCodeFrm();
             frm.Show();
-            // Xvfb has no window manager to activate the screen; this does what activation does.
-            typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { EventArgs.Empty });
-            Application.DoEvents();
+            Activation.Wait(frm);
             var oSpr = ftField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+            // Number order: the screen keeps the order chosen when it last closed.
+            ftField<RadioButton>(frm, "MdoSort0Opt").PerformClick();
             ftField<Button>(frm, "MdoListBtn").PerformClick();
             Assert.Equal(new[] { "997 다계정 차변", "998 가계정 대변", "999 나계정 차변" }, ftOurRows(oSpr));
 
@@ -113,9 +113,14 @@ namespace MS.Tests
         public void ScannerSaleDeletesAnEmptyLineAndTheLinesBelowMoveUp()
         {
             Com.GsDate = DateTime.Now.ToString("yyyyMMdd");
+            var t = new Timer { Interval = 300 };
+            t.Tick += (s, e) => { foreach (Form w in Application.OpenForms.Cast<Form>().ToList()) if (w.Modal) w.Close(); };
+            t.Start();
             HanMechFrm frm = new HanMechFrm();
             frm.Show();
-            Application.DoEvents();
+            // Its first activation opens the scan input dialog, which the timer closes.
+            Activation.Wait(frm);
+            t.Stop();
             var oSpr = ftField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
             // Line 2 is an empty line between two goods lines.
             oSpr.MaxRows = 3;

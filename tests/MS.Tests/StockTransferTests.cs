@@ -113,7 +113,6 @@ namespace MS.Tests
             {
                 Mnu.mnuExtChit_Run();
                 Form f = Application.OpenForms["ExtChitFrm"];
-                typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty });
                 ftField<Button>(f, "MdoInputBtn").PerformClick();
                 ftType(f, "ChtNosTxt", "1", "SetFocusBtn");
                 ftField<Button>(f, "ChtNoEntBtn").PerformClick();

@@ -135,9 +135,8 @@ namespace MS.Tests
             {
                 Form f = Application.OpenForms["TaxHomeTaxFrm"];
                 if (f == null || !f.Visible) { return; }
-                // No window manager runs under Xvfb, so the dialog is never activated: the test
-                // raises Activated, which loads the invoices from the list screen's grid.
-                if (ftField<int>(f, "fiFirstRun") == 0) { typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { EventArgs.Empty }); return; }
+                // The dialog's first activation loads the invoices from the list screen's grid.
+                if (ftField<int>(f, "fiFirstRun") == 0) { return; }
                 Application.Idle -= h;
                 ftField<Button>(f, "HomeTaxBtn").PerformClick();
                 f.Close();

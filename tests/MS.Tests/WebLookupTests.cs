@@ -74,7 +74,7 @@ namespace MS.Tests
                 Form f = Application.OpenForms["WebBarcodeFrm"];
                 if (f == null || !f.Visible) { return; }
                 Application.Idle -= h;
-                Call(f, "WebBarcodeFrm_Activated", f, EventArgs.Empty);
+                Activation.Wait(f);
                 AxFPSpread.AxvaSpread g = Grid(f, "vaSpread1");
                 s = new[] { g.MaxRows.ToString(), Cell(g, 1, 1), Cell(g, 1, 2), Cell(g, 1, 4) };
                 f.Close();
@@ -116,19 +116,20 @@ namespace MS.Tests
                 Form a = Application.OpenForms[sForm];
                 if (a == null || !a.Visible) { return; }
                 Application.Idle -= h;
-                Call(a, sForm + "_Activated", a, EventArgs.Empty);
+                Activation.Wait(a);
                 Com.GsUserName = "을";
                 Form b = oNew();
                 b.Show();
-                Call(b, sForm + "_Activated", b, EventArgs.Empty);
+                Activation.Wait(b);
                 if (!a.IsDisposed && a.Visible && b.Visible)
                 {
+                    // Each window's timer shows the other's message on its last row within a second.
                     Say(a, "안녕하세요");
-                    Call(b, "timer1_Tick", b, EventArgs.Empty);
+                    Activation.Until(() => Cell(Grid(b, "vaSpread1"), 32, 2) == "안녕하세요");
                     string sSeen = Cell(Grid(b, "vaSpread1"), 32, 2);
                     Say(b, "반갑습니다");
-                    Call(a, "timer1_Tick", a, EventArgs.Empty);
                     AxFPSpread.AxvaSpread g = Grid(a, "vaSpread1");
+                    Activation.Until(() => Cell(g, 32, 2) == "반갑습니다");
                     s = new[] { sSeen, Cell(g, 31, 1), Cell(g, 32, 1), Cell(g, 32, 2) };
                 }
                 b.Close();
@@ -136,6 +137,8 @@ namespace MS.Tests
             };
             Application.Idle += h;
             oMenu();
+            // A chat refused at its log-on closes before it is seen.
+            Application.Idle -= h;
             return s;
         }
 
