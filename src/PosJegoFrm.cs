@@ -2990,7 +2990,7 @@ namespace MS
 			Edt.ChtEdit.GsEdtGdsDanwi   = Str.gsGetNullTrim  ( vaSpread1.Value );
 			vaSpread1.Col = 8; // ABC등급
 			Edt.ChtEdit.GsEdtGdsAbc     = Str.gsGetNullTrim  ( vaSpread1.Value );
-			vaSpread1.Col = 18; // 수량
+			vaSpread1.Col = 21; // 차이수량
 		// 재고조정 입릭은 입출고 수량이 + 로 반대입력되게
 			Edt.ChtEdit.GcEdtSu         = Str.gcGetNullValue ( vaSpread1.Value ) * (-1) ;
 			// Price and line total are posted as 0, so an adjustment slip carries quantities only.
@@ -3012,9 +3012,9 @@ namespace MS
 			vaSpread1.Col = 11; // 입수
 			Edt.ChtEdit.GcEdtBoxSu      = Str.gcGetNullValue ( vaSpread1.Value );
 		// 재고조정 입릭은 입출고 수량이 + 로 반대입력되게
-			vaSpread1.Col = 16; // 박스수
+			vaSpread1.Col = 19; // 차이박스
 			Edt.ChtEdit.GcEdtBox        = Str.gcGetNullValue ( vaSpread1.Value ) * (-1) ;
-			vaSpread1.Col = 17; // 낱개수
+			vaSpread1.Col = 20; // 차이낱개
 			Edt.ChtEdit.GcEdtEa         = Str.gcGetNullValue ( vaSpread1.Value ) * (-1) ;
 			Edt.ChtEdit.GcEdtPanme      = 0;
 			Edt.ChtEdit.GcEdtPIik       = 0;
