@@ -2531,7 +2531,8 @@ namespace MS
         /// <summary>
         /// Sets the credit balance of account 478 for both periods to the debit of 279 minus the
         /// credits of 399 and 477, using the accumulators filled during the loop. For example, 5000
-        /// - 3000 - 500 = 1500. Any amount already added to 478 is replaced, not added to.
+        /// - 3000 - 500 = 1500. Any amount already added to 478 is replaced, not added to; it is
+        /// added into 479, which the loop filled with 399 and 477 only.
         /// </summary>
         private void ComputeIikRtn()
         {
@@ -2550,6 +2551,7 @@ namespace MS
             xAccNo = 478;
             Acc.GcAccCrNow[xAccNo] = xMac11;
             Acc.GcAccCrNow2[xAccNo] = xMac12;
+            Acc.gtAddAccNow2(479, 2, 0, xMac11, 0, xMac12);
         }
 
         /// <summary>
