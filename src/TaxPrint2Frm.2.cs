@@ -496,7 +496,7 @@ namespace MS
 			Mnu.GiTaxPrntEditIDX = fiCompNo;
 			Mnu.GiTaxPrntEditIO = fiTrsIO;
 			Mnu.GiTaxPrntEditTax = fiTrsTax;
-			Mnu.GiTaxPrntEditSets = 0;
+			Mnu.GiTaxPrntEditSets = 1;
 			Mnu.GiTaxPrntEditEdit = iWrk;
 			Mnu.GsTaxPrntEditDate = fsNowDate;
 			Mnu.GcTaxPrntEditKey = cTrsKey;
