@@ -661,11 +661,8 @@ namespace MS
 
             Com.GsErrMessage = "";
 
-            // The phone list is stamped through the TwkListWrite record even though the methods
-            // use Tex names.
-            Cde.TwkListWrite.GsTwkWrtID = Com.GsUserID;
-            Cde.TwkListWrite.GsTwkWrtDate = Com.GsNowDate;
-            Cde.TwkListWrite.GsTwkWrtTime = Com.GsNowTime;
+            Cde.TexListWrite.GsTexWrtDate = Com.GsNowDate;
+            Cde.TexListWrite.GsTexWrtTime = Com.GsNowTime;
 
             Ado.GAdoCon.BeginTrans();
 

@@ -1,0 +1,82 @@
+using System;
+using System.Windows.Forms;
+using MS;
+using Xunit;
+
+namespace MS.Tests
+{
+    /// <summary>
+    /// The main phone numbers (TelExtcFrm, 일정 › 주요 전화 번호), opened through its Mnu launcher: a
+    /// number entered in its edit dialog is stored with the day and time it was written.
+    /// </summary>
+    [Collection("Database")]
+    public class PhoneListTests : IDisposable
+    {
+        public PhoneListTests()
+        {
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=" + (Environment.GetEnvironmentVariable("MS_TEST_DB_NAME") ?? "ms_test") + ";port=5432";
+            Sts.GsSetMain2DB = "";
+            Sts.GiSetMainMySQL = 1;
+            Assert.Equal(0, Ado.giDbCon());
+            Sts.GiSetCompNo = 0;
+            Run.gtFirstRunBeforeOn();
+            Com.GiUserGrb = 0;
+            Com.GcPsnKey = 8800000000;
+            Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = Idm.GsMnuTelExtcID, GsMngMenuName = "", GiMngAll = 1,
+                                                GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+            Assert.Equal(1, Cdw.giManageWrite());
+            Com.MDIMain = new Form { IsMdiContainer = true };
+            Com.MDIMain.Show();
+        }
+
+        public void Dispose()
+        {
+            Com.MDIMain.Dispose();
+            Ado.gtDbClose();
+        }
+
+        static void ftType(Form f, string sBox, string sText, string sNext)
+        {
+            f.Controls.Find(sBox, true)[0].Focus();
+            f.Controls.Find(sBox, true)[0].Text = sText;
+            f.Controls.Find(sNext, true)[0].Focus();
+        }
+
+        [Fact]
+        public void ANewNumberIsStampedWithTheDayAndTimeItWasWritten()
+        {
+            Ado.GAdoCon.Execute(" Delete from ExtCode Where EcdIO=209 And EcdNo=37", out Ado.GobjRecAffected, 0);
+            Cde.gtExtCode_Clear(2);
+            Cde.ExtCodeWrite.GiEcdIO = 209;
+            Cde.ExtCodeWrite.GcEcdNo = 37;
+            Cde.ExtCodeWrite.GsEcdName = "거래처";
+            Assert.True(1 == Cdw.giExtCodeWrite(1), Com.GsErrMessage);
+
+            int iKey = 0;
+            EventHandler h = null;
+            h = (s, e) =>
+            {
+                Form w = Application.OpenForms["TelExtcEditFrm"];
+                if (w == null || !w.Visible) { return; }
+                Application.Idle -= h;
+                iKey = int.Parse(w.Controls.Find("CdeNosTxt", true)[0].Text);
+                ftType(w, "TelIOTxt", "37", "TelNameTxt");
+                ftType(w, "TelNameTxt", "가나상사 대표", "TelTeleTxt");
+                ftType(w, "TelTeleTxt", "02-123-4567", "MdoEnterBtn");
+                ((Button)w.Controls.Find("MdoEnterBtn", true)[0]).PerformClick();
+                if (!w.IsDisposed && w.Visible) { w.Close(); }
+            };
+            Mnu.mnuTelExtc_Run();
+            Form f = Application.OpenForms["TelExtcFrm"];
+            Application.Idle += h;
+            ((Button)f.Controls.Find("MdoInputBtn", true)[0]).PerformClick();
+            Application.Idle -= h;
+            f.Close();
+
+            Assert.Equal(1, Cdw.giTexListRead(iKey));
+            Assert.Equal("02-123-4567", Cde.TexListRead.GsTexTele);
+            Assert.Equal(Com.GsNowDate, Cde.TexListRead.GsTexWrtDate);
+            Assert.NotEqual("", Cde.TexListRead.GsTexWrtTime);
+        }
+    }
+}
