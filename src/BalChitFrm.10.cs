@@ -191,7 +191,7 @@ namespace MS
             //取引先ヘルプメニュー選択(直接起動)
             Mnu.GiTrsHelpIDX = fiCompNo;
             //取引先区分
-            Mnu.GiTrsHelpIO = 2;
+            Mnu.GiTrsHelpIO = 1;
             //検索コード
             Mnu.GsTrsHelpSeek = sSeek;
             //渡し　担当者キー

@@ -169,7 +169,7 @@ namespace MS
 			}
 			fiMdoHelpExecute = 1;
 			Mnu.GiTrsHelpIDX = fiCompNo;
-			Mnu.GiTrsHelpIO = 2;
+			Mnu.GiTrsHelpIO = 1;
 			Mnu.GsTrsHelpSeek = sSeek;
 			Mnu.GcTrsHelpPsnKey = WrkMipChit.GcMctPsnKey;
 			Mnu.GcTrsHelpPsnNo = WrkMipChitEx.GcMctPsnNo;
