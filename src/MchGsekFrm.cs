@@ -2676,7 +2676,7 @@ namespace MS
             this.Controls.Add(this.MdoCompGbx);
             this.Controls.Add(this.vaSpread1);
             this.Name = "MchGsekFrm";
-            this.Text = "매입처 매입 상품 조회";
+            this.Text = "매출처 매출 상품 조회";
             this.Load += new System.EventHandler(this.MchGsekFrm_Load);
             this.Activated += new System.EventHandler(this.MchGsekFrm_Activated);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MchGsekFrm_FormClosed);
