@@ -944,7 +944,7 @@ internal partial class Mnu
     Idm.GsMnuNotNameName  = "?배달 전표 통계           ";
     ftGetFormName_Sub(Idm.GsMnuNotNameID, Idm.GsMnuNotNameName);
 
-    Idm.GsMnuMdoProgID    = "mnu08069 ";
+    Idm.GsMnuMdoProgID    = "mnu08078 ";
     Idm.GsMnuMdoProgName  = " MSPOS 사용설명           ";
     ftGetFormName_Sub(Idm.GsMnuMdoProgID, Idm.GsMnuMdoProgName);
     
