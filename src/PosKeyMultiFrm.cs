@@ -2396,7 +2396,7 @@ namespace MS
 		{
 			// The keys list is always filtered by the selected store and key number, so it must
 			// only be loaded once fiCodeSeltNos is set.
-			string[] strings = new string[] { " Select ", " A.Key2Seq,          G.GcdKey, G.GcdNo, G.GcdBarcode, G.GcdBarcodeChk, G.GcdName, G.GcdKyg, G.GcdMech, G.GcdMech2 ", " from ", "   KeyCode2 A " + "         Left Outer Join GdsCode G On A.Key2GcdKey=G.GcdKey", "  Where ", "  Key2IDX=", Conversions.ToString(this.fiCompNo), "    &&   Key2No=", Conversions.ToString(this.fiCodeSeltNos), "  Order by A.Key2Seq " };
+			string[] strings = new string[] { " Select ", " A.Key2Seq,          G.GcdKey, G.GcdNo, G.GcdBarcode, G.GcdBarcodeChk, G.GcdName, G.GcdKyg, G.GcdMech, G.GcdMech2 ", " from ", "   KeyCode2 A " + "         Left Outer Join GdsCode G On A.Key2GcdKey=G.GcdKey", "  Where ", "  Key2IDX=", Conversions.ToString(this.fiCompNo), "    And   Key2No=", Conversions.ToString(this.fiCodeSeltNos), "  Order by A.Key2Seq " };
 			this.fStrSQL = string.Concat(strings);
 			Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoConRo, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
 			int recordCount = Ado.GAdoRst.RecordCount;
