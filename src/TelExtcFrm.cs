@@ -963,10 +963,8 @@ namespace MS
                     vaSpread1.Col = 4; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TexName"].Value.ToString());
                     vaSpread1.Col = 5; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TexTele"].Value.ToString());
                     vaSpread1.Col = 6; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TexBigo"].Value.ToString());
-                    // The date column and the time column (next line) are both taken from
-                    // TexWrtDate.
                     vaSpread1.Col = 7; vaSpread1.Value = Com.gsDate8To_Fm(Str.gsGetNullTrim(Ado.GAdoRst.Fields["TexWrtDate"].Value.ToString()));
-                    vaSpread1.Col = 8; vaSpread1.Value = Com.gsTime6To_Fm(Str.gsGetNullTrim(Ado.GAdoRst.Fields["TexWrtDate"].Value.ToString()));
+                    vaSpread1.Col = 8; vaSpread1.Value = Com.gsTime6To_Fm(Str.gsGetNullTrim(Ado.GAdoRst.Fields["TexWrtTime"].Value.ToString()));
                     vaSpread1.Col = 9; vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["EcdNo"].Value.ToString()));
                     vaSpread1.Col = 10; vaSpread1.Value = "";
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -7,7 +8,7 @@ namespace MS.Tests
 {
     /// <summary>
     /// The main phone numbers (TelExtcFrm, 일정 › 주요 전화 번호), opened through its Mnu launcher: a
-    /// number entered in its edit dialog is stored with the day and time it was written.
+    /// number entered in its edit dialog is stored, and listed, with the day and time it was written.
     /// </summary>
     [Collection("Database")]
     public class PhoneListTests : IDisposable
@@ -71,12 +72,18 @@ namespace MS.Tests
             Application.Idle += h;
             ((Button)f.Controls.Find("MdoInputBtn", true)[0]).PerformClick();
             Application.Idle -= h;
-            f.Close();
 
             Assert.Equal(1, Cdw.giTexListRead(iKey));
             Assert.Equal("02-123-4567", Cde.TexListRead.GsTexTele);
             Assert.Equal(Com.GsNowDate, Cde.TexListRead.GsTexWrtDate);
-            Assert.NotEqual("", Cde.TexListRead.GsTexWrtTime);
+            Assert.Equal(6, Cde.TexListRead.GsTexWrtTime.Trim().Length);
+            // The list shows the number with that day and time.
+            ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
+            var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            int iRow = Enumerable.Range(1, g.MaxRows).First(r => Str.giValue(cell(r, 1)) == iKey);
+            Assert.Equal(new[] { Com.gsDate8To_Fm(Com.GsNowDate), Com.gsTime6To_Fm(Cde.TexListRead.GsTexWrtTime.Trim()) }, new[] { cell(iRow, 7), cell(iRow, 8) });
+            f.Close();
         }
     }
 }
