@@ -52,9 +52,9 @@ namespace MS.Tests
             Cde.TrsCodeWrite.GsTcdName = "발행이거래처";
             Assert.True(1 == Cdw.giTrsCodeWrite(Com.cINSERT), Com.GsErrMessage);
             decimal cKey = Cde.TrsCodeWrite.GcTcdKey;
-            foreach (string sTb in new[] { "TaxStat2612", "TaxPrnt2612" })
+            foreach (string sTb in new[] { "TaxStat", "TaxPrnt" })
             {
-                Ado.GAdoCon.Execute(" Delete from " + sTb + " Where TaxTrsKey=" + cKey, out Ado.GobjRecAffected, 0);
+                Ado.GAdoCon.Execute(" Delete from " + sTb + DateTime.Today.ToString("yyMM") + " Where TaxTrsKey=" + cKey, out Ado.GobjRecAffected, 0);
             }
 
             string sTitle = "";
@@ -73,7 +73,7 @@ namespace MS.Tests
             };
             Mnu.mnuTaxPrint2_Run();
             Form f = Application.OpenForms["TaxPrint2Frm"];
-            ((DateTimePicker)f.Controls.Find("DateTimePicker1", true)[0]).Value = new DateTime(2026, 12, 14);
+            ((DateTimePicker)f.Controls.Find("DateTimePicker1", true)[0]).Value = DateTime.Today;
             ((RadioButton)f.Controls.Find("TrsIO0Opt", true)[0]).Checked = true;
             ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
             var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
@@ -87,9 +87,9 @@ namespace MS.Tests
             f.Close();
 
             Assert.EndsWith(" - 등록 [2]", sTitle);
-            Assert.Equal(1, Tax.giTaxChitRead(1, 1, 0, "20261200", 0, cKey, 0, 0));
+            Assert.Equal(1, Tax.giTaxChitRead(1, 1, 0, DateTime.Today.ToString("yyyyMM00"), 0, cKey, 1, 0));
             Assert.Equal(new[] { 11000m, 10000m, 1000m }, new[] { Tax.GcTaxReadHab, Tax.GcTaxReadGum, Tax.GcTaxReadBuga });
-            Assert.NotEqual(1, Tax.giTaxChitRead(1, 0, 0, "20261200", 0, cKey, 0, 0));
+            Assert.NotEqual(1, Tax.giTaxChitRead(1, 0, 0, DateTime.Today.ToString("yyyyMM00"), 0, cKey, 1, 0));
         }
     }
 }
