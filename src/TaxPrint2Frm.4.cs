@@ -432,16 +432,16 @@ namespace MS
 								fiTotHabCnt++;
 								if (iTaxMiChk1==1) {
 									fiChkTaxCnt++;  fiChkHabCnt++;
-									fcChkHab     = cTaxMiHab;
-									fcChkTax     = cTaxMiTax;
-									fcChkGum     = cTaxMiGum;
-									fcChkBuga    = cTaxMiBuga;
+									fcChkHab     += cTaxMiHab;
+									fcChkTax     += cTaxMiTax;
+									fcChkGum     += cTaxMiGum;
+									fcChkBuga    += cTaxMiBuga;
 								} else {
 									fiNotTaxCnt++;  fiNotHabCnt++;
-									fcNotHab     = cTaxMiHab;
-									fcNotTax     = cTaxMiTax;
-									fcNotGum     = cTaxMiGum;
-									fcNotBuga    = cTaxMiBuga;
+									fcNotHab     += cTaxMiHab;
+									fcNotTax     += cTaxMiTax;
+									fcNotGum     += cTaxMiGum;
+									fcNotBuga    += cTaxMiBuga;
 								}
 							}
 							// The tax-free part uses check flag 2, and the zero-rated part below
@@ -451,12 +451,12 @@ namespace MS
 								fiTotHabCnt++;
 								if (iTaxMiChk2==1) {
 									fiChkNtxCnt++;  fiChkHabCnt++;
-									fcChkHab     = cTaxMiHab;
-									fcChkNtx     = cTaxMiNtx;
+									fcChkHab     += cTaxMiHab;
+									fcChkNtx     += cTaxMiNtx;
 								} else {
-									fcNotHab     = cTaxMiHab;
+									fcNotHab     += cTaxMiHab;
 									fiNotNtxCnt++;  fiNotHabCnt++;
-									fcNotNtx     = cTaxMiNtx;
+									fcNotNtx     += cTaxMiNtx;
 								}
 							}
 							if (cTaxMiZtx!=0) {
@@ -464,12 +464,12 @@ namespace MS
 								fiTotHabCnt++;
 								if (iTaxMiChk3==1) {
 									fiChkZtxCnt++;  fiChkHabCnt++;
-									fcChkHab     = cTaxMiHab;
-									fcChkZtx     = cTaxMiZtx;
+									fcChkHab     += cTaxMiHab;
+									fcChkZtx     += cTaxMiZtx;
 								} else {
-									fcNotHab     = cTaxMiHab;
+									fcNotHab     += cTaxMiHab;
 									fiNotZtxCnt++;  fiNotHabCnt++;
-									fcNotZtx     = cTaxMiZtx;
+									fcNotZtx     += cTaxMiZtx;
 								}
 							}
 						}

@@ -674,10 +674,10 @@ namespace MS
                                 fiChkTaxCnt++;
                                 fiChkHabCnt++;
 
-                                fcChkHab = cData1;
-                                fcChkTax = cData2;
-                                fcChkGum = cData3;
-                                fcChkBuga = cData4;
+                                fcChkHab += cData1;
+                                fcChkTax += cData2;
+                                fcChkGum += cData3;
+                                fcChkBuga += cData4;
 
                             }
                             else
@@ -685,10 +685,10 @@ namespace MS
                                 fiNotTaxCnt++;
                                 fiNotHabCnt++;
 
-                                fcNotHab = cData1;
-                                fcNotTax = cData2;
-                                fcNotGum = cData3;
-                                fcNotBuga = cData4;
+                                fcNotHab += cData1;
+                                fcNotTax += cData2;
+                                fcNotGum += cData3;
+                                fcNotBuga += cData4;
                             }
                         }
 
@@ -701,16 +701,16 @@ namespace MS
                                 fiChkNtxCnt++;
                                 fiChkHabCnt++;
 
-                                fcChkHab = cData1;
-                                fcChkNtx = cData5;
+                                fcChkHab += cData1;
+                                fcChkNtx += cData5;
                             }
                             else
                             {
-                                fcNotHab = cData1;
+                                fcNotHab += cData1;
                                 fiNotNtxCnt++;
                                 fiNotHabCnt++;
 
-                                fcNotNtx = cData5;
+                                fcNotNtx += cData5;
                             }
                         }
                         if (cData6 != 0)
@@ -723,16 +723,16 @@ namespace MS
                                 fiChkZtxCnt++;
                                 fiChkHabCnt++;
 
-                                fcChkHab = cData1;
-                                fcChkZtx = cData6;
+                                fcChkHab += cData1;
+                                fcChkZtx += cData6;
                             }
                             else
                             {
-                                fcNotHab = cData1;
+                                fcNotHab += cData1;
                                 fiNotZtxCnt++;
                                 fiNotHabCnt++;
 
-                                fcNotZtx = cData6;
+                                fcNotZtx += cData6;
                             }
                         }
                     }

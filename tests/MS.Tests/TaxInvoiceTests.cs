@@ -105,6 +105,12 @@ namespace MS.Tests
             Assert.Equal(1, Tax.giTaxChitRead(1, 0, 0, "20261200", 1, cKey, 2, 0));
             Assert.Equal(220000m, Tax.GcTaxReadHab);
             Assert.Equal(0, Tax.giTaxChitRead(1, 0, 0, "20261200", 1, cKey, 0, 0));
+
+            // Listed again: the unconfirmed row adds both invoices up.
+            ftField<Button>(p, "MdoListBtn").PerformClick();
+            for (r = 1; r <= g.MaxRows; r++) { g.Row = r; g.Col = 6; if (Str.gsGetNullTrim(g.Value) == "[[ 없        음 ]]") { break; } }
+            g.Col = 12; Assert.Equal("2", Str.gsGetNullTrim(g.Value));
+            g.Col = 11; Assert.Equal("1,320,000", Str.gsGetNullTrim(g.Value));
         }
     }
 }
