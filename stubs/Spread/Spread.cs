@@ -358,10 +358,21 @@ namespace AxFPSpread
         }
 
         // ---- 엑셀 파일 ----
+        // 드라이브 경로 (C:\MdoBackup\x.xls): 이 호스트에는 드라이브가 없어 사용자 홈 아래 (~/MdoBackup/x.xls)
+        static string fsHostPath(string s)
+        {
+            if (Path.DirectorySeparatorChar == '\\' || s.Length < 3 || s[1] != ':' || (s[2] != '\\' && s[2] != '/')) return s;
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), s.Substring(3).Replace('\\', '/'));
+        }
+
         public void ExportToExcel(string sFile, string sSheet, string sLog)
         {
+            sFile = fsHostPath(sFile);
+            sLog = fsHostPath(sLog);
             try
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(sFile));
+                Directory.CreateDirectory(Path.GetDirectoryName(sLog));
                 var wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
                 var sh = wb.CreateSheet(sSheet);
                 for (int r = 0; r <= MaxRows; r++)
