@@ -326,7 +326,10 @@ namespace AxFPSpread
             {
                 for (int i = 0; i < ks.Count; i++)
                 {
-                    int n = CompareCell(CellText(a.Value, ks[i]), CellText(b.Value, ks[i]));
+                    string ta = CellText(a.Value, ks[i]), tb = CellText(b.Value, ks[i]);
+                    // 빈 칸은 오름차순, 내림차순 모두 끝으로
+                    if ((ta == "") != (tb == "")) return ta == "" ? 1 : -1;
+                    int n = CompareCell(ta, tb);
                     if (n != 0) return i < os.Count && os[i] == 2 ? -n : n;
                 }
                 return a.Key.CompareTo(b.Key);
