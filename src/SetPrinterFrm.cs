@@ -168,6 +168,9 @@ namespace MS
 		private void PrtViewBtn_Click(System.Object sender, System.EventArgs e)
 		{
 			printPreviewDialog1.Document = printDocument1;
+			// Mono's preview control keeps the controller it finds on the document: the panel's,
+			// left there, would take the dialog's pages. A plain one lets the dialog use its own.
+			printDocument1.PrintController = new StandardPrintController();
 			printPreviewDialog1.PrintPreviewControl.Zoom = 1;
 			printPreviewDialog1.Width = 1000;
 			printPreviewDialog1.Height = 900;
