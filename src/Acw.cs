@@ -57,7 +57,7 @@ namespace MS
 			{
 				Acw.fStrSQL = Acc.gsAccCodeDelete();
 			}
-			Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+			Ado.GAdoCon.Execute(Com.gsSQL(Acw.fStrSQL), out Ado.GobjRecAffected, 0);
 			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			if (Ado.GiRecAffected == 0)
 			{

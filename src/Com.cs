@@ -167,7 +167,8 @@ namespace MS
         /// 조회문을 사용중인 DB에 맞춤. GiSetMainMySQL=0(MS SQL Server)은 그대로, 그외(PostgreSQL)는
         /// Select Top N → Limit N, IsNull( → Coalesce(, Len( → Length(, '0..'+ → '0..'||, Str(X) → Cast(X As VarChar),
         /// 선택 항목의 별칭=Case When .. End → Case When .. End As 별칭, 일자 문자열 칸=yyyymmdd 숫자 → ='yyyymmdd';
-        /// RollUp 조회의 Order by 항목은 SQL Server처럼 Null(합계행)이 앞에 오게 Nulls First.
+        /// RollUp 조회의 Order by 항목은 SQL Server처럼 Null(합계행)이 앞에 오게 Nulls First;
+        /// Update T Set .. from T Where → Update T Set .. Where (고치는 테이블을 from에 다시 쓴 꼴).
         /// </summary>
         public static string gsSQL(string sSQL)
         {
@@ -185,6 +186,7 @@ namespace MS
             S = Regex.Replace(S, @"\bStr\(([\w\.]+)\)", "Cast($1 As VarChar)", RegexOptions.IgnoreCase);
             S = Regex.Replace(S, @"(?<=,\s*)(\w+)=(Case\s+When\b.*?\bEnd)\b", "$2 As $1", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             S = Regex.Replace(S, @"\b(\w*Date)=(\d{8})\b", "$1='$2'", RegexOptions.IgnoreCase);
+            S = Regex.Replace(S, @"^(\s*Update\s+(\w+)\s+Set\b.*?)\bfrom\s+\2\s+(?=Where\b)", "$1", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (Regex.IsMatch(S, @"\bRollUp\s*\(", RegexOptions.IgnoreCase))
             {
                 S = Regex.Replace(S, @"\bOrder\s+by\s+[\w\.]+(\s*,\s*[\w\.]+)*(?=\s*(\)|Limit\b|$))", m => Regex.Replace(m.Value, @"[\w\.]+(?=\s*(,|$))", "$0 Nulls First"), RegexOptions.IgnoreCase);

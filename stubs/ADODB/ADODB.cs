@@ -2,7 +2,8 @@
 // does not exist on Linux. It holds only the members the program calls and hands the work on to
 // PostgreSQL through Npgsql: a Recordset reads its whole result on Open (a client-side cursor),
 // field names are found case-insensitively, NULL reads as DBNull.Value, and errors come back as
-// Npgsql's exceptions carrying PostgreSQL's message.
+// Npgsql's exceptions carrying PostgreSQL's message. A statement that fails inside BeginTrans
+// undoes only itself and leaves the transaction open for the caller, as ADO on SQL Server does.
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -72,7 +73,29 @@ namespace ADODB
         {
             using (var cmd = new NpgsqlCommand(CommandText, Con))
             {
-                RecordsAffected = cmd.ExecuteNonQuery();
+                RecordsAffected = Run(cmd.ExecuteNonQuery);
+            }
+        }
+
+        /// <summary>
+        /// Runs one statement. Inside BeginTrans it runs behind a savepoint, so that a failure
+        /// undoes that statement alone: PostgreSQL would otherwise refuse every later statement
+        /// of the transaction (25P02) until the caller's RollbackTrans.
+        /// </summary>
+        internal T Run<T>(Func<T> fStatement)
+        {
+            if (fTrans == null) { return fStatement(); }
+            fTrans.Save("ado");
+            try
+            {
+                T t = fStatement();
+                fTrans.Release("ado");
+                return t;
+            }
+            catch
+            {
+                fTrans.Rollback("ado");
+                throw;
             }
         }
 
@@ -121,16 +144,22 @@ namespace ADODB
         {
             var f = new Fields();
             using (var cmd = new NpgsqlCommand(Source.ToString(), ActiveConnection.Con))
-            using (var r = cmd.ExecuteReader())
             {
-                f.Names = new string[r.FieldCount];
-                for (int i = 0; i < r.FieldCount; i++) { f.Names[i] = r.GetName(i); }
-                while (r.Read())
+                ActiveConnection.Run(() =>
                 {
-                    var row = new object[r.FieldCount];
-                    r.GetValues(row);
-                    f.Rows.Add(row);
-                }
+                    using (var r = cmd.ExecuteReader())
+                    {
+                        f.Names = new string[r.FieldCount];
+                        for (int i = 0; i < r.FieldCount; i++) { f.Names[i] = r.GetName(i); }
+                        while (r.Read())
+                        {
+                            var row = new object[r.FieldCount];
+                            r.GetValues(row);
+                            f.Rows.Add(row);
+                        }
+                    }
+                    return f;
+                });
             }
             Fields = f;
             State = (int)ObjectStateEnum.adStateOpen;
@@ -191,7 +220,7 @@ namespace ADODB
                     this.Parameters[i].ParameterName = "p" + (i + 1);
                     cmd.Parameters.Add(this.Parameters[i]);
                 }
-                RecordsAffected = cmd.ExecuteNonQuery();
+                RecordsAffected = ActiveConnection.Run(cmd.ExecuteNonQuery);
             }
         }
     }

@@ -65,6 +65,29 @@ namespace MS.Tests
             // The same key again: PostgreSQL's own message comes back as the exception.
             Exception ex = Assert.ThrowsAny<Exception>(() => Cdw.giComCodeWrite(Com.cINSERT));
             Assert.Contains("pk_comcode", ex.Message);
+            // The failed insert undid itself alone: its transaction still takes statements until
+            // the caller's RollbackTrans, as on SQL Server.
+            Assert.Equal(1, Cdw.giComCodeRead(7));
+            Ado.GAdoCon.RollbackTrans();
+            Assert.Equal(1, Cdw.giComCodeRead(7));
+        }
+
+        [Fact]
+        public void AnAccountIsChangedByItsNumber()
+        {
+            Assert.Equal(0, Ado.giDbCon());
+            Ado.GAdoCon.Execute("Drop Table If Exists AccCode", out Ado.GobjRecAffected, 0);
+            Dbc.gtCreateAccCode();
+            Acc.gtAccCode_Clear(0);
+            Acc.AccCodeWrite.GcAccNo = 101;
+            Acc.AccCodeWrite.GsAccName = "현금";
+            Assert.Equal(1, Acw.giAccCodeWrite(1));
+            // Its SQL names AccCode again in a from, as SQL Server takes it.
+            Acc.AccCodeWrite.GsAccName = "보통예금";
+            Assert.Equal(1, Acw.giAccCodeWrite(2));
+
+            Assert.Equal(1, Acw.giAccCodeRead(101));
+            Assert.Equal("보통예금", Acc.AccCodeRead.GsAccName.Trim());
         }
 
         [Fact]

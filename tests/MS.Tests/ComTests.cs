@@ -74,6 +74,9 @@ namespace MS.Tests
                 Assert.Equal(" Select T.PctHab, Case When T.PctBillNo<>0 Then T.PctMoney Else 0 End As PctMoneyBill, T.PctCard from PanChit T Where T.PctHab=0 ",
                              Com.gsSQL(" Select T.PctHab, PctMoneyBill=Case When T.PctBillNo<>0 Then T.PctMoney Else 0 End, T.PctCard from PanChit T Where T.PctHab=0 "));
                 Assert.Equal(" Select A.* from AccChit2612 A Where A.ActIDX=2 And A.ActDate='20261214' ", Com.gsSQL(" Select A.* from AccChit2612 A Where A.ActIDX=2 And A.ActDate=20261214 "));
+                // The updated table named again in a from goes; another table in a from stays.
+                Assert.Equal(" Update AccCode Set AccName='a'  Where AccNo=1 ", Com.gsSQL(" Update AccCode Set AccName='a'  from AccCode Where AccNo=1 "));
+                Assert.Equal(" Update GdsCode Set GcdDanga=T.TpsDanga from TrsPris T Where T.TpsGdsKey=GcdKey ", Com.gsSQL(" Update GdsCode Set GcdDanga=T.TpsDanga from TrsPris T Where T.TpsGdsKey=GcdKey "));
             }
             finally { Sts.GiSetMainMySQL = iKeep; }
         }
