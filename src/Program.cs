@@ -16,8 +16,9 @@ public class PROGRAM
 	}
 
 	/// <summary>
-	/// The start: settings (SetupFrm when there are none), connect, first run, log-on and the
-	/// after-log-on checks; gives the main window, or null when the start stops.
+	/// The start: settings (SetupFrm when there are none, or again when the connection fails),
+	/// connect, first run, log-on and the after-log-on checks; gives the main window, or null
+	/// when the start stops.
 	/// </summary>
 	public static Form gfStartOn()
 	{
@@ -29,7 +30,14 @@ public class PROGRAM
 		}
 		// 백업 드라이브: 이 호스트의 자료 폴더는 사용자 폴더 하나(C)뿐, 설정이 없으면 C
 		if (Str.gsGetNullTrim(Sts.gsGetSetting("MdoPanme", "MdoMainSet", "giSetDbBackDriv")) == "") Sts.gtSaveSetting("MdoPanme", "MdoMainSet", "giSetDbBackDriv", "3");
-		if (Ado.gtDbConnect() != 0) { MessageBox.Show(Com.GsErrMessage, "확인"); return null; }
+		// 접속 실패: 메시지 뒤 SetupFrm 으로 설정을 고쳐 다시 접속, 취소하면 끝
+		while (Ado.gtDbConnect() != 0)
+		{
+			MessageBox.Show(Com.GsErrMessage, "확인"); Ado.gtDbClose();
+			SetupFrm a = new SetupFrm(); DialogResult r = a.ShowDialog(); a.Dispose();
+			if (r != DialogResult.OK) return null;
+			Sts.gtReadRegSet(); Sts.gtReadRegSetMain(Sts.GiSetMainSelect);
+		}
 		Run.gtFirstRunBeforeOn();
 		string sLogID = Interaction.InputBox("사용자 ID", "로그온", "Admin");
 		string sLogPwd = Interaction.InputBox("비밀번호", "로그온", "");

@@ -59,6 +59,8 @@ namespace MS
       ftMoveSetVar();
       Sts.gtWriteRegSet();
       Sts.gtWriteRegSetMain();
+      // OK tells the start that settings were saved (the close button leaves Cancel).
+      this.DialogResult = DialogResult.OK;
       this.Close();
     }
     
@@ -102,8 +104,9 @@ namespace MS
         Ado.GAdoCon.ConnectionTimeout = 10;
         Ado.GAdoCon.CommandTimeout = 0;
         Ado.GAdoCon.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
+        // PostgreSQL mode swaps the driver as Ado.giDbCon does.
         Ado.GAdoCon.Open(
-          Sts.GsSetMainDB, "", "", 0);
+          (Sts.GiSetMainMySQL != 0 ? Str.gsReplace(Sts.GsSetMainDB, "{SQL Server}", "{PostgreSQL Ansi}") : Sts.GsSetMainDB), "", "", 0);
         // Blue marks a successful open. The connection is closed again at once because this only
         // checks that the values work.
         this.MainServerTxt.ForeColor = System.Drawing.Color.Blue;
@@ -136,6 +139,8 @@ namespace MS
       if ((this.fiMdoSvrRoForm == 0))
       {
         this.fiMdoSvrRoForm = 1;
+        // The dialog's test follows the server type chosen on this screen.
+        Sts.GiSetMainMySQL = (this.MainMyMsOpt.Checked ? 0 : 1);
         MS.MdoSvrRoFrm a = new MS.MdoSvrRoFrm();
         a.ShowDialog();
         a.Dispose();

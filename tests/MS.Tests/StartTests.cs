@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using MS;
@@ -21,13 +22,22 @@ namespace MS.Tests
 
         readonly Queue<string> fAnswers = new Queue<string>();
         readonly List<string> fMessages = new List<string>();
+        // What a user does on a settings dialog, by its form's name: one step a tick.
+        readonly Dictionary<string, Queue<Action<Form>>> fSteps = new Dictionary<string, Queue<Action<Form>>>();
 
-        // Types the next answer into an input box and presses its first button; reads and closes
-        // a message box.
+        static T ftFind<T>(Form w, string sName) where T : Control
+        {
+            return (T)w.Controls.Find(sName, true)[0];
+        }
+
+        // On the top dialog: a settings dialog takes its next step; an input box gets the next
+        // answer typed and its first button pressed; a message box is read and closed.
         void ftAnswer(object o, EventArgs e)
         {
-            foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList())
+            Queue<Action<Form>> q;
+            foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal).Reverse().Take(1).ToList())
             {
+                if (fSteps.TryGetValue(w.Name, out q)) { if (q.Count > 0) q.Dequeue()(w); continue; }
                 var all = new List<Control>();
                 var todo = new Stack<Control>(new[] { (Control)w });
                 while (todo.Count > 0) { Control c = todo.Pop(); all.Add(c); foreach (Control k in c.Controls) todo.Push(k); }
@@ -55,25 +65,37 @@ namespace MS.Tests
             finally { t.Stop(); Ado.gtDbClose(); }
         }
 
+        static readonly string fsServer = "server=" + fsEnv("HOST", "127.0.0.1") + ";driver={SQL Server};uid=" + fsEnv("USER", "ms") +
+                                          ";pwd=" + fsEnv("PASS", "ms") + ";port=" + fsEnv("PORT", "5432");
+
+        // A fresh database sDB (none when bCreate is false), made on the test database's server.
+        static void ftNewDatabase(string sDB, bool bCreate)
+        {
+            Sts.GiSetMainMySQL = 1; Sts.GsSetMain2DB = "";
+            Sts.GsSetMainDB = fsServer.Replace(";port=", ";database=" + fsEnv("NAME", "ms_test") + ";port=");
+            Assert.Equal(0, Ado.giDbCon());
+            Ado.GAdoCon.Execute("Drop Database If Exists " + sDB + " With (Force)", out Ado.GobjRecAffected, 0);
+            if (bCreate) Ado.GAdoCon.Execute("Create Database " + sDB, out Ado.GobjRecAffected, 0);
+            Ado.gtDbClose();
+        }
+
+        // The settings SetupFrm saves: company 0, computer 1, profile 0 on PostgreSQL, database sDB
+        // ("" saves none, as before the first start).
+        static void ftSaveSettings(string sDB)
+        {
+            Sts.GiSetCompNo = 0; Sts.GiSetComputerNo = 1; Sts.gtWriteRegSet();
+            Sts.GiSetMainSelect = 0; Sts.gtWriteRegSetSelt();
+            Sts.GiSetMainMySQL = (sDB == "" ? 0 : 1); Sts.GsSetMain2DB = "";
+            Sts.GsSetMainDB = (sDB == "" ? "" : fsServer.Replace(";port=", ";database=" + sDB + ";port="));
+            Sts.gtWriteRegSetMain(0);
+            Sts.GsSetMainDB = "";
+        }
+
         [Fact]
         public void AdminLogsOnToAFreshDatabaseAndAWrongPasswordIsRefused()
         {
-            // A fresh database, made on the test database's server.
-            string sServer = "server=" + fsEnv("HOST", "127.0.0.1") + ";driver={SQL Server};uid=" + fsEnv("USER", "ms") +
-                             ";pwd=" + fsEnv("PASS", "ms") + ";port=" + fsEnv("PORT", "5432");
-            Sts.GiSetMainMySQL = 1; Sts.GsSetMain2DB = "";
-            Sts.GsSetMainDB = sServer.Replace(";port=", ";database=" + fsEnv("NAME", "ms_test") + ";port=");
-            Assert.Equal(0, Ado.giDbCon());
-            Ado.GAdoCon.Execute("Drop Database If Exists ms_start With (Force)", out Ado.GobjRecAffected, 0);
-            Ado.GAdoCon.Execute("Create Database ms_start", out Ado.GobjRecAffected, 0);
-            Ado.gtDbClose();
-
-            // The settings SetupFrm saves: company 0, computer 1, profile 0 on PostgreSQL.
-            Sts.GiSetCompNo = 0; Sts.GiSetComputerNo = 1; Sts.gtWriteRegSet();
-            Sts.GiSetMainSelect = 0; Sts.gtWriteRegSetSelt();
-            Sts.GsSetMainDB = sServer.Replace(";port=", ";database=ms_start;port=");
-            Sts.gtWriteRegSetMain(0);
-            Sts.GsSetMainDB = "";
+            ftNewDatabase("ms_start", true);
+            ftSaveSettings("ms_start");
 
             Form fMain = ftStart("Admin", "Administrator");
             Assert.IsType<MDIMain1Frm>(fMain);
@@ -84,6 +106,78 @@ namespace MS.Tests
             Assert.Empty(fMessages);
             Assert.Null(ftStart("Admin", "wrong"));
             Assert.Single(fMessages);
+        }
+
+        [Fact]
+        public void AFailedConnectionOpensSetupAgainUntilItConnectsOrIsCancelled()
+        {
+            ftNewDatabase("ms_setup", true);
+            ftNewDatabase("ms_setup_missing", false);
+            ftSaveSettings("ms_setup_missing");
+            // After the message, SetupFrm shows the saved settings: the database is corrected,
+            // tested with "?" and saved.
+            Color cTested = Color.Empty;
+            fSteps["SetupFrm"] = new Queue<Action<Form>>(new Action<Form>[] { w =>
+            {
+                ftFind<TextBox>(w, "MainDbTxt").Text = "ms_setup";
+                ftFind<Button>(w, "MdoMainBtn").PerformClick();
+                cTested = ftFind<TextBox>(w, "MainDbTxt").ForeColor;
+                ftFind<Button>(w, "MdoEnterBtn").PerformClick();
+            } });
+
+            Form fMain = ftStart("Admin", "Administrator");
+            Assert.IsType<MDIMain1Frm>(fMain);
+            fMain.Dispose();
+            Assert.Single(fMessages);
+            Assert.Equal(Color.Blue, cTested);
+
+            // Cancelled: the start ends.
+            ftSaveSettings("ms_setup_missing");
+            fSteps["SetupFrm"] = new Queue<Action<Form>>(new Action<Form>[] { w => ftFind<Button>(w, "MdoExitBtn").PerformClick() });
+            Assert.Null(ftStart("Admin", "Administrator"));
+            Assert.Equal(2, fMessages.Count);
+        }
+
+        [Fact]
+        public void FirstStartTestsBothServersAsChosenOnTheScreenAndSavesThem()
+        {
+            ftNewDatabase("ms_setup_first", true);
+            ftSaveSettings("");
+            var lTested = new List<Color>();
+            Action<Form, string> fType = (w, sBox) =>
+            {
+                ftFind<TextBox>(w, sBox + "ServerTxt").Text = fsEnv("HOST", "127.0.0.1");
+                ftFind<TextBox>(w, sBox + "DbTxt").Text = "ms_setup_first";
+                ftFind<TextBox>(w, sBox + "IdTxt").Text = fsEnv("USER", "ms");
+                ftFind<TextBox>(w, sBox + "PassTxt").Text = fsEnv("PASS", "ms");
+                ftFind<TextBox>(w, sBox + "PortTxt").Text = fsEnv("PORT", "5432");
+            };
+            // Nothing saved: SetupFrm opens on SQL Server. Typed and Pg chosen; its 'Ro' dialog
+            // typed and tested; "?" tested; both saved.
+            fSteps["SetupFrm"] = new Queue<Action<Form>>(new Action<Form>[] { w =>
+            {
+                fType(w, "Main");
+                ftFind<RadioButton>(w, "MainMyPgOpt").PerformClick();
+                w.BeginInvoke((Action)ftFind<Button>(w, "MdoSvrRoBtn").PerformClick);
+            }, w =>
+            {
+                ftFind<Button>(w, "MdoMainBtn").PerformClick();
+                lTested.Add(ftFind<TextBox>(w, "MainDbTxt").ForeColor);
+                ftFind<Button>(w, "MdoEnterBtn").PerformClick();
+            } });
+            fSteps["MdoSvrRoFrm"] = new Queue<Action<Form>>(new Action<Form>[] { w =>
+            {
+                fType(w, "Ro");
+                ftFind<Button>(w, "MdoRoBtn").PerformClick();
+                lTested.Add(ftFind<TextBox>(w, "RoDbTxt").ForeColor);
+                ftFind<Button>(w, "MdoEnterBtn").PerformClick();
+            } });
+
+            Form fMain = ftStart("Admin", "Administrator");
+            Assert.IsType<MDIMain1Frm>(fMain);
+            fMain.Dispose();
+            Assert.Equal(new[] { Color.Blue, Color.Blue }, lTested);
+            Assert.Empty(fMessages);
         }
     }
 }
