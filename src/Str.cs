@@ -8,8 +8,9 @@ namespace MS
     /// 문자열과 숫자 변환 모듈 (VB6 방식).
     /// 위치는 1부터 센다. 이름 끝의 H 는 폭을 완성형(코드페이지 949) 바이트로 센다: 한글 한 자는 2.
     /// Null 변환(gsGetNull*, giGetNull*, gcGetNull*)은 DBNull, null, 문자열, 숫자를 받고 "" 또는 0을 준다.
-    /// gsIStr, gsOStr, gsCStr 은 0 도 "0" 으로 쓴다. 둘째 인자는 자리수로 모자란 자리를 0으로 채운다
-    /// (부르는 곳은 모두 1 을 주므로 그대로).
+    /// gsIStr, gsOStr(int) 는 0 도 "0" 으로 쓰고, 둘째 인자는 FN.gmsCStr 의 자리수다.
+    /// gsCStr 의 둘째 인자는 Vlu 의 iZero 와 같다: 1 이면 0 은 "" (거래처, 담당, 창고 번호 칸을
+    /// 비워 두고 저장 검사가 "" 로 알아본다), 없으면 "0".
     /// </summary>
     class Str
     {
@@ -93,12 +94,13 @@ namespace MS
         public static string gsIStr(int V, int iSize) { return FN.gmsCStr(V, (sbyte)iSize); }
         public static string gsOStr(int V) { return FN.gmsCStr(V, 1); }
         public static string gsOStr(int V, int iSize) { return FN.gmsCStr(V, (sbyte)iSize); }
-        public static string gsOStr(decimal V, int iSize) { return gsCStr(V, iSize); }
+        public static string gsOStr(decimal V, int iZero) { return gsCStr(V, iZero); }
         public static string gsCStr(string S) { return S ?? ""; }
-        public static string gsCStr(decimal V) { return gsCStr(V, 1); }
-        public static string gsCStr(decimal V, int iSize)
+        public static string gsCStr(decimal V) { return gsCStr(V, 0); }
+        public static string gsCStr(decimal V, int iZero)
         {
-            return V.ToString(new string('0', Math.Max(iSize, 1)) + ".############", fCul);
+            if (V == 0 && iZero == 1) { return ""; }
+            return V.ToString("0.############", fCul);
         }
 
         //==========================================================================================

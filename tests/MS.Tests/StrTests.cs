@@ -59,6 +59,9 @@ namespace MS.Tests
             Assert.Equal(12, Str.giValue02("123"));
             Assert.Equal("0", Str.gsIStr(0, 1));
             Assert.Equal("1.5", Str.gsCStr(1.50m));
+            // 번호 칸: 1 이면 0 은 빈 칸 (저장 검사가 "" 로 알아본다)
+            Assert.Equal("", Str.gsCStr(0m, 1));
+            Assert.Equal("0", Str.gsCStr(0m));
             Assert.Equal("12345", Str.gsGetNumber("12-3456", 5));
             Assert.True(Str.gbSeek("kim"));
             Assert.False(Str.gbSeek("123"));
