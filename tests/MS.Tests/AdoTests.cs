@@ -76,17 +76,17 @@ namespace MS.Tests
         public void AnAccountIsChangedByItsNumber()
         {
             Assert.Equal(0, Ado.giDbCon());
-            Ado.GAdoCon.Execute("Drop Table If Exists AccCode", out Ado.GobjRecAffected, 0);
-            Dbc.gtCreateAccCode();
+            if (Dbc.giIsExistTable("AccCode") == 0) Dbc.gtCreateAccCode();
             Acc.gtAccCode_Clear(0);
-            Acc.AccCodeWrite.GcAccNo = 101;
+            Acc.AccCodeWrite.GcAccNo = 990;
+            if (Acw.giAccCodeRead(990) == 1) Assert.Equal(1, Acw.giAccCodeWrite(3));
             Acc.AccCodeWrite.GsAccName = "현금";
             Assert.Equal(1, Acw.giAccCodeWrite(1));
             // Its SQL names AccCode again in a from, as SQL Server takes it.
             Acc.AccCodeWrite.GsAccName = "보통예금";
             Assert.Equal(1, Acw.giAccCodeWrite(2));
 
-            Assert.Equal(1, Acw.giAccCodeRead(101));
+            Assert.Equal(1, Acw.giAccCodeRead(990));
             Assert.Equal("보통예금", Acc.AccCodeRead.GsAccName.Trim());
         }
 
