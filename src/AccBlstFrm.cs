@@ -1118,13 +1118,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AccBlstFrm_Activated(sender, e); }
         }
 
         private void AccBlstFrm_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. fiFirstRun limits this setup to
             // the first time and also tells FormClosed whether to save column widths.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

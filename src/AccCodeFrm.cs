@@ -957,13 +957,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AccCodeFrm_Activated(sender, e); }
         }
 
         private void AccCodeFrm_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires on every activation, so fiFirstRun makes this setup run once.
             // FormClosed saves settings only after this block has run.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 this.fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

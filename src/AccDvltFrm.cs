@@ -206,6 +206,9 @@ namespace MS
 
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AccDvltFrm_Activated(sender, e); }
         }
         #endregion
         #region 폼이벤트.(삭제금지) .
@@ -215,7 +218,7 @@ namespace MS
         /// </summary>
         private void AccDvltFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

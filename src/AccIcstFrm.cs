@@ -144,13 +144,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AccIcstFrm_Activated(sender, e); }
         }
 
         private void AccIcstFrm_Activated(object sender, EventArgs e)
         {
             // Runs once, on the first activation. It names the company options, disables those
             // with empty names, and picks the starting company.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

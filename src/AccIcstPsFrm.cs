@@ -128,6 +128,9 @@ namespace MS
 
             // 폼로드시 실행하는 기능호출
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AccIcstPsFrm_Activated(sender, e); }
         }
 
         // 폼열림시 실행사항
@@ -135,7 +138,7 @@ namespace MS
         {
             // Activated fires every time the form regains focus, so the flag limits this setup to
             // the first time. FormClosed saves column widths only if it ran.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

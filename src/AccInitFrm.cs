@@ -72,6 +72,9 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AccInitFrm_Activated(sender, e); }
         }
 
         /// <summary>
@@ -80,7 +83,7 @@ namespace MS
         /// </summary>
         private void AccInitFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

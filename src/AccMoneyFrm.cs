@@ -220,6 +220,9 @@ namespace MS
 
 			ftFormLoadExecute();
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { AccMoneyFrm_Activated(eventSender, eventArgs); }
 		}
 
 		/// <summary>
@@ -228,7 +231,7 @@ namespace MS
 		/// </summary>
 		private void AccMoneyFrm_Activated(Object eventSender, System.EventArgs eventArgs)
 		{
-			if (this.fiFirstRun == 0)
+			if (this.fiFirstRun == 0 && Created)
 			{
 				this.fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

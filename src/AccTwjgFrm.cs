@@ -73,6 +73,9 @@ namespace MS
 			}
 			// Saved widths are applied only after the defaults have been captured above.
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { AccTwjgFrm_Activated(sender, e); }
 		}
 
 		private RadioButton[] fCompOptArray()
@@ -87,7 +90,7 @@ namespace MS
 		{
 			// Runs only the first time the form is activated. fiFirstRun also tells FormClosed
 			// whether to save the column widths.
-			if (fiFirstRun != 0)
+			if (fiFirstRun != 0 || !Created)
 			{
 				return;
 			}

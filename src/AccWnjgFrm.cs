@@ -1132,13 +1132,16 @@ namespace MS
 			// Saved column widths are applied only after the default widths above are captured.
 			ftFormLoadExecute();
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { AccWnjgFrm_Activated(eventSender, eventArgs); }
 		}
 
 		private void AccWnjgFrm_Activated(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			// Runs once. Company option captions come from the global name table, and an option
 			// with an empty name is disabled.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

@@ -221,13 +221,16 @@ namespace MS
 
 			}
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { AtsCodeFrm_Activated(sender, e); }
 		}
 
 		private void AtsCodeFrm_Activated(object sender, System.EventArgs e)
 		{
 			// Activated fires every time the form regains focus. The one-time setup below runs
 			// only on the first activation.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

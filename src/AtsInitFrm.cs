@@ -100,13 +100,16 @@ namespace MS
             // This must run after the width capture above. Running it earlier would make the reset
             // buttons restore the user's saved widths instead of the designer widths.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { AtsInitFrm_Activated(eventSender, eventArgs); }
         }
 
         void AtsInitFrm_Activated(Object eventSender, EventArgs eventArgs)
         {
             // fiFirstRun makes this block run only on the first activation. FormClosed checks the
             // same flag, so a form that never activated does not write widths or sort order back.
-            if (fiFirstRun == 0) {
+            if (fiFirstRun == 0 && Created) {
                 fiFirstRun = 1;
                 //Control Initializing
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

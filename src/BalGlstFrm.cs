@@ -108,6 +108,9 @@ namespace MS
             }
       
             this.ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BalGlstFrm_Activated(sender, e); }
         }
 
 
@@ -115,7 +118,7 @@ namespace MS
         {
             // The company captions and radio states are set on the first activation only, not on
             // Load.
-            if (this.fiFirstRun == 0) {
+            if (this.fiFirstRun == 0 && Created) {
                 this.fiFirstRun = 1;
 
                 this.MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

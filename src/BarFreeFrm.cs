@@ -133,6 +133,9 @@ namespace MS
 
             // 중요 !!
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BarFreeFrm_Activated(sender, e); }
         }
 
         /// <summary>
@@ -142,7 +145,7 @@ namespace MS
         {
             // Activated fires every time the form regains focus. The guard limits site labelling
             // and selection to the first activation.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -107,13 +107,16 @@ namespace MS
             // This must run after the default widths are captured above, because it overwrites
             // them with the stored per-user widths.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BlgListFrm_Activated(sender, e); }
         }
 
         private void BlgListFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits this setup to the
             // first activation, when the branch names from Com are filled in.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -1175,13 +1175,16 @@ namespace MS
             // Must run after the widths are captured above, since it loads the user's saved widths
             // over them.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BmnJegoFrm_Activated(sender, e); }
         }
 
         private void BmnJegoFrm_Activated(System.Object sender, System.EventArgs e)
         {
             // Captions and company defaults are applied only on the first activation, because
             // Activated fires again each time the form regains focus.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -128,6 +128,9 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BmnMimcFrm_Activated(sender, e); }
         }
 
         private void BmnMimcFrm_Activated(object sender, EventArgs e)
@@ -135,7 +138,7 @@ namespace MS
             // The branch captions and the default branch are set on the first activation only,
             // because Activated fires each time the window regains focus. fiFirstRun also tells
             // FormClosed whether there are settings to save.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -159,13 +159,16 @@ namespace MS
    }
 
    ftFormLoadExecute();
+   // Mono raises a maximized MDI child's first Activated while its handle is made, before
+   // Load has set the company and rights (Created is still false then); that pass runs now.
+   if (fiFirstRun == 0) { BmnPameFrm_Activated(sender, e); }
   }
 
   private void BmnPameFrm_Activated(object sender, EventArgs e)
   {
    // The setup runs only on the first activation. Later activations, such as returning from the
    // help or editor dialogs, must not reset the branch choice.
-   if(fiFirstRun == 0)
+   if(fiFirstRun == 0 && Created)
    {
     fiFirstRun = 1;
     MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -128,6 +128,9 @@ namespace MS
 		    }
 
 		    ftFormLoadExecute();
+		    // Mono raises a maximized MDI child's first Activated while its handle is made, before
+		    // Load has set the company and rights (Created is still false then); that pass runs now.
+		    if (fiFirstRun == 0) { BmnPiikFrm_Activated(sender, e); }
 	    }
     
 	    /// <summary>
@@ -135,7 +138,7 @@ namespace MS
 	    /// because GsCompRunName is read here and not in Load.
 	    /// </summary>
 	    private void BmnPiikFrm_Activated(object sender, EventArgs e) {
-		    if (fiFirstRun == 0) {
+		    if (fiFirstRun == 0 && Created) {
 			    fiFirstRun = 1;
 			    WelderixComp01Opt.Text = "1: " + Com.GsCompRunName[1];
 			    WelderixComp02Opt.Text = "2: " + Com.GsCompRunName[2];

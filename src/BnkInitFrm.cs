@@ -177,12 +177,15 @@ namespace MS
             // Active 코드 실행
             // ********************************************************************************
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BnkInitFrm_Activated(sender, e); }
         }
         #endregion
         #region  이    벤    트 :       폼    액    티    브       - 5.2 <<Debug필요>>
         private void BnkInitFrm_Activated(object sender, System.EventArgs e)
         {
-            if (fiFirstRun == 0) {
+            if (fiFirstRun == 0 && Created) {
                 fiFirstRun = 1;
                 // ****************************************************************************
                 // 회사 운영정보 표시

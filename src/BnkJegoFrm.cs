@@ -197,13 +197,16 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BnkJegoFrm_Activated(sender, e); }
         }
         //폼 활성화   -----------------------------------------------------------------------------------------
         private void BnkJegoFrm_Activated(System.Object sender, System.EventArgs e)
         {
             // Runs only on the first activation, because the company names are needed before the
             // radio buttons are labelled and enabled.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

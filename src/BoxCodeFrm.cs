@@ -126,13 +126,16 @@ namespace MS
 			//= 기록 읽기 ======================================================================
 
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { BoxCodeFrm_Activated(eventSender, eventArgs); }
 		}
 
 
 
 		private void BoxCodeFrm_Activated(Object eventSender, EventArgs eventArgs)
 		{
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

@@ -1170,6 +1170,9 @@ namespace MS
 			// Must follow the width capture above, since it overwrites the widths with saved
 			// values.
 			this.ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { ChtLogsFrm_Activated(sender, e); }
 		}
 
 		private void ChtLogsFrm_Activated(object sender, EventArgs e)
@@ -1177,7 +1180,7 @@ namespace MS
 			// Activated fires each time the form regains focus, so the one-time setup runs on the
 			// first activation only. fiFirstRun also decides in FormClosed whether settings are
 			// saved.
-			if (this.fiFirstRun == 0)
+			if (this.fiFirstRun == 0 && Created)
 			{
 				this.fiFirstRun = 1;
 

@@ -57,12 +57,15 @@ namespace MS
             fiMnuKyolJe = Mnu.GiMnuKyolJe;                 // 메뉴권한(결재)
             fiMnuPrintNot = Mnu.GiMnuPrintNot;             // 메뉴권한(프린트X)
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { ComCodeFrm_Activated(sender, e); }
         }
         private void ComCodeFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. This block must run only once, or
             // it would reset the company selection on each return.
-            if (fiFirstRun == 0)                           // 최초실행
+            if (fiFirstRun == 0 && Created)                           // 최초실행
             {
                 fiFirstRun = 1;
                 //

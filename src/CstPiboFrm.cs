@@ -1069,6 +1069,9 @@ namespace MS
 			}
 
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { CstPiboFrm_Activated(sender, e); }
 		}
 
 		private void CstPiboFrm_Activated(object sender, System.EventArgs e)
@@ -1076,7 +1079,7 @@ namespace MS
 			// Runs on first activation only. It fills the unit labels and picks the unit, and
 			// later activations leave the user's choice alone. The flag also lets FormClosed save
 			// column widths.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

@@ -86,13 +86,16 @@ namespace MS
       this.DateTimePicker1.Value
         = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
       ftFormLoadExecute();
+      // Mono raises a maximized MDI child's first Activated while its handle is made, before
+      // Load has set the company and rights (Created is still false then); that pass runs now.
+      if (fiFirstRun == 0) { DatRebuildFrm_Activated(sender, e); }
     }
 
     private void DatRebuildFrm_Activated(object sender, System.EventArgs e)
     {
       // Activated fires every time the form regains focus. The flag limits company setup to the
       // first activation, so the user's choice is not reset later.
-      if (fiFirstRun == 0)
+      if (fiFirstRun == 0 && Created)
       {
         fiFirstRun = 1;
 

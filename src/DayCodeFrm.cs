@@ -522,6 +522,9 @@ namespace MS
             fiSelYear = fiYear;
             fiSelMon = fiMon;
             fiSelDay = fiDay;
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the dates (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { DayCodeFrm_Activated(sender, e); }
         }
 
         /// <summary>
@@ -530,7 +533,7 @@ namespace MS
         /// </summary>
         private void DayCodeFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -1081,6 +1081,9 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { DayListFrm_Activated(sender, e); }
         }
         /// <summary>
         /// Runs its body once, on first activation. Setting an option's Checked here fires
@@ -1089,7 +1092,7 @@ namespace MS
         private void DayListFrm_Activated(object sender, System.EventArgs e)
         {
 
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -395,6 +395,9 @@ namespace MS
 			
 			ftFormLoadExecute();
 			
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has read the rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { DecChitFrm_Activated(eventSender, eventArgs); }
 		}
 		
 		/// <summary>
@@ -406,7 +409,7 @@ namespace MS
 			
 			// Setting the flag first means a re-activation caused by the work below does not
 			// repeat the setup.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				
 				fiFirstRun = 1;
 				

@@ -1093,12 +1093,15 @@ namespace MS
             //화면열기 초기화 수행 실행
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { DwkListFrm_Activated(sender, e); }
         }
 
         private void DwkListFrm_Activated(object sender, EventArgs e)
         {
             //환경관련
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -109,6 +109,9 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { ExgListFrm_Activated(sender, e); }
         }
 
         private void ExgListFrm_Activated(object sender, System.EventArgs e)
@@ -116,7 +119,7 @@ namespace MS
             // Activated fires every time the form regains focus, and fiFirstRun limits this setup
             // to the first time. ExgListFrm_FormClosed also uses fiFirstRun, so a form that was
             // never activated saves no widths or sort order.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

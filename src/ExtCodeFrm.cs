@@ -284,6 +284,9 @@ namespace MS
 				MdoCodePnl.Enabled = false;
 				MdoLeftPnl.Enabled = false;
 			}
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { ExtCodeFrm_Activated(eventSender, eventArgs); }
 		}
 
 		/// <summary>
@@ -292,7 +295,7 @@ namespace MS
 		private void ExtCodeFrm_Activated(System.Object eventSender, System.EventArgs eventArgs)
 		{
 			//폼기능설정순서 : Form_Load -> ExtCodeFrm_Activated 
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				// Activated fires on every activation. This flag limits the setup to the first
 				// activation, and FormClosed uses it to decide whether to save settings.

@@ -157,6 +157,9 @@ namespace MS
 			}
 
 			this.ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { ExtGlstFrm_Activated(sender, e); }
 		}
 
 		private void ExtGlstFrm_Activated(object sender, System.EventArgs e)
@@ -164,7 +167,7 @@ namespace MS
 			// This runs only on the first activation, because the branch names in
 			// Com.GsCompRunName are read here and not in Load. FormClosed checks fiFirstRun to
 			// save settings only if this block ran.
-			if (this.fiFirstRun == 0)
+			if (this.fiFirstRun == 0 && Created)
 			{
 				this.fiFirstRun															= 1;
 				this.MdoComp01Opt.Text													= "1: " + Com.GsCompRunName[01];

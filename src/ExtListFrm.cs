@@ -177,13 +177,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { ExtListFrm_Activated(sender, e); }
         }
 
         private void ExtListFrm_Activated(object sender, System.EventArgs e)
         {
             // The option labels and the default company are set on the first activation only.
             // Later activations must not override the user's choice.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -161,6 +161,9 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { GdsInitFrm_Activated(sender, e); }
         }
 
         /// <summary>
@@ -169,7 +172,7 @@ namespace MS
         /// </summary>
         private void GdsInitFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

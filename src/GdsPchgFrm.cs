@@ -191,6 +191,9 @@ namespace MS
             // them with the saved widths.
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { GdsPchgFrm_Activated(sender, e); }
         }
 
         private void GdsPchgFrm_Activated(System.Object sender, System.EventArgs e)
@@ -198,7 +201,7 @@ namespace MS
 
             // Runs once, on the first activation. The branch names are known here, and this flag
             // also decides whether settings are saved on close.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
 
                 fiFirstRun = 1;

@@ -99,7 +99,7 @@ namespace MS
 		{
 			// On first activation the store buttons are set up. On later activations the edited
 			// row is refreshed.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];
@@ -320,6 +320,9 @@ namespace MS
 			//
 			ftFormLoadExecute();
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { GdsPrisFrm_Activated(eventSender, eventArgs); }
 		}
 
 		/// <summary>

@@ -118,13 +118,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { GdsSaleFrm_Activated(sender, e); }
         }        
 
         private void GdsSaleFrm_Activated(object sender, EventArgs e)  //폼 활성화 시
         {
           // Store captions and defaults are set on the first activation rather than on load,
           // because Activated fires again each time the form regains focus.
-          if (fiFirstRun == 0)
+          if (fiFirstRun == 0 && Created)
           {
             fiFirstRun = 1;
 

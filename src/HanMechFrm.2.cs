@@ -116,6 +116,9 @@ namespace MS
             ftFormLoadExecute();
             ftReadHanMechPris();
             Cps.gtGetPosJulBarcode();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { HanMechFrm_Activated(sender, e); }
         }
 
         private void HanMechFrm_Activated(object sender, System.EventArgs e)
@@ -123,7 +126,7 @@ namespace MS
             // Activated fires each time the form regains focus. This flag makes the company setup
             // and the first scan load run once. It also tells FormClosed whether there are
             // settings worth saving.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

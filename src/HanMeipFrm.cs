@@ -119,13 +119,16 @@ namespace MS
 			ftFormLoadExecute();
 			ftReadHanMeipPris();
 			Cps.gtGetPosJulBarcode();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { HanMeipFrm_Activated(sender, e); }
 		}
 
 		private void HanMeipFrm_Activated(object sender, EventArgs e)
 		{
 			// Activated fires on every refocus; company setup and the first input run only once.
 			// fiFirstRun also tells FormClosed whether settings may be saved.
-			if (fiFirstRun != 0)
+			if (fiFirstRun != 0 || !Created)
 			{
 				return;
 			}

@@ -247,6 +247,9 @@ namespace MS
 			
 			Cps.gtGetPosJulBarcode();
 			
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { HanWorkFrm_Activated(sender, e); }
 		}
 		
 		private void HanWorkFrm_Activated(System.Object sender, System.EventArgs e)
@@ -254,7 +257,7 @@ namespace MS
 			// Everything in this block runs only on the first activation. fiFirstRun also gates
 			// the preference write in FormClosed, so nothing is saved unless the form was
 			// activated at least once.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 				
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -96,13 +96,16 @@ namespace MS
             }
             //
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { JmgListFrm_Activated(eventSender, eventArgs); }
         }
 
         private void JmgListFrm_Activated(object sender, System.EventArgs e)
         {
             // The company labels and the default branch are set up only on the first activation.
             // fiFirstRun also decides whether FormClosed saves column widths and the sort choice.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 //

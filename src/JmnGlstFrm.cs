@@ -1008,12 +1008,15 @@ public class JmnGlstFrm : System.Windows.Forms.Form
 		}
 		//  모듈 초기화
 		ft_FormLoad_Exec();
+		// Mono raises a maximized MDI child's first Activated while its handle is made, before
+		// Load has set the company and rights (Created is still false then); that pass runs now.
+		if (fiFirstRun == 0) { JmnGlstFrm_Activated(sender, e); }
 	}
 
 	private void JmnGlstFrm_Activated(object sender, System.EventArgs e) {
 		// This setup runs only on the first activation. GsCompRunName is read here rather than in
 		// Load, and fiFirstRun also controls whether the settings are saved when the form closes.
-		if (fiFirstRun == 0) {
+		if (fiFirstRun == 0 && Created) {
 			fiFirstRun = 1;
 			//  사업체명으로 변경
 			MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -1378,6 +1378,9 @@ namespace MS
 			//Form Load 실행
 			ftFormLoadExecute();
 			
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { JmnListFrm_Activated(eventSender, eventArgs); }
 		}
 		
 		
@@ -1389,7 +1392,7 @@ namespace MS
 		/// </summary>
 		private void JmnListFrm_Activated(Object eventSender, System.EventArgs eventArgs)
 		{
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				

@@ -1547,13 +1547,16 @@ namespace MS
 
 			ftFormLoadExecute();
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { ManageFrm_Activated(sender, e); }
 		} // end of private void ManageFrm_Load(object sender, System.EventArgs e)
 
 		private void ManageFrm_Activated(object sender, System.EventArgs e)
 		{
 			// Activated fires on every refocus; this guard makes the company setup run only once.
 			// FormClosed uses the same flag to decide whether settings need saving.
-			if (fiFirstRun != 0)
+			if (fiFirstRun != 0 || !Created)
 			{
 				return;
 			}

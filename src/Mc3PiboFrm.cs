@@ -177,6 +177,9 @@ namespace MS
 				}
 			}
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { Mc3PiboFrm_Activated(sender, e); }
 		}
 
 		/// <summary>
@@ -186,7 +189,7 @@ namespace MS
 		{
 			// Activated fires every time the form regains focus. fiFirstRun limits branch setup to
 			// the first activation, and FormClosed saves settings only after it.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

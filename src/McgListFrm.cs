@@ -192,6 +192,9 @@ namespace MS
 
             // Column widths and the saved sort option are applied only after the grid setup above.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { McgListFrm_Activated(sender, e); }
         }
 
         private void McgListFrm_Activated(object sender, EventArgs e)
@@ -199,7 +202,7 @@ namespace MS
             // Activated fires every time the form regains focus. The flag limits this setup to the
             // first activation. FormClosed uses the same flag to save settings only after the
             // setup has run.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

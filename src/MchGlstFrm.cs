@@ -99,6 +99,9 @@ namespace MS
 			};
 			
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { MchGlstFrm_Activated(eventSender, eventArgs); }
 		}
 
 		private void MchGlstFrm_Activated(Object eventSender, System.EventArgs eventArgs)
@@ -106,7 +109,7 @@ namespace MS
 			// Runs once, on the first activation, because Com.GsCompRunName is read here and not
 			// in Load. fiFirstRun also gates saving settings on close, so a form closed before its
 			// first activation writes nothing back.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				

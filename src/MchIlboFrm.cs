@@ -117,13 +117,16 @@ namespace MS
             // This must run after the width snapshot above, or the snapshot would hold the saved
             // widths instead of the original ones.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MchIlboFrm_Activated(sender, e); }
         }
 
         private void MchIlboFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the company setup runs only
             // the first time.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -281,6 +281,9 @@ namespace MS
 
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MchMisuFrm_Activated(sender, e); }
             return;
         }
 
@@ -291,7 +294,7 @@ namespace MS
         private void MchMisuFrm_Activated(object sender, EventArgs e)
         {
 
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

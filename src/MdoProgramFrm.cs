@@ -136,6 +136,9 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MdoProgramFrm_Activated(sender, e); }
         }
 
         #region ftFormLoadExecute
@@ -168,7 +171,7 @@ namespace MS
         private void MdoProgramFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus; the flag lets this setup run once.
-            if (fiFirstRun != 0) return;
+            if (fiFirstRun != 0 || !Created) return;
             fiFirstRun = 1;
 
             RadioButton[] compOpts = new RadioButton[]

@@ -273,13 +273,16 @@ public class MigListFrm : Form
 			}
 		}
 		ftFormLoadExecute();
+		// Mono raises a maximized MDI child's first Activated while its handle is made, before
+		// Load has set the company and rights (Created is still false then); that pass runs now.
+		if (fiFirstRun == 0) { MigListFrm_Activated(sender, e); }
 	}
 
 	private void MigListFrm_Activated(object sender, EventArgs e)
 	{
 		// Captions and branch defaults are set on the first activation only. Later activations,
 		// such as returning from a popup, must not reset the user's choice.
-		if (fiFirstRun != 0)
+		if (fiFirstRun != 0 || !Created)
 		{
 			return;
 		}

@@ -99,13 +99,16 @@ namespace MS
 
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MipGlstFrm_Activated(sender, e); }
         }
 
         private void MipGlstFrm_Activated(object sender, EventArgs e)
         {
             // This block runs on the first activation only. The branch labels and enable states
             // depend on Com.GsCompRunName, which is read here rather than at load.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -99,13 +99,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MipIlboFrm_Activated(sender, e); }
         }
 
         private void MipIlboFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus, so this block is limited to the
             // first time.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

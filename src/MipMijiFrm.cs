@@ -1515,13 +1515,16 @@ namespace MS
 				}
 			}
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { MipMijiFrm_Activated(sender, e); }
 		}
 		
 		private void MipMijiFrm_Activated(object sender, System.EventArgs e)
 		{
 			// Runs once only. Activated fires on every focus return, and fiFirstRun also gates
 			// saving on close.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = ("1: " + Com.GsCompRunName[1]);
 				MdoComp02Opt.Text = ("2: " + Com.GsCompRunName[2]);

@@ -1102,6 +1102,9 @@ namespace MS
 		}
 
 		ftFormLoadExecute();
+		// Mono raises a maximized MDI child's first Activated while its handle is made, before
+		// Load has set the company and rights (Created is still false then); that pass runs now.
+		if (fiFirstRun == 0) { MmoListFrm_Activated(eventSender, eventArgs); }
 	}
 	
 	/// <summary>
@@ -1117,7 +1120,7 @@ namespace MS
 		//**  폼 활성화시 실행
 		//**
 		//*******************************************
-		if (fiFirstRun == 0)
+		if (fiFirstRun == 0 && Created)
 		{
 			fiFirstRun = 1;
 

@@ -47,13 +47,16 @@ namespace MS
             DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
             
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MonCarryFrm_Activated(sender, e); }
         }
 
         private void MonCarryFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. This guard makes the setup run
             // only on the first activation.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

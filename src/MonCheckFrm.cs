@@ -42,13 +42,16 @@ namespace MS
 			fiMnuPrintNot  = Mnu.GiMnuPrintNot;
 			this.DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MonCheckFrm_Activated(sender, e); }
         }
 
 		private void MonCheckFrm_Activated(object sender, System.EventArgs e)
 		{
 			// Activated fires every time the form regains focus. This flag makes the company setup
 			// below run only on the first activation.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

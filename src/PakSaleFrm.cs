@@ -177,6 +177,9 @@ namespace MS
 
 			// INIT, START
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PakSaleFrm_Activated(eventSender, eventArgs); }
 		}
 
 		/// <summary>
@@ -186,7 +189,7 @@ namespace MS
 		/// </summary>
 		private void PakSaleFrm_Activated(Object eventSender, System.EventArgs eventArgs)
 		{
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

@@ -1128,13 +1128,16 @@ namespace MS {
 
             // 칼럼 환경파일에서 읽기
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PanIlboFrm_Activated(sender, e); }
         }
 
         // Form Activated Event 처리부분
         private void PanIlboFrm_Activated(object sender, System.EventArgs e) {
             // Activated fires every time the form regains focus. The flag limits this setup to the
             // first time, and FormClosed uses it to tell that the form was shown.
-            if ( fiFirstRun == 0 ) {
+            if ( fiFirstRun == 0 && Created) {
                 // Form 출력시, 실행되는 부분 Program
                 fiFirstRun = 1;
 

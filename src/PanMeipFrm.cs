@@ -1232,12 +1232,15 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PanMeipFrm_Activated(sender, e); }
         }
 
         //========================================================================================
         private void PanMeipFrm_Activated(object sender, System.EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -188,6 +188,9 @@ namespace MS
 			} // for
 			
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PosBlstFrm_Activated(eventSender, eventArgs); }
 		} // end
 		
 		// 폼 실행시 할일
@@ -196,7 +199,7 @@ namespace MS
 			// Setup that needs the site names runs only on the first activation. Later
 			// activations, for example after a dialog closes, would otherwise reset the user's
 			// site choice.
-			if(fiFirstRun == 0)
+			if(fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				

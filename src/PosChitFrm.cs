@@ -1163,13 +1163,16 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosChitFrm_Activated(sender, e); }
         }
         private void PosChitFrm_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the branch setup runs only
             // once. FormClosed relies on this flag to save the settings only when the setup has
             // run.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

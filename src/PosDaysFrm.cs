@@ -128,6 +128,9 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosDaysFrm_Activated(eventSender, eventArgs); }
         }
         /// <summary>
         /// PosDaysFrm.cs > PosDaysFrm_Activated 이벤트 프로시저.
@@ -138,7 +141,7 @@ namespace MS
         {
             // Activated fires each time the form regains focus, so the one-time setup runs only on
             // the first. FormClosed saves column widths only once this has run.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -228,6 +228,9 @@ namespace MS
             ftFormLoadExecute();
 
             DataRestoreChk.Checked = (Dbk.GiDataRestore == 1);
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has read the rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosInitFrm_Activated(sender, e); }
         }
 
         private void PosInitFrm_Activated(object sender, EventArgs e)
@@ -235,7 +238,7 @@ namespace MS
             // Activated fires every time the form regains focus, for example after each dialog
             // closes. This flag keeps the setup below to the first activation, so later
             // activations do not reset the user's store choice.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

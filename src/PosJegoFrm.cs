@@ -1239,11 +1239,14 @@ namespace MS
 
 			//⑺ 처리부          ---------------------------------------------
 			ftFormLoadExecute();// 각종초기화
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PosJegoFrm_Activated(sender, e); }
 		}
 		//============================================================ PosJegoFrm_Activated
 		private void PosJegoFrm_Activated( object sender, EventArgs e )
 		{
-			if ( fiFirstRun==0 )
+			if ( fiFirstRun==0 && Created)
 			{
 				fiFirstRun = 1;
 				//⑴ 버튼별 스프레드 설정  -------------------------------------

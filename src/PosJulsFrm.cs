@@ -153,6 +153,9 @@ namespace MS
             // Loads the scale barcode prefixes that the 저울상품 filter concatenates into the query.
             // It must run before the first list.
             Cps.gtGetPosJulBarcode();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosJulsFrm_Activated(sender, e); }
         }
 
         private void PosJulsFrm_Activated(System.Object sender, System.EventArgs e)
@@ -160,7 +163,7 @@ namespace MS
             //--------------
             //Idx 운영시스템
             //--------------
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

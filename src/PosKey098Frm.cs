@@ -53,13 +53,16 @@ namespace MS
 			fiMnuKyolJe = Mnu.GiMnuKyolJe;
 			fiMnuPrintNot = Mnu.GiMnuPrintNot;
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PosKey098Frm_Activated(sender, e); }
 		}
 		
 		private void PosKey098Frm_Activated(object sender, EventArgs e)
 		{
 			// Activated fires each time the form regains focus; the flag limits setup to the first
 			// time so the chosen store is not reset.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];
 				MdoComp02Opt.Text = "2: " + Com.GsCompRunName[2];

@@ -901,6 +901,9 @@ namespace MS
 				}
 			}
 			this.ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PosKeyMultiFrm_Activated(sender, e); }
 		}
 
 		/// <summary>
@@ -910,7 +913,7 @@ namespace MS
 		/// </summary>
 		private void PosKeyMultiFrm_Activated(object sender, EventArgs e)
 		{
-			if (this.fiFirstRun == 0)
+			if (this.fiFirstRun == 0 && Created)
 			{
 				this.fiFirstRun = 1;
 				this.MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -1210,13 +1210,16 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosLogsFrm_Activated(sender, e); }
 		}
 
 		private void PosLogsFrm_Activated(System.Object sender, System.EventArgs e)
 		{
 			// Activated fires every time the form regains focus. This block runs once, and
 			// fiFirstRun also decides whether column widths are saved on close.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -280,6 +280,9 @@ namespace MS
 			// This must run after the width capture above, because it replaces the widths with the
 			// user's saved ones.
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PosPmchFrm_Activated(eventSender, eventArgs); }
 		}
 
 		//메인폼 Activated
@@ -287,7 +290,7 @@ namespace MS
 		{
 			// This runs only on the first activation. Store captions need Com.GsCompRunName, and
 			// fiFirstRun also tells FormClosed whether settings should be saved.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

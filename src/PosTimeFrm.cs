@@ -205,6 +205,9 @@ namespace MS
             // Applies the saved widths and the saved breakdown option. This call must stay after
             // the width capture above.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosTimeFrm_Activated(sender, e); }
 		}
 
 		/// <summary>
@@ -213,7 +216,7 @@ namespace MS
 		/// </summary>
 		private void PosTimeFrm_Activated(object sender, System.EventArgs e)
 		{
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -975,12 +975,15 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PosTmchFrm_Activated(sender, e); }
         }
         private void PosTmchFrm_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits the company
             // set-up to the first activation.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

@@ -61,6 +61,9 @@ namespace MS
 			}
 
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { PsnInitFrm_Activated(sender, e); }
 		}
 
 		/// <summary>
@@ -69,7 +72,7 @@ namespace MS
 		/// </summary>
 		private void PsnInitFrm_Activated(object sender, EventArgs e)
 		{
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

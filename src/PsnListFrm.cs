@@ -1105,6 +1105,9 @@ namespace MS
 		  // 폼 로드시 실행할 루틴.
 		  //====================================================
 		  ftFormLoadExecute();
+		  // Mono raises a maximized MDI child's first Activated while its handle is made, before
+		  // Load has set the company and rights (Created is still false then); that pass runs now.
+		  if (fiFirstRun == 0) { PsnListFrm_Activated(sender, e); }
 		}
 		//===================================================================================================
 		private void PsnListFrm_Activated(System.Object sender, System.EventArgs e)
@@ -1112,7 +1115,7 @@ namespace MS
 			//====================================================
 			// 처음 한번만 실행할 것들 --> 폼 활성시.
 			//====================================================
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				//---
 				fiFirstRun = 1;

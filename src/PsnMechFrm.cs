@@ -82,12 +82,15 @@ public partial class PsnMechFrm : System.Windows.Forms.Form
         //===================================
         //2. Local Sub4 ! 폼로드 실행작업
         ftFormLoadExecute();
+        // Mono raises a maximized MDI child's first Activated while its handle is made, before
+        // Load has set the company and rights (Created is still false then); that pass runs now.
+        if (fiFirstRun == 0) { PsnMechFrm_Activated(sender, e); }
     }
 
     private void PsnMechFrm_Activated(object sender, EventArgs e)
     {
         //② 폼엑티브시 시작작업
-        if (fiFirstRun == 0)
+        if (fiFirstRun == 0 && Created)
         {
             // This block runs only on the first activation. Branch labels are filled in, and any
             // branch with no name is disabled.

@@ -156,6 +156,9 @@ namespace MS
             // This must run after the width capture above. Otherwise fcSizeCol would hold the
             // user's saved widths instead of the designed ones.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { PsnMeipFrm_Activated(sender, e); }
         }
 
         /// <summary>
@@ -164,7 +167,7 @@ namespace MS
         /// </summary>
         private void PsnMeipFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -130,13 +130,16 @@ namespace MS
 			////*************************
 			ftFormLoadExecute();
 			////*************************
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { SleAppsFrm_Activated(eventSender, eventArgs); }
 		}
 		
 		private void SleAppsFrm_Activated(Object eventSender, System.EventArgs eventArgs)
 		{
 			// Activated fires on every reactivation, and fiFirstRun limits this setup to the first
 			// one. FormClosed saves settings only when this setup has run.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				

@@ -110,6 +110,9 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { SleCoupFrm_Activated(sender, e); }
         }
 
         private void SleCoupFrm_Activated(object sender, EventArgs e)
@@ -117,7 +120,7 @@ namespace MS
             // The first activation fills the branch options. Names come from GsCompRunName, where
             // index 10 is shown as "A", and an empty name disables its option. Only the combined
             // login (GiCompNo 0) may switch branches.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

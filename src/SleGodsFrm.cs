@@ -193,6 +193,9 @@ namespace MS
 					}
 
 					ftFormLoadExecute();
+					// Mono raises a maximized MDI child's first Activated while its handle is made, before
+					// Load has set the company and rights (Created is still false then); that pass runs now.
+					if (fiFirstRun == 0) { SleGodsFrm_Activated(eventSender, eventArgs); }
 		}
 
 		/// <summary>
@@ -203,7 +206,7 @@ namespace MS
 		/// </summary>
 		private void SleGodsFrm_Activated(System.Object eventSender, System.EventArgs eventArgs)
 		{
-					if (fiFirstRun == 0)
+					if (fiFirstRun == 0 && Created)
 					{
 						fiFirstRun = 1;
 

@@ -170,13 +170,16 @@ namespace MS
 				}
 			}
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { SleHcmsFrm_Activated(sender, e); }
 		}
 
 		private void SleHcmsFrm_Activated(object sender, EventArgs e)
 		{
 			// This runs only on the first activation. Branch labels and the initial branch are set
 			// here because later activations must not reset the user's choice.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

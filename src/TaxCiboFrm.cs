@@ -1280,6 +1280,9 @@ namespace MS
 			
 			ftFormLoadExecute();
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { TaxCiboFrm_Activated(eventSender, eventArgs); }
 		}
 
 		private void TaxCiboFrm_Activated(System.Object eventSender, System.EventArgs eventArgs)
@@ -1287,7 +1290,7 @@ namespace MS
 			
 			// The branch labels and selection run only on the first activation. fiFirstRun also
 			// gates saving settings on close, so a form closed before activation writes nothing.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				
 				fiFirstRun = 1;
 				

@@ -93,6 +93,9 @@ namespace MS
             ftFormLoadExecute();
             //======================================
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TaxInput2Frm_Activated(sender, e); }
         }
         //============================================================================
         /// <summary>
@@ -102,7 +105,7 @@ namespace MS
         {
             // Company labels and the default company are set only on the first activation. Later
             // activations, such as returning from a dialog, keep the user's choice.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

@@ -218,6 +218,9 @@ namespace MS
             // with the saved ones.
             ftFormLoadExecute();	
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TaxInputFrm_Activated(sender, e); }
 		}
 
 		private void TaxInputFrm_Activated(object sender, System.EventArgs e)
@@ -225,7 +228,7 @@ namespace MS
 			int oRow;
 			// Runs once. Activated fires on every return to the form, but labels and the timer
 			// need setting up only the first time.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

@@ -228,6 +228,9 @@ namespace MS
 			ftFormLoadExecute();
 			///////////////////////////////////
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { TaxListFrm_Activated(eventSender, eventArgs); }
 		}
 
 		private void TaxListFrm_Activated(Object eventSender, EventArgs eventArgs)
@@ -236,7 +239,7 @@ namespace MS
 			// fiFirstRun makes this block run only on the first activation. FormClosed checks it
 			// too, so settings and column widths are saved only if the form was activated at least
 			// once.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

@@ -80,13 +80,16 @@ namespace MS
 			}
 
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { TaxPrint2Frm_Activated(eventSender, eventArgs); }
 		}
 
 		private void TaxPrint2Frm_Activated(Object eventSender, System.EventArgs eventArgs)
 		{
 			// Activated fires every time the form regains focus. The flag makes the company setup
 			// run once, so switching windows does not reset the user's company choice.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 

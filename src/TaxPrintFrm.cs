@@ -245,7 +245,7 @@ namespace MS
 			// Activated fires every time the window regains focus. fiFirstRun makes the company
 			// setup run once. FormClosed also checks this flag, so settings are saved only after
 			// setup has run.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 			
 				fiFirstRun = 1;
 
@@ -442,6 +442,9 @@ namespace MS
 			}
 
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { TaxPrintFrm_Activated(eventSender, eventArgs); }
 		}
 
 		private void TaxPrintFrm_Resize(System.Object eventSender, System.EventArgs eventArgs)

@@ -296,11 +296,14 @@ namespace MS
                 this.fcSizeCol2[index] = index > this.vaSpread2.MaxCols ? new decimal(0) : (decimal) this.vaSpread2.get_ColWidth(index);
             }
             this.ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TaxTotl2Frm_Activated(sender, e); }
         }
 
         private void TaxTotl2Frm_Activated(object sender, EventArgs e)
         {
-            if (this.fiFirstRun != 0)
+            if (this.fiFirstRun != 0 || !Created)
                 return;
             this.fiFirstRun = 1;
             this.MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

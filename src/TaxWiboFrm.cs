@@ -87,13 +87,16 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TaxWiboFrm_Activated(sender, e); }
         }
 
         private void TaxWiboFrm_Activated(object sender, EventArgs e)
         {
             // The first activation fills the company buttons and sets fiFirstRun. The close
             // handler saves settings only if this has run.
-            if (fiFirstRun == 0) {
+            if (fiFirstRun == 0 && Created) {
                 fiFirstRun = 1;
                 
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

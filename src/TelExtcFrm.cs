@@ -99,13 +99,16 @@ namespace MS
             // Must stay after the width snapshot above; otherwise the snapshot would record the
             // user's saved widths instead.
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TelExtcFrm_Activated(sender, e); }
         }
 
         private void TelExtcFrm_Activated(object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus; this setup runs only on the first
             // activation.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

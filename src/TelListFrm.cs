@@ -78,6 +78,9 @@ namespace MS
             }
             //=============================================================
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TelListFrm_Activated(sender, e); }
         }
         //---------------------------------------------------------------
         // Form Activated
@@ -86,7 +89,7 @@ namespace MS
         {
             // Option captions and the company choice are set on the first activation only.
             // fiFirstRun also tells FormClosed whether there are settings to save.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

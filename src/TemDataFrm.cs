@@ -102,13 +102,16 @@ namespace MS
             }
 
             fo_Form_LoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TemDataFrm_Activated(sender, e); }
         }
 
         private void TemDataFrm_Activated(Object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. fiFirstRun limits this set-up to
             // the first time, and FormClosed checks the same flag.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = (1);
 

@@ -76,6 +76,9 @@ namespace MS
                 }
             }
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TrsInitFrm_Activated(sender, e); }
         }
 
         /// <summary>
@@ -85,7 +88,7 @@ namespace MS
         /// </summary>
         private void TrsInitFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + (Convert.ToString(Com.GsCompRunName[1]) ?? "");

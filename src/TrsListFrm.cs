@@ -1311,6 +1311,9 @@ namespace MS
             }
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TrsListFrm_Activated(sender, e); }
 		}
 
 		/// <summary>
@@ -1319,7 +1322,7 @@ namespace MS
 		private void TrsListFrm_Activated(System.Object sender, System.EventArgs e)
 		{
 
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 

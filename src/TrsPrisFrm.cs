@@ -1192,10 +1192,13 @@ namespace MS
 			}
 
 			ftFormLoadExecute();		// 메뉴에서 열린경우 화면조작은 이함수 호출하여 실행
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { TrsPrisFrm_Activated(sender, e); }
 		}
 
 		private void TrsPrisFrm_Activated(object sender, EventArgs e) {
-			if ( fiFirstRun == 0 ) {
+			if ( fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 				//----------------------------------------
 				// 화면 그룹박스 체크되면 출력명칭 변경

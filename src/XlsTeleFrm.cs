@@ -1289,6 +1289,9 @@ namespace MS
 			fsErrMsg = "";
 			
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { XlsTeleFrm_Activated(sender, e); }
 		}
 		
 		/// <summary>
@@ -1304,7 +1307,7 @@ namespace MS
 			//*
 			//* ===========================================================================
 		{
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 				
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];
