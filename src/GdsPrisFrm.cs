@@ -1364,6 +1364,10 @@ namespace MS
 					Mnu.GiGdsCodeEdit = 1;
 					Mnu.GiGdsCodeEditComp = fiCompNo;
 					Mnu.mnuGdsCode_Run_Sub();
+					// Under Mono no Activated reaches this screen when the goods screen closes; its
+					// closing refreshes the edited row instead.
+					Form oGdsCode = Application.OpenForms["GdsCodeFrm"];
+					if (oGdsCode != null) { oGdsCode.FormClosed += GdsPrisFrm_Activated; }
 				}
 			}
 		}
