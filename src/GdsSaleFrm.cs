@@ -1347,6 +1347,10 @@ namespace MS
               Mnu.GiGdsCodeEdit = 1;
               Mnu.GiGdsCodeEditComp = fiCompNo;
               Mnu.mnuGdsCode_Run_Sub();
+              // Under Mono no Activated reaches this screen when the code screen closes; its
+              // closing refreshes the edited row instead.
+              Form oCodeFrm = Application.OpenForms["GdsCodeFrm"];
+              if (oCodeFrm != null) { oCodeFrm.FormClosed += GdsSaleFrm_Activated; }
             }
           }
         }

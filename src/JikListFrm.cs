@@ -1225,6 +1225,10 @@ namespace MS
 					Mnu.GiJikCodeEdit = 1;
 					Mnu.GiJikCodeEditComp = fiCompNo;
 					Mnu.mnuJikCode_Run_Sub();
+					// Under Mono no Activated reaches this screen when the code screen closes; its
+					// closing refreshes the edited row instead.
+					Form oCodeFrm = Application.OpenForms["JikCodeFrm"];
+					if (oCodeFrm != null) { oCodeFrm.FormClosed += JikListFrm_Activated; }
 				}
 			}
 

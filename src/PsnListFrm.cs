@@ -1986,6 +1986,10 @@ namespace MS
 				Mnu.GiPsnCodeEdit     = 1;
 				Mnu.GiPsnCodeEditComp = fiCompNo;
 				Mnu.mnuPsnCode_Run_Sub();
+				// Under Mono no Activated reaches this screen when the code screen closes; its
+				// closing refreshes the edited row instead.
+				Form oCodeFrm = Application.OpenForms["PsnCodeFrm"];
+				if (oCodeFrm != null) { oCodeFrm.FormClosed += PsnListFrm_Activated; }
 			}
 		  }
 	    }

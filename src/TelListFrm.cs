@@ -1036,6 +1036,10 @@ namespace MS
                     // login company.
                     Mnu.GiTelCodeEdit = 1; Mnu.GiTelCodeEditComp = fiCompNo;
                     Mnu.mnuTelCode_Run_Sub();
+                    // Under Mono no Activated reaches this screen when the code screen closes; its
+                    // closing refreshes the edited row instead.
+                    Form oCodeFrm = Application.OpenForms["TelCodeFrm"];
+                    if (oCodeFrm != null) { oCodeFrm.FormClosed += TelListFrm_Activated; }
                 }
             }
         }

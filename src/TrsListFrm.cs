@@ -2406,6 +2406,10 @@ namespace MS
                     Mnu.GiTrsCodeEdit = 1;
                     Mnu.GiTrsCodeEditComp = fiCompNo;
                     Mnu.mnuTrsCode_Run_Sub();
+                    // Under Mono no Activated reaches this screen when the code screen closes; its
+                    // closing refreshes the edited row instead.
+                    Form oCodeFrm = Application.OpenForms["TrsCodeFrm"];
+                    if (oCodeFrm != null) { oCodeFrm.FormClosed += TrsListFrm_Activated; }
 				}
 			}
 		}
