@@ -101,6 +101,9 @@ namespace MS
 				}
 			}
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { DwkNoticeFrm_Activated(sender, e); }
 		}
 
 		//-------------------------------------------------------------------------[설정작업] 폼 활성화
@@ -109,7 +112,7 @@ namespace MS
 		{
 			// Activated fires every time the form regains focus. This flag limits the company
 			// setup to the first activation. FormClosed also checks it before saving settings.
-			if (fiFirstRun == 0) {
+			if (fiFirstRun == 0 && Created) {
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];
 				MdoComp02Opt.Text = "2: " + Com.GsCompRunName[2];

@@ -158,11 +158,14 @@ namespace MS
             }
 
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { GdsJegoFrm_Activated(sender, e); }
         }
 
         private void GdsJegoFrm_Activated(object sender, EventArgs e)
         {
-            if (fiFirstRun != 0)
+            if (fiFirstRun != 0 || !Created)
             {
                 return;
             }

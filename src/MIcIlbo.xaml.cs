@@ -1222,13 +1222,16 @@ namespace MS
 
             // Form Initialize
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { MicIlboFrm_Activated(sender, e); }
         }
 
         private void MicIlboFrm_Activated(object sender, EventArgs e)
         {
             // This runs only on the first activation. Later activations leave the chosen company
             // alone, and ftFormCloseExecute uses the same flag to decide whether to save.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 //Form Setting
                 fiFirstRun = 1;

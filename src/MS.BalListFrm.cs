@@ -172,6 +172,9 @@ namespace MS
                 this.fcSizeCol[index] = index <= this.vaSpread1.MaxCols ? (decimal)this.vaSpread1.get_ColWidth(index) : 0M;
             }
             this.ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { BalListFrm_Activated(sender, e); }
         }
 
         private void BalListFrm_Activated(object sender, EventArgs e)
@@ -179,7 +182,7 @@ namespace MS
             // Company captions and the starting company are set on the first activation only,
             // after Com.GsCompRunName is available. fiFirstRun also controls whether the settings
             // are saved on close.
-            if (this.fiFirstRun == 0)
+            if (this.fiFirstRun == 0 && Created)
             {
                 this.fiFirstRun = 1;
                 this.MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];

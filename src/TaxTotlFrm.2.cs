@@ -93,6 +93,9 @@ namespace MS
 			// This must run after the width snapshot above. Otherwise the saved per-user widths
 			// would be captured as the defaults.
 			ftFormLoadExecute();
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { TaxTotlFrm_Activated(sender, e); }
 		}
 
 		private void TaxTotlFrm_Activated(object sender, EventArgs e)
@@ -100,7 +103,7 @@ namespace MS
 			// The company captions and the company choice are set only on the first activation.
 			// Later activations, such as returning from a help window, leave the user's choice
 			// untouched.
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				fiFirstRun = 1;
 				MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];
