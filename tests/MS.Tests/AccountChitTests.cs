@@ -62,8 +62,9 @@ namespace MS.Tests
         static void ftType(Form f, string sName, string sText)
         {
             TextBox t = ftField<TextBox>(f, sName);
+            t.Focus();
             t.Text = sText;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t, new object[] { EventArgs.Empty });
+            ftField<Button>(f, "SetFocusBtn").Focus();
         }
 
         [Fact]

@@ -42,10 +42,9 @@ namespace MS.Tests
             Ado.gtDbClose();
         }
 
-        static object ftMember(Form f, string sName, params object[] o)
+        static object ftMember(Form f, string sName)
         {
-            if (o.Length == 0) { return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
-            return f.GetType().GetMethod(sName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, o);
+            return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(f);
         }
 
         static void ftHanSaveWrite(int iNo, string sName)
@@ -81,12 +80,14 @@ namespace MS.Tests
                 }
                 if (w.Name == "HanScanSaveFrm")
                 {
-                    ((TextBox)ftMember(w, "ChtNosTxt")).Text = "2";
-                    ((TextBox)ftMember(w, "ChtTitleTxt")).Text = "시험저장";
-                    ftMember(w, "ChtNosTxt_Leave", w, EventArgs.Empty);
-                    ftMember(w, "ChtTitleTxt_Leave", w, EventArgs.Empty);
+                    foreach (var oBox in new[] { Tuple.Create("ChtNosTxt", "2"), Tuple.Create("ChtTitleTxt", "시험저장") })
+                    {
+                        ((TextBox)ftMember(w, oBox.Item1)).Focus();
+                        ((TextBox)ftMember(w, oBox.Item1)).Text = oBox.Item2;
+                        ((Button)ftMember(w, "SetFocusBtn")).Focus();
+                    }
                 }
-                if (w.Name == "HanScanInptFrm") { w.Close(); } else { ftMember(w, "MdoEnterBtn_Click", w, EventArgs.Empty); }
+                if (w.Name == "HanScanInptFrm") { w.Close(); } else { ((Button)ftMember(w, "MdoEnterBtn")).PerformClick(); }
             }
         }
 

@@ -42,17 +42,17 @@ namespace MS.Tests
             Ado.gtDbClose();
         }
 
-        static object ftMember(Form f, string sName, params object[] o)
+        static object ftMember(Form f, string sName)
         {
-            if (o.Length == 0) { return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
-            return f.GetType().GetMethod(sName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, o);
+            return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         // Types into a box and leaves it, as a person tabbing through the screen does.
         static void ftType(Form f, string sBox, string sText)
         {
+            ((TextBox)ftMember(f, sBox)).Focus();
             ((TextBox)ftMember(f, sBox)).Text = sText;
-            ftMember(f, sBox + "_Leave", f, EventArgs.Empty);
+            ((Button)ftMember(f, "SetFocusBtn")).Focus();
         }
 
         [Fact]
