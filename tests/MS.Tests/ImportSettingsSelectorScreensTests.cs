@@ -31,6 +31,8 @@ namespace MS.Tests
 
         public void Dispose()
         {
+            // The store picked in StorePickedIsHandedBack... would be every later screen's default store.
+            Com.GiCompSeltNo = 0;
             Com.MDIMain.Dispose();
             Ado.gtDbClose();
         }

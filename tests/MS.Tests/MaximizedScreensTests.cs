@@ -27,6 +27,7 @@ namespace MS.Tests
             Com.GsNowDate = "20261214";
             Com.GiUserGrb = 0;
             Com.GcPsnKey = 8800000000;
+            Com.GiCompSeltNo = 0;
             foreach (int iIDX in new[] { 0, 2 })
                 foreach (string sID in new[] { Idm.GsMnuDayCodeID, Idm.GsMnuPosInitID, Idm.GsMnuDecChitID, Idm.GsMnuGdsPrisID, Idm.GsMnuGdsCodeID, Idm.GsMnuAccCodeID })
                 {
