@@ -67,12 +67,15 @@ namespace MS
 
 			ftFormLoadExecute();
 
+			// Mono raises a maximized MDI child's first Activated while its handle is made, before
+			// Load has set the company and rights (Created is still false then); that pass runs now.
+			if (fiFirstRun == 0) { JikListFrm_Activated(sender, e); }
 		}
 
 		private void JikListFrm_Activated(System.Object sender, EventArgs e)
 		{
 
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 
 				fiFirstRun = 1;
@@ -1222,6 +1225,10 @@ namespace MS
 					Mnu.GiJikCodeEdit = 1;
 					Mnu.GiJikCodeEditComp = fiCompNo;
 					Mnu.mnuJikCode_Run_Sub();
+					// Under Mono no Activated reaches this screen when the code screen closes; its
+					// closing refreshes the edited row instead.
+					Form oCodeFrm = Application.OpenForms["JikCodeFrm"];
+					if (oCodeFrm != null) { oCodeFrm.FormClosed += JikListFrm_Activated; }
 				}
 			}
 

@@ -1105,6 +1105,9 @@ namespace MS
 		  // 폼 로드시 실행할 루틴.
 		  //====================================================
 		  ftFormLoadExecute();
+		  // Mono raises a maximized MDI child's first Activated while its handle is made, before
+		  // Load has set the company and rights (Created is still false then); that pass runs now.
+		  if (fiFirstRun == 0) { PsnListFrm_Activated(sender, e); }
 		}
 		//===================================================================================================
 		private void PsnListFrm_Activated(System.Object sender, System.EventArgs e)
@@ -1112,7 +1115,7 @@ namespace MS
 			//====================================================
 			// 처음 한번만 실행할 것들 --> 폼 활성시.
 			//====================================================
-			if (fiFirstRun == 0)
+			if (fiFirstRun == 0 && Created)
 			{
 				//---
 				fiFirstRun = 1;
@@ -1983,6 +1986,10 @@ namespace MS
 				Mnu.GiPsnCodeEdit     = 1;
 				Mnu.GiPsnCodeEditComp = fiCompNo;
 				Mnu.mnuPsnCode_Run_Sub();
+				// Under Mono no Activated reaches this screen when the code screen closes; its
+				// closing refreshes the edited row instead.
+				Form oCodeFrm = Application.OpenForms["PsnCodeFrm"];
+				if (oCodeFrm != null) { oCodeFrm.FormClosed += PsnListFrm_Activated; }
 			}
 		  }
 	    }

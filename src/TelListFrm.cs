@@ -78,6 +78,9 @@ namespace MS
             }
             //=============================================================
             ftFormLoadExecute();
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TelListFrm_Activated(sender, e); }
         }
         //---------------------------------------------------------------
         // Form Activated
@@ -86,7 +89,7 @@ namespace MS
         {
             // Option captions and the company choice are set on the first activation only.
             // fiFirstRun also tells FormClosed whether there are settings to save.
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
                 MdoComp01Opt.Text = "1: " + Com.GsCompRunName[1];
@@ -1033,6 +1036,10 @@ namespace MS
                     // login company.
                     Mnu.GiTelCodeEdit = 1; Mnu.GiTelCodeEditComp = fiCompNo;
                     Mnu.mnuTelCode_Run_Sub();
+                    // Under Mono no Activated reaches this screen when the code screen closes; its
+                    // closing refreshes the edited row instead.
+                    Form oCodeFrm = Application.OpenForms["TelCodeFrm"];
+                    if (oCodeFrm != null) { oCodeFrm.FormClosed += TelListFrm_Activated; }
                 }
             }
         }

@@ -1311,6 +1311,9 @@ namespace MS
             }
             ftFormLoadExecute();
 
+            // Mono raises a maximized MDI child's first Activated while its handle is made, before
+            // Load has set the company and rights (Created is still false then); that pass runs now.
+            if (fiFirstRun == 0) { TrsListFrm_Activated(sender, e); }
 		}
 
 		/// <summary>
@@ -1319,7 +1322,7 @@ namespace MS
 		private void TrsListFrm_Activated(System.Object sender, System.EventArgs e)
 		{
 
-            if (fiFirstRun == 0)
+            if (fiFirstRun == 0 && Created)
             {
                 fiFirstRun = 1;
 
@@ -2403,6 +2406,10 @@ namespace MS
                     Mnu.GiTrsCodeEdit = 1;
                     Mnu.GiTrsCodeEditComp = fiCompNo;
                     Mnu.mnuTrsCode_Run_Sub();
+                    // Under Mono no Activated reaches this screen when the code screen closes; its
+                    // closing refreshes the edited row instead.
+                    Form oCodeFrm = Application.OpenForms["TrsCodeFrm"];
+                    if (oCodeFrm != null) { oCodeFrm.FormClosed += TrsListFrm_Activated; }
 				}
 			}
 		}
