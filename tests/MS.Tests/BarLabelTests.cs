@@ -55,10 +55,9 @@ namespace MS.Tests
             Ado.gtDbClose();
         }
 
-        static object ftMember(Form f, string sName, params object[] o)
+        static object ftMember(Form f, string sName)
         {
-            if (o.Length == 0) { return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f); }
-            return f.GetType().GetMethod(sName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, o);
+            return f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         [Fact]
@@ -101,9 +100,11 @@ namespace MS.Tests
                     Form f = Application.OpenForms["BarPrintFrm"];
                     if (f == null || !f.Visible) { return; }
                     t.Stop();
+                    Activation.Wait(f);
+                    ((TextBox)ftMember(f, "BarPrtSuTxt")).Focus();
                     ((TextBox)ftMember(f, "BarPrtSuTxt")).Text = "1";
-                    ftMember(f, "BarPrtSuTxt_Leave", null, EventArgs.Empty);
-                    ftMember(f, "MdoEnterBtn_Click", null, EventArgs.Empty);
+                    ((Button)ftMember(f, "SetFocusBtn")).Focus();
+                    ((Button)ftMember(f, "MdoEnterBtn")).PerformClick();
                 };
                 t.Start();
                 g.Controls.Find("BarPrintBtn", true)[0].Select();

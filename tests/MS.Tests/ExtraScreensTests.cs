@@ -72,10 +72,6 @@ namespace MS.Tests
             Application.Idle += h;
         }
 
-        static void ftCall(Form f, Type t, string sMethod, object oSender)
-        {
-            t.GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { oSender, EventArgs.Empty });
-        }
 
         static string ftCell(AxFPSpread.AxvaSpread g, int iRow, int iCol)
         {
@@ -122,19 +118,20 @@ namespace MS.Tests
         public void CalendarMovesByMonthAndShowsTheChosenDay()
         {
             string sMonth = "", sDay = "";
-            ftWhenShown("CalendarFrm", f =>
-            {
-                CalendarFrm d = (CalendarFrm)f;
-                ftCall(f, typeof(CalendarFrm), "MdoNextBtn_Click", f);
-                sMonth = d.MonthLbl.Text;
-                // Cell 0 of the shown month is the Sunday on or before its 1st.
-                ftCall(f, typeof(CalendarFrm), "DayLbl_Click", d.DayLbl[0]);
-                sDay = d.SolarLbl.Text;
-            });
-            Mnu.mnuCalendar_Run();
             DateTime dNext = DateTime.Today.AddMonths(1);
             DateTime dFirst = new DateTime(dNext.Year, dNext.Month, 1);
             DateTime dCell0 = dFirst.AddDays(-(int)dFirst.DayOfWeek);
+            ftWhenShown("CalendarFrm", f =>
+            {
+                CalendarFrm d = (CalendarFrm)f;
+                ((Button)f.Controls["MdoNextBtn"]).PerformClick();
+                sMonth = d.MonthLbl.Text;
+                // Cell 0 of the shown month is the Sunday on or before its 1st.
+                XInput.Click(d.DayLbl[0]);
+                Activation.Until(() => d.SolarLbl.Text.Contains(dCell0.ToString("yyyy-MM-dd")));
+                sDay = d.SolarLbl.Text;
+            });
+            Mnu.mnuCalendar_Run();
             Assert.Equal(dNext.ToString("yyyy년 MM월"), sMonth);
             Assert.Equal("양력 " + dCell0.ToString("yyyy-MM-dd") + " (일)", sDay);
         }
@@ -148,7 +145,10 @@ namespace MS.Tests
                 ColorViewFrm d = (ColorViewFrm)f;
                 foreach (Control c in d.ColorPnl.Controls)
                 {
-                    if ((Color)c.Tag == Color.Blue) { ftCall(f, typeof(ColorViewFrm), "ColorLbl_Click", c); }
+                    if ((Color)c.Tag != Color.Blue) { continue; }
+                    d.ColorPnl.ScrollControlIntoView(c);
+                    XInput.Click(c);
+                    Activation.Until(() => d.ColorNoTxt.Text != "");
                 }
                 sNo = d.ColorNoTxt.Text;
             });
@@ -183,7 +183,11 @@ namespace MS.Tests
                 int r = 1;
                 while (r < g.MaxRows && ftCell(g, r, 4) != "어버이 모임") { r++; }
                 sRow = ftCell(g, r, 2);
-                typeof(MmoCodeFrm).GetMethod("ftDisplayEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { r });
+                // Enter on the row takes it into the edit fields.
+                g.SetActiveCell(4, r);
+                g.Focus();
+                XInput.Key(XInput.Return);
+                Activation.Until(() => d.MdoDeleteBtn.Enabled);
                 d.MmoIOCbo.SelectedIndex = 5;
                 d.MdoSaveBtn.PerformClick();
                 iRows = g.MaxRows;

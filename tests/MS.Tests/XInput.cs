@@ -1,0 +1,44 @@
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace MS.Tests
+{
+    /// <summary>
+    /// Presses a key or clicks the mouse on the display (XTest), as a user does; the window
+    /// manager and Mono hand it to the window under it or with the focus.
+    /// </summary>
+    static class XInput
+    {
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr dpy, IntPtr keysym);
+        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr dpy);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr dpy, uint keycode, bool press, IntPtr delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr dpy, int screen, int x, int y, IntPtr delay);
+        [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr dpy, uint button, bool press, IntPtr delay);
+
+        static readonly IntPtr fDisplay = XOpenDisplay(IntPtr.Zero);
+
+        public const int Return = 0xFF0D;
+
+        /// <summary>Presses and lets go of the key of an X keysym.</summary>
+        public static void Key(int iKeysym)
+        {
+            byte kc = XKeysymToKeycode(fDisplay, (IntPtr)iKeysym);
+            XTestFakeKeyEvent(fDisplay, kc, true, IntPtr.Zero);
+            XTestFakeKeyEvent(fDisplay, kc, false, IntPtr.Zero);
+            XFlush(fDisplay);
+        }
+
+        /// <summary>Clicks the left button on the middle of the control.</summary>
+        public static void Click(Control c)
+        {
+            Point p = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
+            XTestFakeMotionEvent(fDisplay, -1, p.X, p.Y, IntPtr.Zero);
+            XTestFakeButtonEvent(fDisplay, 1, true, IntPtr.Zero);
+            XTestFakeButtonEvent(fDisplay, 1, false, IntPtr.Zero);
+            XFlush(fDisplay);
+        }
+    }
+}
