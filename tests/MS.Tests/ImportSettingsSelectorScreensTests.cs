@@ -71,10 +71,12 @@ namespace MS.Tests
             return t;
         }
 
-        // Leave does not fire without a window manager, so the handler the program hooks runs here.
-        static void ftLeave(Form f, string sHandler)
+        // Types into a box and moves on to the next one, as a user does: the box's Leave runs.
+        static void ftType(Form f, string sBox, string sText, string sNext)
         {
-            f.GetType().GetMethod(sHandler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+            f.Controls.Find(sBox, true)[0].Focus();
+            f.Controls.Find(sBox, true)[0].Text = sText;
+            f.Controls.Find(sNext, true)[0].Focus();
         }
 
         [Fact]
@@ -117,8 +119,7 @@ namespace MS.Tests
         {
             ftWhenShown("CdeNoChg008Frm", f =>
             {
-                ((TextBox)f.Controls["CdeNosTxt"]).Text = "123456789";
-                ftLeave(f, "CdeNosTxt_Leave");
+                ftType(f, "CdeNosTxt", "123456789", "SetFocusBtn");
                 ((Button)f.Controls["MdoEnterBtn"]).PerformClick();
             });
             Mnu.mnuCdeNoChg008_Run();
@@ -229,8 +230,7 @@ namespace MS.Tests
             Com.GiCompSeltNo = 1;
             Mnu.mnuXlsChit_Run();
             XlsChitFrm d = (XlsChitFrm)Application.OpenForms["XlsChitFrm"];
-            d.TrsNoTxt.Text = "88000";
-            ftLeave(d, "TrsNoTxt_Leave");
+            ftType(d, "TrsNoTxt", "88000", "XlsTextTxt");
             d.XlsTextTxt.Text = "999-999-0001\t2\t1000\r\n없는상품\t1\t5\r\n";
             Timer oYes = ftAnswerYes();
             d.MdoEnterBtn.PerformClick();
