@@ -265,8 +265,14 @@ namespace MS.Tests
             Cdw.gtGdsLmipEditUpdate(1, 8800000000, 8800000000, "20261201", 1, 1, 800);
             Mnu.mnuGdsLdan_Run();
             Form f = Application.OpenForms["GdsLdanFrm"];
-            f.GetType().GetField("fcGdsKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, 8800000000m);
-            f.GetType().GetMethod("ftDisplayDataRtn", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
+            // 조회 opens the goods look-up, where the goods (8800000000, that the start writes) is chosen.
+            ftWhenShown("GdsHelpFrm", h =>
+            {
+                Activation.Wait(h);
+                ftGrid("GdsHelpFrm").SetActiveCell(1, ftFindRow(ftGrid("GdsHelpFrm"), 3, "과세상품"));
+                ((Button)h.Controls.Find("MdoEnterBtn", true)[0]).PerformClick();
+            });
+            ((Button)f.Controls.Find("MdoViewBtn", true)[0]).PerformClick();
 
             AxFPSpread.AxvaSpread g = ftGrid("GdsLdanFrm");
             int r = ftFindRow(g, 2, "매장판매(소매)");
