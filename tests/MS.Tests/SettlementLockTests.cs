@@ -27,10 +27,26 @@ namespace MS.Tests
             Sts.GsSetMain2DB = "";
             Sts.GiSetMainMySQL = 1;
             Assert.Equal(0, Ado.giDbCon());
+            Sts.GiSetCompNo = 0;
+            Run.gtFirstRunBeforeOn();
+            // Chits are copied within one store: the log-on is store 1's, with the list's and the sales chit's rights.
+            Sts.GiSetCompNo = 1;
+            Com.GiUserGrb = 0;
+            Com.GcPsnKey = 8800000000;
+            foreach (string sID in new[] { Idm.GsMnuMchListID, Idm.GsMnuMchChitID })
+            {
+                Cde.ManageWrite = new Cde.TManage { GiMngIDX = 1, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
+                                                    GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+                Assert.Equal(1, Cdw.giManageWrite());
+            }
+            Com.MDIMain = new Form { IsMdiContainer = true };
+            Com.MDIMain.Show();
         }
 
         public void Dispose()
         {
+            Sts.GiSetCompNo = 0;
+            Com.MDIMain.Dispose();
             Ado.gtDbClose();
         }
 
@@ -63,17 +79,28 @@ namespace MS.Tests
         public void SettledDateBlocksTheSalesChitCopy()
         {
             Com.GsNowDate = Com.gsGetNowDate8();
+            Com.GsDate = Com.GsNowDate;
             string sDate = Com.GsNowDate, sYyMm = Com.gsYyMm_Dt(sDate);
             if (Dbc.giIsExistTable("KjeCode") == 0) { Dbc.gtCreateKjeCode(); }
             if (Dbc.giIsExistTable("MipChit" + sYyMm) == 0) { Dbc.gtCreateMipChit(sYyMm); }
             if (Dbc.giIsExistTable("ExtChit" + sYyMm) == 0) { Dbc.gtCreateExtChit(sYyMm); }
+            // A sales chit of the day, so the list has rows.
+            Ado.GAdoCon.Execute(" Delete from MipChit" + sYyMm + " Where MctIO=2 And MctIDX=1 And MctChtNo=9901", out Ado.GobjRecAffected, 0);
+            Cht.gtMipChit_Clear(2);
+            Cht.MipChitWrite.GiMctIDX = 1;
+            Cht.MipChitWrite.GiMctIO = 2;
+            Cht.MipChitWrite.GsMctDate = sDate;
+            Cht.MipChitWrite.GiMctChtNo = 9901;
+            Cht.MipChitWrite.GcMctPsnKey = Cht.MipChitWrite.GcMctTrsKey = Cht.MipChitWrite.GcMctBnkKey = 8800000000;
+            Ado.GAdoCon.Execute(Cht.gsMipChitInsert(), out Ado.GobjRecAffected, 0);
 
-            MchListFrm frm = new MchListFrm();
-            typeof(MchListFrm).GetField("fiCompNo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, Com.GiCompNo);
-            // A loaded list: row 1, column 1 filled.
-            var spread = (AxFPSpread.AxvaSpread)typeof(MchListFrm).GetField("vaSpread1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
-            spread.MaxRows = 1; spread.Row = 1; spread.Col = 1; spread.Value = "1";
-            MethodInfo copy = typeof(MchListFrm).GetMethod("ftCopyChitExecute", BindingFlags.NonPublic | BindingFlags.Instance);
+            // The day's list, then the settings panel's 매출 copy button.
+            Mnu.mnuMchList_Run();
+            Form frm = Application.OpenForms["MchListFrm"];
+            Activation.Wait(frm);
+            Func<string, Button> btn = sName => (Button)frm.Controls.Find(sName, true)[0];
+            btn("MdoListBtn").PerformClick();
+            btn("MdoSetsBtn").PerformClick();
             var t = new Timer { Interval = 300 };
             t.Tick += ftAnswer;
             t.Start();
@@ -81,17 +108,16 @@ namespace MS.Tests
             {
                 ftKjeWrite(sDate, 1);
                 Assert.Equal(1, Cdf.giReadKjeDate(Com.GiCompNo, sDate, 0));
-                copy.Invoke(frm, new object[] { 3 });
+                btn("MchChitBtn").PerformClick();
                 Assert.Equal(new[] { "* 결재작업으로작업불가 !" }, fMessages);
 
                 fMessages.Clear();
-                typeof(MchListFrm).GetField("fiMdoEnterExecute", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(frm, 0);
                 ftKjeWrite(sDate, 0);
                 Assert.Equal(0, Cdf.giReadKjeDate(Com.GiCompNo, sDate, 0));
-                copy.Invoke(frm, new object[] { 3 });
+                btn("MchChitBtn").PerformClick();
                 Assert.Equal(new[] { "* 매출전표 등록을 할까요 (선택전표) ?" }, fMessages);
             }
-            finally { t.Stop(); frm.Dispose(); }
+            finally { t.Stop(); frm.Close(); }
         }
     }
 }
