@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MS;
 using SmsStandIn;
@@ -66,19 +65,32 @@ namespace MS.Tests
             File.Delete(fsData);
         }
 
-        void Call(string sMethod)
+        // A user types into a box and moves on to the next control; its Leave runs.
+        static void Type(TextBox t, string sText, Control oNext)
         {
-            typeof(BaroServiceSmsFrm).GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fForm, null);
+            t.Focus();
+            t.Text = sText;
+            oNext.Focus();
         }
 
-        // What the send button does once the question is answered Yes.
+        // Ticks or clears 장문 with the mouse, types the message and presses 전송, answering its question Yes.
         void Send(string sText, bool bLong)
         {
-            fForm.BroLmsChk.Checked = bLong;
-            fForm.BroSendTxt.Text = sText;
-            Call("ftBroSendTxt_Leave");
-            Call("TelSendDataExecute");
-            Call("ComputeSmsStatus");
+            Activation.Until(() => Form.ActiveForm == fForm);
+            if (fForm.BroLmsChk.Checked != bLong)
+            {
+                XInput.Click(fForm.BroLmsChk);
+                Assert.True(Activation.Until(() => fForm.BroLmsChk.Checked == bLong));
+            }
+            Type(fForm.BroSendTxt, sText, fForm.BroSendBtn);
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += (o, e) =>
+            {
+                foreach (Form f in Application.OpenForms) { if (f.GetType().Name == "MessageBoxForm" && f.Visible) { f.DialogResult = DialogResult.Yes; return; } }
+            };
+            t.Start();
+            fForm.BroSendBtn.PerformClick();
+            t.Dispose();
         }
 
         [Fact]
@@ -102,7 +114,7 @@ namespace MS.Tests
         [Fact]
         public void AMessageToABadNumberIsRefusedWithTheServicesText()
         {
-            Mnu.GsBaroSmsTele = "123";
+            Type(fForm.BroRecvTelTxt, "123", fForm.BroSendTxt);
             Send("안녕하세요", false);
             Assert.Equal("* 문자 전송 오류 발생 *", fForm.BroMsg1Lbl.Text);
             Assert.Equal("전화번호가 올바르지 않습니다.", fForm.BroMsg3Lbl.Text);
