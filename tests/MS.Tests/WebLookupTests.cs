@@ -46,11 +46,6 @@ namespace MS.Tests
             Ado.gtDbClose();
         }
 
-        static object Call(Form f, string sMethod, params object[] o)
-        {
-            return f.GetType().GetMethod(sMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, o);
-        }
-
         static AxFPSpread.AxvaSpread Grid(Form f, string sName)
         {
             return (AxFPSpread.AxvaSpread)f.GetType().GetField(sName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
@@ -98,10 +93,16 @@ namespace MS.Tests
             Assert.Equal("0", WebPrices("8800000000000")[0]);
         }
 
+        // Brings the window to the front, types into its box and presses Enter; the box empties once sent.
         static void Say(Form f, string sText)
         {
-            ((TextBox)f.GetType().GetField("MdoTextTxt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Text = sText;
-            Call(f, "ftSendMessageRtn");
+            TextBox t = (TextBox)f.GetType().GetField("MdoTextTxt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            f.Activate();
+            Assert.True(Activation.Until(() => Form.ActiveForm == f));
+            t.Focus();
+            t.Text = sText;
+            XInput.Key(XInput.Return);
+            Assert.True(Activation.Until(() => t.Text == ""));
         }
 
         // Two users of one chat: 갑 opens it from the menu, 을 is another program's window. Gives what
