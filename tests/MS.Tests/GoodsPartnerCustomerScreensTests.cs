@@ -89,6 +89,18 @@ namespace MS.Tests
             return sMsg;
         }
 
+        // 조회 opens the goods look-up, where the goods 8800000000 (과세상품, that the start writes) is chosen.
+        static void ftPickGoods(Form f)
+        {
+            ftWhenShown("GdsHelpFrm", h =>
+            {
+                Activation.Wait(h);
+                ftGrid("GdsHelpFrm").SetActiveCell(1, ftFindRow(ftGrid("GdsHelpFrm"), 3, "과세상품"));
+                ((Button)h.Controls.Find("MdoEnterBtn", true)[0]).PerformClick();
+            });
+            ((Button)f.Controls.Find("MdoViewBtn", true)[0]).PerformClick();
+        }
+
         [Fact]
         public void QuickAddedGoodsShowsInTheGoodsList()
         {
@@ -243,10 +255,10 @@ namespace MS.Tests
         [Fact]
         public void GoodsDailyAddsPurchasesAndSalesPerDay()
         {
-            decimal cKey = ftWriteChits();
+            ftWriteChits();
             Mnu.mnuGdsIlbo_Run();
             Form f = Application.OpenForms["GdsIlboFrm"];
-            f.GetType().GetField("fcGdsKey", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, cKey);
+            ftPickGoods(f);
             ((GdsIlboFrm)f).DateTimePicker0.Value = new DateTime(2026, 12, 1);
             ((GdsIlboFrm)f).DateTimePicker1.Value = new DateTime(2026, 12, 31);
             ((GdsIlboFrm)f).MdoEnterBtn.PerformClick();
@@ -264,15 +276,7 @@ namespace MS.Tests
             // Last prices stay under the chit's company; head office (0) reads every company.
             Cdw.gtGdsLmipEditUpdate(1, 8800000000, 8800000000, "20261201", 1, 1, 800);
             Mnu.mnuGdsLdan_Run();
-            Form f = Application.OpenForms["GdsLdanFrm"];
-            // 조회 opens the goods look-up, where the goods (8800000000, that the start writes) is chosen.
-            ftWhenShown("GdsHelpFrm", h =>
-            {
-                Activation.Wait(h);
-                ftGrid("GdsHelpFrm").SetActiveCell(1, ftFindRow(ftGrid("GdsHelpFrm"), 3, "과세상품"));
-                ((Button)h.Controls.Find("MdoEnterBtn", true)[0]).PerformClick();
-            });
-            ((Button)f.Controls.Find("MdoViewBtn", true)[0]).PerformClick();
+            ftPickGoods(Application.OpenForms["GdsLdanFrm"]);
 
             AxFPSpread.AxvaSpread g = ftGrid("GdsLdanFrm");
             int r = ftFindRow(g, 2, "매장판매(소매)");
