@@ -76,7 +76,6 @@ namespace MS.Tests
         // Ticks or clears 장문 with the mouse, types the message and presses 전송, answering its question Yes.
         void Send(string sText, bool bLong)
         {
-            Activation.Until(() => Form.ActiveForm == fForm);
             if (fForm.BroLmsChk.Checked != bLong)
             {
                 XInput.Click(fForm.BroLmsChk);

@@ -186,7 +186,7 @@ namespace MS.Tests
                 // Enter on the row takes it into the edit fields.
                 g.SetActiveCell(4, r);
                 g.Focus();
-                XInput.Key(XInput.Return);
+                XInput.Key(g, XInput.Return);
                 Activation.Until(() => d.MdoDeleteBtn.Enabled);
                 d.MmoIOCbo.SelectedIndex = 5;
                 d.MdoSaveBtn.PerformClick();

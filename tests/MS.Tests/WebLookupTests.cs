@@ -101,7 +101,7 @@ namespace MS.Tests
             Assert.True(Activation.Until(() => Form.ActiveForm == f));
             t.Focus();
             t.Text = sText;
-            XInput.Key(XInput.Return);
+            XInput.Key(t, XInput.Return);
             Assert.True(Activation.Until(() => t.Text == ""));
         }
 

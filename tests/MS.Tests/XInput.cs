@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using Xunit;
 
 namespace MS.Tests
 {
@@ -22,9 +23,18 @@ namespace MS.Tests
 
         public const int Return = 0xFF0D;
 
-        /// <summary>Presses and lets go of the key of an X keysym.</summary>
-        public static void Key(int iKeysym)
+        // The window manager maps and activates a window some time after it is shown.
+        static void ftWaitActive(Control c)
         {
+            Form f = c.FindForm();
+            Assert.True(Activation.Until(() => Form.ActiveForm == (f.MdiParent ?? f)), f.Name + " is not active");
+        }
+
+        /// <summary>Presses and lets go of the key of an X keysym on the control, which has the focus.</summary>
+        public static void Key(Control c, int iKeysym)
+        {
+            ftWaitActive(c);
+            Assert.True(c.Focused);
             byte kc = XKeysymToKeycode(fDisplay, (IntPtr)iKeysym);
             XTestFakeKeyEvent(fDisplay, kc, true, IntPtr.Zero);
             XTestFakeKeyEvent(fDisplay, kc, false, IntPtr.Zero);
@@ -34,6 +44,7 @@ namespace MS.Tests
         /// <summary>Clicks the left button on the middle of the control.</summary>
         public static void Click(Control c)
         {
+            ftWaitActive(c);
             Point p = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
             XTestFakeMotionEvent(fDisplay, -1, p.X, p.Y, IntPtr.Zero);
             XTestFakeButtonEvent(fDisplay, 1, true, IntPtr.Zero);
