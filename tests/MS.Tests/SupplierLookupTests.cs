@@ -62,6 +62,7 @@ namespace MS.Tests
                 Form w = Application.OpenForms["TrsHelpFrm"];
                 if (w == null || !w.Visible) { return; }
                 Application.Idle -= h;
+                Activation.Wait(w);
                 var g = (AxFPSpread.AxvaSpread)w.Controls.Find("vaSpread1", true)[0];
                 g.Row = 1;
                 g.Col = 4;
