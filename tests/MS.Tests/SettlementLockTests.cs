@@ -117,7 +117,7 @@ namespace MS.Tests
                 btn("MchChitBtn").PerformClick();
                 Assert.Equal(new[] { "* 매출전표 등록을 할까요 (선택전표) ?" }, fMessages);
             }
-            finally { t.Stop(); frm.Close(); }
+            finally { t.Stop(); frm.Close(); ftKjeWrite(sDate, 0); }
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Runtime.InteropServices;
-using System.Threading;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -45,11 +43,6 @@ namespace MS.Tests
             Ado.gtDbClose();
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
-        [DllImport("libX11.so.6")] static extern byte XKeysymToKeycode(IntPtr dpy, IntPtr keysym);
-        [DllImport("libX11.so.6")] static extern int XFlush(IntPtr dpy);
-        [DllImport("libXtst.so.6")] static extern int XTestFakeKeyEvent(IntPtr dpy, uint keycode, bool press, IntPtr delay);
-
         [Fact]
         public void TheManualsRightIsTakenAwayOnItsOwn()
         {
@@ -70,13 +63,8 @@ namespace MS.Tests
             ((Button)f.Controls.Find("MdoKeyCF1Btn", true)[0]).PerformClick();
             g.SetActiveCell(3, iRow);
             g.Focus();
-            IntPtr dpy = XOpenDisplay(IntPtr.Zero);
-            byte kc = XKeysymToKeycode(dpy, (IntPtr)0xFFBE);   // XK_F1
-            XTestFakeKeyEvent(dpy, kc, true, IntPtr.Zero);
-            XTestFakeKeyEvent(dpy, kc, false, IntPtr.Zero);
-            XFlush(dpy);
-            for (int i = 0; i < 20 && cell(iRow, 3) != "0"; i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.Equal("0", cell(iRow, 3));
+            XInput.Key(g, 0xFFBE);   // XK_F1
+            Assert.True(Activation.Until(() => cell(iRow, 3) == "0"));
             ((Button)f.Controls.Find("MdoWriteBtn", true)[0]).PerformClick();
             f.Close();
 
