@@ -249,7 +249,7 @@ namespace MS
 				if (fiCodeEdit == 1)
 				{
 					fiCodeEdit = 0;
-					if (Mnu.GiPsnCodeEditFlg == 2)
+					if (Mnu.GiJikCodeEditFlg == 2)
 					{
 						// The edited row is refreshed only if it is still the active row and still
 						// holds the same key. A sort or reload while the editor was open leaves
@@ -1865,62 +1865,62 @@ namespace MS
 			vaSpread1.Row = fiCodeEditRow;
 
 			vaSpread1.Col = 3;
-			vaSpread1.Value = Str.gsIStr(Cde.PsnCodeWrite.GiPcdIdx);
+			vaSpread1.Value = Str.gsIStr(Cde.JikCodeWrite.GiPcdIdx);
 
 			vaSpread1.Col = 4;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdName;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdName;
 
 			vaSpread1.Col = 5;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdBuSeo;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdBuSeo;
 
 			vaSpread1.Col = 6;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdJickCheck;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdJickCheck;
 
 			vaSpread1.Col = 7;
-			vaSpread1.Value = Com.gsFormatJuminNo(Cde.PsnCodeWrite.GsPcdJumin);
+			vaSpread1.Value = Com.gsFormatJuminNo(Cde.JikCodeWrite.GsPcdJumin);
 			// The color is reset to black before the check because the row may previously have
 			// shown the flag color.
 			vaSpread1.ForeColor = Color.Black;
-			if (Cde.PsnCodeWrite.GiPcdJuminChk == 1)
+			if (Cde.JikCodeWrite.GiPcdJuminChk == 1)
 			{
 				vaSpread1.ForeColor = Clr.GcnClrFromArgb(0xFF);
 			}
 
 			vaSpread1.Col = 8;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdCarNumber;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdCarNumber;
 
 			vaSpread1.Col = 9;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdHp;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdHp;
 
 			vaSpread1.Col = 10;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdTele1;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdTele1;
 
 			vaSpread1.Col = 11;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdTele2;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdTele2;
 
 			vaSpread1.Col = 12;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdBank;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdBank;
 
 			vaSpread1.Col = 13;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdBankNo;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdBankNo;
 
 			vaSpread1.Col = 14;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdBankPsn;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdBankPsn;
 
 			vaSpread1.Col = 15;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdJuso1;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdJuso1;
 
 			vaSpread1.Col = 16;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdJuso2;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdJuso2;
 
 			vaSpread1.Col = 24;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdBigo1;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdBigo1;
 
 			vaSpread1.Col = 25;
-			vaSpread1.Value = Cde.PsnCodeWrite.GsPcdBigo2;
+			vaSpread1.Value = Cde.JikCodeWrite.GsPcdBigo2;
 
 			vaSpread1.Col = 27;
-			vaSpread1.Value = Cde.gsGetGdsAbcdName((int)Cde.PsnCodeWrite.GiPcdSel2);
+			vaSpread1.Value = Cde.gsGetGdsAbcdName((int)Cde.JikCodeWrite.GiPcdSel2);
 
 		}
 

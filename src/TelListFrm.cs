@@ -146,7 +146,7 @@ namespace MS
             else
             {
                 // Runs on each reactivation after the first. When the edit form reports
-                // GiTrsCodeEditFlg 2, the edited row is refreshed in place instead of reloading
+                // GiTelCodeEditFlg 2, the edited row is refreshed in place instead of reloading
                 // the list.
                 if (fiCodeEdit == 1)
                 {
@@ -154,7 +154,7 @@ namespace MS
                     // The refresh is applied only if the cursor is still on the row that was
                     // opened and that row still holds the same key. Sorting or reloading in the
                     // meantime cancels it.
-                    if (Mnu.GiTrsCodeEditFlg == 2 && fiCodeEditRow == vaSpread1.ActiveRow)
+                    if (Mnu.GiTelCodeEditFlg == 2 && fiCodeEditRow == vaSpread1.ActiveRow)
                     {
                         vaSpread1.Row = fiCodeEditRow; vaSpread1.Col = fiColKey;
                         // fcCodeEditKey is set by ftMdoUpdateBtn_Execute before the edit form
@@ -1719,41 +1719,41 @@ namespace MS
             vaSpread1.Row = fiCodeEditRow;
 
             vaSpread1.Col = 3;
-            vaSpread1.Value = Str.gsIStr(Cde.TrsCodeWrite.GiTcdIdx);
+            vaSpread1.Value = Str.gsIStr(Cde.TelCodeWrite.GiTcdIdx);
 
             vaSpread1.Col = 4;
             vaSpread1.Value = "";
-            if (Cde.TrsCodeWrite.GiTcdIO == 0) { vaSpread1.Value = "매입"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(49152); }
+            if (Cde.TelCodeWrite.GiTcdIO == 0) { vaSpread1.Value = "매입"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(49152); }
             // Purchase rows turn green. Sales rows are reset to black, because the colour set for
             // purchase would otherwise remain after a change from purchase to sales.
-            if (Cde.TrsCodeWrite.GiTcdIO == 1) { vaSpread1.Value = "매출"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(0); }
+            if (Cde.TelCodeWrite.GiTcdIO == 1) { vaSpread1.Value = "매출"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(0); }
             //
             vaSpread1.Col = 5;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdName;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdName;
             vaSpread1.Col = 6;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdPsn;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdPsn;
             vaSpread1.Col = 7;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdUpJong;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdUpJong;
             vaSpread1.Col = 8;
-            vaSpread1.Value = Com.gsFormatSaupNo(Cde.TrsCodeWrite.GsTcdSaupNo);
+            vaSpread1.Value = Com.gsFormatSaupNo(Cde.TelCodeWrite.GsTcdSaupNo);
             // The colour is reset first so clearing the check mark also clears the highlight.
             vaSpread1.ForeColor = Color.Black;
-            if (Cde.TrsCodeWrite.GiTcdSaupNoChk == 1)
+            if (Cde.TelCodeWrite.GiTcdSaupNoChk == 1)
             {
                 vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
             }
             vaSpread1.Col = 9;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdTele1;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdTele1;
             vaSpread1.Col = 10;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdTele2;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdTele2;
             vaSpread1.Col = 11;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdHp;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdHp;
             vaSpread1.Col = 12;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdFax;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdFax;
             
             // The staff lookup fills Cdf.GsCdePsnName as a side effect, and that value is read
             // just below.
-            decimal cPsnNo = Cdf.gcPsnKeyToPsnNo(Cde.TrsCodeWrite.GcTcdPsnKey);
+            decimal cPsnNo = Cdf.gcPsnKeyToPsnNo(Cde.TelCodeWrite.GcTcdPsnKey);
             if (cPsnNo != 0)
             {
                 vaSpread1.Col = 13;
@@ -1766,30 +1766,30 @@ namespace MS
             }
 
             vaSpread1.Col = 14;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdUpTae;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdUpTae;
             vaSpread1.Col = 15;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdJongMok;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdJongMok;
             vaSpread1.Col = 16;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdEMail;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdEMail;
             vaSpread1.Col = 17;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdCompNo;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdCompNo;
             vaSpread1.Col = 18;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdBank;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdBank;
             vaSpread1.Col = 19;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdBankNo;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdBankNo;
             vaSpread1.Col = 20;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdBankPsn;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdBankPsn;
             vaSpread1.Col = 21;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdDamDang;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdDamDang;
             vaSpread1.Col = 22;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdDamTele;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdDamTele;
             vaSpread1.Col = 23;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdJuso1;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdJuso1;
             vaSpread1.Col = 24;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdJuso2;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdJuso2;
             //
             vaSpread1.Col = 25;
-            int iSelDegree = Cde.TrsCodeWrite.GiTcdSelDegree;
+            int iSelDegree = Cde.TelCodeWrite.GiTcdSelDegree;
             vaSpread1.Value = "";
             if (iSelDegree == 1) { vaSpread1.Value = "A"; }
             if (iSelDegree == 2) { vaSpread1.Value = "B"; }
@@ -1799,7 +1799,7 @@ namespace MS
             if (iSelDegree == 6) { vaSpread1.Value = "F"; }
             //
             vaSpread1.Col = 26;
-            iSelDegree = Cde.TrsCodeWrite.GiTcdSelPrice;
+            iSelDegree = Cde.TelCodeWrite.GiTcdSelPrice;
             vaSpread1.Value = "";
             if (iSelDegree == 1) { vaSpread1.Value = "판#A"; }
             if (iSelDegree == 2) { vaSpread1.Value = "판#B"; }
@@ -1810,16 +1810,16 @@ namespace MS
             if (iSelDegree == 7) { vaSpread1.Value = "소매"; }
             //
             vaSpread1.Col = 33;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdBigo1;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdBigo1;
             vaSpread1.Col = 34;
-            vaSpread1.Value = Cde.TrsCodeWrite.GsTcdBigo2;
+            vaSpread1.Value = Cde.TelCodeWrite.GsTcdBigo2;
             //
             vaSpread1.Col = 38;
-            vaSpread1.Value = (Cde.TrsCodeWrite.GiTcdLabelNot == 1 ? "×" : "");
+            vaSpread1.Value = (Cde.TelCodeWrite.GiTcdLabelNot == 1 ? "×" : "");
             vaSpread1.Col = 39;
-            vaSpread1.Value = Cde.gsGetGdsAbcdName(Cde.TrsCodeWrite.GiTcdSel2);
+            vaSpread1.Value = Cde.gsGetGdsAbcdName(Cde.TelCodeWrite.GiTcdSel2);
             vaSpread1.Col = 40;
-            vaSpread1.Value = (Cde.TrsCodeWrite.GiTcdJaTa == 1 ? "타사" : "");
+            vaSpread1.Value = (Cde.TelCodeWrite.GiTcdJaTa == 1 ? "타사" : "");
         }
         //----------------------------------------------------------------------------------------
         // Form Control Disable/Enable

@@ -9,6 +9,7 @@ namespace MS.Tests
     /// <summary>
     /// The main phone numbers (TelExtcFrm, 일정 › 주요 전화 번호), opened through its Mnu launcher: a
     /// number entered in its edit dialog is stored, and listed, with the day and time it was written.
+    /// The cards' list (명함 등록 현황, TelListFrm) shows a card edited from it in the card screen.
     /// </summary>
     [Collection("Database")]
     public class PhoneListTests : IDisposable
@@ -23,9 +24,12 @@ namespace MS.Tests
             Run.gtFirstRunBeforeOn();
             Com.GiUserGrb = 0;
             Com.GcPsnKey = 8800000000;
-            Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = Idm.GsMnuTelExtcID, GsMngMenuName = "", GiMngAll = 1,
-                                                GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
-            Assert.Equal(1, Cdw.giManageWrite());
+            foreach (string sID in new[] { Idm.GsMnuTelExtcID, Idm.GsMnuTelListID, Idm.GsMnuTelCodeID })
+            {
+                Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
+                                                    GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+                Assert.Equal(1, Cdw.giManageWrite());
+            }
             Com.MDIMain = new Form { IsMdiContainer = true };
             Com.MDIMain.Show();
         }
@@ -83,6 +87,37 @@ namespace MS.Tests
             Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
             int iRow = Enumerable.Range(1, g.MaxRows).First(r => Str.giValue(cell(r, 1)) == iKey);
             Assert.Equal(new[] { Com.gsDate8To_Fm(Com.GsNowDate), Com.gsTime6To_Fm(Cde.TexListRead.GsTexWrtTime.Trim()) }, new[] { cell(iRow, 7), cell(iRow, 8) });
+            f.Close();
+        }
+
+        [Fact]
+        public void APhoneEditedFromTheCardListShowsOnItsRow()
+        {
+            string sName = "목록명함" + DateTime.Now.Ticks % 100000;
+            Cde.gtTelCode_Clear(2);
+            Cde.TelCodeWrite.GcTcdNo = 100000 + DateTime.Now.Ticks % 800000;
+            Cde.TelCodeWrite.GsTcdName = sName;
+            Cde.TelCodeWrite.GsTcdHp = "010-1111-2222";
+            Assert.True(1 == Cdw.giTelCodeWrite(1), Com.GsErrMessage);
+
+            Mnu.mnuTelList_Run();
+            Form f = Application.OpenForms["TelListFrm"];
+            Activation.Wait(f);
+            ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
+            var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            int iRow = Enumerable.Range(1, g.MaxRows).First(r => cell(r, 5) == sName);
+            g.SetActiveCell(5, iRow);
+            ((Button)f.Controls.Find("MdoUpdateBtn", true)[0]).PerformClick();
+
+            // The card screen opens at that card; a new mobile number is typed and written, and it closes.
+            Form d = Application.OpenForms["TelCodeFrm"];
+            Activation.Wait(d);
+            XInput.Retype((TextBox)d.Controls.Find("TrsHpTxt", true)[0], "010-3333-4444");
+            ((Button)d.Controls.Find("MdoWriteBtn", true)[0]).PerformClick();
+            Assert.True(Activation.Until(() => d.IsDisposed));
+
+            Assert.Equal(new[] { sName, "010-3333-4444" }, new[] { cell(iRow, 5), cell(iRow, 11) });
             f.Close();
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MS;
@@ -8,9 +9,10 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The staff code screen (일정 › 직원 등록 작업, JikCodeFrm) and the other codes screen (코드 ›
-    /// 기타 코드 등록, ExtCodeFrm), opened from their Mnu launchers on a database that the program's
-    /// own start creates (Admin, HQ). The window manager raises Activated.
+    /// The staff code screen (일정 › 직원 등록 작업, JikCodeFrm), its list (직원 등록 현황,
+    /// JikListFrm) and the other codes screen (코드 › 기타 코드 등록, ExtCodeFrm), opened from their
+    /// Mnu launchers on a database that the program's own start creates (Admin, HQ). The window
+    /// manager raises Activated.
     /// </summary>
     [Collection("Database")]
     public class StaffAndOtherCodeTests : IDisposable
@@ -90,6 +92,36 @@ namespace MS.Tests
             Assert.True(Cdw.giJikCodeRead(Cdf.gcPsnNoToPsnKey(iNo, 1)) > 0);
             Assert.Equal(sName, Str.gsGetNullTrim(Cde.JikCodeRead.GsPcdName));
             Assert.Equal(iNo, (int)Cde.JikCodeRead.GcPcdNo);
+        }
+
+        [Fact]
+        public void APhoneEditedFromTheStaffListShowsOnItsRow()
+        {
+            string sName = "목록직원" + DateTime.Now.Ticks % 100000;
+            Cde.gtJikCode_Clear(2);
+            Cde.JikCodeWrite.GcPcdNo = 100000 + DateTime.Now.Ticks % 800000;
+            Cde.JikCodeWrite.GsPcdName = sName;
+            Cde.JikCodeWrite.GsPcdHp = "010-1111-2222";
+            Assert.True(1 == Cdw.giJikCodeWrite(1), Com.GsErrMessage);
+
+            Form f = ftOpen(Mnu.mnuJikList_Run, "JikListFrm");
+            Activation.Wait(f);
+            ((Button)ftBox(f, "MdoListBtn")).PerformClick();
+            var g = (AxFPSpread.AxvaSpread)ftBox(f, "vaSpread1");
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            int iRow = Enumerable.Range(1, g.MaxRows).First(r => cell(r, 4) == sName);
+            g.SetActiveCell(4, iRow);
+            ((Button)ftBox(f, "MdoUpdateBtn")).PerformClick();
+
+            // The staff screen opens at that person; a new mobile number is typed and written, and it closes.
+            Form d = Application.OpenForms["JikCodeFrm"];
+            Activation.Wait(d);
+            XInput.Retype((TextBox)ftBox(d, "PsnHpTxt"), "010-3333-4444");
+            Assert.Null(ftPress(d, "MdoWriteBtn"));
+            Assert.True(Activation.Until(() => d.IsDisposed));
+
+            Assert.Equal(new[] { sName, "010-3333-4444" }, new[] { cell(iRow, 4), cell(iRow, 9) });
+            f.Close();
         }
 
         [Fact]

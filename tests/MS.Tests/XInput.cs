@@ -41,6 +41,20 @@ namespace MS.Tests
             XFlush(fDisplay);
         }
 
+        /// <summary>Types a new text in the box as a user does: goes into it, to its end, rubs the
+        /// old text out, types each character (its keysym is its code: digits, small letters
+        /// and '-', which need no shift) and presses Enter, which the screens take to their next box.</summary>
+        public static void Retype(TextBox t, string sText)
+        {
+            t.Focus();
+            Key(t, 0xFF57);   // XK_End
+            for (int i = t.Text.Length; i > 0; i--) { Key(t, 0xFF08); }   // XK_BackSpace
+            foreach (char ch in sText) { Key(t, ch); }
+            Assert.True(Activation.Until(() => t.Text == sText), t.Name + " shows " + t.Text);
+            Key(t, Return);
+            Assert.True(Activation.Until(() => !t.Focused), t.Name + " kept the focus");
+        }
+
         /// <summary>Clicks the left button on the middle of the control.</summary>
         public static void Click(Control c)
         {
