@@ -763,7 +763,7 @@ namespace MS
 			iKeyCol[1] = 4;  iKeyDir[1] = 1;
 			object iKeyCol1 = iKeyCol;
 			object iKeyDir1 = iKeyDir;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiTotCnt, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -782,7 +782,7 @@ namespace MS
 			iKeyCol[2] = 1;  iKeyDir[2] = 1;
 			object iKeyCol1 = iKeyCol;
 			object iKeyDir1 = iKeyDir;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiTotCnt, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -800,7 +800,7 @@ namespace MS
 			iKeyCol[1] = 1;  iKeyDir[1] = 1;
 			object iKeyCol1 = iKeyCol;
 			object iKeyDir1 = iKeyDir;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiTotCnt, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -818,7 +818,7 @@ namespace MS
 			iKeyCol[1] = 1;  iKeyDir[1] = 1;
 			object iKeyCol1 = iKeyCol;
 			object iKeyDir1 = iKeyDir;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiTotCnt, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -835,7 +835,7 @@ namespace MS
 			iKeyCol[1] = 1;   iKeyDir[1] = 1;
 			object iKeyCol1 = iKeyCol;
 			object iKeyDir1 = iKeyDir;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiTotCnt, FPSpread.SortByConstants.SortByRow, ref iKeyCol1, ref iKeyDir1);
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -943,7 +943,7 @@ namespace MS
 			int iNum1;   //--차수계산
 			int iNum2;
 
-			for ( ix=1; ix<=iMaxRow; ix++ )
+			for ( ix=1; ix<=fiTotCnt; ix++ )
 			{
 				vaSpread1.Row = ix;
 				sMoveAbc1 = "";

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -7,7 +8,7 @@ namespace MS.Tests
 {
     /// <summary>
     /// The goods sales ranking (GdsAbcdFrm, 통계 › 상품 판매 순위), opened through its Mnu launcher:
-    /// the grade button (등급지정) on a list in number order, whose total row the grid sorts last.
+    /// the grade button (등급지정) on a list in number order and in name order: it grades the goods rows, not the total row.
     /// </summary>
     [Collection("Database")]
     public class GoodsRankTests : IDisposable
@@ -58,8 +59,8 @@ namespace MS.Tests
             Assert.Equal(1, Chw.giGdsMastWrite(1));
         }
 
-        [Fact]
-        public void GradeButtonGradesTheGoodsOfAListInNumberOrder()
+        // Lists the two sold goods in the given order, then presses 등급지정 and answers Yes and the code.
+        static GdsAbcdFrm ftListAndGrade(string sSortOpt)
         {
             Dbc.gtCreateGdsMast_NoEx("2612");
             ftSoldGoods(2612145001m, "순위상품1", 30, 30000);
@@ -70,7 +71,7 @@ namespace MS.Tests
             f.DateTimePicker0.Value = new DateTime(2026, 12, 1);
             f.DateTimePicker1.Value = new DateTime(2026, 12, 14);
             ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
-            ((RadioButton)f.Controls.Find("MdoSort0Opt", true)[0]).PerformClick();
+            ((RadioButton)f.Controls.Find(sSortOpt, true)[0]).PerformClick();
 
             // The button asks Yes/No, then the code.
             var t = new Timer { Interval = 200 };
@@ -89,12 +90,38 @@ namespace MS.Tests
             t.Start();
             f.SetAbcBtn.PerformClick();
             t.Dispose();
-            f.Close();
+            return f;
+        }
+
+        [Fact]
+        public void GradeButtonGradesTheGoodsOfAListInNumberOrder()
+        {
+            ftListAndGrade("MdoSort0Opt").Close();
 
             Assert.NotEqual(0, Cdw.giGdsCodeRead(0, 2612145001m));
             Assert.NotEqual("", Str.gsGetNullTrim(Cde.GdsCodeRead.GsGcdAbc));
             Assert.NotEqual(0, Cdw.giGdsCodeRead(0, 2612145002m));
             Assert.NotEqual("", Str.gsGetNullTrim(Cde.GdsCodeRead.GsGcdAbc));
+        }
+
+        // In name order the total row "[[ 합 계 ]]" would sort before the goods names: it stays last, ungraded.
+        [Fact]
+        public void GradeButtonOnAListInNameOrderGradesTheGoodsAndLeavesTheTotalRow()
+        {
+            GdsAbcdFrm f = ftListAndGrade("MdoSort1Opt");
+            AxFPSpread.AxvaSpread g = (AxFPSpread.AxvaSpread)typeof(GdsAbcdFrm).GetField("vaSpread1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            Assert.Contains("합", cell(g.MaxRows, 4));
+            Assert.Equal("", cell(g.MaxRows, 7));
+            for (int r = 1; r < g.MaxRows; r++) { Assert.NotEqual("", cell(r, 7)); }
+            f.Close();
+
+            Assert.NotEqual(0, Cdw.giGdsCodeRead(0, 2612145001m));
+            Assert.NotEqual("", Str.gsGetNullTrim(Cde.GdsCodeRead.GsGcdAbc));
+            Ado.GAdoRst.Open(" Select GabKey from GdsAbcd Where GabKey=0 ", Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            int iTotalRows = Ado.GAdoRst.RecordCount;
+            Ado.GAdoRst.Close();
+            Assert.Equal(0, iTotalRows);
         }
     }
 }
