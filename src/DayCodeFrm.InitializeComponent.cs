@@ -389,8 +389,8 @@ namespace MS
             Panel1 = new Panel();
             vaSpread1 = new AxFPSpread.AxvaSpread();
             ((System.ComponentModel.ISupportInitialize)(vaSpread1)).BeginInit();
-            Controls.Add(mDay09Lbl);
-            Controls.Add(mMon09Lbl);
+            Day09Fme.Controls.Add(mDay09Lbl);
+            Day09Fme.Controls.Add(mMon09Lbl);
             Day06Fme.Name = "Day06Fme";
             Day06Fme.Location = new System.Drawing.Point(620, 99);
             Day06Fme.Size = new System.Drawing.Size(116, 108);
@@ -551,7 +551,7 @@ namespace MS
             DayMo108Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo108Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo108Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            Controls.Add(DayMo309Lbl);
+            Day09Fme.Controls.Add(DayMo309Lbl);
             DayMo309Lbl.Name = "DayMo309Lbl";
             DayMo309Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo309Lbl.Size = new System.Drawing.Size(106, 15);
@@ -727,7 +727,7 @@ namespace MS
             Day09Fme.Location = new System.Drawing.Point(132, 213);
             Day09Fme.Size = new System.Drawing.Size(116, 108);
             Day09Fme.BackColor = Color.FromArgb(255, 255, 192);
-            Controls.Add(DayMo209Lbl);
+            Day09Fme.Controls.Add(DayMo209Lbl);
             DayMo209Lbl.Name = "DayMo209Lbl";
             DayMo209Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo209Lbl.Size = new System.Drawing.Size(106, 15);
@@ -735,7 +735,7 @@ namespace MS
             DayMo209Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
             DayMo209Lbl.ForeColor = Color.FromArgb(0, 192, 192);
             DayMo209Lbl.TextAlign = ContentAlignment.MiddleLeft;
-            Controls.Add(DayMo109Lbl);
+            Day09Fme.Controls.Add(DayMo109Lbl);
             DayMo109Lbl.Name = "DayMo109Lbl";
             DayMo109Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo109Lbl.Size = new System.Drawing.Size(106, 15);

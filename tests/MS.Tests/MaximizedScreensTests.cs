@@ -69,14 +69,15 @@ namespace MS.Tests
         public void AScheduleIsEnteredShownAndDeletedInTheScheduleScreen()
         {
             string sTitle = "일정" + DateTime.Now.Ticks % 100000;
-            Ado.GAdoCon.Execute(" Delete from MmoList Where MltDate='20261215' ", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from MmoList Where MltDate='20261207' ", out Ado.GobjRecAffected, 0);
             Mnu.mnuDayCode_Run();
             Form f = Application.OpenForms["DayCodeFrm"];
-            ftCtl<DateTimePicker>(f, "DateTimePicker").Value = new DateTime(2026, 12, 15);
+            ftCtl<DateTimePicker>(f, "DateTimePicker").Value = new DateTime(2026, 12, 7);
             ftCtl<TextBox>(f, "MmoTitleTxt").Text = sTitle;
             ftCtl<Button>(f, "MmoWriteBtn").PerformClick();
-            Assert.Equal(sTitle, fsValue(" Select MltTitle from MmoList Where MltDate='20261215' "));
-            Assert.Contains(ftAll(f), c => c is Label && c.Text == sTitle);
+            Assert.Equal(sTitle, fsValue(" Select MltTitle from MmoList Where MltDate='20261207' "));
+            // 2026-12-07 is the month view's 9th cell (it starts on Sunday, 11-29); the title shows in that cell.
+            Assert.Contains(ftAll(f), c => c is Label && c.Text == sTitle && c.Parent.Name == "Day09Fme");
 
             // The delete asks Yes/No, then the code.
             var t = new Timer { Interval = 300 };
@@ -94,7 +95,7 @@ namespace MS.Tests
             ftCtl<Button>(f, "MmoDeleteBtn").PerformClick();
             t.Stop();
             f.Close();
-            Assert.Null(fsValue(" Select MltTitle from MmoList Where MltDate='20261215' "));
+            Assert.Null(fsValue(" Select MltTitle from MmoList Where MltDate='20261207' "));
         }
 
         [Fact]
