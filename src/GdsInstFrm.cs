@@ -38,6 +38,11 @@ namespace MS
             Cde.GdsCodeWrite.GsGcdKyg = Str.gsGetNullTrim(GdsKygTxt.Text);
             Cde.GdsCodeWrite.GsGcdDanwi = Str.gsGetNullTrim(GdsDanwiTxt.Text);
             Cde.GdsCodeWrite.GsGcdBarcode = Str.gsGetNullTrim(GdsBarcodeTxt.Text);
+            // 바코드 검사 결과는 상품 코드 등록과 같이 둔다: 상품 바코드는 1, 박스 바코드는 0 으로 검사한다.
+            Cde.GdsCodeWrite.GiGcdBarcodeChk = Com.giCheckBarcode(Cde.GdsCodeWrite.GsGcdBarcode, 1);
+            Cde.GdsCodeWrite.GiGcdBoxBarcodeChk = Com.giCheckBarcode(Cde.GdsCodeWrite.GsGcdBoxBarcode, 0);
+            Cde.GdsCodeWrite.GiGcdMBoxBarcodeChk = Com.giCheckBarcode(Cde.GdsCodeWrite.GsGcdMBoxBarcode, 0);
+            Cde.GdsCodeWrite.GiGcdBBoxBarcodeChk = Com.giCheckBarcode(Cde.GdsCodeWrite.GsGcdBBoxBarcode, 0);
             Cde.GdsCodeWrite.GcGcdDanga = Vlu.gcStrToCur140(GdsDangaTxt.Text);
             Cde.GdsCodeWrite.GcGcdMech = Vlu.gcStrToCur140(GdsMechTxt.Text);
             Cde.GdsCodeWrite.GiGcdTax = GdsTaxChk.Checked ? 1 : 0;

@@ -106,6 +106,8 @@ namespace MS.Tests
         {
             string sName = "시험상품" + DateTime.Now.Ticks % 100000;
             string sBar = "881" + (DateTime.Now.Ticks % 1000000000).ToString("000000000");
+            // An EAN-13 whose check digit is wrong.
+            sBar += (Str.giValue(Com.gsGetBarLast(sBar)) + 1) % 10;
             ftWhenShown("GdsInstFrm", f =>
             {
                 GdsInstFrm d = (GdsInstFrm)f;
@@ -126,6 +128,8 @@ namespace MS.Tests
             decimal cKey = Cdf.gcGdsBarcodeSeek(sBar);
             Assert.NotEqual(0, Cdw.giGdsCodeRead(0, cKey));
             Assert.Equal(800m, Cde.GdsCodeRead.GcGcdMeip);
+            // The wrong check digit is flagged, as 상품 코드 등록 flags it for the lists to show in red.
+            Assert.Equal(1, Cde.GdsCodeRead.GiGcdBarcodeChk);
 
             // A second goods with the same barcode is refused, and the barcode stays the first goods'.
             string sMsg = null;
