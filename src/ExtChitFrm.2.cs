@@ -343,7 +343,7 @@ namespace MS
         //'-------------------------------------------------
         void ftSetSpreadColorDefault()
         {
-            // These colours are set on the whole control, not on the current cell.
+            // These colours are set on the current cell.
             Control spreadCtl = vaSpread1;
             spreadCtl.ForeColor = Color.Black;
             spreadCtl.BackColor = Color.White;

@@ -220,8 +220,11 @@ namespace AxFPSpread
             return fAllFmt[p];
         }
 
-        public new Color ForeColor { get { return (Color)(GetFmt(fRow, fCol, FORE) ?? base.ForeColor); } set { SetFmt(FORE, value); } }
-        public new Color BackColor { get { return (Color)(GetFmt(fRow, fCol, BACK) ?? DefaultCellStyle.BackColor); } set { SetFmt(BACK, value); } }
+        // The program also sets and reads them through a Control cast, so they override Control's.
+        // Mono's own code writes them only in the designer; it reads them for its changed events and
+        // as the scroll bars' ambient colour, which its theme paints over. Cells paint from DefaultCellStyle.
+        public override Color ForeColor { get { return (Color)(GetFmt(fRow, fCol, FORE) ?? base.ForeColor); } set { SetFmt(FORE, value); } }
+        public override Color BackColor { get { return (Color)(GetFmt(fRow, fCol, BACK) ?? DefaultCellStyle.BackColor); } set { SetFmt(BACK, value); } }
         public bool FontBold { get { return (bool)(GetFmt(fRow, fCol, BOLD) ?? false); } set { SetFmt(BOLD, value); } }
         public bool Lock { get { return (bool)(GetFmt(fRow, fCol, LOCK) ?? false); } set { SetFmt(LOCK, value); } }
 

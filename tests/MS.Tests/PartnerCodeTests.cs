@@ -111,5 +111,35 @@ namespace MS.Tests
             Assert.NotEqual(0, Cdw.giTrsCodeRead(Cdf.gcTrsNoToTrsKey(iNo)));
             Assert.Equal(1, Cde.TrsCodeRead.GiTcdSaupNoChk);
         }
+
+        [Fact]
+        public void PartnerListShowsAFlaggedBusinessNumberInRed()
+        {
+            int iNo = 100000 + (int)(DateTime.Now.Ticks % 800000);
+            string sName = "시험거래처" + iNo;
+            TrsCodeFrm f = ftOpenAt(iNo);
+            ftType(f, "TrsNameTxt", sName, "TrsPsnTxt");
+            ftType(f, "TrsSaupNo1Txt", "101", "TrsSaupNo2Txt");
+            ftType(f, "TrsSaupNo2Txt", "81", "TrsSaupNo3Txt");
+            ftType(f, "TrsSaupNo3Txt", "12345", "TrsUpTaeTxt");
+            Assert.Null(ftWrite(f));
+
+            // 거래처 코드 등록 현황, opened from its menu, lists the partner: its business number red,
+            // its name in the plain colour.
+            Cde.ManageWrite.GsMngMenuID = Idm.GsMnuTrsListID;
+            Assert.Equal(1, Cdw.giManageWrite());
+            Mnu.mnuTrsList_Run();
+            TrsListFrm l = (TrsListFrm)Application.OpenForms["TrsListFrm"];
+            Activation.Wait(l);
+            l.MdoListBtn.PerformClick();
+            var oSpr = (AxFPSpread.AxvaSpread)ftBox(l, "vaSpread1");
+            oSpr.Col = 5;
+            for (oSpr.Row = 1; oSpr.Row < oSpr.MaxRows && oSpr.Value != sName; oSpr.Row++) { }
+            Assert.Equal(sName, oSpr.Value);
+            Assert.Equal(Color.Black.ToArgb(), oSpr.ForeColor.ToArgb());
+            oSpr.Col = 8;
+            Assert.Equal("101-81-12345", oSpr.Value);
+            Assert.Equal(Color.Red.ToArgb(), oSpr.ForeColor.ToArgb());
+        }
     }
 }
