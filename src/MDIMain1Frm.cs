@@ -150,6 +150,9 @@ namespace MS
         {
             fiProgramExit = 1;
 
+            // The daily automatic backup, while the child windows and the database are still open.
+            if (Dbk.GiSetDbBackAuto == 1 && Dbk.GiSetDbBackAutoNot == 0) Dbk.gtDataBackupAuto();
+
             // Child windows are closed before the database is closed. Each child can finish its
             // own work while the connection is still open.
             foreach (Form childForm in this.MdiChildren)

@@ -45,7 +45,20 @@ namespace MS.Tests
         public static void Click(Control c)
         {
             ftWaitActive(c);
-            Point p = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
+            ftClick(c.PointToScreen(new Point(c.Width / 2, c.Height / 2)));
+        }
+
+        /// <summary>Clicks the left button on the middle of a menu item, on the menu bar of the
+        /// active window or on its drop-down once that is shown.</summary>
+        public static void Click(ToolStripItem i)
+        {
+            if (i.Owner is ToolStripDropDown) Assert.True(Activation.Until(() => i.Owner.Visible), i.Text + " is not shown");
+            else ftWaitActive(i.Owner);
+            ftClick(i.Owner.PointToScreen(new Point(i.Bounds.X + i.Bounds.Width / 2, i.Bounds.Y + i.Bounds.Height / 2)));
+        }
+
+        static void ftClick(Point p)
+        {
             XTestFakeMotionEvent(fDisplay, -1, p.X, p.Y, IntPtr.Zero);
             XTestFakeButtonEvent(fDisplay, 1, true, IntPtr.Zero);
             XTestFakeButtonEvent(fDisplay, 1, false, IntPtr.Zero);
