@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using MS;
 using Xunit;
@@ -109,7 +108,7 @@ namespace MS.Tests
         public void GradeButtonOnAListInNameOrderGradesTheGoodsAndLeavesTheTotalRow()
         {
             GdsAbcdFrm f = ftListAndGrade("MdoSort1Opt");
-            AxFPSpread.AxvaSpread g = (AxFPSpread.AxvaSpread)typeof(GdsAbcdFrm).GetField("vaSpread1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+            AxFPSpread.AxvaSpread g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
             Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
             Assert.Contains("합", cell(g.MaxRows, 4));
             Assert.Equal("", cell(g.MaxRows, 7));
