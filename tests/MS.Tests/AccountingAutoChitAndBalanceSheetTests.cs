@@ -123,7 +123,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form w = Application.OpenForms["AccChitEditFrm"];
-                if (w == null || !w.Visible) { return; }
+                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
                 Application.Idle -= h;
                 iChtNo = int.Parse(w.Controls.Find("AutoChtNoTxt", true)[0].Text);
                 ((CheckBox)w.Controls.Find("AutoDay03Chk", true)[0]).Checked = true;

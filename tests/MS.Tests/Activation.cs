@@ -22,12 +22,18 @@ namespace MS.Tests
             return bDone();
         }
 
-        /// <summary>Waits until the screen's first Activated pass has set its fiFirstRun (a screen
+        /// <summary>Whether the screen's first Activated pass has set its fiFirstRun (a screen
         /// without one has nothing to wait for).</summary>
-        public static void Wait(Form f)
+        public static bool Done(Form f)
         {
             FieldInfo oFirstRun = f.GetType().GetField("fiFirstRun", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.True(Until(() => oFirstRun == null || (int)oFirstRun.GetValue(f) == 1), f.Name + " was not activated");
+            return oFirstRun == null || (int)oFirstRun.GetValue(f) == 1;
+        }
+
+        /// <summary>Waits until the screen's first Activated pass is done.</summary>
+        public static void Wait(Form f)
+        {
+            Assert.True(Until(() => Done(f)), f.Name + " was not activated");
         }
     }
 }

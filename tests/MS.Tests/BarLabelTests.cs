@@ -98,7 +98,7 @@ namespace MS.Tests
                 t.Tick += (o, e) =>
                 {
                     Form f = Application.OpenForms["BarPrintFrm"];
-                    if (f == null || !f.Visible) { return; }
+                    if (f == null || !f.Visible || !Activation.Done(f)) { return; }
                     t.Stop();
                     Activation.Wait(f);
                     ((TextBox)ftMember(f, "BarPrtSuTxt")).Focus();

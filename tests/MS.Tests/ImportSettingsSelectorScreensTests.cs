@@ -45,7 +45,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form f = Application.OpenForms[sForm];
-                if (f == null || !f.Visible) { return; }
+                if (f == null || !f.Visible || !Activation.Done(f)) { return; }
                 Application.Idle -= h;
                 Timer oYes = ftAnswerYes();
                 oWork(f);

@@ -123,7 +123,7 @@ namespace MS.Tests
             t.Tick += (o, e) =>
             {
                 Form s = Application.OpenForms["PrtSelectFrm"];
-                if (s == null || !s.Visible) { return; }
+                if (s == null || !s.Visible || !Activation.Done(s)) { return; }
                 t.Stop();
                 foreach (string sBtn in new[] { "PrtPaper0Btn", "PrtForm0Btn", "PrtSelt0Btn", "MdoEnterBtn" }) { ((Button)s.Controls.Find(sBtn, true)[0]).PerformClick(); }
             };

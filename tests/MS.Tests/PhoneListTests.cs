@@ -62,7 +62,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form w = Application.OpenForms["TelExtcEditFrm"];
-                if (w == null || !w.Visible) { return; }
+                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
                 Application.Idle -= h;
                 iKey = int.Parse(w.Controls.Find("CdeNosTxt", true)[0].Text);
                 ftType(w, "TelIOTxt", "37", "TelNameTxt");

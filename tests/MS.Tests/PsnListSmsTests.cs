@@ -72,7 +72,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form f = Application.OpenForms["BaroServiceSmsFrm"];
-                if (f == null || !f.Visible) { return; }
+                if (f == null || !f.Visible || !Activation.Done(f)) { return; }
                 Application.Idle -= h;
                 AxFPSpread.AxvaSpread g = ftField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
                 for (int r = 1; r <= g.MaxRows; r++)

@@ -135,7 +135,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form d = Application.OpenForms["PrtSelectFrm"];
-                if (d == null || !d.Visible) { return; }
+                if (d == null || !d.Visible || !Activation.Done(d)) { return; }
                 Application.Idle -= h;
                 ((Button)ftBox(d, "PrtExcelBtn")).PerformClick();
             };

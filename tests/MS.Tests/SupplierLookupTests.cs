@@ -60,7 +60,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form w = Application.OpenForms["TrsHelpFrm"];
-                if (w == null || !w.Visible) { return; }
+                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
                 Application.Idle -= h;
                 Activation.Wait(w);
                 var g = (AxFPSpread.AxvaSpread)w.Controls.Find("vaSpread1", true)[0];

@@ -134,9 +134,8 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form f = Application.OpenForms["TaxHomeTaxFrm"];
-                if (f == null || !f.Visible) { return; }
                 // The dialog's first activation loads the invoices from the list screen's grid.
-                if (ftField<int>(f, "fiFirstRun") == 0) { return; }
+                if (f == null || !f.Visible || !Activation.Done(f)) { return; }
                 Application.Idle -= h;
                 ftField<Button>(f, "HomeTaxBtn").PerformClick();
                 f.Close();

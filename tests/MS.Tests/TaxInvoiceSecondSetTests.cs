@@ -62,7 +62,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form w = Application.OpenForms["TaxPrntEditFrm"];
-                if (w == null || !w.Visible) { return; }
+                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
                 Application.Idle -= h;
                 sTitle = w.Text;
                 w.Controls.Find("TaxHabTxt", true)[0].Focus();

@@ -62,7 +62,7 @@ namespace MS.Tests
             h = (s, e) =>
             {
                 Form d = Application.OpenForms["TaxPrntEditFrm"];
-                if (d == null || !d.Visible) { return; }
+                if (d == null || !d.Visible || !Activation.Done(d)) { return; }
                 Application.Idle -= h;
                 TextBox oHab = ftField<TextBox>(d, "TaxHabTxt");
                 oHab.Focus();

@@ -77,7 +77,7 @@ namespace MS.Tests
             t.Tick += (s, e) =>
             {
                 Form d = Application.OpenForms["TrsPrisEditFrm"];
-                if (d == null || !d.Visible) { return; }
+                if (d == null || !d.Visible || !Activation.Done(d)) { return; }
                 t.Stop();
                 sShown = d.Controls.Find("GdsBigoTxt", true)[0].Text;
                 Control oMeip = d.Controls.Find("GdsMeipATxt", true)[0];

@@ -67,7 +67,7 @@ namespace MS.Tests
             h = (o, e) =>
             {
                 Form f = Application.OpenForms["WebBarcodeFrm"];
-                if (f == null || !f.Visible) { return; }
+                if (f == null || !f.Visible || !Activation.Done(f)) { return; }
                 Application.Idle -= h;
                 Activation.Wait(f);
                 AxFPSpread.AxvaSpread g = Grid(f, "vaSpread1");
@@ -115,7 +115,7 @@ namespace MS.Tests
             h = (o, e) =>
             {
                 Form a = Application.OpenForms[sForm];
-                if (a == null || !a.Visible) { return; }
+                if (a == null || !a.Visible || !Activation.Done(a)) { return; }
                 Application.Idle -= h;
                 Activation.Wait(a);
                 Com.GsUserName = "을";
