@@ -72,7 +72,7 @@ namespace MS.Tests
             {
                 if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
                 // A dialog not yet activated by the window manager is left for the next tick.
-                if ((int)ftMember(w, "fiFirstRun") == 0) { continue; }
+                if (!Activation.Done(w)) { continue; }
                 if (w.Name == "HanHelpFrm")
                 {
                     var oSpr = (AxFPSpread.AxvaSpread)ftMember(w, "vaSpread1");
