@@ -169,5 +169,21 @@ namespace MS.Tests
             Assert.True(ftCtl<RadioButton>(f, "MdoComp02Opt").Checked);
             f.Close();
         }
+
+        [Fact]
+        public void TheScheduleScreensYearMonthAndLunarDatesFitTheirLabels()
+        {
+            // Mono's Label draws no line taller than itself: the screens' 굴림 must match a font as
+            // low as 굴림 (Baekmuk Gulim, README), or the year, month and lunar dates stay blank.
+            Mnu.mnuDayCode_Run();
+            Form f = Application.OpenForms["DayCodeFrm"];
+            foreach (string sName in new[] { "YearLbl", "MonLbl", "mMon01Lbl", "mDay01Lbl" })
+            {
+                Label l = ftCtl<Label>(f, sName);
+                Assert.NotEqual("", l.Text);
+                Assert.True(TextRenderer.MeasureText(l.Text, l.Font).Height <= l.ClientSize.Height, sName + " in " + l.Font.FontFamily.Name);
+            }
+            f.Close();
+        }
     }
 }
