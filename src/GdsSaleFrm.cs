@@ -1338,6 +1338,9 @@ namespace MS
             Mnu.GcGdsCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
             if (Mnu.GcGdsCodeEditKey != 0)
             {
+              // A code screen still open from an earlier 수정 closes before this row's mark is set, so
+              // its closing refreshes that earlier row, not this one.
+              Application.OpenForms["GdsCodeFrm"]?.Close();
               // Remembers row and key so the activation handler can check that the same product is
               // still on that row before it writes the edited values back.
               fiCodeEdit = 1;

@@ -1453,6 +1453,9 @@ namespace MS
                 // Rows with no key in column 62 do not open the editor.
                 if (Mnu.GcGdsCodeEditKey != 0)
                 {
+                    // A code screen still open from an earlier 수정 closes before this row's mark is set, so
+                    // its closing refreshes that earlier row, not this one.
+                    Application.OpenForms["GdsCodeFrm"]?.Close();
                     // Arms the refresh check in PosJulsFrm_Activated, which runs when focus comes
                     // back from the edit window.
                     fiCodeEdit = 1;

@@ -2238,6 +2238,9 @@ namespace MS
 				vaSpread1.Col = fiColKey;								//현재줄+필드 구하기
 				Mnu.GcGdsCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
 				if ( Mnu.GcGdsCodeEditKey != 0 ) {
+					// A code screen still open from an earlier 수정 closes before this row's mark is set, so
+					// its closing refreshes that earlier row, not this one.
+					Application.OpenForms["GdsCodeFrm"]?.Close();
 					fiCodeEdit			= 1;
 					fiCodeEditRow       = vaSpread1.Row;
 					fcCodeEditKey       = Mnu.GcGdsCodeEditKey;
