@@ -1217,6 +1217,9 @@ namespace MS
 				Mnu.GcJikCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
 				if (Mnu.GcJikCodeEditKey != 0)
 				{
+					// A code screen still open from an earlier 수정 closes before this row's mark is set,
+					// so its closing refreshes that earlier row, not this one.
+					Application.OpenForms["JikCodeFrm"]?.Close();
 					// The row and key are recorded so the Activated handler can refresh this row
 					// after the editor closes.
 					fiCodeEdit = 1;

@@ -1979,6 +1979,9 @@ namespace MS
 			// Activated handler can refresh that row after the edit.
 			if (Mnu.GcPsnCodeEditKey != 0)
 			{
+				// A code screen still open from an earlier 수정 closes before this row's mark is set,
+				// so its closing refreshes that earlier row, not this one.
+				Application.OpenForms["PsnCodeFrm"]?.Close();
 				fiCodeEdit = 1;
 				fiCodeEditRow = vaSpread1.Row;
 				fcCodeEditKey = Mnu.GcPsnCodeEditKey;

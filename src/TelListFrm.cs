@@ -1029,6 +1029,9 @@ namespace MS
                 Mnu.GcTelCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
                 if (Mnu.GcTelCodeEditKey != 0)
                 {
+                    // A code screen still open from an earlier 수정 closes before this row's mark is set,
+                    // so its closing refreshes that earlier row, not this one.
+                    Application.OpenForms["TelCodeFrm"]?.Close();
                     fiCodeEdit = 1;
                     fiCodeEditRow = vaSpread1.Row;
                     fcCodeEditKey = Mnu.GcTelCodeEditKey;

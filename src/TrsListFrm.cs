@@ -2399,6 +2399,9 @@ namespace MS
 				Mnu.GcTrsCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
 				if (Mnu.GcTrsCodeEditKey != 0)
 				{
+                    // A code screen still open from an earlier 수정 closes before this row's mark is set,
+                    // so its closing refreshes that earlier row, not this one.
+                    Application.OpenForms["TrsCodeFrm"]?.Close();
                     fiCodeEdit = 1;
                     fiCodeEditRow = vaSpread1.Row;
                     fcCodeEditKey = Mnu.GcTrsCodeEditKey;
