@@ -125,6 +125,46 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void ASecondRowEditedWhileTheFirstRowsScreenIsOpenShowsOnItsRow()
+        {
+            long iNo = 100000 + DateTime.Now.Ticks % 800000;
+            string[] sName = { "앞직원" + iNo, "뒤직원" + iNo };
+            for (int i = 0; i < 2; i++)
+            {
+                Cde.gtJikCode_Clear(2);
+                Cde.JikCodeWrite.GcPcdNo = iNo + i;
+                Cde.JikCodeWrite.GsPcdName = sName[i];
+                Cde.JikCodeWrite.GsPcdHp = "010-1111-2222";
+                Assert.True(1 == Cdw.giJikCodeWrite(1), Com.GsErrMessage);
+            }
+
+            Form f = ftOpen(Mnu.mnuJikList_Run, "JikListFrm");
+            Activation.Wait(f);
+            ((Button)ftBox(f, "MdoListBtn")).PerformClick();
+            var g = (AxFPSpread.AxvaSpread)ftBox(f, "vaSpread1");
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            int[] iRow = sName.Select(n => Enumerable.Range(1, g.MaxRows).First(r => cell(r, 4) == n)).ToArray();
+
+            // 수정 on the first row opens the staff screen; without saving, 수정 on the second row.
+            g.SetActiveCell(4, iRow[0]);
+            ((Button)ftBox(f, "MdoUpdateBtn")).PerformClick();
+            Activation.Wait(Application.OpenForms["JikCodeFrm"]);
+            g.SetActiveCell(4, iRow[1]);
+            ((Button)ftBox(f, "MdoUpdateBtn")).PerformClick();
+
+            Form d = Application.OpenForms["JikCodeFrm"];
+            Activation.Wait(d);
+            XInput.Retype((TextBox)ftBox(d, "PsnNameTxt"), "new" + iNo);
+            XInput.Retype((TextBox)ftBox(d, "PsnHpTxt"), "010-3333-4444");
+            Assert.Null(ftPress(d, "MdoWriteBtn"));
+            Assert.True(Activation.Until(() => d.IsDisposed));
+
+            Assert.Equal(new[] { "new" + iNo, "010-3333-4444", sName[0], "010-1111-2222" },
+                new[] { cell(iRow[1], 4), cell(iRow[1], 9), cell(iRow[0], 4), cell(iRow[0], 9) });
+            f.Close();
+        }
+
+        [Fact]
         public void OtherCodesGoToAnExcelFileNamedAfterTheScreen()
         {
             Directory.CreateDirectory(Com.GsDataBackupDir);
