@@ -64,11 +64,199 @@ namespace MS
 		{
 			ftDayFme_Click(2);
 		}
+		private void Day03Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void Day03Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void mMon03Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void mDay03Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void DayMo103Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void DayMo203Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void DayMo303Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(3);
+		}
+		private void Day04Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void Day04Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void mMon04Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void mDay04Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void DayMo104Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void DayMo204Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void DayMo304Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(4);
+		}
+		private void Day05Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void Day05Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void mMon05Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void mDay05Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void DayMo105Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void DayMo205Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void DayMo305Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(5);
+		}
+		private void Day06Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void Day06Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void mMon06Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void mDay06Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void DayMo106Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void DayMo206Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void DayMo306Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(6);
+		}
+		private void Day07Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void Day07Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void mMon07Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void mDay07Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void DayMo107Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void DayMo207Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void DayMo307Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(7);
+		}
+		private void Day08Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void Day08Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void mMon08Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void mDay08Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void DayMo108Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void DayMo208Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void DayMo308Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(8);
+		}
+		private void Day09Fme_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(9);
+		}
+		private void Day09Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(9);
+		}
 		private void mMon09Lbl_Click(object sender, System.EventArgs e)
 		{
 			ftDayFme_Click(9);
 		}
 		private void mDay09Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(9);
+		}
+		private void DayMo109Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(9);
+		}
+		private void DayMo209Lbl_Click(object sender, System.EventArgs e)
+		{
+			ftDayFme_Click(9);
+		}
+		private void DayMo309Lbl_Click(object sender, System.EventArgs e)
 		{
 			ftDayFme_Click(9);
 		}

@@ -395,6 +395,7 @@ namespace MS
             Day06Fme.Location = new System.Drawing.Point(620, 99);
             Day06Fme.Size = new System.Drawing.Size(116, 108);
             Day06Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            Day06Fme.Click += new System.EventHandler(this.Day06Fme_Click);
             Day06Fme.Controls.Add(Day06Lbl);
             Day06Lbl.Name = "Day06Lbl";
             Day06Lbl.Location = new System.Drawing.Point(56, 8);
@@ -403,6 +404,7 @@ namespace MS
             Day06Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day06Lbl.ForeColor = System.Drawing.Color.Black;
             Day06Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Day06Lbl.Click += new System.EventHandler(this.Day06Lbl_Click);
             Day06Fme.Controls.Add(DayMo306Lbl);
             DayMo306Lbl.Name = "DayMo306Lbl";
             DayMo306Lbl.Location = new System.Drawing.Point(5, 86);
@@ -411,6 +413,7 @@ namespace MS
             DayMo306Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo306Lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             DayMo306Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo306Lbl.Click += new System.EventHandler(this.DayMo306Lbl_Click);
             Day06Fme.Controls.Add(DayMo206Lbl);
             DayMo206Lbl.Name = "DayMo206Lbl";
             DayMo206Lbl.Location = new System.Drawing.Point(5, 69);
@@ -419,6 +422,7 @@ namespace MS
             DayMo206Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo206Lbl.ForeColor = System.Drawing.Color.FromArgb(0, 192, 192);
             DayMo206Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo206Lbl.Click += new System.EventHandler(this.DayMo206Lbl_Click);
             Day06Fme.Controls.Add(DayMo106Lbl);
             DayMo106Lbl.Name = "DayMo106Lbl";
             DayMo106Lbl.Location = new System.Drawing.Point(5, 52);
@@ -427,6 +431,7 @@ namespace MS
             DayMo106Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo106Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo106Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo106Lbl.Click += new System.EventHandler(this.DayMo106Lbl_Click);
             Day06Fme.Controls.Add(mDay06Lbl);
             mDay06Lbl.Name = "mDay06Lbl";
             mDay06Lbl.Location = new System.Drawing.Point(5, 30);
@@ -435,6 +440,7 @@ namespace MS
             mDay06Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mDay06Lbl.ForeColor = System.Drawing.Color.Black;
             mDay06Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mDay06Lbl.Click += new System.EventHandler(this.mDay06Lbl_Click);
             Day06Fme.Controls.Add(mMon06Lbl);
             mMon06Lbl.Name = "mMon06Lbl";
             mMon06Lbl.Location = new System.Drawing.Point(5, 11);
@@ -443,6 +449,7 @@ namespace MS
             mMon06Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mMon06Lbl.ForeColor = System.Drawing.Color.Black;
             mMon06Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mMon06Lbl.Click += new System.EventHandler(this.mMon06Lbl_Click);
             MdoBottomLbl.Name = "MdoBottomLbl";
             MdoBottomLbl.Location = new System.Drawing.Point(7, 4);
             MdoBottomLbl.Size = new System.Drawing.Size(1264, 15);
@@ -455,10 +462,12 @@ namespace MS
             Day07Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day07Lbl.ForeColor = System.Drawing.Color.Blue;
             Day07Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Day07Lbl.Click += new System.EventHandler(this.Day07Lbl_Click);
             Day07Fme.Name = "Day07Fme";
             Day07Fme.Location = new System.Drawing.Point(742, 99);
             Day07Fme.Size = new System.Drawing.Size(116, 108);
             Day07Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            Day07Fme.Click += new System.EventHandler(this.Day07Fme_Click);
             Day07Fme.Controls.Add(DayMo307Lbl);
             DayMo307Lbl.Name = "DayMo307Lbl";
             DayMo307Lbl.Location = new System.Drawing.Point(5, 86);
@@ -467,6 +476,7 @@ namespace MS
             DayMo307Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo307Lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             DayMo307Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo307Lbl.Click += new System.EventHandler(this.DayMo307Lbl_Click);
             Day07Fme.Controls.Add(DayMo207Lbl);
             DayMo207Lbl.Name = "DayMo207Lbl";
             DayMo207Lbl.Location = new System.Drawing.Point(5, 69);
@@ -475,6 +485,7 @@ namespace MS
             DayMo207Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo207Lbl.ForeColor = System.Drawing.Color.FromArgb(0, 192, 192);
             DayMo207Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo207Lbl.Click += new System.EventHandler(this.DayMo207Lbl_Click);
             Day07Fme.Controls.Add(DayMo107Lbl);
             DayMo107Lbl.Name = "DayMo107Lbl";
             DayMo107Lbl.Location = new System.Drawing.Point(5, 52);
@@ -483,6 +494,7 @@ namespace MS
             DayMo107Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo107Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo107Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo107Lbl.Click += new System.EventHandler(this.DayMo107Lbl_Click);
             Day07Fme.Controls.Add(mDay07Lbl);
             mDay07Lbl.Name = "mDay07Lbl";
             mDay07Lbl.Location = new System.Drawing.Point(5, 30);
@@ -491,6 +503,7 @@ namespace MS
             mDay07Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mDay07Lbl.ForeColor = System.Drawing.Color.Black;
             mDay07Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mDay07Lbl.Click += new System.EventHandler(this.mDay07Lbl_Click);
             Day07Fme.Controls.Add(mMon07Lbl);
             mMon07Lbl.Name = "mMon07Lbl";
             mMon07Lbl.Location = new System.Drawing.Point(5, 11);
@@ -499,6 +512,7 @@ namespace MS
             mMon07Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mMon07Lbl.ForeColor = System.Drawing.Color.Black;
             mMon07Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mMon07Lbl.Click += new System.EventHandler(this.mMon07Lbl_Click);
             Day08Fme.Controls.Add(mMon08Lbl);
             mMon08Lbl.Name = "mMon08Lbl";
             mMon08Lbl.Location = new System.Drawing.Point(5, 11);
@@ -507,6 +521,7 @@ namespace MS
             mMon08Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mMon08Lbl.ForeColor = System.Drawing.Color.Black;
             mMon08Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mMon08Lbl.Click += new System.EventHandler(this.mMon08Lbl_Click);
             Day08Fme.Controls.Add(mDay08Lbl);
             mDay08Lbl.Name = "mDay08Lbl";
             mDay08Lbl.Location = new System.Drawing.Point(5, 30);
@@ -515,10 +530,12 @@ namespace MS
             mDay08Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mDay08Lbl.ForeColor = System.Drawing.Color.Black;
             mDay08Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mDay08Lbl.Click += new System.EventHandler(this.mDay08Lbl_Click);
             Day08Fme.Name = "Day08Fme";
             Day08Fme.Location = new System.Drawing.Point(10, 213);
             Day08Fme.Size = new System.Drawing.Size(116, 108);
             Day08Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            Day08Fme.Click += new System.EventHandler(this.Day08Fme_Click);
             Day08Fme.Controls.Add(Day08Lbl);
             Day08Lbl.Name = "Day08Lbl";
             Day08Lbl.Location = new System.Drawing.Point(56, 8);
@@ -527,6 +544,7 @@ namespace MS
             Day08Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day08Lbl.ForeColor = System.Drawing.Color.Red;
             Day08Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Day08Lbl.Click += new System.EventHandler(this.Day08Lbl_Click);
             Day08Fme.Controls.Add(DayMo308Lbl);
             DayMo308Lbl.Name = "DayMo308Lbl";
             DayMo308Lbl.Location = new System.Drawing.Point(5, 86);
@@ -535,6 +553,7 @@ namespace MS
             DayMo308Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo308Lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             DayMo308Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo308Lbl.Click += new System.EventHandler(this.DayMo308Lbl_Click);
             Day08Fme.Controls.Add(DayMo208Lbl);
             DayMo208Lbl.Name = "DayMo208Lbl";
             DayMo208Lbl.Location = new System.Drawing.Point(5, 69);
@@ -543,6 +562,7 @@ namespace MS
             DayMo208Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo208Lbl.ForeColor = System.Drawing.Color.FromArgb(0, 192, 192);
             DayMo208Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo208Lbl.Click += new System.EventHandler(this.DayMo208Lbl_Click);
             Day08Fme.Controls.Add(DayMo108Lbl);
             DayMo108Lbl.Name = "DayMo108Lbl";
             DayMo108Lbl.Location = new System.Drawing.Point(5, 52);
@@ -551,6 +571,7 @@ namespace MS
             DayMo108Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo108Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo108Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo108Lbl.Click += new System.EventHandler(this.DayMo108Lbl_Click);
             Day09Fme.Controls.Add(DayMo309Lbl);
             DayMo309Lbl.Name = "DayMo309Lbl";
             DayMo309Lbl.Location = new System.Drawing.Point(5, 86);
@@ -559,10 +580,12 @@ namespace MS
             DayMo309Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
             DayMo309Lbl.ForeColor = Color.FromArgb(64, 64, 64);
             DayMo309Lbl.TextAlign = ContentAlignment.MiddleLeft;
+            DayMo309Lbl.Click += new System.EventHandler(this.DayMo309Lbl_Click);
             Day03Fme.Name = "Day03Fme";
             Day03Fme.Location = new System.Drawing.Point(254, 99);
             Day03Fme.Size = new System.Drawing.Size(116, 108);
             Day03Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            Day03Fme.Click += new System.EventHandler(this.Day03Fme_Click);
             Day03Fme.Controls.Add(Day03Lbl);
             Day03Lbl.Name = "Day03Lbl";
             Day03Lbl.Location = new System.Drawing.Point(56, 8);
@@ -571,6 +594,7 @@ namespace MS
             Day03Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day03Lbl.ForeColor = System.Drawing.Color.Black;
             Day03Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Day03Lbl.Click += new System.EventHandler(this.Day03Lbl_Click);
             Day03Fme.Controls.Add(DayMo303Lbl);
             DayMo303Lbl.Name = "DayMo303Lbl";
             DayMo303Lbl.Location = new System.Drawing.Point(5, 86);
@@ -579,6 +603,7 @@ namespace MS
             DayMo303Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo303Lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             DayMo303Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo303Lbl.Click += new System.EventHandler(this.DayMo303Lbl_Click);
             Day03Fme.Controls.Add(DayMo203Lbl);
             DayMo203Lbl.Name = "DayMo203Lbl";
             DayMo203Lbl.Location = new System.Drawing.Point(5, 69);
@@ -587,6 +612,7 @@ namespace MS
             DayMo203Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo203Lbl.ForeColor = System.Drawing.Color.FromArgb(0, 192, 192);
             DayMo203Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo203Lbl.Click += new System.EventHandler(this.DayMo203Lbl_Click);
             Day03Fme.Controls.Add(DayMo103Lbl);
             DayMo103Lbl.Name = "DayMo103Lbl";
             DayMo103Lbl.Location = new System.Drawing.Point(5, 52);
@@ -595,6 +621,7 @@ namespace MS
             DayMo103Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo103Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo103Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo103Lbl.Click += new System.EventHandler(this.DayMo103Lbl_Click);
             Day03Fme.Controls.Add(mDay03Lbl);
             mDay03Lbl.Name = "mDay03Lbl";
             mDay03Lbl.Location = new System.Drawing.Point(5, 30);
@@ -603,6 +630,7 @@ namespace MS
             mDay03Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mDay03Lbl.ForeColor = System.Drawing.Color.Black;
             mDay03Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mDay03Lbl.Click += new System.EventHandler(this.mDay03Lbl_Click);
             Day03Fme.Controls.Add(mMon03Lbl);
             mMon03Lbl.Name = "mMon03Lbl";
             mMon03Lbl.Location = new System.Drawing.Point(5, 11);
@@ -611,6 +639,7 @@ namespace MS
             mMon03Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mMon03Lbl.ForeColor = System.Drawing.Color.Black;
             mMon03Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mMon03Lbl.Click += new System.EventHandler(this.mMon03Lbl_Click);
             Day04Fme.Controls.Add(DayMo304Lbl);
             DayMo304Lbl.Name = "DayMo304Lbl";
             DayMo304Lbl.Location = new System.Drawing.Point(5, 86);
@@ -619,6 +648,7 @@ namespace MS
             DayMo304Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo304Lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             DayMo304Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo304Lbl.Click += new System.EventHandler(this.DayMo304Lbl_Click);
             Day04Fme.Controls.Add(Day04Lbl);
             Day04Lbl.Name = "Day04Lbl";
             Day04Lbl.Location = new System.Drawing.Point(56, 8);
@@ -627,6 +657,7 @@ namespace MS
             Day04Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day04Lbl.ForeColor = System.Drawing.Color.Black;
             Day04Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Day04Lbl.Click += new System.EventHandler(this.Day04Lbl_Click);
             Day05Fme.Controls.Add(Day05Lbl);
             Day05Lbl.Name = "Day05Lbl";
             Day05Lbl.Location = new System.Drawing.Point(56, 8);
@@ -635,6 +666,7 @@ namespace MS
             Day05Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day05Lbl.ForeColor = System.Drawing.Color.Black;
             Day05Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            Day05Lbl.Click += new System.EventHandler(this.Day05Lbl_Click);
             Day05Fme.Controls.Add(DayMo205Lbl);
             DayMo205Lbl.Name = "DayMo205Lbl";
             DayMo205Lbl.Location = new System.Drawing.Point(5, 69);
@@ -643,6 +675,7 @@ namespace MS
             DayMo205Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo205Lbl.ForeColor = System.Drawing.Color.FromArgb(0, 192, 192);
             DayMo205Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo205Lbl.Click += new System.EventHandler(this.DayMo205Lbl_Click);
             Day05Fme.Controls.Add(DayMo305Lbl);
             DayMo305Lbl.Name = "DayMo305Lbl";
             DayMo305Lbl.Location = new System.Drawing.Point(5, 86);
@@ -651,10 +684,12 @@ namespace MS
             DayMo305Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo305Lbl.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             DayMo305Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo305Lbl.Click += new System.EventHandler(this.DayMo305Lbl_Click);
             Day04Fme.Name = "Day04Fme";
             Day04Fme.Location = new System.Drawing.Point(376, 99);
             Day04Fme.Size = new System.Drawing.Size(116, 108);
             Day04Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            Day04Fme.Click += new System.EventHandler(this.Day04Fme_Click);
             Day04Fme.Controls.Add(DayMo204Lbl);
             DayMo204Lbl.Name = "DayMo204Lbl";
             DayMo204Lbl.Location = new System.Drawing.Point(5, 69);
@@ -663,6 +698,7 @@ namespace MS
             DayMo204Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo204Lbl.ForeColor = System.Drawing.Color.FromArgb(0, 192, 192);
             DayMo204Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo204Lbl.Click += new System.EventHandler(this.DayMo204Lbl_Click);
             Day04Fme.Controls.Add(DayMo104Lbl);
             DayMo104Lbl.Name = "DayMo104Lbl";
             DayMo104Lbl.Location = new System.Drawing.Point(5, 52);
@@ -671,6 +707,7 @@ namespace MS
             DayMo104Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo104Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo104Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo104Lbl.Click += new System.EventHandler(this.DayMo104Lbl_Click);
             Day04Fme.Controls.Add(mDay04Lbl);
             mDay04Lbl.Name = "mDay04Lbl";
             mDay04Lbl.Location = new System.Drawing.Point(5, 30);
@@ -679,6 +716,7 @@ namespace MS
             mDay04Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mDay04Lbl.ForeColor = System.Drawing.Color.Black;
             mDay04Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mDay04Lbl.Click += new System.EventHandler(this.mDay04Lbl_Click);
             Day04Fme.Controls.Add(mMon04Lbl);
             mMon04Lbl.Name = "mMon04Lbl";
             mMon04Lbl.Location = new System.Drawing.Point(5, 11);
@@ -687,10 +725,12 @@ namespace MS
             mMon04Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mMon04Lbl.ForeColor = System.Drawing.Color.Black;
             mMon04Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mMon04Lbl.Click += new System.EventHandler(this.mMon04Lbl_Click);
             Day05Fme.Name = "Day05Fme";
             Day05Fme.Location = new System.Drawing.Point(498, 99);
             Day05Fme.Size = new System.Drawing.Size(116, 108);
             Day05Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
+            Day05Fme.Click += new System.EventHandler(this.Day05Fme_Click);
             Day05Fme.Controls.Add(DayMo105Lbl);
             DayMo105Lbl.Name = "DayMo105Lbl";
             DayMo105Lbl.Location = new System.Drawing.Point(5, 52);
@@ -699,6 +739,7 @@ namespace MS
             DayMo105Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             DayMo105Lbl.ForeColor = System.Drawing.Color.Black;
             DayMo105Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            DayMo105Lbl.Click += new System.EventHandler(this.DayMo105Lbl_Click);
             Day05Fme.Controls.Add(mDay05Lbl);
             mDay05Lbl.Name = "mDay05Lbl";
             mDay05Lbl.Location = new System.Drawing.Point(5, 30);
@@ -707,6 +748,7 @@ namespace MS
             mDay05Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mDay05Lbl.ForeColor = System.Drawing.Color.Black;
             mDay05Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mDay05Lbl.Click += new System.EventHandler(this.mDay05Lbl_Click);
             Day05Fme.Controls.Add(mMon05Lbl);
             mMon05Lbl.Name = "mMon05Lbl";
             mMon05Lbl.Location = new System.Drawing.Point(5, 11);
@@ -715,6 +757,7 @@ namespace MS
             mMon05Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             mMon05Lbl.ForeColor = System.Drawing.Color.Black;
             mMon05Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            mMon05Lbl.Click += new System.EventHandler(this.mMon05Lbl_Click);
             Day09Fme.Controls.Add(Day09Lbl);
             Day09Lbl.Name = "Day09Lbl";
             Day09Lbl.Location = new System.Drawing.Point(56, 8);
@@ -723,10 +766,12 @@ namespace MS
             Day09Lbl.Font = new Font("굴림", 24f, FontStyle.Bold, GraphicsUnit.Point, 129);
             Day09Lbl.ForeColor = Color.Black;
             Day09Lbl.TextAlign = ContentAlignment.MiddleCenter;
+            Day09Lbl.Click += new System.EventHandler(this.Day09Lbl_Click);
             Day09Fme.Name = "Day09Fme";
             Day09Fme.Location = new System.Drawing.Point(132, 213);
             Day09Fme.Size = new System.Drawing.Size(116, 108);
             Day09Fme.BackColor = Color.FromArgb(255, 255, 192);
+            Day09Fme.Click += new System.EventHandler(this.Day09Fme_Click);
             Day09Fme.Controls.Add(DayMo209Lbl);
             DayMo209Lbl.Name = "DayMo209Lbl";
             DayMo209Lbl.Location = new System.Drawing.Point(5, 69);
@@ -735,6 +780,7 @@ namespace MS
             DayMo209Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
             DayMo209Lbl.ForeColor = Color.FromArgb(0, 192, 192);
             DayMo209Lbl.TextAlign = ContentAlignment.MiddleLeft;
+            DayMo209Lbl.Click += new System.EventHandler(this.DayMo209Lbl_Click);
             Day09Fme.Controls.Add(DayMo109Lbl);
             DayMo109Lbl.Name = "DayMo109Lbl";
             DayMo109Lbl.Location = new System.Drawing.Point(5, 52);
@@ -743,6 +789,7 @@ namespace MS
             DayMo109Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
             DayMo109Lbl.ForeColor = Color.Black;
             DayMo109Lbl.TextAlign = ContentAlignment.MiddleLeft;
+            DayMo109Lbl.Click += new System.EventHandler(this.DayMo109Lbl_Click);
             ((System.ComponentModel.ISupportInitialize)(vaSpread1)).EndInit();
             Name = "DayCodeFrm";
             AutoScroll = true;

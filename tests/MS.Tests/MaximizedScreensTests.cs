@@ -99,6 +99,25 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void AClickOnADayCellSavesTheScheduleOnThatDate()
+        {
+            string sTitle = "일정" + DateTime.Now.Ticks % 100000;
+            Ado.GAdoCon.Execute(" Delete from MmoList Where MltDate='20261203' ", out Ado.GobjRecAffected, 0);
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            Mnu.mnuDayCode_Run();
+            Form f = Application.OpenForms["DayCodeFrm"];
+            Activation.Wait(f);
+            // The work date 12-14 is selected; the 5th cell is 12-03.
+            XInput.Click(ftCtl<Label>(f, "Day05Lbl"));
+            Assert.True(Activation.Until(() => ftCtl<Label>(f, "NowDayLbl").Text == "3"));
+            ftCtl<TextBox>(f, "MmoTitleTxt").Text = sTitle;
+            ftCtl<Button>(f, "MmoWriteBtn").PerformClick();
+            Assert.Equal(sTitle, fsValue(" Select MltTitle from MmoList Where MltDate='20261203' "));
+            Assert.Equal(sTitle, ftCtl<Label>(f, "DayMo305Lbl").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void InitialSettingsLetAdminAllowDataRestore()
         {
             Dbk.GiDataRestore = 0;
