@@ -392,13 +392,13 @@ namespace MS
             Day09Fme.Controls.Add(mDay09Lbl);
             Day09Fme.Controls.Add(mMon09Lbl);
             Day06Fme.Name = "Day06Fme";
-            Day06Fme.Location = new System.Drawing.Point(620, 99);
+            Day06Fme.Location = new System.Drawing.Point(626, 99);
             Day06Fme.Size = new System.Drawing.Size(116, 108);
             Day06Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day06Fme.Click += new System.EventHandler(this.Day06Fme_Click);
             Day06Fme.Controls.Add(Day06Lbl);
             Day06Lbl.Name = "Day06Lbl";
-            Day06Lbl.Location = new System.Drawing.Point(56, 8);
+            Day06Lbl.Location = new System.Drawing.Point(62, 8);
             Day06Lbl.Size = new System.Drawing.Size(55, 40);
             Day06Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day06Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -407,7 +407,7 @@ namespace MS
             Day06Lbl.Click += new System.EventHandler(this.Day06Lbl_Click);
             Day06Fme.Controls.Add(DayMo306Lbl);
             DayMo306Lbl.Name = "DayMo306Lbl";
-            DayMo306Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo306Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo306Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo306Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo306Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -416,7 +416,7 @@ namespace MS
             DayMo306Lbl.Click += new System.EventHandler(this.DayMo306Lbl_Click);
             Day06Fme.Controls.Add(DayMo206Lbl);
             DayMo206Lbl.Name = "DayMo206Lbl";
-            DayMo206Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo206Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo206Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo206Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo206Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -425,7 +425,7 @@ namespace MS
             DayMo206Lbl.Click += new System.EventHandler(this.DayMo206Lbl_Click);
             Day06Fme.Controls.Add(DayMo106Lbl);
             DayMo106Lbl.Name = "DayMo106Lbl";
-            DayMo106Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo106Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo106Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo106Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo106Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -434,7 +434,7 @@ namespace MS
             DayMo106Lbl.Click += new System.EventHandler(this.DayMo106Lbl_Click);
             Day06Fme.Controls.Add(mDay06Lbl);
             mDay06Lbl.Name = "mDay06Lbl";
-            mDay06Lbl.Location = new System.Drawing.Point(5, 30);
+            mDay06Lbl.Location = new System.Drawing.Point(11, 30);
             mDay06Lbl.Size = new System.Drawing.Size(48, 15);
             mDay06Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay06Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -443,7 +443,7 @@ namespace MS
             mDay06Lbl.Click += new System.EventHandler(this.mDay06Lbl_Click);
             Day06Fme.Controls.Add(mMon06Lbl);
             mMon06Lbl.Name = "mMon06Lbl";
-            mMon06Lbl.Location = new System.Drawing.Point(5, 11);
+            mMon06Lbl.Location = new System.Drawing.Point(11, 11);
             mMon06Lbl.Size = new System.Drawing.Size(48, 15);
             mMon06Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon06Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -456,7 +456,7 @@ namespace MS
             MdoBottomLbl.Font = new System.Drawing.Font("굴림", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             Day07Fme.Controls.Add(Day07Lbl);
             Day07Lbl.Name = "Day07Lbl";
-            Day07Lbl.Location = new System.Drawing.Point(56, 8);
+            Day07Lbl.Location = new System.Drawing.Point(62, 8);
             Day07Lbl.Size = new System.Drawing.Size(55, 40);
             Day07Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day07Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -464,13 +464,13 @@ namespace MS
             Day07Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day07Lbl.Click += new System.EventHandler(this.Day07Lbl_Click);
             Day07Fme.Name = "Day07Fme";
-            Day07Fme.Location = new System.Drawing.Point(742, 99);
+            Day07Fme.Location = new System.Drawing.Point(748, 99);
             Day07Fme.Size = new System.Drawing.Size(116, 108);
             Day07Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day07Fme.Click += new System.EventHandler(this.Day07Fme_Click);
             Day07Fme.Controls.Add(DayMo307Lbl);
             DayMo307Lbl.Name = "DayMo307Lbl";
-            DayMo307Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo307Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo307Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo307Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo307Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -479,7 +479,7 @@ namespace MS
             DayMo307Lbl.Click += new System.EventHandler(this.DayMo307Lbl_Click);
             Day07Fme.Controls.Add(DayMo207Lbl);
             DayMo207Lbl.Name = "DayMo207Lbl";
-            DayMo207Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo207Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo207Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo207Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo207Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -488,7 +488,7 @@ namespace MS
             DayMo207Lbl.Click += new System.EventHandler(this.DayMo207Lbl_Click);
             Day07Fme.Controls.Add(DayMo107Lbl);
             DayMo107Lbl.Name = "DayMo107Lbl";
-            DayMo107Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo107Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo107Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo107Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo107Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -497,7 +497,7 @@ namespace MS
             DayMo107Lbl.Click += new System.EventHandler(this.DayMo107Lbl_Click);
             Day07Fme.Controls.Add(mDay07Lbl);
             mDay07Lbl.Name = "mDay07Lbl";
-            mDay07Lbl.Location = new System.Drawing.Point(5, 30);
+            mDay07Lbl.Location = new System.Drawing.Point(11, 30);
             mDay07Lbl.Size = new System.Drawing.Size(48, 15);
             mDay07Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay07Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -506,7 +506,7 @@ namespace MS
             mDay07Lbl.Click += new System.EventHandler(this.mDay07Lbl_Click);
             Day07Fme.Controls.Add(mMon07Lbl);
             mMon07Lbl.Name = "mMon07Lbl";
-            mMon07Lbl.Location = new System.Drawing.Point(5, 11);
+            mMon07Lbl.Location = new System.Drawing.Point(11, 11);
             mMon07Lbl.Size = new System.Drawing.Size(48, 15);
             mMon07Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon07Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -515,7 +515,7 @@ namespace MS
             mMon07Lbl.Click += new System.EventHandler(this.mMon07Lbl_Click);
             Day08Fme.Controls.Add(mMon08Lbl);
             mMon08Lbl.Name = "mMon08Lbl";
-            mMon08Lbl.Location = new System.Drawing.Point(5, 11);
+            mMon08Lbl.Location = new System.Drawing.Point(11, 11);
             mMon08Lbl.Size = new System.Drawing.Size(48, 15);
             mMon08Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon08Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -524,7 +524,7 @@ namespace MS
             mMon08Lbl.Click += new System.EventHandler(this.mMon08Lbl_Click);
             Day08Fme.Controls.Add(mDay08Lbl);
             mDay08Lbl.Name = "mDay08Lbl";
-            mDay08Lbl.Location = new System.Drawing.Point(5, 30);
+            mDay08Lbl.Location = new System.Drawing.Point(11, 30);
             mDay08Lbl.Size = new System.Drawing.Size(48, 15);
             mDay08Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay08Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -532,13 +532,13 @@ namespace MS
             mDay08Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             mDay08Lbl.Click += new System.EventHandler(this.mDay08Lbl_Click);
             Day08Fme.Name = "Day08Fme";
-            Day08Fme.Location = new System.Drawing.Point(10, 213);
+            Day08Fme.Location = new System.Drawing.Point(16, 213);
             Day08Fme.Size = new System.Drawing.Size(116, 108);
             Day08Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day08Fme.Click += new System.EventHandler(this.Day08Fme_Click);
             Day08Fme.Controls.Add(Day08Lbl);
             Day08Lbl.Name = "Day08Lbl";
-            Day08Lbl.Location = new System.Drawing.Point(56, 8);
+            Day08Lbl.Location = new System.Drawing.Point(62, 8);
             Day08Lbl.Size = new System.Drawing.Size(55, 40);
             Day08Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day08Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -547,7 +547,7 @@ namespace MS
             Day08Lbl.Click += new System.EventHandler(this.Day08Lbl_Click);
             Day08Fme.Controls.Add(DayMo308Lbl);
             DayMo308Lbl.Name = "DayMo308Lbl";
-            DayMo308Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo308Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo308Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo308Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo308Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -556,7 +556,7 @@ namespace MS
             DayMo308Lbl.Click += new System.EventHandler(this.DayMo308Lbl_Click);
             Day08Fme.Controls.Add(DayMo208Lbl);
             DayMo208Lbl.Name = "DayMo208Lbl";
-            DayMo208Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo208Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo208Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo208Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo208Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -565,7 +565,7 @@ namespace MS
             DayMo208Lbl.Click += new System.EventHandler(this.DayMo208Lbl_Click);
             Day08Fme.Controls.Add(DayMo108Lbl);
             DayMo108Lbl.Name = "DayMo108Lbl";
-            DayMo108Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo108Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo108Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo108Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo108Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -574,7 +574,7 @@ namespace MS
             DayMo108Lbl.Click += new System.EventHandler(this.DayMo108Lbl_Click);
             Day09Fme.Controls.Add(DayMo309Lbl);
             DayMo309Lbl.Name = "DayMo309Lbl";
-            DayMo309Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo309Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo309Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo309Lbl.BackColor = Color.FromArgb(255, 255, 192);
             DayMo309Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
@@ -582,13 +582,13 @@ namespace MS
             DayMo309Lbl.TextAlign = ContentAlignment.MiddleLeft;
             DayMo309Lbl.Click += new System.EventHandler(this.DayMo309Lbl_Click);
             Day03Fme.Name = "Day03Fme";
-            Day03Fme.Location = new System.Drawing.Point(254, 99);
+            Day03Fme.Location = new System.Drawing.Point(260, 99);
             Day03Fme.Size = new System.Drawing.Size(116, 108);
             Day03Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day03Fme.Click += new System.EventHandler(this.Day03Fme_Click);
             Day03Fme.Controls.Add(Day03Lbl);
             Day03Lbl.Name = "Day03Lbl";
-            Day03Lbl.Location = new System.Drawing.Point(56, 8);
+            Day03Lbl.Location = new System.Drawing.Point(62, 8);
             Day03Lbl.Size = new System.Drawing.Size(55, 40);
             Day03Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day03Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -597,7 +597,7 @@ namespace MS
             Day03Lbl.Click += new System.EventHandler(this.Day03Lbl_Click);
             Day03Fme.Controls.Add(DayMo303Lbl);
             DayMo303Lbl.Name = "DayMo303Lbl";
-            DayMo303Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo303Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo303Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo303Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo303Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -606,7 +606,7 @@ namespace MS
             DayMo303Lbl.Click += new System.EventHandler(this.DayMo303Lbl_Click);
             Day03Fme.Controls.Add(DayMo203Lbl);
             DayMo203Lbl.Name = "DayMo203Lbl";
-            DayMo203Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo203Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo203Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo203Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo203Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -615,7 +615,7 @@ namespace MS
             DayMo203Lbl.Click += new System.EventHandler(this.DayMo203Lbl_Click);
             Day03Fme.Controls.Add(DayMo103Lbl);
             DayMo103Lbl.Name = "DayMo103Lbl";
-            DayMo103Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo103Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo103Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo103Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo103Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -624,7 +624,7 @@ namespace MS
             DayMo103Lbl.Click += new System.EventHandler(this.DayMo103Lbl_Click);
             Day03Fme.Controls.Add(mDay03Lbl);
             mDay03Lbl.Name = "mDay03Lbl";
-            mDay03Lbl.Location = new System.Drawing.Point(5, 30);
+            mDay03Lbl.Location = new System.Drawing.Point(11, 30);
             mDay03Lbl.Size = new System.Drawing.Size(48, 15);
             mDay03Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay03Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -633,7 +633,7 @@ namespace MS
             mDay03Lbl.Click += new System.EventHandler(this.mDay03Lbl_Click);
             Day03Fme.Controls.Add(mMon03Lbl);
             mMon03Lbl.Name = "mMon03Lbl";
-            mMon03Lbl.Location = new System.Drawing.Point(5, 11);
+            mMon03Lbl.Location = new System.Drawing.Point(11, 11);
             mMon03Lbl.Size = new System.Drawing.Size(48, 15);
             mMon03Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon03Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -642,7 +642,7 @@ namespace MS
             mMon03Lbl.Click += new System.EventHandler(this.mMon03Lbl_Click);
             Day04Fme.Controls.Add(DayMo304Lbl);
             DayMo304Lbl.Name = "DayMo304Lbl";
-            DayMo304Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo304Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo304Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo304Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo304Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -651,7 +651,7 @@ namespace MS
             DayMo304Lbl.Click += new System.EventHandler(this.DayMo304Lbl_Click);
             Day04Fme.Controls.Add(Day04Lbl);
             Day04Lbl.Name = "Day04Lbl";
-            Day04Lbl.Location = new System.Drawing.Point(56, 8);
+            Day04Lbl.Location = new System.Drawing.Point(62, 8);
             Day04Lbl.Size = new System.Drawing.Size(55, 40);
             Day04Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day04Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -660,7 +660,7 @@ namespace MS
             Day04Lbl.Click += new System.EventHandler(this.Day04Lbl_Click);
             Day05Fme.Controls.Add(Day05Lbl);
             Day05Lbl.Name = "Day05Lbl";
-            Day05Lbl.Location = new System.Drawing.Point(56, 8);
+            Day05Lbl.Location = new System.Drawing.Point(62, 8);
             Day05Lbl.Size = new System.Drawing.Size(55, 40);
             Day05Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day05Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -669,7 +669,7 @@ namespace MS
             Day05Lbl.Click += new System.EventHandler(this.Day05Lbl_Click);
             Day05Fme.Controls.Add(DayMo205Lbl);
             DayMo205Lbl.Name = "DayMo205Lbl";
-            DayMo205Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo205Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo205Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo205Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo205Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -678,7 +678,7 @@ namespace MS
             DayMo205Lbl.Click += new System.EventHandler(this.DayMo205Lbl_Click);
             Day05Fme.Controls.Add(DayMo305Lbl);
             DayMo305Lbl.Name = "DayMo305Lbl";
-            DayMo305Lbl.Location = new System.Drawing.Point(5, 86);
+            DayMo305Lbl.Location = new System.Drawing.Point(11, 86);
             DayMo305Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo305Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo305Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -686,13 +686,13 @@ namespace MS
             DayMo305Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             DayMo305Lbl.Click += new System.EventHandler(this.DayMo305Lbl_Click);
             Day04Fme.Name = "Day04Fme";
-            Day04Fme.Location = new System.Drawing.Point(376, 99);
+            Day04Fme.Location = new System.Drawing.Point(382, 99);
             Day04Fme.Size = new System.Drawing.Size(116, 108);
             Day04Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day04Fme.Click += new System.EventHandler(this.Day04Fme_Click);
             Day04Fme.Controls.Add(DayMo204Lbl);
             DayMo204Lbl.Name = "DayMo204Lbl";
-            DayMo204Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo204Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo204Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo204Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo204Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -701,7 +701,7 @@ namespace MS
             DayMo204Lbl.Click += new System.EventHandler(this.DayMo204Lbl_Click);
             Day04Fme.Controls.Add(DayMo104Lbl);
             DayMo104Lbl.Name = "DayMo104Lbl";
-            DayMo104Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo104Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo104Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo104Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo104Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -710,7 +710,7 @@ namespace MS
             DayMo104Lbl.Click += new System.EventHandler(this.DayMo104Lbl_Click);
             Day04Fme.Controls.Add(mDay04Lbl);
             mDay04Lbl.Name = "mDay04Lbl";
-            mDay04Lbl.Location = new System.Drawing.Point(5, 30);
+            mDay04Lbl.Location = new System.Drawing.Point(11, 30);
             mDay04Lbl.Size = new System.Drawing.Size(48, 15);
             mDay04Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay04Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -719,7 +719,7 @@ namespace MS
             mDay04Lbl.Click += new System.EventHandler(this.mDay04Lbl_Click);
             Day04Fme.Controls.Add(mMon04Lbl);
             mMon04Lbl.Name = "mMon04Lbl";
-            mMon04Lbl.Location = new System.Drawing.Point(5, 11);
+            mMon04Lbl.Location = new System.Drawing.Point(11, 11);
             mMon04Lbl.Size = new System.Drawing.Size(48, 15);
             mMon04Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon04Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -727,13 +727,13 @@ namespace MS
             mMon04Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             mMon04Lbl.Click += new System.EventHandler(this.mMon04Lbl_Click);
             Day05Fme.Name = "Day05Fme";
-            Day05Fme.Location = new System.Drawing.Point(498, 99);
+            Day05Fme.Location = new System.Drawing.Point(504, 99);
             Day05Fme.Size = new System.Drawing.Size(116, 108);
             Day05Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day05Fme.Click += new System.EventHandler(this.Day05Fme_Click);
             Day05Fme.Controls.Add(DayMo105Lbl);
             DayMo105Lbl.Name = "DayMo105Lbl";
-            DayMo105Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo105Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo105Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo105Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo105Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -742,7 +742,7 @@ namespace MS
             DayMo105Lbl.Click += new System.EventHandler(this.DayMo105Lbl_Click);
             Day05Fme.Controls.Add(mDay05Lbl);
             mDay05Lbl.Name = "mDay05Lbl";
-            mDay05Lbl.Location = new System.Drawing.Point(5, 30);
+            mDay05Lbl.Location = new System.Drawing.Point(11, 30);
             mDay05Lbl.Size = new System.Drawing.Size(48, 15);
             mDay05Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay05Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -751,7 +751,7 @@ namespace MS
             mDay05Lbl.Click += new System.EventHandler(this.mDay05Lbl_Click);
             Day05Fme.Controls.Add(mMon05Lbl);
             mMon05Lbl.Name = "mMon05Lbl";
-            mMon05Lbl.Location = new System.Drawing.Point(5, 11);
+            mMon05Lbl.Location = new System.Drawing.Point(11, 11);
             mMon05Lbl.Size = new System.Drawing.Size(48, 15);
             mMon05Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon05Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -760,7 +760,7 @@ namespace MS
             mMon05Lbl.Click += new System.EventHandler(this.mMon05Lbl_Click);
             Day09Fme.Controls.Add(Day09Lbl);
             Day09Lbl.Name = "Day09Lbl";
-            Day09Lbl.Location = new System.Drawing.Point(56, 8);
+            Day09Lbl.Location = new System.Drawing.Point(62, 8);
             Day09Lbl.Size = new System.Drawing.Size(55, 40);
             Day09Lbl.BackColor = Color.FromArgb(255, 255, 192);
             Day09Lbl.Font = new Font("굴림", 24f, FontStyle.Bold, GraphicsUnit.Point, 129);
@@ -768,13 +768,13 @@ namespace MS
             Day09Lbl.TextAlign = ContentAlignment.MiddleCenter;
             Day09Lbl.Click += new System.EventHandler(this.Day09Lbl_Click);
             Day09Fme.Name = "Day09Fme";
-            Day09Fme.Location = new System.Drawing.Point(132, 213);
+            Day09Fme.Location = new System.Drawing.Point(138, 213);
             Day09Fme.Size = new System.Drawing.Size(116, 108);
             Day09Fme.BackColor = Color.FromArgb(255, 255, 192);
             Day09Fme.Click += new System.EventHandler(this.Day09Fme_Click);
             Day09Fme.Controls.Add(DayMo209Lbl);
             DayMo209Lbl.Name = "DayMo209Lbl";
-            DayMo209Lbl.Location = new System.Drawing.Point(5, 69);
+            DayMo209Lbl.Location = new System.Drawing.Point(11, 69);
             DayMo209Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo209Lbl.BackColor = Color.FromArgb(255, 255, 192);
             DayMo209Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
@@ -783,7 +783,7 @@ namespace MS
             DayMo209Lbl.Click += new System.EventHandler(this.DayMo209Lbl_Click);
             Day09Fme.Controls.Add(DayMo109Lbl);
             DayMo109Lbl.Name = "DayMo109Lbl";
-            DayMo109Lbl.Location = new System.Drawing.Point(5, 52);
+            DayMo109Lbl.Location = new System.Drawing.Point(11, 52);
             DayMo109Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo109Lbl.BackColor = Color.FromArgb(255, 255, 192);
             DayMo109Lbl.Font = new Font("굴림", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 129);
