@@ -471,12 +471,12 @@ namespace MS
             Panel5.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
             Panel5.Controls.Add(Day42Fme);
             Day42Fme.Name = "Day42Fme";
-            Day42Fme.Location = new System.Drawing.Point(748, 669);
+            Day42Fme.Location = new System.Drawing.Point(742, 669);
             Day42Fme.Size = new System.Drawing.Size(116, 108);
             Day42Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day42Fme.Controls.Add(Day42Lbl);
             Day42Lbl.Name = "Day42Lbl";
-            Day42Lbl.Location = new System.Drawing.Point(62, 8);
+            Day42Lbl.Location = new System.Drawing.Point(56, 8);
             Day42Lbl.Size = new System.Drawing.Size(55, 40);
             Day42Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day42Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -484,7 +484,7 @@ namespace MS
             Day42Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day42Fme.Controls.Add(DayMo342Lbl);
             DayMo342Lbl.Name = "DayMo342Lbl";
-            DayMo342Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo342Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo342Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo342Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo342Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -492,7 +492,7 @@ namespace MS
             DayMo342Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day42Fme.Controls.Add(DayMo242Lbl);
             DayMo242Lbl.Name = "DayMo242Lbl";
-            DayMo242Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo242Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo242Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo242Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo242Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -500,7 +500,7 @@ namespace MS
             DayMo242Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day42Fme.Controls.Add(DayMo142Lbl);
             DayMo142Lbl.Name = "DayMo142Lbl";
-            DayMo142Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo142Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo142Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo142Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo142Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -508,7 +508,7 @@ namespace MS
             DayMo142Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day42Fme.Controls.Add(mDay42Lbl);
             mDay42Lbl.Name = "mDay42Lbl";
-            mDay42Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay42Lbl.Location = new System.Drawing.Point(5, 30);
             mDay42Lbl.Size = new System.Drawing.Size(48, 15);
             mDay42Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay42Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -516,7 +516,7 @@ namespace MS
             mDay42Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day42Fme.Controls.Add(mMon42Lbl);
             mMon42Lbl.Name = "mMon42Lbl";
-            mMon42Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon42Lbl.Location = new System.Drawing.Point(5, 11);
             mMon42Lbl.Size = new System.Drawing.Size(48, 15);
             mMon42Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon42Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -524,12 +524,12 @@ namespace MS
             mMon42Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day41Fme);
             Day41Fme.Name = "Day41Fme";
-            Day41Fme.Location = new System.Drawing.Point(626, 669);
+            Day41Fme.Location = new System.Drawing.Point(620, 669);
             Day41Fme.Size = new System.Drawing.Size(116, 108);
             Day41Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day41Fme.Controls.Add(Day41Lbl);
             Day41Lbl.Name = "Day41Lbl";
-            Day41Lbl.Location = new System.Drawing.Point(62, 8);
+            Day41Lbl.Location = new System.Drawing.Point(56, 8);
             Day41Lbl.Size = new System.Drawing.Size(55, 40);
             Day41Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day41Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -537,7 +537,7 @@ namespace MS
             Day41Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day41Fme.Controls.Add(DayMo341Lbl);
             DayMo341Lbl.Name = "DayMo341Lbl";
-            DayMo341Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo341Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo341Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo341Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo341Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -545,7 +545,7 @@ namespace MS
             DayMo341Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day41Fme.Controls.Add(DayMo241Lbl);
             DayMo241Lbl.Name = "DayMo241Lbl";
-            DayMo241Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo241Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo241Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo241Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo241Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -553,7 +553,7 @@ namespace MS
             DayMo241Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day41Fme.Controls.Add(DayMo141Lbl);
             DayMo141Lbl.Name = "DayMo141Lbl";
-            DayMo141Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo141Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo141Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo141Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo141Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -561,7 +561,7 @@ namespace MS
             DayMo141Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day41Fme.Controls.Add(mDay41Lbl);
             mDay41Lbl.Name = "mDay41Lbl";
-            mDay41Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay41Lbl.Location = new System.Drawing.Point(5, 30);
             mDay41Lbl.Size = new System.Drawing.Size(48, 15);
             mDay41Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay41Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -569,7 +569,7 @@ namespace MS
             mDay41Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day41Fme.Controls.Add(mMon41Lbl);
             mMon41Lbl.Name = "mMon41Lbl";
-            mMon41Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon41Lbl.Location = new System.Drawing.Point(5, 11);
             mMon41Lbl.Size = new System.Drawing.Size(48, 15);
             mMon41Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon41Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -577,12 +577,12 @@ namespace MS
             mMon41Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day40Fme);
             Day40Fme.Name = "Day40Fme";
-            Day40Fme.Location = new System.Drawing.Point(504, 669);
+            Day40Fme.Location = new System.Drawing.Point(498, 669);
             Day40Fme.Size = new System.Drawing.Size(116, 108);
             Day40Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day40Fme.Controls.Add(Day40Lbl);
             Day40Lbl.Name = "Day40Lbl";
-            Day40Lbl.Location = new System.Drawing.Point(62, 8);
+            Day40Lbl.Location = new System.Drawing.Point(56, 8);
             Day40Lbl.Size = new System.Drawing.Size(55, 40);
             Day40Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day40Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -590,7 +590,7 @@ namespace MS
             Day40Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day40Fme.Controls.Add(DayMo340Lbl);
             DayMo340Lbl.Name = "DayMo340Lbl";
-            DayMo340Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo340Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo340Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo340Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo340Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -598,7 +598,7 @@ namespace MS
             DayMo340Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day40Fme.Controls.Add(DayMo240Lbl);
             DayMo240Lbl.Name = "DayMo240Lbl";
-            DayMo240Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo240Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo240Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo240Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo240Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -606,7 +606,7 @@ namespace MS
             DayMo240Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day40Fme.Controls.Add(DayMo140Lbl);
             DayMo140Lbl.Name = "DayMo140Lbl";
-            DayMo140Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo140Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo140Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo140Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo140Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -614,7 +614,7 @@ namespace MS
             DayMo140Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day40Fme.Controls.Add(mDay40Lbl);
             mDay40Lbl.Name = "mDay40Lbl";
-            mDay40Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay40Lbl.Location = new System.Drawing.Point(5, 30);
             mDay40Lbl.Size = new System.Drawing.Size(48, 15);
             mDay40Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay40Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -622,7 +622,7 @@ namespace MS
             mDay40Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day40Fme.Controls.Add(mMon40Lbl);
             mMon40Lbl.Name = "mMon40Lbl";
-            mMon40Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon40Lbl.Location = new System.Drawing.Point(5, 11);
             mMon40Lbl.Size = new System.Drawing.Size(48, 15);
             mMon40Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon40Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -630,12 +630,12 @@ namespace MS
             mMon40Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day39Fme);
             Day39Fme.Name = "Day39Fme";
-            Day39Fme.Location = new System.Drawing.Point(382, 669);
+            Day39Fme.Location = new System.Drawing.Point(376, 669);
             Day39Fme.Size = new System.Drawing.Size(116, 108);
             Day39Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day39Fme.Controls.Add(Day39Lbl);
             Day39Lbl.Name = "Day39Lbl";
-            Day39Lbl.Location = new System.Drawing.Point(62, 8);
+            Day39Lbl.Location = new System.Drawing.Point(56, 8);
             Day39Lbl.Size = new System.Drawing.Size(55, 40);
             Day39Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day39Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -643,7 +643,7 @@ namespace MS
             Day39Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day39Fme.Controls.Add(DayMo339Lbl);
             DayMo339Lbl.Name = "DayMo339Lbl";
-            DayMo339Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo339Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo339Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo339Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo339Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -651,7 +651,7 @@ namespace MS
             DayMo339Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day39Fme.Controls.Add(DayMo239Lbl);
             DayMo239Lbl.Name = "DayMo239Lbl";
-            DayMo239Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo239Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo239Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo239Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo239Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -659,7 +659,7 @@ namespace MS
             DayMo239Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day39Fme.Controls.Add(DayMo139Lbl);
             DayMo139Lbl.Name = "DayMo139Lbl";
-            DayMo139Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo139Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo139Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo139Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo139Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -667,7 +667,7 @@ namespace MS
             DayMo139Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day39Fme.Controls.Add(mDay39Lbl);
             mDay39Lbl.Name = "mDay39Lbl";
-            mDay39Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay39Lbl.Location = new System.Drawing.Point(5, 30);
             mDay39Lbl.Size = new System.Drawing.Size(48, 15);
             mDay39Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay39Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -675,7 +675,7 @@ namespace MS
             mDay39Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day39Fme.Controls.Add(mMon39Lbl);
             mMon39Lbl.Name = "mMon39Lbl";
-            mMon39Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon39Lbl.Location = new System.Drawing.Point(5, 11);
             mMon39Lbl.Size = new System.Drawing.Size(48, 15);
             mMon39Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon39Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -683,12 +683,12 @@ namespace MS
             mMon39Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day38Fme);
             Day38Fme.Name = "Day38Fme";
-            Day38Fme.Location = new System.Drawing.Point(260, 669);
+            Day38Fme.Location = new System.Drawing.Point(254, 669);
             Day38Fme.Size = new System.Drawing.Size(116, 108);
             Day38Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day38Fme.Controls.Add(Day38Lbl);
             Day38Lbl.Name = "Day38Lbl";
-            Day38Lbl.Location = new System.Drawing.Point(62, 8);
+            Day38Lbl.Location = new System.Drawing.Point(56, 8);
             Day38Lbl.Size = new System.Drawing.Size(55, 40);
             Day38Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day38Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -696,7 +696,7 @@ namespace MS
             Day38Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day38Fme.Controls.Add(DayMo338Lbl);
             DayMo338Lbl.Name = "DayMo338Lbl";
-            DayMo338Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo338Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo338Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo338Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo338Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -704,7 +704,7 @@ namespace MS
             DayMo338Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day38Fme.Controls.Add(DayMo238Lbl);
             DayMo238Lbl.Name = "DayMo238Lbl";
-            DayMo238Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo238Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo238Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo238Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo238Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -712,7 +712,7 @@ namespace MS
             DayMo238Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day38Fme.Controls.Add(DayMo138Lbl);
             DayMo138Lbl.Name = "DayMo138Lbl";
-            DayMo138Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo138Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo138Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo138Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo138Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -720,7 +720,7 @@ namespace MS
             DayMo138Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day38Fme.Controls.Add(mDay38Lbl);
             mDay38Lbl.Name = "mDay38Lbl";
-            mDay38Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay38Lbl.Location = new System.Drawing.Point(5, 30);
             mDay38Lbl.Size = new System.Drawing.Size(48, 15);
             mDay38Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay38Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -728,7 +728,7 @@ namespace MS
             mDay38Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day38Fme.Controls.Add(mMon38Lbl);
             mMon38Lbl.Name = "mMon38Lbl";
-            mMon38Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon38Lbl.Location = new System.Drawing.Point(5, 11);
             mMon38Lbl.Size = new System.Drawing.Size(48, 15);
             mMon38Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon38Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -736,12 +736,12 @@ namespace MS
             mMon38Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day37Fme);
             Day37Fme.Name = "Day37Fme";
-            Day37Fme.Location = new System.Drawing.Point(138, 669);
+            Day37Fme.Location = new System.Drawing.Point(132, 669);
             Day37Fme.Size = new System.Drawing.Size(116, 108);
             Day37Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day37Fme.Controls.Add(Day37Lbl);
             Day37Lbl.Name = "Day37Lbl";
-            Day37Lbl.Location = new System.Drawing.Point(62, 8);
+            Day37Lbl.Location = new System.Drawing.Point(56, 8);
             Day37Lbl.Size = new System.Drawing.Size(55, 40);
             Day37Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day37Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -749,7 +749,7 @@ namespace MS
             Day37Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day37Fme.Controls.Add(DayMo337Lbl);
             DayMo337Lbl.Name = "DayMo337Lbl";
-            DayMo337Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo337Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo337Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo337Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo337Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -757,7 +757,7 @@ namespace MS
             DayMo337Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day37Fme.Controls.Add(DayMo237Lbl);
             DayMo237Lbl.Name = "DayMo237Lbl";
-            DayMo237Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo237Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo237Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo237Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo237Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -765,7 +765,7 @@ namespace MS
             DayMo237Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day37Fme.Controls.Add(DayMo137Lbl);
             DayMo137Lbl.Name = "DayMo137Lbl";
-            DayMo137Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo137Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo137Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo137Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo137Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -773,7 +773,7 @@ namespace MS
             DayMo137Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day37Fme.Controls.Add(mDay37Lbl);
             mDay37Lbl.Name = "mDay37Lbl";
-            mDay37Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay37Lbl.Location = new System.Drawing.Point(5, 30);
             mDay37Lbl.Size = new System.Drawing.Size(48, 15);
             mDay37Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay37Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -781,7 +781,7 @@ namespace MS
             mDay37Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day37Fme.Controls.Add(mMon37Lbl);
             mMon37Lbl.Name = "mMon37Lbl";
-            mMon37Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon37Lbl.Location = new System.Drawing.Point(5, 11);
             mMon37Lbl.Size = new System.Drawing.Size(48, 15);
             mMon37Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon37Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -789,12 +789,12 @@ namespace MS
             mMon37Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day36Fme);
             Day36Fme.Name = "Day36Fme";
-            Day36Fme.Location = new System.Drawing.Point(16, 669);
+            Day36Fme.Location = new System.Drawing.Point(10, 669);
             Day36Fme.Size = new System.Drawing.Size(116, 108);
             Day36Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day36Fme.Controls.Add(Day36Lbl);
             Day36Lbl.Name = "Day36Lbl";
-            Day36Lbl.Location = new System.Drawing.Point(62, 8);
+            Day36Lbl.Location = new System.Drawing.Point(56, 8);
             Day36Lbl.Size = new System.Drawing.Size(55, 40);
             Day36Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day36Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -802,7 +802,7 @@ namespace MS
             Day36Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day36Fme.Controls.Add(DayMo336Lbl);
             DayMo336Lbl.Name = "DayMo336Lbl";
-            DayMo336Lbl.Location = new System.Drawing.Point(11, 86);
+            DayMo336Lbl.Location = new System.Drawing.Point(5, 86);
             DayMo336Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo336Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo336Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
@@ -810,7 +810,7 @@ namespace MS
             DayMo336Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day36Fme.Controls.Add(DayMo236Lbl);
             DayMo236Lbl.Name = "DayMo236Lbl";
-            DayMo236Lbl.Location = new System.Drawing.Point(11, 69);
+            DayMo236Lbl.Location = new System.Drawing.Point(5, 69);
             DayMo236Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo236Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo236Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -818,7 +818,7 @@ namespace MS
             DayMo236Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day36Fme.Controls.Add(DayMo136Lbl);
             DayMo136Lbl.Name = "DayMo136Lbl";
-            DayMo136Lbl.Location = new System.Drawing.Point(11, 52);
+            DayMo136Lbl.Location = new System.Drawing.Point(5, 52);
             DayMo136Lbl.Size = new System.Drawing.Size(106, 15);
             DayMo136Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             DayMo136Lbl.Font = new System.Drawing.Font("굴림", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -826,7 +826,7 @@ namespace MS
             DayMo136Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             Day36Fme.Controls.Add(mDay36Lbl);
             mDay36Lbl.Name = "mDay36Lbl";
-            mDay36Lbl.Location = new System.Drawing.Point(11, 30);
+            mDay36Lbl.Location = new System.Drawing.Point(5, 30);
             mDay36Lbl.Size = new System.Drawing.Size(48, 15);
             mDay36Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mDay36Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -834,7 +834,7 @@ namespace MS
             mDay36Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Day36Fme.Controls.Add(mMon36Lbl);
             mMon36Lbl.Name = "mMon36Lbl";
-            mMon36Lbl.Location = new System.Drawing.Point(11, 11);
+            mMon36Lbl.Location = new System.Drawing.Point(5, 11);
             mMon36Lbl.Size = new System.Drawing.Size(48, 15);
             mMon36Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             mMon36Lbl.Font = new System.Drawing.Font("굴림", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (129)));
@@ -842,12 +842,12 @@ namespace MS
             mMon36Lbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             Panel5.Controls.Add(Day35Fme);
             Day35Fme.Name = "Day35Fme";
-            Day35Fme.Location = new System.Drawing.Point(748, 555);
+            Day35Fme.Location = new System.Drawing.Point(742, 555);
             Day35Fme.Size = new System.Drawing.Size(116, 108);
             Day35Fme.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day35Fme.Controls.Add(Day35Lbl);
             Day35Lbl.Name = "Day35Lbl";
-            Day35Lbl.Location = new System.Drawing.Point(62, 8);
+            Day35Lbl.Location = new System.Drawing.Point(56, 8);
             Day35Lbl.Size = new System.Drawing.Size(55, 40);
             Day35Lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             Day35Lbl.Font = new System.Drawing.Font("굴림", 24F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
