@@ -95,36 +95,6 @@ namespace MS.Tests
         }
 
         [Fact]
-        public void APhoneEditedFromTheStaffListShowsOnItsRow()
-        {
-            string sName = "목록직원" + DateTime.Now.Ticks % 100000;
-            Cde.gtJikCode_Clear(2);
-            Cde.JikCodeWrite.GcPcdNo = 100000 + DateTime.Now.Ticks % 800000;
-            Cde.JikCodeWrite.GsPcdName = sName;
-            Cde.JikCodeWrite.GsPcdHp = "010-1111-2222";
-            Assert.True(1 == Cdw.giJikCodeWrite(1), Com.GsErrMessage);
-
-            Form f = ftOpen(Mnu.mnuJikList_Run, "JikListFrm");
-            Activation.Wait(f);
-            ((Button)ftBox(f, "MdoListBtn")).PerformClick();
-            var g = (AxFPSpread.AxvaSpread)ftBox(f, "vaSpread1");
-            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
-            int iRow = Enumerable.Range(1, g.MaxRows).First(r => cell(r, 4) == sName);
-            g.SetActiveCell(4, iRow);
-            ((Button)ftBox(f, "MdoUpdateBtn")).PerformClick();
-
-            // The staff screen opens at that person; a new mobile number is typed and written, and it closes.
-            Form d = Application.OpenForms["JikCodeFrm"];
-            Activation.Wait(d);
-            XInput.Retype((TextBox)ftBox(d, "PsnHpTxt"), "010-3333-4444");
-            Assert.Null(ftPress(d, "MdoWriteBtn"));
-            Assert.True(Activation.Until(() => d.IsDisposed));
-
-            Assert.Equal(new[] { sName, "010-3333-4444" }, new[] { cell(iRow, 4), cell(iRow, 9) });
-            f.Close();
-        }
-
-        [Fact]
         public void ASecondRowEditedWhileTheFirstRowsScreenIsOpenShowsOnItsRow()
         {
             long iNo = 100000 + DateTime.Now.Ticks % 800000;
@@ -145,7 +115,9 @@ namespace MS.Tests
             Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
             int[] iRow = sName.Select(n => Enumerable.Range(1, g.MaxRows).First(r => cell(r, 4) == n)).ToArray();
 
-            // 수정 on the first row opens the staff screen; without saving, 수정 on the second row.
+            // 수정 on the first row opens the staff screen; without saving, 수정 on the second row. The
+            // screen opens at that person; a new name and mobile number are typed and written, and it
+            // closes: the list shows them on that row.
             g.SetActiveCell(4, iRow[0]);
             ((Button)ftBox(f, "MdoUpdateBtn")).PerformClick();
             Activation.Wait(Application.OpenForms["JikCodeFrm"]);
