@@ -69,38 +69,46 @@ namespace MS
             // The insert or update and the follow-up delete run in one transaction. A row that
             // ends up empty is therefore never left committed.
             Ado.GAdoCon.BeginTrans();
-            // The key fields are filled only for a new row. An existing row keeps the keys it was
-            // read with.
-            if (iResult == 0)
+            try
             {
-                Cde.TrsPrisWrite.GiTpsIDX = IDX;
-                Cde.TrsPrisWrite.GcTpsTrsKey = cTrsKey;
-                Cde.TrsPrisWrite.GcTpsGdsKey = cGdsKey;
-                fStrSQL = Cde.gsTrsPrisInsert();
-            }
-            else
-            {
-                fStrSQL = Cde.gsTrsPrisUpdate();
-            }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-            // Setting the last nonzero price to 0 removes the row, as long as it has no barcode.
-            // For example, Meip1 = 0 with the other three prices already 0 and an empty barcode
-            // means the row is inserted or updated and then deleted. TpsBigo is not part of this
-            // test.
-            if (Cde.TrsPrisWrite.GcTpsMeip1 == 0 &&
-                Cde.TrsPrisWrite.GcTpsMeip2 == 0 &&
-                Cde.TrsPrisWrite.GcTpsMech1 == 0 &&
-                Cde.TrsPrisWrite.GcTpsMech2 == 0 &&
-                Cde.TrsPrisWrite.GsTpsBarcode == "")
-            {
-                fStrSQL = Cde.gsTrsPrisDelete();
+                // The key fields are filled only for a new row. An existing row keeps the keys it was
+                // read with.
+                if (iResult == 0)
+                {
+                    Cde.TrsPrisWrite.GiTpsIDX = IDX;
+                    Cde.TrsPrisWrite.GcTpsTrsKey = cTrsKey;
+                    Cde.TrsPrisWrite.GcTpsGdsKey = cGdsKey;
+                    fStrSQL = Cde.gsTrsPrisInsert();
+                }
+                else
+                {
+                    fStrSQL = Cde.gsTrsPrisUpdate();
+                }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            }
 
-            Ado.GAdoCon.CommitTrans();
+                // Setting the last nonzero price to 0 removes the row, as long as it has no barcode.
+                // For example, Meip1 = 0 with the other three prices already 0 and an empty barcode
+                // means the row is inserted or updated and then deleted. TpsBigo is not part of this
+                // test.
+                if (Cde.TrsPrisWrite.GcTpsMeip1 == 0 &&
+                    Cde.TrsPrisWrite.GcTpsMeip2 == 0 &&
+                    Cde.TrsPrisWrite.GcTpsMech1 == 0 &&
+                    Cde.TrsPrisWrite.GcTpsMech2 == 0 &&
+                    Cde.TrsPrisWrite.GsTpsBarcode == "")
+                {
+                    fStrSQL = Cde.gsTrsPrisDelete();
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+
+                Ado.GAdoCon.CommitTrans();
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>
@@ -282,49 +290,61 @@ namespace MS
             Cde.BoxCodeWrite.GcBoxSu = Mnu.GcBoxCodeEditSu;
 
             Ado.GAdoCon.BeginTrans();
-            // The existing link is always deleted first. It is reinserted only when
-            // GiBoxCodeEditFlg is 1, so any other flag value removes the link.
-            fStrSQL = Cde.gsBoxCodeDelete();
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            if(Mnu.GiBoxCodeEditFlg == 1)
+            try
             {
-                fStrSQL = Cde.gsBoxCodeInsert();
+                // The existing link is always deleted first. It is reinserted only when
+                // GiBoxCodeEditFlg is 1, so any other flag value removes the link.
+                fStrSQL = Cde.gsBoxCodeDelete();
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                if(Mnu.GiBoxCodeEditFlg == 1)
+                {
+                    fStrSQL = Cde.gsBoxCodeInsert();
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+                // GcdBoxCnt is the number of BoxCode rows whose BoxNo is this product. For example, a
+                // box linked to two items stores 2.
+                if(Mnu.GcBoxCodeEditGdsKey != 0)
+                {
+                    iCount = fiGetBoxCount(Mnu.GcBoxCodeEditGdsKey);
+                    fStrSQL = " Update  GdsCode Set" +
+                            "          GcdBoxCnt=" + iCount + "" +
+                            "  Where   GcdKey=" + Mnu.GcBoxCodeEditGdsKey + " ";
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+                // Both the previous item key and the new one are recounted. Moving a link from item A
+                // to item B lowers A's GcdEaCnt and raises B's. A key of 0 skips its recount.
+                if(Mnu.GcBoxCodeEditKeyOrg != 0)
+                {
+                    iCount = fiGetBox2Count(Mnu.GcBoxCodeEditKeyOrg);
+                    fStrSQL = " Update  GdsCode Set" +
+                            "          GcdEaCnt=" + iCount + "" +
+                            "  Where   GcdKey=" + Mnu.GcBoxCodeEditKeyOrg + " ";
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+                if(Mnu.GcBoxCodeEditKey != 0)
+                {
+                    iCount = fiGetBox2Count(Mnu.GcBoxCodeEditKey);
+                    fStrSQL = " Update  GdsCode Set" +
+                            "          GcdEaCnt=" + iCount + "" +
+                            "  Where   GcdKey=" + Mnu.GcBoxCodeEditKey + " ";
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+                Ado.GAdoCon.CommitTrans();
             }
-            // GcdBoxCnt is the number of BoxCode rows whose BoxNo is this product. For example, a
-            // box linked to two items stores 2.
-            if(Mnu.GcBoxCodeEditGdsKey != 0)
+            catch
             {
-                iCount = fiGetBoxCount(Mnu.GcBoxCodeEditGdsKey);
-                fStrSQL = " Update  GdsCode Set" +
-                        "          GcdBoxCnt=" + iCount + "" +
-                        "  Where   GcdKey=" + Mnu.GcBoxCodeEditGdsKey + " ";
-                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
             }
-            // Both the previous item key and the new one are recounted. Moving a link from item A
-            // to item B lowers A's GcdEaCnt and raises B's. A key of 0 skips its recount.
-            if(Mnu.GcBoxCodeEditKeyOrg != 0)
-            {
-                iCount = fiGetBox2Count(Mnu.GcBoxCodeEditKeyOrg);
-                fStrSQL = " Update  GdsCode Set" +
-                        "          GcdEaCnt=" + iCount + "" +
-                        "  Where   GcdKey=" + Mnu.GcBoxCodeEditKeyOrg + " ";
-                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            }
-            if(Mnu.GcBoxCodeEditKey != 0)
-            {
-                iCount = fiGetBox2Count(Mnu.GcBoxCodeEditKey);
-                fStrSQL = " Update  GdsCode Set" +
-                        "          GcdEaCnt=" + iCount + "" +
-                        "  Where   GcdKey=" + Mnu.GcBoxCodeEditKey + " ";
-                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            }
-            Ado.GAdoCon.CommitTrans();
         }
 
         /// <summary>
