@@ -452,8 +452,8 @@ namespace MS
                 vntData.Col = 1;
 
                 vntData.Col = 2;
-                // Column 2 is always marked on write, whatever GiEdtSel holds.
-                vntData.Value = "√";
+                // Column 2 is marked on write only when GiEdtSel is 1.
+                vntData.Value = ChtEdit.GiEdtSel == 1 ? "√" : "";
                 vntData.ForeColor = System.Drawing.Color.Red;
 
                 vntData.Col = 3;
