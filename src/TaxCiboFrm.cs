@@ -2492,6 +2492,7 @@ namespace MS
 					}
 					if (Com.GiViewStop == 1) {
 						xStop = true;
+						vaSpread1.ReDraw = true;
 						break;
 					}
 					
@@ -2699,8 +2700,8 @@ namespace MS
 					
 				}
 				
-				// On cancel the loop stops early. Monthly filtering is then skipped and ReDraw is
-				// never turned back on, so the grid can stay frozen until the next redraw change.
+				// On cancel the loop stops early and monthly filtering is then skipped. ReDraw is
+				// turned back on where the loop stops, so the grid shows the rows loaded so far.
 				if (!xStop) {
 					
 					GdsCountLbl.Text = Str.gsIStr(x) + "/" + Str.gsIStr(xMaxRow);
