@@ -379,7 +379,8 @@ namespace MS
             Chf.gtComputeMipGdsChaek ( ref Edt.ChtEdit.GcEdtWChaek, ref Edt.ChtEdit.GiEdtWChaekChk, Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtDanga, Edt.ChtEdit.GcEdtGdsDanga1, Edt.ChtEdit.GcEdtGdsDanga2, Edt.ChtEdit.GcEdtGdsDanga3 );
             Chf.gtComputeMchGdsChaek ( ref Edt.ChtEdit.GcEdtPChaek, ref Edt.ChtEdit.GiEdtPChaekChk, Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtDanga, Edt.ChtEdit.GcEdtGdsMech1, Edt.ChtEdit.GcEdtGdsMech2, Edt.ChtEdit.GcEdtGdsMech3 );
 
-            // The purchase-side price check result is copied into GcEdtWChaek0.
+            // The sales-side price check result is copied into GcEdtWChaek0: column 19 (차액) of
+            // this sales screen holds it, as ftDisplayDataMov writes it.
             Edt.ChtEdit.GcEdtWChaek0 = Edt.ChtEdit.GcEdtPChaek;
         }
 

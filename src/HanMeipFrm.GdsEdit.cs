@@ -399,7 +399,7 @@ namespace MS
             Chf.gtComputeMchGdsChaek ( ref Edt.ChtEdit.GcEdtPChaek, ref Edt.ChtEdit.GiEdtPChaekChk, Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtDanga, Edt.ChtEdit.GcEdtGdsMech1, Edt.ChtEdit.GcEdtGdsMech2, Edt.ChtEdit.GcEdtGdsMech3 );
 
             // The purchase-side price check result is copied into GcEdtWChaek0.
-            Edt.ChtEdit.GcEdtWChaek0 = Edt.ChtEdit.GcEdtPChaek;
+            Edt.ChtEdit.GcEdtWChaek0 = Edt.ChtEdit.GcEdtWChaek;
         }
 
 	    void ftGdsEditDisplayEdt()
