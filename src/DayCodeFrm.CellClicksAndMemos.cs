@@ -6,7 +6,8 @@ namespace MS
 	public partial class DayCodeFrm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// The cells 1 to 26 follow DayCodeFrm.3.cs: all seven controls of a cell pass its index.
+		/// The cells 1 to 26 follow DayCodeFrm.CellClicksAndColors.cs: all seven controls of a cell
+		/// pass its index.
 		/// </summary>
 		private void Day01Fme_Click(object sender, System.EventArgs e)
 		{
