@@ -12,7 +12,7 @@ namespace MS.Tests
     /// The SMS screen (기타 › SMS) sending through the web-service proxy to the local stand-in
     /// service (stubs/BaroService_SMS) at the address of the program's own setting; the screen's
     /// settings sit in MdoEnvironment on PostgreSQL as the screen itself saves them.
-    /// Pending until Mnu (Mnu.5.cs: mnuBaroSmsEdit_Run) compiles and the two SMS forms come into the
+    /// Pending until Mnu (Mnu.MessageRuns.cs: mnuBaroSmsEdit_Run) compiles and the two SMS forms come into the
     /// build: move to tests/MS.Tests/ then.
     /// </summary>
     [Collection("Database")]
