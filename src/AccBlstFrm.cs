@@ -2191,6 +2191,7 @@ namespace MS
                     if (Com.GiViewStop == 1)
                     {
                         bStop = true;
+                        vaSpread1.ReDraw = true;
                         break;
                     }
 

@@ -1323,6 +1323,7 @@ namespace MS
                     if (Com.GiViewStop == 1)
                     {
                         bViewStop = true;
+                        vaSpread1.ReDraw = true;
                         break;
                     }
 

@@ -989,7 +989,7 @@ namespace MS
                     if (iXCnt >= 100) { GdsCountLbl.Text = Str.gsIStr(iRow) + "/" + Str.gsIStr(iMaxRow); Application.DoEvents(); iXCnt = 0; }
                     // On cancel the loop stops where it is, and the totals, rewrite and zero-row
                     // passes are skipped.
-                    if (Com.GiViewStop == 1) { bViewStopped = true; break; }
+                    if (Com.GiViewStop == 1) { bViewStopped = true; vaSpread1.ReDraw = true; break; }
 
                     iPsnNo = Str.giGetNullValue(Ado.GAdoRst.Fields["AccNo"].Value.ToString());
                     sPsnName = Str.gsGetNullTrim(Ado.GAdoRst.Fields["AccName"].Value.ToString());

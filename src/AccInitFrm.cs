@@ -1137,9 +1137,9 @@ namespace MS
                         iCnt = 0;
                     }
 
-                    // The cancel button sets GiViewStop. The loop breaks here, and the total row
-                    // and the ReDraw=true below are then skipped.
-                    if (Com.GiViewStop == 1) { bStop = true; break; }
+                    // The cancel button sets GiViewStop. The loop breaks here, turning ReDraw back
+                    // on, and the total row below is then skipped.
+                    if (Com.GiViewStop == 1) { bStop = true; vaSpread1.ReDraw = true; break; }
 
                     mDrCarry = Str.gcGetNullValue((Ado.GAdoRst.Fields["MacDrCarry"].Value).ToString());
                     mCrCarry = Str.gcGetNullValue((Ado.GAdoRst.Fields["MacCrCarry"].Value).ToString());

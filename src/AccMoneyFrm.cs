@@ -1686,6 +1686,7 @@ namespace MS
 					}
 					if (Com.GiViewStop == 1)
 					{
+						vaSpread1.ReDraw = true;
 						Ado.GAdoRst.Close();
 						return;
 					}
