@@ -2060,10 +2060,11 @@ namespace MS
                         viRecords = 0;
                     }
                     // The cancel button sets GiViewStop while DoEvents runs. This return skips the
-                    // resize, the total rows and the ReDraw=true at the end, so the grid keeps the
-                    // partly filled rows with redraw still off.
+                    // resize and the total rows, so the grid keeps the partly filled rows; redraw
+                    // is turned back on first.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         GAdoRst.Close();
                         return;
                     }

@@ -1236,9 +1236,10 @@ namespace MS
 					    Application.DoEvents();
 					    liCnt = 0;
 				    }
-				    // On cancel the method returns early. ReDraw stays off and no total rows are
-				    // added.
+				    // On cancel the method returns early. ReDraw is turned back on and no total
+				    // rows are added.
 				    if (Com.GiViewStop == 1) {
+					    vaSpread1.ReDraw = true;
 					    ((ADODB._Recordset)Ado.GAdoRst).Close();
 					    return;
 				    }

@@ -1444,6 +1444,7 @@ namespace MS
                         System.Windows.Forms.Application.DoEvents(); iUp = 0;
                     }
                     if (Com.GiViewStop == 1) {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }
