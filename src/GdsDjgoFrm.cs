@@ -1151,8 +1151,8 @@ namespace MS
 						fiExec = 0;
 					}
 					// Cancel sets GiViewStop; DoEvents every 100 rows lets that click run. On a
-					// stop the grid keeps its full row count and ReDraw stays off.
-					if (Com.GiViewStop == 1) { bStopped = true; break; }
+					// stop the grid keeps its full row count and ReDraw is turned back on.
+					if (Com.GiViewStop == 1) { bStopped = true; vaSpread1.ReDraw = true; break; }
 
                     veYy = Str.giGetNullValue(Ado.GAdoRst.Fields["GmsYear"].Value.ToString());
                     veMm = Str.giGetNullValue(Ado.GAdoRst.Fields["GmsMon"].Value.ToString());
@@ -1373,7 +1373,7 @@ namespace MS
 					}
 					Ado.GAdoRst.MoveNext();
 				}
-				// A stopped load leaves ReDraw off and the row count unchanged.
+				// A stopped load leaves the row count unchanged.
 				if (!bStopped)
 				{
 					GdsCountLbl.Text = Str.gsIStr(fiRow) + "/" + Str.gsIStr(recordCount);

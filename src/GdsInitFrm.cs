@@ -1834,6 +1834,7 @@ namespace MS
                     // totals row.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }

@@ -1535,9 +1535,9 @@ namespace MS
 							Application.DoEvents();
 							stepCount = 0;
 						}
-						// Once GiViewStop is 1 the recordset is closed and the method returns at
-						// once; the totals row and share columns are then never written and ReDraw
-						// stays false.
+						// Once GiViewStop is 1 ReDraw is turned back on, the recordset is closed and
+						// the method returns at once; the totals row and share columns are then never
+						// written.
 						if (Com.GiViewStop != 1)
 						{
 							string gdsNo = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString()));
@@ -1749,6 +1749,7 @@ namespace MS
 							Ado.GAdoRst.MoveNext();
 							continue;
 						}
+						vaSpread1.ReDraw = true;
 						Ado.GAdoRst.Close();
 						return;
 					}
