@@ -168,6 +168,7 @@ namespace MS
 					// leaving the rows filled so far.
 					if (Com.GiViewStop == 1)
 					{
+						vaSpread1.ReDraw = true;
 						Ado.GAdoRst.Close();
 						return;
 					}

@@ -2441,11 +2441,12 @@ namespace MS
                         Application.DoEvents();
                         iRowTemp = 0;
                     }
-                    // On cancel the recordset is closed and the method returns at once. Rows
-                    // already filled stay in the grid, and the trim and ReDraw steps at the end of
-                    // the loop are not reached.
+                    // On cancel ReDraw is turned back on, the recordset is closed and the method
+                    // returns at once. Rows already filled stay in the grid, and the trim step at
+                    // the end of the loop is not reached.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }

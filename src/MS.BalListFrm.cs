@@ -1943,11 +1943,12 @@ namespace MS
                             progress = 0;
                         }
                         // The stop check runs after the row pointer has moved but before any cells
-                        // are written. A stopped load leaves the remaining rows blank, skips the
-                        // grand total, and also skips the ReDraw=true at 2003.
+                        // are written. A stopped load leaves the remaining rows blank and skips the
+                        // grand total.
                         if (Com.GiViewStop == 1)
                         {
                             stopped = true;
+                            this.vaSpread1.ReDraw = true;
                             break;
                         }
                         this.vaSpread1.Col = 1;

@@ -1911,6 +1911,7 @@ namespace MS
                     if (Com.GiViewStop == 1)
                     {
                         bViewStop = true;
+                        vaSpread1.ReDraw = true;
                         break;
                     }
 

@@ -1353,10 +1353,11 @@ namespace MS
 						iCnt = 0;
 					};
 					// When cancel sets GiViewStop, the load returns here with the recordset
-					// closed, and ReDraw is left off. Rows already filled stay, and the rest
+					// closed, and ReDraw turned back on. Rows already filled stay, and the rest
 					// remain blank.
 					if (Com.GiViewStop == 1)
 					{
+						vaSpread1.ReDraw = true;
 						Ado.GAdoRst.Close();
 						return;
 					};

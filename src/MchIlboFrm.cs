@@ -1248,9 +1248,9 @@ namespace MS
                         iRB = 0;
                     }
 
-                    // A cancel leaves the rows written so far. The trimming and redraw below
-                    // happen only when the loop ends normally.
-                    if (Com.GiViewStop == 1) { bStop = true; break; }
+                    // A cancel leaves the rows written so far and turns redraw back on. The
+                    // trimming below happens only when the loop ends normally.
+                    if (Com.GiViewStop == 1) { bStop = true; vaSpread1.ReDraw = true; break; }
 
                     int iPmsYear = Str.giGetNullValue(Ado.GAdoRst.Fields["PmsYear"].Value.ToString());
                     int iPmsMon = Str.giGetNullValue(Ado.GAdoRst.Fields["PmsMon"].Value.ToString());

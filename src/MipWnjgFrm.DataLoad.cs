@@ -78,6 +78,7 @@ namespace MS
                 // MaxRows was already set.
                 if (Com.GiViewStop == 1)
                 {
+                    vaSpread1.ReDraw = true;
                     Ado.GAdoRst.Close();
                     return;
                 }
