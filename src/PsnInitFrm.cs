@@ -1284,9 +1284,10 @@ namespace MS
 					}
 
 					// When cancelled, the load stops at once. The rows filled so far stay, no
-					// totals row is added, and ReDraw is left off.
+					// totals row is added, and ReDraw is turned back on.
 					if (Com.GiViewStop == 1)
 					{
+						vaSpread1.ReDraw = true;
 						Ado.GAdoRst.Close();
 						return;
 					}

@@ -963,7 +963,7 @@ public partial class PsnMechFrm : System.Windows.Forms.Form
                 if (HiRunRow >= 100) { GdsCountLbl.Text = Str.gsIStr(HiCurRow) + "/" + Str.gsIStr(HiTotRow); Application.DoEvents(); HiRunRow = 0; }
                 // This is the cancel path, taken after MdoCancelBtn sets GiViewStop to 1. The
                 // recordset is closed before leaving.
-                if (Com.GiViewStop == 1) { Ado.GAdoRst.Close(); return; }
+                if (Com.GiViewStop == 1) { vaSpread1.ReDraw = true; Ado.GAdoRst.Close(); return; }
                 decimal HcPmsMech = Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMech"].Value.ToString());
                 decimal HcPmsMechEx = Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMechEx"].Value.ToString());
                 decimal HcPmsMechPs = Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMechPs"].Value.ToString());

@@ -1316,6 +1316,7 @@ namespace MS
                 // the next Open would fail if it were left open.
                 if (bViewStop)
                 {
+                    vaSpread1.ReDraw = true;
                     GAdoRst.Close();
                     return;
                 }
