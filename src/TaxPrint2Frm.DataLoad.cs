@@ -67,7 +67,7 @@ namespace MS
             
 					// On stop, the recordset is closed and the method returns at once. The rows
 					// filled so far stay, and no summary rows are added.
-					if (Com.GiViewStop == 1) { Ado.GAdoRst.Close(); return; }
+					if (Com.GiViewStop == 1) { vaSpread1.ReDraw = true; Ado.GAdoRst.Close(); return; }
 
 					int iTaxSeq=0;
 					string sTcdSaupNo="";  int iTcdSaupNoChk=0;  string sTcdJumin="";  int iTcdJuminChk=0;

@@ -135,7 +135,7 @@ namespace MS
                 // rows actually shown, because some records can be skipped.
                 vaSpread1.MaxRows = t;
                 // Redrawing is turned off while the cells are filled and turned back on after the
-                // summary rows are written.
+                // summary rows are written, or at a stop.
                 vaSpread1.ReDraw = false;
                 i = 0;
                 j = 0;
@@ -160,6 +160,7 @@ namespace MS
                     // summary rows are written, and the rows already filled stay in the grid.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }

@@ -1501,10 +1501,11 @@ namespace MS
                         System.Windows.Forms.Application.DoEvents();
                         liTick = 0;
                     }
-                    // On cancel, the rows filled so far stay in the grid, ReDraw is left off, and
-                    // the sort pass is skipped.
+                    // On cancel, the rows filled so far stay in the grid, ReDraw is turned back on,
+                    // and the sort pass is skipped.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }

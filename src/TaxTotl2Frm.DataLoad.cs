@@ -113,11 +113,12 @@ namespace MS
                         iApk = 0;
                     }
 
-                    // On a stop the recordset is closed and the method returns at once. The totals
-                    // row, the bottom labels and ftComputeTotalRtn are all skipped, and ReDraw is
-                    // left as it was set above.
+                    // On a stop ReDraw is turned back on, the recordset is closed and the method
+                    // returns at once. The totals row, the bottom labels and ftComputeTotalRtn are
+                    // all skipped.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }
@@ -718,7 +719,7 @@ namespace MS
                 // at it.
                 ftComputeTotalRtn();
 
-                // ReDraw is turned back on only on this path. With zero records the grid is never
+                // ReDraw is turned back on here, or at a stop. With zero records the grid is never
                 // switched off or resized.
                 vaSpread1.ReDraw = true;
             

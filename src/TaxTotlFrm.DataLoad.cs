@@ -45,8 +45,8 @@ namespace MS
         // MaxRows starts at one row per record and grows by one for each inserted client or month
         // row.
         vaSpread1.MaxRows =fiRec;
-        // Redraw stays off while rows are filled. It is turned back on only at the end of the
-        // normal path.
+        // Redraw stays off while rows are filled. It is turned back on at the end of the normal
+        // path, or at a stop.
         vaSpread1.ReDraw = false;
         fiRow = 0; fiWCnt = 0;
 
@@ -65,9 +65,9 @@ namespace MS
             fiWCnt = 0;
           }
 
-          // A stop jumps straight to closing the recordset. It skips the grand-total row,
-          // ftComputeTotalRtn and ReDraw = true, and leaves the rows filled so far.
-          if (Com.GiViewStop == 1) { goto LOOP; }
+          // A stop turns ReDraw back on and jumps straight to closing the recordset. It skips
+          // the grand-total row and ftComputeTotalRtn, and leaves the rows filled so far.
+          if (Com.GiViewStop == 1) { vaSpread1.ReDraw = true; goto LOOP; }
 
           fiSaup = 0;
           // fiSaup is 2 when a resident number is present with check 0, and 1 when a business
