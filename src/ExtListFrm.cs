@@ -1845,8 +1845,8 @@ namespace MS
                     }
 
                     // On cancel the loop stops, the grand total row is not labelled, and ReDraw
-                    // stays false.
-                    if (Com.GiViewStop == 1) { lbViewStop = true; break; }
+                    // is turned back on.
+                    if (Com.GiViewStop == 1) { lbViewStop = true; vaSpread1.ReDraw = true; break; }
 
                     vaSpread1.Col = 1;
                     vaSpread1.Value = Com.gsDate8To_Fm(Str.gsGetNullTrim(Ado.GAdoRst.Fields["EctDate"].Value.ToString()), 1);
@@ -1928,7 +1928,7 @@ namespace MS
                 }
 
                 // The final count and the grand total labels are written only when loading ran to
-                // the end. Redraw is also restored only here.
+                // the end.
                 if (!lbViewStop)
                 {
                     GdsCountLbl.Text = Str.gsIStr(liTemp1) + "/" + Str.gsIStr(liMohwenaCnt);

@@ -1583,6 +1583,7 @@ namespace MS
                     // totals row is written.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }

@@ -1545,11 +1545,12 @@ namespace MS
                         GdsCountLbl.Text = Str.gsIStr(lRow) + "/" + Str.gsIStr(lMaxCnt);
                         System.Windows.Forms.Application.DoEvents();
                     }
-                    // On cancel the method returns early, closing the recordset. The grid is left
-                    // partly filled with ReDraw still off and no totals row, and the caller
+                    // On cancel the method returns early, turning ReDraw back on and closing the
+                    // recordset. The grid is left partly filled with no totals row, and the caller
                     // restores the buttons.
                     if (Com.GiViewStop == 1)
                     {
+                        vaSpread1.ReDraw = true;
                         Ado.GAdoRst.Close();
                         return;
                     }
