@@ -1,697 +1,350 @@
 namespace MS
 {
-	// 거래정보 조회
+    public partial class AtsHelpFrm : System.Windows.Forms.Form
+    {
+        #region 폼 개체 선언
 
-	public partial class AtsHelpFrm : System.Windows.Forms.Form
-	{
-		#region Fields
+        // 메모: 아래에 있는 프로시저를 개체 검사기를 사용해 수정할 수 있습니다.
+        // 코드 편집기에서 수정하지 마십시오.
+        internal System.Windows.Forms.Label AccNameLbl;
+        internal System.Windows.Forms.Label AccNoLbl;
+        private System.Windows.Forms.Button SetFocusBtn;
+        internal System.Windows.Forms.Button InitColsBtn;
+        internal System.Windows.Forms.CheckBox MdoStatusChk;
+        private System.Windows.Forms.Label DataLoadLbl;
+        private System.Windows.Forms.Button MdoSeekBtn;
+        private System.Windows.Forms.Button MdoEndBtn;
+        private System.Windows.Forms.Button MdoPgDnBtn;
+        private System.Windows.Forms.Button MdoDnBtn;
+        private System.Windows.Forms.Button MdoUpBtn;
+        private System.Windows.Forms.Button MdoPgUpBtn;
+        private System.Windows.Forms.Button MdoHomeBtn;
+        private System.Windows.Forms.Button MdoViewBtn;
+        private System.Windows.Forms.GroupBox groupBox9;
+        private System.Windows.Forms.RadioButton MdoSort1Opt;
+        private System.Windows.Forms.RadioButton MdoSort0Opt;
+        private System.Windows.Forms.Button MdoExitBtn;
+        private System.Windows.Forms.Button MdoEnterBtn;
+        private AxFPSpread.AxvaSpread vaSpread1;
 
-		// 전체 초기화 체크   : 1:초기화 되지 않은 상태
-		//                  : 2:초기화 된 상태
-		private int fiFirstRun;
+        // NOTE: 아래 프로시저는 Windows Form 디자이너에 필요합니다.
+        // Windows Form 디자이너를 사용하여 수정할 수 있습니다.  
+        // 코드 편집기를 사용하여 수정하지 마십시오.
+        private System.ComponentModel.IContainer components;
 
-		// 더블클릭 여부체크 : 0:실행가능상태
-		//                  : 1:실행상태
-		private int fiMdoEnterExecute;
-
-		// 스페이스 여부체크 : 0:실행가능상태
-		//                  : 1:실행상태
-		private int fiMdoSpaceExecute;
-
-		// SQL 문
-		private string fStrSQL;
-
-		// 초기 정렬방식
-		private int fiHelpOrder;
-
-		// 초기 연속선택
-		private int fiHelpMulti;
-
-		// 초기 삭제제외
-		private int fiHelpDelt;
-		#endregion
-		
-		#region Field Array
-
-		// 칼럼 사이즈 초기화
-		private decimal[] fcSizeCol = new decimal[201];
-
-		#endregion 
-
-		#region Constructors
-
-		// 생성자
-
-		public AtsHelpFrm()
-		{
-			// 폼 초기화
-
-			this.InitializeComponent();
-		}
-
-		#endregion 
-
-		#region Methods
-
-		// 폼 로드
-		private void AtsHelpFrm_Load(object sender , System.EventArgs e)
-		{
-            Mnu.GiAtsHelpFlg = 0;
-
-            // spread32
-            vaSpread1.Row = -1;
-            vaSpread1.Col = -1;
-            vaSpread1.Lock = true;
-            vaSpread1.UserResize = FPSpread.UserResizeConstants.UserResizeColumns;
-            vaSpread1.NoBeep = true;
-            vaSpread1.RetainSelBlock = true;
-            vaSpread1.UserColAction = FPSpread.UserColActionConstants.UserColActionSort;
-            for (int i = 1; i <= 100; i++)
-            {
-                if (i <= vaSpread1.MaxCols) this.fcSizeCol[i] = (decimal)vaSpread1.get_ColWidth(i);
-                else this.fcSizeCol[i] = 0;
-            }
-
-            // Call Form Load
-            ftFormLoadExecute();
-		}
-
-        // 폼
-        private void AtsHelpFrm_Activated(object sender , System.EventArgs e)
-		{
-			// 최초 실행시 조회
-
-			if (this.fiFirstRun == 0)
-			{
-				this.fiFirstRun = 1;
-				ftReadDataRtn(Mnu.GsAtsHelpSeek);   
-			}
-		}
-
-        // 폼
-        private void AtsHelpFrm_FormClosed(object sender , System.Windows.Forms.FormClosedEventArgs e)
-        {
-            // 종료 처리
-
-            if (this.fiFirstRun == 1)
-            {
-                // 해제
-                ftFormCloseExecute();
-
-            }
-        }
         #endregion
 
-        #region 폼 로드
-
-        // 폼 로드시 실행
-        private void ftFormLoadExecute()
+        // 사용 중인 모든 리소스를 정리합니다.
+        protected override void Dispose(bool disposing)
         {
-            AccNoLbl.Text = Vlu.gsNos03i((int)Mnu.GcAtsHelpAccNo);
-            AccNameLbl.Text = Mnu.GsAtsHelpAccName;
-
-            // 칼럼사이즈 적용
-            Cdf.gtColSizeRead(ref this.vaSpread1, Name);
-
-            // Registry 읽기
-            // 초기
-            this.fiHelpOrder = Reg.giGetEnvironment(Com.GiCompNo, Com.GsUserID, "AtsHelpOrder");
-            if (this.fiHelpOrder < 0 || this.fiHelpOrder > 1) this.fiHelpOrder = 0;
-            if (this.fiHelpOrder == 0) this.MdoSort0Opt.Checked = true;
-            if (this.fiHelpOrder == 1) this.MdoSort1Opt.Checked = true;
-
-            // 초기
-            this.fiHelpDelt = Reg.giGetEnvironment(Com.GiCompNo, Com.GsUserID, "AtsHelpDelt");
-            if (this.fiHelpDelt < 0 || this.fiHelpDelt > 1) this.fiHelpDelt = 0;
-            if (this.fiHelpDelt == 0) this.MdoStatusChk.Checked = false;
-            if (this.fiHelpDelt == 1) this.MdoStatusChk.Checked = true;
-
-            // 초기
-            this.fiHelpMulti = Reg.giGetEnvironment(Com.GiCompNo, Com.GsUserID, "AtsHelpMulti");
-            if (this.fiHelpMulti < 0 || this.fiHelpMulti > 1) this.fiHelpMulti = 0;
-        }
-        #endregion
-    
-        #region 폼 종료
-
-        // 폼 종료시 실행
-        private void ftFormCloseExecute()
-        {
-            // 칼럼사이즈 보존
-            Cdf.gtColSizeWrite(ref this.vaSpread1, this.Name);
-
-            // 초기
-            this.fiHelpOrder = 0;
-            if (this.MdoSort1Opt.Checked) this.fiHelpOrder = 1;
-            Reg.giUpdateEnvironment(Com.GiCompNo, Com.GsUserID, "AtsHelpOrder", this.fiHelpOrder);
-
-            // 초기
-            this.fiHelpDelt = 0;
-            if (this.MdoStatusChk.Checked) this.fiHelpDelt = 1;
-            Reg.giUpdateEnvironment(Com.GiCompNo, Com.GsUserID, "AtsHelpDelt", this.fiHelpDelt);
-
-            // 초기
-            this.fiHelpMulti = 0;
-        }
-        #endregion
-
-        #region 칼럼사이즈 초기화
-        private void InitColsBtn_Click(object sender, System.EventArgs e)
-        {
-            // 칼럼사이즈 초기화
-            if (System.Windows.Forms.MessageBox.Show("* 칼럼사이즈를 초기화 할까요 ?", "작업선택" , System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+            if (disposing && components != null)
             {
-                vaSpread1.Row = -1;
-                for (int i = 1; i <= vaSpread1.MaxCols; i++)
-                {
-                    vaSpread1.set_ColWidth(i, (double)fcSizeCol[i]);
-                }
+                components.Dispose();
             }
-
-            // 포커스 설정
-            this.vaSpread1.Focus();
+            base.Dispose(disposing);
         }
-        #endregion
+        
+        #region Windows Form 디자이너에서 생성한 코드 
 
-        #region END Click
-
-        // 선택 버튼 클릭
-        private void MdoEnterBtn_Click(object sender , System.EventArgs e)
+        private void InitializeComponent()
         {
-            ftMdoEnterBtnClick();
-        }
-
-        // 종료 버튼 클릭
-        private void MdoExitBtn_Click(object sender , System.EventArgs e)
-        {
-            // 이전화면으로
-            ftMdoExitBtnClick();
-        }
-
-        // 선택 버튼 클릭
-        private void ftMdoEnterBtnClick()
-        {
-            // 폼 검증
-            if (this.DataLoadLbl.Visible) return;
-
-            // 실행여부 검증
-            if (this.fiMdoEnterExecute != 0)
-                return;
-            else
-                this.fiMdoEnterExecute = 1;
-
-            // 폼 설정
-            this.SetFocusBtn.Focus();
-            this.MdoEnterBtn.Enabled = false;
-
-            // 선택상태로
-            this.vaSpread1.Row = this.vaSpread1.ActiveRow;
-            if (this.vaSpread1.Row >= 1)
-            {
-                this.vaSpread1.Col = 1;
-                Mnu.GcAtsHelpNo = Str.gcGetNullValue(this.vaSpread1.Value);
-                this.vaSpread1.Col = 3;
-                Mnu.GsAtsHelpName = Str.gsGetNullTrim(this.vaSpread1.Value);
-                this.vaSpread1.Col = 6;
-                Mnu.GcAtsHelpKey = Str.gcGetNullValue(this.vaSpread1.Value);
-
-                // 선택조건 만족
-                if (Mnu.GcAtsHelpNo != 0 && Mnu.GcAtsHelpKey != 0)
-                {
-                    Mnu.GiAtsHelpFlg = 1;
-                    this.Close();
-                    return;
-                }
-            }
-
-            // 폼 설정
-            this.MdoEnterBtn.Enabled = true;
-            this.vaSpread1.Focus();
-            this.fiMdoEnterExecute = 0;
-        }
-
-        // 이전화면으로
-        private void ftMdoExitBtnClick()
-        {
-            // 폼 검증
-            if (this.DataLoadLbl.Visible) return;
-
-            // 폼 설정
-            this.SetFocusBtn.Focus();
-            this.MdoExitBtn.Enabled = false;
-
-            try
-            {
-                this.Close();
-            }
-            catch (System.Exception ex)
-            {
-                Com.GsErrMessage = ex.Message;
-            }
-
-        }
-        #endregion
-
-        #region 조회 Click
-
-        // 조회 버튼 클릭
-        private void MdoViewBtn_Click(object sender , System.EventArgs e)
-        {
-            // 실행여부 검증
-            if (this.fiMdoSpaceExecute != 0)
-                return;
-            else
-                this.fiMdoSpaceExecute = 1;
-
-            // 폼 설정
-            this.SetFocusBtn.Focus();
-
-            // 거래정보 조회
-            ftReadDataRtn("");
-
-            // 실행여부
-            this.fiMdoSpaceExecute = 0;
-        }
-
-        // 스페이스 버튼 클릭
-        private void MdoSeekBtn_Click(object sender , System.EventArgs e)
-        {
-            ftMdoSpaceBtnClick();
-        }
-
-        private void ftMdoSpaceBtnClick()
-        {
-            // 실행여부 검증
-            if (this.fiMdoSpaceExecute != 0)
-                return;
-            else
-                this.fiMdoSpaceExecute = 1;
-
-            // 폼 설정
-            this.SetFocusBtn.Focus();
-
-            // 검색바로가기
-            Mnu.mnuDirectGo_Run();
-            if (Mnu.GiDirectGoFlg == 1)
-                this.ftReadDataRtn(Mnu.GsDirectGoSeek);
-
-            // 스프레드 포커스
-            ftSpreadFocus();
-
-            // 실행여부
-            this.fiMdoSpaceExecute = 0;
-        }
-
-        // 스프레드 포커스
-        private void ftSpreadFocus()
-        {
-            // 초기설정
-            int liRow = this.vaSpread1.ActiveRow;
-
-            // 행설정
-            if (liRow >= 1)
-            {
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = 1;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-        #endregion
-
-        #region 이동 Click
-
-        // 이동버튼 [처음] 클릭
-        private void MdoHomeBtn_Click(object sender , System.EventArgs e)
-        {
-            // 이동처리
-            ftMdoHomeBtn_Click();
-        }
-
-        private void ftMdoHomeBtn_Click()
-        {
-            // 데이터 설정
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-
-                // 시작선택
-                int liRow = 1;
-                int liCol = 1;
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = liCol;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-
-        // 이동버튼 [위로20] 클릭
-        private void MdoPgUpBtn_Click(object sender , System.EventArgs e)
-        {
-            // 데이터 설정
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-
-                // 초기설정
-                int liRow = this.vaSpread1.ActiveRow;
-                int liCol = this.vaSpread1.ActiveCol;
-                liRow = liRow - 20;
-                if (liRow < 1) liRow = 1;
-                liCol = 1;
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = liCol;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-
-        // 이동버튼 [위로] 클릭
-        private void MdoUpBtn_Click(object sender , System.EventArgs e)
-        {
-            // 데이터 설정
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-
-                // 초기설정
-                int liRow = this.vaSpread1.ActiveRow;
-                int liCol = this.vaSpread1.ActiveCol;
-                liRow = liRow - 1;
-                if (liRow < 1) liRow = 1;
-                liCol = 1;
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = liCol;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-
-        // 이동버튼 [아래로] 클릭
-        private void MdoDnBtn_Click(object sender , System.EventArgs e)
-        {
-            // 데이터 설정
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-
-                // 초기설정
-                int liRow = this.vaSpread1.ActiveRow;
-                int liCol = this.vaSpread1.ActiveCol;
-                liRow = liRow + 1;
-                if (liRow > this.vaSpread1.MaxRows) liRow = this.vaSpread1.MaxRows;
-                liCol = 1;
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = liCol;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-
-        // 이동버튼 [아래로20] 클릭
-        private void MdoPgDnBtn_Click(object sender , System.EventArgs e)
-        {
-            // 데이터 설정
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-
-                // 초기설정
-                int liRow = this.vaSpread1.ActiveRow;
-                int liCol = this.vaSpread1.ActiveCol;
-                liRow = liRow + 20;
-                if (liRow > this.vaSpread1.MaxRows) liRow = this.vaSpread1.MaxRows;
-                liCol = 1;
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = liCol;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-
-        // 이동버튼 [끝] 클릭
-        private void MdoEndBtn_Click(object sender , System.EventArgs e)
-        {
-            // 종료선택
-            ftMdoEndBtn_Click();
-        }
-
-        private void ftMdoEndBtn_Click()
-        {
-            // 데이터 설정
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-
-                // 초기설정
-                int liRow = this.vaSpread1.MaxRows;
-                int liCol = 1;
-                this.vaSpread1.Row = liRow;
-                this.vaSpread1.Col = liCol;
-                this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
-            }
-
-            // 폼 설정
-            this.vaSpread1.Focus();
-        }
-        #endregion
-
-        #region Sort
-
-        // 정렬선택 Sort0
-        private void MdoSort0Opt_Click(object sender , System.EventArgs e)
-        {
-            // 정렬
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-                this.vaSpread1.Row = 1;
-                this.vaSpread1.Col = 1;
-
-                // 데이터 여부 확인
-                if (Str.gsGetNullTrim(this.vaSpread1.Value) != "") ftMdoSort0Rtn();
-            }
-        }
-
-        // 정렬선택 Sort1
-        private void MdoSort1Opt_Click(object sender , System.EventArgs e)
-        {
-            // 정렬
-            if (this.vaSpread1.MaxRows >= 1)
-            {
-                this.vaSpread1.Row = 1;
-                this.vaSpread1.Col = 1;
-
-                // 데이터 여부 확인
-                if (Str.gsGetNullTrim(this.vaSpread1.Value) != "") ftMdoSort1Rtn();
-            }
-        }
-
-        // 정렬처리 - 코드순으로
-        private void ftMdoSort0Rtn()
-        {
-            int[] keys = new int[2];
-            int[] order = new int[2];
-
-            // 처리화면 
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-
-            // Sort1
-            keys[0] = 1;
-            order[0] = 1;
-
-            // Sort2
-            keys[1] = 3;
-            order[1] = 1;
-
-            object keysObject = keys;
-            object orderObject = order;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref keysObject, ref orderObject);
-
-            // 처리화면
-            this.Cursor = System.Windows.Forms.Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-
-            // 처음 이동
-            ftMdoHomeBtn_Click();
-            this.vaSpread1.Focus();
-        }
-
-        // 정렬처리 - 명칭순으로
-        private void ftMdoSort1Rtn()
-        {
-            int[] keys = new int[2];
-            int[] order = new int[2];
-
-            // 처리화면 
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-
-            // Sort1
-            keys[0] = 3;
-            order[0] = 1;
-
-            // Sort2
-            keys[1] = 1;
-            order[1] = 1;
-
-            object keysObject = keys;
-            object orderObject = order;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref keysObject, ref orderObject);
-
-            // 처리화면
-            this.Cursor = System.Windows.Forms.Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-
-            // 처음 이동
-            ftMdoHomeBtn_Click();
-            this.vaSpread1.Focus();
-        }
-        #endregion
-
-        #region vaSpread1 Event
-
-        // 키 입력
-        private void vaSpread1_KeyDownEvent(object sender , AxFPSpread._DSpreadEvents_KeyDownEvent e)
-        {
-            // 자료로딩 중이면 제외
-            if (!this.DataLoadLbl.Visible)
-            {
-                // 키 정의
-                // keyCode: 27 = Esc, 13 = Enter, 32 = Space
-                if (e.keyCode == 27) ftMdoExitBtnClick();
-                if (e.keyCode == 13) ftMdoEnterBtnClick();
-                if (e.keyCode == 32) ftMdoSpaceBtnClick();
-
-                // 자료제외
-                if (e.keyCode == 120) this.MdoStatusChk.Checked = (!this.MdoStatusChk.Checked) ? true : false;
-
-                // 정렬사용
-                if (e.keyCode == 122) this.MdoSort0Opt.Checked = true;
-                if (e.keyCode == 123) this.MdoSort1Opt.Checked = true;
-            }
-        }
-
-        // 더블클릭
-        private void vaSpread1_DblClick(object sender , AxFPSpread._DSpreadEvents_DblClickEvent e)
-        {
-            // 선택처리
-            ftMdoEnterBtnClick();
-        }
-        #endregion
-   
-        #region 데이터 조회
-
-        // 거래코드정보 조회
-        private void ftReadDataRtn(string sSeek)
-        {
-            this.DataLoadLbl.Visible = true;
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-
-            // 데이터 지우기
-            this.vaSpread1.MaxRows = 0;
-
-            // 데이터 읽기
-            int liCnt, liRow, liCol;
-
-            // 삭제자료
-            string lsWhere = " (A.AtsNo>0) ";
-            if (this.MdoStatusChk.Checked)
-            {
-                lsWhere = lsWhere + " And (A.AtsSss4=0) ";
-            }
-
-            // 검색명칭
-            if (sSeek != "")
-            {
-                string lsSeek = (sSeek ?? "").Replace("'", "''");
-                lsWhere = lsWhere + " And ((A.AtsName Like '%" + lsSeek + "%') Or (Replace(A.AtsName,' ','') Like '%" + lsSeek + "%')) ";
-            }
-
-            // SQL 문
-            this.fStrSQL = " Select  A.*" +
-                           "  from    AtsCode A" +
-                           "  Where   " + lsWhere +
-                           "    And   A.AtsAcc=" + Mnu.GcAtsHelpAccNo + "" +
-                           "  Order by ";
-            if (this.MdoSort0Opt.Checked) this.fStrSQL = this.fStrSQL + " A.AtsNo ";
-            if (this.MdoSort1Opt.Checked) this.fStrSQL = this.fStrSQL + " A.AtsName, A.AtsNo ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-            liCnt = Ado.GAdoRst.RecordCount;
-
-            if (liCnt >= 1)
-            {
-                // 자료셋 보존
-                this.vaSpread1.MaxRows = liCnt;
-                this.vaSpread1.ReDraw = false;
-
-                // 자료셋 처리
-                liRow = 0;
-                while (!Ado.GAdoRst.EOF)
-                {
-                    liRow = liRow + 1;
-
-                    this.vaSpread1.Row = liRow;
-
-                    this.vaSpread1.Col = 1;
-                    this.vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["AtsNo"].Value.ToString()));
-
-                    this.vaSpread1.Col = 2;
-                    this.vaSpread1.Value = Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst.Fields["AtsIdx"].Value.ToString()), 1);
-
-                    this.vaSpread1.Col = 3;
-                    this.vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["AtsName"].Value.ToString());
-
-                    this.vaSpread1.Col = 4;
-                    this.vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["AtsBigo1"].Value.ToString());
-
-                    this.vaSpread1.Col = 5;
-                    this.vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["AtsBigo2"].Value.ToString());
-
-                    this.vaSpread1.Col = 6;
-                    this.vaSpread1.Value = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["AtsKey"].Value.ToString()));
-
-                    // 삭제자료 구분
-                    this.vaSpread1.Col = 7;
-                    this.vaSpread1.Value = "";
-                    if (Str.giGetNullValue(Ado.GAdoRst.Fields["AtsSss4"].Value.ToString()) == 1)
-                    {
-                        // 글자색
-                        for (liCol = 1; liCol <= this.vaSpread1.MaxCols; liCol++)
-                        {
-                            this.vaSpread1.Col = liCol;
-                            this.vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632319);
-                        }
-                    }
-
-                    // 다음화면
-                    Ado.GAdoRst.MoveNext();
-                }
-
-                // 스프레드 갱신
-                this.vaSpread1.ReDraw = true;
-            }
-
-            // 자료셋 정리
-            Ado.GAdoRst.Close();
-
-            // 처리화면
-            this.Cursor = System.Windows.Forms.Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-
-            // 처음이동
-            ftMdoHomeBtn_Click();
-            this.vaSpread1.Focus();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AtsHelpFrm));
+            this.AccNameLbl = new System.Windows.Forms.Label();
+            this.AccNoLbl = new System.Windows.Forms.Label();
+            this.SetFocusBtn = new System.Windows.Forms.Button();
+            this.InitColsBtn = new System.Windows.Forms.Button();
+            this.MdoStatusChk = new System.Windows.Forms.CheckBox();
+            this.DataLoadLbl = new System.Windows.Forms.Label();
+            this.MdoSeekBtn = new System.Windows.Forms.Button();
+            this.MdoEndBtn = new System.Windows.Forms.Button();
+            this.MdoPgDnBtn = new System.Windows.Forms.Button();
+            this.MdoDnBtn = new System.Windows.Forms.Button();
+            this.MdoUpBtn = new System.Windows.Forms.Button();
+            this.MdoPgUpBtn = new System.Windows.Forms.Button();
+            this.MdoHomeBtn = new System.Windows.Forms.Button();
+            this.MdoViewBtn = new System.Windows.Forms.Button();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.MdoSort1Opt = new System.Windows.Forms.RadioButton();
+            this.MdoSort0Opt = new System.Windows.Forms.RadioButton();
+            this.MdoExitBtn = new System.Windows.Forms.Button();
+            this.MdoEnterBtn = new System.Windows.Forms.Button();
+            this.vaSpread1 = new AxFPSpread.AxvaSpread();
+            this.groupBox9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // AccNameLbl
+            // 
+            this.AccNameLbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.AccNameLbl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.AccNameLbl.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.AccNameLbl.Location = new System.Drawing.Point(92, 522);
+            this.AccNameLbl.Name = "AccNameLbl";
+            this.AccNameLbl.Size = new System.Drawing.Size(293, 29);
+            this.AccNameLbl.TabIndex = 738;
+            this.AccNameLbl.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // AccNoLbl
+            // 
+            this.AccNoLbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.AccNoLbl.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.AccNoLbl.Font = new System.Drawing.Font("굴림", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.AccNoLbl.Location = new System.Drawing.Point(7, 522);
+            this.AccNoLbl.Name = "AccNoLbl";
+            this.AccNoLbl.Size = new System.Drawing.Size(82, 29);
+            this.AccNoLbl.TabIndex = 737;
+            this.AccNoLbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // SetFocusBtn
+            // 
+            this.SetFocusBtn.Location = new System.Drawing.Point(0, 0);
+            this.SetFocusBtn.Name = "SetFocusBtn";
+            this.SetFocusBtn.Size = new System.Drawing.Size(1, 1);
+            this.SetFocusBtn.TabIndex = 0;
+            this.SetFocusBtn.UseVisualStyleBackColor = true;
+            // 
+            // InitColsBtn
+            // 
+            this.InitColsBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
+            this.InitColsBtn.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.InitColsBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.InitColsBtn.Location = new System.Drawing.Point(7, 45);
+            this.InitColsBtn.Name = "InitColsBtn";
+            this.InitColsBtn.Size = new System.Drawing.Size(40, 26);
+            this.InitColsBtn.TabIndex = 736;
+            this.InitColsBtn.Text = "초기";
+            this.InitColsBtn.UseVisualStyleBackColor = false;
+            this.InitColsBtn.Click += new System.EventHandler(this.InitColsBtn_Click);
+            // 
+            // MdoStatusChk
+            // 
+            this.MdoStatusChk.AutoSize = true;
+            this.MdoStatusChk.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoStatusChk.ForeColor = System.Drawing.Color.Blue;
+            this.MdoStatusChk.Location = new System.Drawing.Point(260, 20);
+            this.MdoStatusChk.Name = "MdoStatusChk";
+            this.MdoStatusChk.Size = new System.Drawing.Size(50, 16);
+            this.MdoStatusChk.TabIndex = 735;
+            this.MdoStatusChk.Text = "정상";
+            this.MdoStatusChk.UseVisualStyleBackColor = true;
+            // 
+            // DataLoadLbl
+            // 
+            this.DataLoadLbl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
+            this.DataLoadLbl.Font = new System.Drawing.Font("굴림", 18F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.DataLoadLbl.Location = new System.Drawing.Point(158, 203);
+            this.DataLoadLbl.Name = "DataLoadLbl";
+            this.DataLoadLbl.Size = new System.Drawing.Size(368, 154);
+            this.DataLoadLbl.TabIndex = 734;
+            this.DataLoadLbl.Text = "데이터 로딩 중 !";
+            this.DataLoadLbl.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.DataLoadLbl.Visible = false;
+            // 
+            // MdoSeekBtn
+            // 
+            this.MdoSeekBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.MdoSeekBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoSeekBtn.Location = new System.Drawing.Point(65, 5);
+            this.MdoSeekBtn.Name = "MdoSeekBtn";
+            this.MdoSeekBtn.Size = new System.Drawing.Size(60, 35);
+            this.MdoSeekBtn.TabIndex = 733;
+            this.MdoSeekBtn.Tag = "Space";
+            this.MdoSeekBtn.Text = "검색";
+            this.MdoSeekBtn.UseVisualStyleBackColor = false;
+            this.MdoSeekBtn.Click += new System.EventHandler(this.MdoSeekBtn_Click);
+            // 
+            // MdoEndBtn
+            // 
+            this.MdoEndBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoEndBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoEndBtn.Location = new System.Drawing.Point(629, 5);
+            this.MdoEndBtn.Name = "MdoEndBtn";
+            this.MdoEndBtn.Size = new System.Drawing.Size(50, 35);
+            this.MdoEndBtn.TabIndex = 732;
+            this.MdoEndBtn.Text = "끝";
+            this.MdoEndBtn.UseVisualStyleBackColor = false;
+            this.MdoEndBtn.Click += new System.EventHandler(this.MdoEndBtn_Click);
+            // 
+            // MdoPgDnBtn
+            // 
+            this.MdoPgDnBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoPgDnBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoPgDnBtn.Location = new System.Drawing.Point(579, 5);
+            this.MdoPgDnBtn.Name = "MdoPgDnBtn";
+            this.MdoPgDnBtn.Size = new System.Drawing.Size(50, 35);
+            this.MdoPgDnBtn.TabIndex = 731;
+            this.MdoPgDnBtn.Text = "PgDn";
+            this.MdoPgDnBtn.UseVisualStyleBackColor = false;
+            this.MdoPgDnBtn.Click += new System.EventHandler(this.MdoPgDnBtn_Click);
+            // 
+            // MdoDnBtn
+            // 
+            this.MdoDnBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoDnBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoDnBtn.Location = new System.Drawing.Point(529, 5);
+            this.MdoDnBtn.Name = "MdoDnBtn";
+            this.MdoDnBtn.Size = new System.Drawing.Size(50, 35);
+            this.MdoDnBtn.TabIndex = 730;
+            this.MdoDnBtn.Text = "아래";
+            this.MdoDnBtn.UseVisualStyleBackColor = false;
+            this.MdoDnBtn.Click += new System.EventHandler(this.MdoDnBtn_Click);
+            // 
+            // MdoUpBtn
+            // 
+            this.MdoUpBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoUpBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoUpBtn.Location = new System.Drawing.Point(477, 5);
+            this.MdoUpBtn.Name = "MdoUpBtn";
+            this.MdoUpBtn.Size = new System.Drawing.Size(50, 35);
+            this.MdoUpBtn.TabIndex = 729;
+            this.MdoUpBtn.Text = "위로";
+            this.MdoUpBtn.UseVisualStyleBackColor = false;
+            this.MdoUpBtn.Click += new System.EventHandler(this.MdoUpBtn_Click);
+            // 
+            // MdoPgUpBtn
+            // 
+            this.MdoPgUpBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoPgUpBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoPgUpBtn.Location = new System.Drawing.Point(427, 5);
+            this.MdoPgUpBtn.Name = "MdoPgUpBtn";
+            this.MdoPgUpBtn.Size = new System.Drawing.Size(50, 35);
+            this.MdoPgUpBtn.TabIndex = 728;
+            this.MdoPgUpBtn.Text = "PgUp";
+            this.MdoPgUpBtn.UseVisualStyleBackColor = false;
+            this.MdoPgUpBtn.Click += new System.EventHandler(this.MdoPgUpBtn_Click);
+            // 
+            // MdoHomeBtn
+            // 
+            this.MdoHomeBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoHomeBtn.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoHomeBtn.Location = new System.Drawing.Point(377, 5);
+            this.MdoHomeBtn.Name = "MdoHomeBtn";
+            this.MdoHomeBtn.Size = new System.Drawing.Size(50, 35);
+            this.MdoHomeBtn.TabIndex = 727;
+            this.MdoHomeBtn.Text = "처음";
+            this.MdoHomeBtn.UseVisualStyleBackColor = false;
+            this.MdoHomeBtn.Click += new System.EventHandler(this.MdoHomeBtn_Click);
+            // 
+            // MdoViewBtn
+            // 
+            this.MdoViewBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.MdoViewBtn.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoViewBtn.Location = new System.Drawing.Point(5, 5);
+            this.MdoViewBtn.Name = "MdoViewBtn";
+            this.MdoViewBtn.Size = new System.Drawing.Size(60, 35);
+            this.MdoViewBtn.TabIndex = 726;
+            this.MdoViewBtn.Text = "조회";
+            this.MdoViewBtn.UseVisualStyleBackColor = false;
+            this.MdoViewBtn.Click += new System.EventHandler(this.MdoViewBtn_Click);
+            // 
+            // groupBox9
+            // 
+            this.groupBox9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.groupBox9.Controls.Add(this.MdoSort1Opt);
+            this.groupBox9.Controls.Add(this.MdoSort0Opt);
+            this.groupBox9.Location = new System.Drawing.Point(128, 6);
+            this.groupBox9.Name = "groupBox9";
+            this.groupBox9.Size = new System.Drawing.Size(121, 33);
+            this.groupBox9.TabIndex = 725;
+            this.groupBox9.TabStop = false;
+            this.groupBox9.Text = "순서";
+            // 
+            // MdoSort1Opt
+            // 
+            this.MdoSort1Opt.BackColor = System.Drawing.Color.Silver;
+            this.MdoSort1Opt.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoSort1Opt.ForeColor = System.Drawing.Color.Black;
+            this.MdoSort1Opt.Location = new System.Drawing.Point(63, 13);
+            this.MdoSort1Opt.Name = "MdoSort1Opt";
+            this.MdoSort1Opt.Size = new System.Drawing.Size(51, 16);
+            this.MdoSort1Opt.TabIndex = 5;
+            this.MdoSort1Opt.Text = "이름";
+            this.MdoSort1Opt.UseVisualStyleBackColor = false;
+            this.MdoSort1Opt.Click += new System.EventHandler(this.MdoSort1Opt_Click);
+            // 
+            // MdoSort0Opt
+            // 
+            this.MdoSort0Opt.BackColor = System.Drawing.Color.Silver;
+            this.MdoSort0Opt.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoSort0Opt.ForeColor = System.Drawing.Color.Black;
+            this.MdoSort0Opt.Location = new System.Drawing.Point(8, 13);
+            this.MdoSort0Opt.Name = "MdoSort0Opt";
+            this.MdoSort0Opt.Size = new System.Drawing.Size(51, 16);
+            this.MdoSort0Opt.TabIndex = 4;
+            this.MdoSort0Opt.Text = "번호";
+            this.MdoSort0Opt.UseVisualStyleBackColor = false;
+            this.MdoSort0Opt.Click += new System.EventHandler(this.MdoSort0Opt_Click);
+            // 
+            // MdoExitBtn
+            // 
+            this.MdoExitBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.MdoExitBtn.Font = new System.Drawing.Font("굴림", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoExitBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoExitBtn.Image")));
+            this.MdoExitBtn.Location = new System.Drawing.Point(582, 514);
+            this.MdoExitBtn.Name = "MdoExitBtn";
+            this.MdoExitBtn.Size = new System.Drawing.Size(97, 37);
+            this.MdoExitBtn.TabIndex = 724;
+            this.MdoExitBtn.UseVisualStyleBackColor = false;
+            this.MdoExitBtn.Click += new System.EventHandler(this.MdoExitBtn_Click);
+            // 
+            // MdoEnterBtn
+            // 
+            this.MdoEnterBtn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.MdoEnterBtn.Font = new System.Drawing.Font("굴림", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.MdoEnterBtn.Image = ((System.Drawing.Image)(resources.GetObject("MdoEnterBtn.Image")));
+            this.MdoEnterBtn.Location = new System.Drawing.Point(480, 514);
+            this.MdoEnterBtn.Name = "MdoEnterBtn";
+            this.MdoEnterBtn.Size = new System.Drawing.Size(97, 37);
+            this.MdoEnterBtn.TabIndex = 723;
+            this.MdoEnterBtn.UseVisualStyleBackColor = false;
+            this.MdoEnterBtn.Click += new System.EventHandler(this.MdoEnterBtn_Click);
+            // 
+            // vaSpread1
+            // 
+            this.vaSpread1.Location = new System.Drawing.Point(7, 45);
+            this.vaSpread1.Name = "vaSpread1";
+            this.vaSpread1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("vaSpread1.OcxState")));
+            this.vaSpread1.Size = new System.Drawing.Size(670, 463);
+            this.vaSpread1.TabIndex = 739;
+            this.vaSpread1.DblClick += new AxFPSpread._DSpreadEvents_DblClickEventHandler(this.vaSpread1_DblClick);
+            this.vaSpread1.KeyDownEvent += new AxFPSpread._DSpreadEvents_KeyDownEventHandler(this.vaSpread1_KeyDownEvent);
+            // 
+            // AtsHelpFrm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(684, 557);
+            this.Controls.Add(this.AccNameLbl);
+            this.Controls.Add(this.AccNoLbl);
+            this.Controls.Add(this.SetFocusBtn);
+            this.Controls.Add(this.InitColsBtn);
+            this.Controls.Add(this.MdoStatusChk);
+            this.Controls.Add(this.DataLoadLbl);
+            this.Controls.Add(this.MdoSeekBtn);
+            this.Controls.Add(this.MdoEndBtn);
+            this.Controls.Add(this.MdoPgDnBtn);
+            this.Controls.Add(this.MdoDnBtn);
+            this.Controls.Add(this.MdoUpBtn);
+            this.Controls.Add(this.MdoPgUpBtn);
+            this.Controls.Add(this.MdoHomeBtn);
+            this.Controls.Add(this.MdoViewBtn);
+            this.Controls.Add(this.groupBox9);
+            this.Controls.Add(this.MdoExitBtn);
+            this.Controls.Add(this.MdoEnterBtn);
+            this.Controls.Add(this.vaSpread1);
+            this.MaximizeBox = false;
+            this.Name = "AtsHelpFrm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "거래 코드 조회";
+            this.Load += new System.EventHandler(this.AtsHelpFrm_Load);
+            this.Activated += new System.EventHandler(this.AtsHelpFrm_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.AtsHelpFrm_FormClosed);
+            this.groupBox9.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.vaSpread1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
         }
         #endregion
-    
     }
 }
