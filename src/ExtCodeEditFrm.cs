@@ -1,6 +1,6 @@
 using System;
 //  =======================================================
-//       extCodeEditFrm.cs   카드 등록 수정
+//       ExtCodeEditFrm.cs   카드 등록 수정
 //  =======================================================
 using System.Drawing;
 using System.ComponentModel;
