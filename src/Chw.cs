@@ -80,35 +80,43 @@ namespace MS
             // rolled back. An iWrt other than 1 to 3 runs nothing and commits an empty
             // transaction, returning 1.
             GAdoCon.BeginTrans();
-            if (iWrt == 1) // 1=INSERT
+            try
             {
-                fStrSQL = gsGdsMastInsert();
+                if (iWrt == 1) // 1=INSERT
+                {
+                    fStrSQL = gsGdsMastInsert();
 
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
 
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                // The affected count comes back as an object, so it is parsed from its string
-                // form. A count of 0 is the only failure checked; exceptions from Execute are not
-                // caught here.
-                if (GiRecAffected == 0) goto LErr;
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    // The affected count comes back as an object, so it is parsed from its string
+                    // form. A count of 0 rolls back and returns 0; an exception from Execute rolls
+                    // back and is passed on.
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 2) // 2=UPDATE
+                {
+                    fStrSQL = gsGdsMastUpdate();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 3) // 3=DELETE
+                {
+                    fStrSQL = gsGdsMastDelete();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
             }
-            if (iWrt == 2) // 2=UPDATE
+            catch
             {
-                fStrSQL = gsGdsMastUpdate();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
-            }
-            if (iWrt == 3) // 3=DELETE
-            {
-                fStrSQL = gsGdsMastDelete();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                GAdoCon.RollbackTrans();
+                throw;
             }
             giRet = 1;
             GAdoCon.CommitTrans();
@@ -156,32 +164,40 @@ namespace MS
             int giRet = 0;
             GsErrMessage = "";
             GAdoCon.BeginTrans();
-            if (iWrt == 1) // 1=INSERT
+            try
             {
-                fStrSQL = gsBnkMastInsert();
+                if (iWrt == 1) // 1=INSERT
+                {
+                    fStrSQL = gsBnkMastInsert();
 
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
 
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 2) // 2=UPDATE
+                {
+                    fStrSQL = gsBnkMastUpdate();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 3) // 3=DELETE
+                {
+                    fStrSQL = gsBnkMastDelete();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
             }
-            if (iWrt == 2) // 2=UPDATE
+            catch
             {
-                fStrSQL = gsBnkMastUpdate();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
-            }
-            if (iWrt == 3) // 3=DELETE
-            {
-                fStrSQL = gsBnkMastDelete();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                GAdoCon.RollbackTrans();
+                throw;
             }
             giRet = 1;
             GAdoCon.CommitTrans();
@@ -227,32 +243,40 @@ namespace MS
             int giRet = 0;
             GsErrMessage = "";
             GAdoCon.BeginTrans();
-            if (iWrt == 1) // 1=INSERT
+            try
             {
-                fStrSQL = gsPsnMastInsert();
+                if (iWrt == 1) // 1=INSERT
+                {
+                    fStrSQL = gsPsnMastInsert();
 
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
 
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 2) // 2=UPDATE
+                {
+                    fStrSQL = gsPsnMastUpdate();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 3) // 3=DELETE
+                {
+                    fStrSQL = gsPsnMastDelete();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
             }
-            if (iWrt == 2) // 2=UPDATE
+            catch
             {
-                fStrSQL = gsPsnMastUpdate();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
-            }
-            if (iWrt == 3) // 3=DELETE
-            {
-                fStrSQL = gsPsnMastDelete();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                GAdoCon.RollbackTrans();
+                throw;
             }
             giRet = 1;
             GAdoCon.CommitTrans();
@@ -298,32 +322,40 @@ namespace MS
             int giRet = 0;
             GsErrMessage = "";
             GAdoCon.BeginTrans();
-            if (iWrt == 1) // 1=INSERT
+            try
             {
-                fStrSQL = gsTrsMastInsert();
+                if (iWrt == 1) // 1=INSERT
+                {
+                    fStrSQL = gsTrsMastInsert();
 
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
 
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 2) // 2=UPDATE
+                {
+                    fStrSQL = gsTrsMastUpdate();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
+                if (iWrt == 3) // 3=DELETE
+                {
+                    fStrSQL = gsTrsMastDelete();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LErr;
+                }
             }
-            if (iWrt == 2) // 2=UPDATE
+            catch
             {
-                fStrSQL = gsTrsMastUpdate();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
-            }
-            if (iWrt == 3) // 3=DELETE
-            {
-                fStrSQL = gsTrsMastDelete();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LErr;
+                GAdoCon.RollbackTrans();
+                throw;
             }
             giRet = 1;
             GAdoCon.CommitTrans();
@@ -445,132 +477,144 @@ namespace MS
             MipChitWrite.GiMctWrtLog = GiCompNo;
             MipChitWrite.GsMctWrtPsn = GsUserName;
             GAdoCon.BeginTrans();
-            // The lock is taken inside the transaction, so a failed lock rolls back with
-            // everything else. An insert, update or delete on the slip tables runs only after the
-            // lock succeeds.
-            if (giPanChitLock_Sets(MipChitWrite.GiMctIDX) == 0)
-                goto LERR;
-            if (iWrt == 1)           // 1=INSERT
+            try
             {
-                // The slip number is taken from the finder's result rather than from the caller,
-                // and it is written back before the insert SQL is built. A zero result aborts the
-                // insert.
-                int giRet1 = giFindMipChit_No(MipChitWrite.GiMctIDX, MipChitWrite.GsMctDate, MipChitWrite.GiMctChtNo);
-                if (giRet1 == 0) goto LERR;
-                else MipChitWrite.GiMctChtNo = giRet1;
-
-                fStrSQL = gsMipChitInsert();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LERR;
-
-                // Every one of the 210 item slots is stamped with the header's key fields and a
-                // sequence equal to its slot index, 1 to 210, so stored item lines follow slot
-                // order. Slot 0 is never written here.
-                for (int lii = 1; lii <= 210; lii++)
-                {
-                    MipGodsWrite[lii].GiMcgIDX = MipChitWrite.GiMctIDX;
-                    MipGodsWrite[lii].GiMcgIO = MipChitWrite.GiMctIO;
-                    MipGodsWrite[lii].GsMcgDate = MipChitWrite.GsMctDate;
-                    MipGodsWrite[lii].GiMcgChtNo = MipChitWrite.GiMctChtNo;
-                    MipGodsWrite[lii].GiMcgSeq = lii;
-                }
-                // Item lines are inserted only after the header insert reports at least one
-                // affected row. Any step returning 0 jumps to LERR, which rolls back the header as
-                // well.
-                if (Cht.giMipGodsInsert() == 0)
+                // The lock is taken inside the transaction, so a failed lock rolls back with
+                // everything else. An insert, update or delete on the slip tables runs only after the
+                // lock succeeds.
+                if (giPanChitLock_Sets(MipChitWrite.GiMctIDX) == 0)
                     goto LERR;
+                if (iWrt == 1)           // 1=INSERT
+                {
+                    // The slip number is taken from the finder's result rather than from the caller,
+                    // and it is written back before the insert SQL is built. A zero result aborts the
+                    // insert.
+                    int giRet1 = giFindMipChit_No(MipChitWrite.GiMctIDX, MipChitWrite.GsMctDate, MipChitWrite.GiMctChtNo);
+                    if (giRet1 == 0) goto LERR;
+                    else MipChitWrite.GiMctChtNo = giRet1;
 
-                // The work-table copies and the change log are written last, inside the same
-                // transaction, so they only survive if every earlier insert succeeded.
-                if (giMipChitInsert_Wrk(1) == 0) goto LERR;
-                if (giMipGodsInsert_Wrk(1) == 0) goto LERR;
-                if (giMipChitWrite_Log(1, 1) == 0) goto LERR;
+                    fStrSQL = gsMipChitInsert();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LERR;
+
+                    // Every one of the 210 item slots is stamped with the header's key fields and a
+                    // sequence equal to its slot index, 1 to 210, so stored item lines follow slot
+                    // order. Slot 0 is never written here.
+                    for (int lii = 1; lii <= 210; lii++)
+                    {
+                        MipGodsWrite[lii].GiMcgIDX = MipChitWrite.GiMctIDX;
+                        MipGodsWrite[lii].GiMcgIO = MipChitWrite.GiMctIO;
+                        MipGodsWrite[lii].GsMcgDate = MipChitWrite.GsMctDate;
+                        MipGodsWrite[lii].GiMcgChtNo = MipChitWrite.GiMctChtNo;
+                        MipGodsWrite[lii].GiMcgSeq = lii;
+                    }
+                    // Item lines are inserted only after the header insert reports at least one
+                    // affected row. Any step returning 0 jumps to LERR, which rolls back the header as
+                    // well.
+                    if (Cht.giMipGodsInsert() == 0)
+                        goto LERR;
+
+                    // The work-table copies and the change log are written last, inside the same
+                    // transaction, so they only survive if every earlier insert succeeded.
+                    if (giMipChitInsert_Wrk(1) == 0) goto LERR;
+                    if (giMipGodsInsert_Wrk(1) == 0) goto LERR;
+                    if (giMipChitWrite_Log(1, 1) == 0) goto LERR;
+                }
+                if (iWrt == 2)         // 2=UPDATE
+                {
+                    // Re-reading the slip loads the stored header and items into the Read buffers. It
+                    // also fails the update when the slip no longer exists (count <= 0).
+                    if (giMipChitRead(MipChitWrite.GiMctIDX, MipChitWrite.GsMctDate,
+                        MipChitWrite.GiMctChtNo) <= 0) goto LERR;
+
+                    // The stored values are copied into the WrtOrg buffers before anything is changed,
+                    // so the work-table deletes and the log can refer to the state before the edit.
+                    MipChitWrtOrg = MipChitRead;
+                    for (int lii = 1; lii <= 210; lii++)
+                    {
+                        MipGodsWrtOrg[lii] = MipGodsRead[lii];
+                    }
+                    MipChitExWrtOrg = MipChitExRead;
+                    for (int lii = 1; lii <= 210; lii++)
+                    {
+                        MipGodsExWrtOrg[lii] = MipGodsExRead[lii];
+                    }
+
+                    fStrSQL = gsMipChitUpdate();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LERR;
+
+                    // The stored item lines are deleted and then the full 210-slot set is inserted
+                    // again, so an update replaces every line instead of merging with the old ones.
+                    if (Cht.giMipGodsDelete() == 0) goto LERR;
+
+                    for (int lii = 1; lii <= 210; lii++)
+                    {
+                        MipGodsWrite[lii].GiMcgIDX = MipChitWrite.GiMctIDX;
+                        MipGodsWrite[lii].GiMcgIO = MipChitWrite.GiMctIO;
+                        MipGodsWrite[lii].GsMcgDate = MipChitWrite.GsMctDate;
+                        MipGodsWrite[lii].GiMcgChtNo = MipChitWrite.GiMctChtNo;
+                        MipGodsWrite[lii].GiMcgSeq = lii;
+                    }
+                    if (Cht.giMipGodsInsert() == 0) goto LERR;
+
+
+                    // The old work-table rows are removed before the new ones are inserted. Reversing
+                    // this order would delete the rows just written.
+                    if (giMipChitDelete_Wrk(1) == 0) goto LERR;
+                    if (giMipGodsDelete_Wrk(1) == 0) goto LERR;
+                    if (giMipChitInsert_Wrk(1) == 0) goto LERR;
+                    if (giMipGodsInsert_Wrk(1) == 0) goto LERR;
+                    if (giMipChitWrite_Log(2, 1) == 0) goto LERR;
+                }
+                if (iWrt == 3)           // 3=DELETE
+                {
+                    // A delete also re-reads first, so deleting a slip that does not exist fails and
+                    // rolls back instead of reporting success.
+                    if (giMipChitRead(MipChitWrite.GiMctIDX, MipChitWrite.GsMctDate,
+                        MipChitWrite.GiMctChtNo) <= 0) goto LERR;
+
+                    MipChitWrtOrg = MipChitRead;
+                    for (int lii = 1; lii <= 210; lii++)
+                    {
+                        MipGodsWrtOrg[lii] = MipGodsRead[lii];
+                    }
+                    MipChitExWrtOrg = MipChitExRead;
+                    for (int lii = 1; lii <= 210; lii++)
+                    {
+                        MipGodsExWrtOrg[lii] = MipGodsExRead[lii];
+                    }
+                    // On delete, the item lines are removed before the header, which is the reverse of
+                    // the insert order.
+                    if (Cht.giMipGodsDelete() == 0) goto LERR;
+
+                    fStrSQL = gsMipChitDelete();
+
+                    GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
+
+                    GiRecAffected = giValue(GobjRecAffected.ToString());
+                    if (GiRecAffected == 0) goto LERR;
+
+
+                    if (giMipChitDelete_Wrk(1) == 0) goto LERR;
+                    if (giMipGodsDelete_Wrk(1) == 0) goto LERR;
+                    if (giMipChitWrite_Log(3, 1) == 0) goto LERR;
+                }
             }
-            if (iWrt == 2)         // 2=UPDATE
+            catch
             {
-                // Re-reading the slip loads the stored header and items into the Read buffers. It
-                // also fails the update when the slip no longer exists (count <= 0).
-                if (giMipChitRead(MipChitWrite.GiMctIDX, MipChitWrite.GsMctDate,
-                    MipChitWrite.GiMctChtNo) <= 0) goto LERR;
-
-                // The stored values are copied into the WrtOrg buffers before anything is changed,
-                // so the work-table deletes and the log can refer to the state before the edit.
-                MipChitWrtOrg = MipChitRead;
-                for (int lii = 1; lii <= 210; lii++)
+                if (GAdoRst1.State != 0)
                 {
-                    MipGodsWrtOrg[lii] = MipGodsRead[lii];
+                    GAdoRst1.Close();
                 }
-                MipChitExWrtOrg = MipChitExRead;
-                for (int lii = 1; lii <= 210; lii++)
-                {
-                    MipGodsExWrtOrg[lii] = MipGodsExRead[lii];
-                }
-
-                fStrSQL = gsMipChitUpdate();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LERR;
-
-                // The stored item lines are deleted and then the full 210-slot set is inserted
-                // again, so an update replaces every line instead of merging with the old ones.
-                if (Cht.giMipGodsDelete() == 0) goto LERR;
-
-                for (int lii = 1; lii <= 210; lii++)
-                {
-                    MipGodsWrite[lii].GiMcgIDX = MipChitWrite.GiMctIDX;
-                    MipGodsWrite[lii].GiMcgIO = MipChitWrite.GiMctIO;
-                    MipGodsWrite[lii].GsMcgDate = MipChitWrite.GsMctDate;
-                    MipGodsWrite[lii].GiMcgChtNo = MipChitWrite.GiMctChtNo;
-                    MipGodsWrite[lii].GiMcgSeq = lii;
-                }
-                if (Cht.giMipGodsInsert() == 0) goto LERR;
-
-
-                // The old work-table rows are removed before the new ones are inserted. Reversing
-                // this order would delete the rows just written.
-                if (giMipChitDelete_Wrk(1) == 0) goto LERR;
-                if (giMipGodsDelete_Wrk(1) == 0) goto LERR;
-                if (giMipChitInsert_Wrk(1) == 0) goto LERR;
-                if (giMipGodsInsert_Wrk(1) == 0) goto LERR;
-                if (giMipChitWrite_Log(2, 1) == 0) goto LERR;
-            }
-            if (iWrt == 3)           // 3=DELETE
-            {
-                // A delete also re-reads first, so deleting a slip that does not exist fails and
-                // rolls back instead of reporting success.
-                if (giMipChitRead(MipChitWrite.GiMctIDX, MipChitWrite.GsMctDate,
-                    MipChitWrite.GiMctChtNo) <= 0) goto LERR;
-
-                MipChitWrtOrg = MipChitRead;
-                for (int lii = 1; lii <= 210; lii++)
-                {
-                    MipGodsWrtOrg[lii] = MipGodsRead[lii];
-                }
-                MipChitExWrtOrg = MipChitExRead;
-                for (int lii = 1; lii <= 210; lii++)
-                {
-                    MipGodsExWrtOrg[lii] = MipGodsExRead[lii];
-                }
-                // On delete, the item lines are removed before the header, which is the reverse of
-                // the insert order.
-                if (Cht.giMipGodsDelete() == 0) goto LERR;
-
-                fStrSQL = gsMipChitDelete();
-
-                GAdoCon.Execute(fStrSQL, out GobjRecAffected, 0);
-
-                GiRecAffected = giValue(GobjRecAffected.ToString());
-                if (GiRecAffected == 0) goto LERR;
-
-
-                if (giMipChitDelete_Wrk(1) == 0) goto LERR;
-                if (giMipGodsDelete_Wrk(1) == 0) goto LERR;
-                if (giMipChitWrite_Log(3, 1) == 0) goto LERR;
+                GAdoCon.RollbackTrans();
+                throw;
             }
             giRet = 1;
             GAdoCon.CommitTrans();
