@@ -63,112 +63,123 @@ namespace MS
           Cht.MipChitWrite.GsMctWrtPsn  = Com.GsUserName;
 
           Ado.GAdoCon.BeginTrans();
-
-          // Every branch first runs the lock step inside the transaction. A zero result skips all
-          // work and rolls back.
-          bOk = (giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0);
-
-          // 등록
-          if (bOk && iWrt == 1)
+          try
           {
-            // A new slip takes the number returned here. Zero counts as failure, and the slip's
-            // own number is replaced before the insert.
-            int iChtNo = giFindJmnChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
-            bOk = (iChtNo != 0);
+            // Every branch first runs the lock step inside the transaction. A zero result skips all
+            // work and rolls back.
+            bOk = (giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0);
 
-            if (bOk)
+            // 등록
+            if (bOk && iWrt == 1)
             {
-              Cht.MipChitWrite.GiMctChtNo = iChtNo;
-              fStrSQL = Cht.gsMipChitInsert();
-              Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-              Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-              bOk = (Ado.GiRecAffected != 0);
+              // A new slip takes the number returned here. Zero counts as failure, and the slip's
+              // own number is replaced before the insert.
+              int iChtNo = giFindJmnChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
+              bOk = (iChtNo != 0);
+
+              if (bOk)
+              {
+                Cht.MipChitWrite.GiMctChtNo = iChtNo;
+                fStrSQL = Cht.gsMipChitInsert();
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                bOk = (Ado.GiRecAffected != 0);
+              }
+
+              if (bOk)
+              {
+                // All 210 line slots get the slip's keys, and each gets Seq equal to its index, so
+                // line numbers always run 1..210 in slot order.
+                for (int i = 1; i <= 210; i++)
+                {
+                  Cht.MipGodsWrite[i].GiMcgIDX   = Cht.MipChitWrite.GiMctIDX;
+                  Cht.MipGodsWrite[i].GiMcgIO    = Cht.MipChitWrite.GiMctIO;
+                  Cht.MipGodsWrite[i].GsMcgDate  = Cht.MipChitWrite.GsMctDate;
+                  Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
+                  Cht.MipGodsWrite[i].GiMcgSeq   = i;
+                }
+                bOk = (Cht.giMipGodsInsert() != 0 && giMipChitWrite_Log(1, 3) != 0);
+              }
             }
 
-            if (bOk)
+            // 수정
+            if (bOk && iWrt == 2)
             {
-              // All 210 line slots get the slip's keys, and each gets Seq equal to its index, so
-              // line numbers always run 1..210 in slot order.
-              for (int i = 1; i <= 210; i++)
+              // The stored slip is read before an amend. Its header and lines, plain and extended,
+              // are copied into the original buffers, and the change log written below is taken from
+              // those buffers.
+              bOk = (giJmnChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) > 0);
+
+              if (bOk)
               {
-                Cht.MipGodsWrite[i].GiMcgIDX   = Cht.MipChitWrite.GiMctIDX;
-                Cht.MipGodsWrite[i].GiMcgIO    = Cht.MipChitWrite.GiMctIO;
-                Cht.MipGodsWrite[i].GsMcgDate  = Cht.MipChitWrite.GsMctDate;
-                Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
-                Cht.MipGodsWrite[i].GiMcgSeq   = i;
+                Cht.MipChitWrtOrg = Cht.MipChitRead;
+                for (int i = 1; i <= 210; i++)
+                  Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
+
+                Cht.MipChitExWrtOrg = Cht.MipChitExRead;
+                for (int i = 1; i <= 210; i++)
+                  Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
+
+                fStrSQL = Cht.gsMipChitUpdate();
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                // Amending rewrites the header and then deletes all goods lines; the full set is
+                // inserted again after this. If the update touches no row, the delete is not
+                // reached.
+                bOk = (Ado.GiRecAffected != 0 && Cht.giMipGodsDelete() != 0);
               }
-              bOk = (Cht.giMipGodsInsert() != 0 && giMipChitWrite_Log(1, 3) != 0);
+
+              if (bOk)
+              {
+                for (int i = 1; i <= 210; i++)
+                {
+                  Cht.MipGodsWrite[i].GiMcgIDX   = Cht.MipChitWrite.GiMctIDX;
+                  Cht.MipGodsWrite[i].GiMcgIO    = Cht.MipChitWrite.GiMctIO;
+                  Cht.MipGodsWrite[i].GsMcgDate  = Cht.MipChitWrite.GsMctDate;
+                  Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
+                  Cht.MipGodsWrite[i].GiMcgSeq   = i;
+                }
+                bOk = (Cht.giMipGodsInsert() != 0 && giMipChitWrite_Log(2, 3) != 0);
+              }
+            }
+
+            // 삭제
+            if (bOk && iWrt == 3)
+            {
+              bOk = (giJmnChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) > 0);
+
+              if (bOk)
+              {
+                Cht.MipChitWrtOrg = Cht.MipChitRead;
+                for (int i = 1; i <= 210; i++)
+                  Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
+
+                Cht.MipChitExWrtOrg = Cht.MipChitExRead;
+                for (int i = 1; i <= 210; i++)
+                  Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
+
+                // The lines are deleted before the header. Both deletes must affect rows, or the
+                // whole transaction rolls back.
+                bOk = (Cht.giMipGodsDelete() != 0);
+              }
+
+              if (bOk)
+              {
+                fStrSQL = Cht.gsMipChitDelete();
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                bOk = (Ado.GiRecAffected != 0 && giMipChitWrite_Log(3, 3) != 0);
+              }
             }
           }
-
-          // 수정
-          if (bOk && iWrt == 2)
+          catch
           {
-            // The stored slip is read before an amend. Its header and lines, plain and extended,
-            // are copied into the original buffers, and the change log written below is taken from
-            // those buffers.
-            bOk = (giJmnChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) > 0);
-
-            if (bOk)
+            if (Ado.GAdoRst1.State != 0)
             {
-              Cht.MipChitWrtOrg = Cht.MipChitRead;
-              for (int i = 1; i <= 210; i++)
-                Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
-
-              Cht.MipChitExWrtOrg = Cht.MipChitExRead;
-              for (int i = 1; i <= 210; i++)
-                Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
-
-              fStrSQL = Cht.gsMipChitUpdate();
-              Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-              Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-              // Amending rewrites the header and then deletes all goods lines; the full set is
-              // inserted again after this. If the update touches no row, the delete is not
-              // reached.
-              bOk = (Ado.GiRecAffected != 0 && Cht.giMipGodsDelete() != 0);
+              Ado.GAdoRst1.Close();
             }
-
-            if (bOk)
-            {
-              for (int i = 1; i <= 210; i++)
-              {
-                Cht.MipGodsWrite[i].GiMcgIDX   = Cht.MipChitWrite.GiMctIDX;
-                Cht.MipGodsWrite[i].GiMcgIO    = Cht.MipChitWrite.GiMctIO;
-                Cht.MipGodsWrite[i].GsMcgDate  = Cht.MipChitWrite.GsMctDate;
-                Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
-                Cht.MipGodsWrite[i].GiMcgSeq   = i;
-              }
-              bOk = (Cht.giMipGodsInsert() != 0 && giMipChitWrite_Log(2, 3) != 0);
-            }
-          }
-
-          // 삭제
-          if (bOk && iWrt == 3)
-          {
-            bOk = (giJmnChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) > 0);
-
-            if (bOk)
-            {
-              Cht.MipChitWrtOrg = Cht.MipChitRead;
-              for (int i = 1; i <= 210; i++)
-                Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
-
-              Cht.MipChitExWrtOrg = Cht.MipChitExRead;
-              for (int i = 1; i <= 210; i++)
-                Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
-
-              // The lines are deleted before the header. Both deletes must affect rows, or the
-              // whole transaction rolls back.
-              bOk = (Cht.giMipGodsDelete() != 0);
-            }
-
-            if (bOk)
-            {
-              fStrSQL = Cht.gsMipChitDelete();
-              Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-              Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-              bOk = (Ado.GiRecAffected != 0 && giMipChitWrite_Log(3, 3) != 0);
-            }
+            Ado.GAdoCon.RollbackTrans();
+            throw;
           }
 
           // Any iWrt other than 1, 2 or 3 skips every branch and commits only the lock step,
@@ -193,21 +204,28 @@ namespace MS
 
           Com.GsErrMessage = "";
           Ado.GAdoCon.BeginTrans();
-
-          // Sales slips support registration only. The header, goods, and both work-table inserts
-          // must all succeed for the commit to happen.
-          bOk = (giPanChitLock_Sets(Cht.PanChitWrite.GiPctIDX) != 0);
-
-          // 등록
-          if (bOk && iWrt == 1)
+          try
           {
-            fStrSQL = Cht.gsPanChitInsert();
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            bOk = (Ado.GiRecAffected != 0 &&
-                   Cht.giPanGodsInsert() != 0 &&
-                   giPanChitInsert_Wrk() != 0 &&
-                   giPanGodsInsert_Wrk() != 0);
+            // Sales slips support registration only. The header, goods, and both work-table inserts
+            // must all succeed for the commit to happen.
+            bOk = (giPanChitLock_Sets(Cht.PanChitWrite.GiPctIDX) != 0);
+
+            // 등록
+            if (bOk && iWrt == 1)
+            {
+              fStrSQL = Cht.gsPanChitInsert();
+              Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+              Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+              bOk = (Ado.GiRecAffected != 0 &&
+                     Cht.giPanGodsInsert() != 0 &&
+                     giPanChitInsert_Wrk() != 0 &&
+                     giPanGodsInsert_Wrk() != 0);
+            }
+          }
+          catch
+          {
+            Ado.GAdoCon.RollbackTrans();
+            throw;
           }
 
           if (bOk)
