@@ -34,90 +34,37 @@ namespace MS
 				// Everything from here to the commit or rollback runs inside one transaction. Any
 				// step that returns 0 leaves the result at 0 and undoes the whole batch.
 				Ado.GAdoCon.BeginTrans();
-				//등록,수정,삭제시
-				if (MS.Chw.giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0)
+				try
 				{
-					//등록
-					if (iWrt == 1)
+					//등록,수정,삭제시
+					if (MS.Chw.giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0)
 					{
-						// The search returns the chit number to use, or 0 when none can be given.
-						// A 0 leaves the result at 0, so the transaction rolls back. The number
-						// written to the slip may differ from the one the caller put in.
-						int tmpNo = MS.Chw.giFindMchChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
-						if (tmpNo == 0)
+						//등록
+						if (iWrt == 1)
 						{
-						}
-						else
-						{
-							Cht.MipChitWrite.GiMctChtNo = tmpNo;
+							// The search returns the chit number to use, or 0 when none can be given.
+							// A 0 leaves the result at 0, so the transaction rolls back. The number
+							// written to the slip may differ from the one the caller put in.
+							int tmpNo = MS.Chw.giFindMchChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
+							if (tmpNo == 0)
+							{
+							}
+							else
+							{
+								Cht.MipChitWrite.GiMctChtNo = tmpNo;
 
-							MS.Chw.fStrSQL = Cht.gsMipChitInsert();
-							Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
-							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-							if (Ado.GiRecAffected == 0)
-							{
-							}
-							else
-							{
-								// Every one of the 210 item slots is stamped with the slip's key
-								// and a 1-based sequence before the insert. Slot 0 is never
-								// touched. The stamping happens after the number search, so the
-								// items carry the chit number actually assigned.
-								for (int i = 1; i <= 210; i ++)
-								{
-									Cht.MipGodsWrite[i].GiMcgIDX = Cht.MipChitWrite.GiMctIDX;
-									Cht.MipGodsWrite[i].GiMcgIO = Cht.MipChitWrite.GiMctIO;
-									Cht.MipGodsWrite[i].GsMcgDate = Cht.MipChitWrite.GsMctDate;
-									Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
-									Cht.MipGodsWrite[i].GiMcgSeq = i;
-								}
-								// The checks short-circuit, so a failing step stops the later
-								// ones. The code 2 passed to the work and log calls matches the IO
-								// value this form uses when it reads back.
-								if ((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitInsert_Wrk(2) == 0 || MS.Chw.giMipGodsInsert_Wrk(2) == 0) || MS.Chw.giMipChitWrite_Log(1, 2) == 0)
-								{
-								}
-								else
-								{
-									function_retval = 1;
-								}
-							}
-						}
-					}
-					else
-					{
-						//수정
-						if (iWrt == 2)
-						{
-							if (MS.Chw.giMchChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
-							{
-							}
-							else
-							{
-								// The read above fills the Read buffers. They are copied into the
-								// WrtOrg buffers before anything is changed, so the later
-								// work-table and log steps can see the slip as it was.
-								Cht.MipChitWrtOrg = Cht.MipChitRead;
-								for (int i = 1; i <= 210; i ++)
-								{
-									Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
-								}
-								Cht.MipChitExWrtOrg = Cht.MipChitExRead;
-								for (int i = 1; i <= 210; i ++)
-								{
-									Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
-								}
-								MS.Chw.fStrSQL = Cht.gsMipChitUpdate();
+								MS.Chw.fStrSQL = Cht.gsMipChitInsert();
 								Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
 								Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-								// The header is updated in place, but the items are deleted and
-								// then inserted again in full. A header update that touches no row
-								// ends the edit before any item is removed.
-								if ((Ado.GiRecAffected == 0 || Cht.giMipGodsDelete() == 0))
+								if (Ado.GiRecAffected == 0)
 								{
 								}
 								else
 								{
+									// Every one of the 210 item slots is stamped with the slip's key
+									// and a 1-based sequence before the insert. Slot 0 is never
+									// touched. The stamping happens after the number search, so the
+									// items carry the chit number actually assigned.
 									for (int i = 1; i <= 210; i ++)
 									{
 										Cht.MipGodsWrite[i].GiMcgIDX = Cht.MipChitWrite.GiMctIDX;
@@ -126,10 +73,10 @@ namespace MS
 										Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
 										Cht.MipGodsWrite[i].GiMcgSeq = i;
 									}
-									// The work-table rows are deleted and then written again from
-									// the new buffers. This keeps them in step with the edited
-									// slip, and the log call is given mode 2.
-									if (((((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitDelete_Wrk(2) == 0) || MS.Chw.giMipGodsDelete_Wrk(2) == 0) || MS.Chw.giMipChitInsert_Wrk(2) == 0) || MS.Chw.giMipGodsInsert_Wrk(2) == 0) || MS.Chw.giMipChitWrite_Log(2, 2) == 0)
+									// The checks short-circuit, so a failing step stops the later
+									// ones. The code 2 passed to the work and log calls matches the IO
+									// value this form uses when it reads back.
+									if ((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitInsert_Wrk(2) == 0 || MS.Chw.giMipGodsInsert_Wrk(2) == 0) || MS.Chw.giMipChitWrite_Log(1, 2) == 0)
 									{
 									}
 									else
@@ -141,14 +88,17 @@ namespace MS
 						}
 						else
 						{
-							//삭제
-							if (iWrt == 3)
+							//수정
+							if (iWrt == 2)
 							{
 								if (MS.Chw.giMchChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
 								{
 								}
 								else
 								{
+									// The read above fills the Read buffers. They are copied into the
+									// WrtOrg buffers before anything is changed, so the later
+									// work-table and log steps can see the slip as it was.
 									Cht.MipChitWrtOrg = Cht.MipChitRead;
 									for (int i = 1; i <= 210; i ++)
 									{
@@ -159,18 +109,29 @@ namespace MS
 									{
 										Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
 									}
-									// Items go first and the header after. A header delete that
-									// touches no row still rolls back the item delete, because
-									// both run in the same transaction.
-									if (Cht.giMipGodsDelete() == 0)
+									MS.Chw.fStrSQL = Cht.gsMipChitUpdate();
+									Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
+									Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+									// The header is updated in place, but the items are deleted and
+									// then inserted again in full. A header update that touches no row
+									// ends the edit before any item is removed.
+									if ((Ado.GiRecAffected == 0 || Cht.giMipGodsDelete() == 0))
 									{
 									}
 									else
 									{
-										MS.Chw.fStrSQL = Cht.gsMipChitDelete();
-										Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
-										Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-										if (((Ado.GiRecAffected == 0 || MS.Chw.giMipChitDelete_Wrk(2) == 0) || MS.Chw.giMipGodsDelete_Wrk(2) == 0) || MS.Chw.giMipChitWrite_Log(3, 2) == 0)
+										for (int i = 1; i <= 210; i ++)
+										{
+											Cht.MipGodsWrite[i].GiMcgIDX = Cht.MipChitWrite.GiMctIDX;
+											Cht.MipGodsWrite[i].GiMcgIO = Cht.MipChitWrite.GiMctIO;
+											Cht.MipGodsWrite[i].GsMcgDate = Cht.MipChitWrite.GsMctDate;
+											Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
+											Cht.MipGodsWrite[i].GiMcgSeq = i;
+										}
+										// The work-table rows are deleted and then written again from
+										// the new buffers. This keeps them in step with the edited
+										// slip, and the log call is given mode 2.
+										if (((((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitDelete_Wrk(2) == 0) || MS.Chw.giMipGodsDelete_Wrk(2) == 0) || MS.Chw.giMipChitInsert_Wrk(2) == 0) || MS.Chw.giMipGodsInsert_Wrk(2) == 0) || MS.Chw.giMipChitWrite_Log(2, 2) == 0)
 										{
 										}
 										else
@@ -182,16 +143,66 @@ namespace MS
 							}
 							else
 							{
-								// Any iWrt other than 1, 2 or 3 returns 1 and commits the open
-								// transaction with nothing written.
-								function_retval = 1;
+								//삭제
+								if (iWrt == 3)
+								{
+									if (MS.Chw.giMchChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
+									{
+									}
+									else
+									{
+										Cht.MipChitWrtOrg = Cht.MipChitRead;
+										for (int i = 1; i <= 210; i ++)
+										{
+											Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
+										}
+										Cht.MipChitExWrtOrg = Cht.MipChitExRead;
+										for (int i = 1; i <= 210; i ++)
+										{
+											Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
+										}
+										// Items go first and the header after. A header delete that
+										// touches no row still rolls back the item delete, because
+										// both run in the same transaction.
+										if (Cht.giMipGodsDelete() == 0)
+										{
+										}
+										else
+										{
+											MS.Chw.fStrSQL = Cht.gsMipChitDelete();
+											Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
+											Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+											if (((Ado.GiRecAffected == 0 || MS.Chw.giMipChitDelete_Wrk(2) == 0) || MS.Chw.giMipGodsDelete_Wrk(2) == 0) || MS.Chw.giMipChitWrite_Log(3, 2) == 0)
+											{
+											}
+											else
+											{
+												function_retval = 1;
+											}
+										}
+									}
+								}
+								else
+								{
+									// Any iWrt other than 1, 2 or 3 returns 1 and commits the open
+									// transaction with nothing written.
+									function_retval = 1;
+								}
 							}
 						}
 					}
 				}
-				// The result is the only thing that picks commit or rollback. No exception is
-				// caught, so an ADO error raised inside the batch leaves here with the transaction
-				// still open.
+				catch
+				{
+					if (Ado.GAdoRst1.State != 0)
+					{
+						Ado.GAdoRst1.Close();
+					}
+					Ado.GAdoCon.RollbackTrans();
+					throw;
+				}
+				// The result picks commit or rollback. An ADO error raised inside the batch has
+				// already been rolled back above and is passed on.
 				if (function_retval == 1)
 				{
 					Ado.GAdoCon.CommitTrans();
@@ -289,72 +300,26 @@ namespace MS
 				Cht.ExtChitWrite.GiEctWrtLog = Com.GiCompNo;
 				Cht.ExtChitWrite.GsEctWrtPsn = Com.GsUserName;
 				Ado.GAdoCon.BeginTrans();
-				//등록,수정,삭제시
-				if (MS.Chw.giPanChitLock_Sets(Cht.ExtChitWrite.GiEctIDX) != 0)
+				try
 				{
-					//등록
-					if (iWrt == 1)
+					//등록,수정,삭제시
+					if (MS.Chw.giPanChitLock_Sets(Cht.ExtChitWrite.GiEctIDX) != 0)
 					{
-						int tmpNo = MS.Chw.giFindExtChit_No(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo);
-						if (tmpNo == 0)
+						//등록
+						if (iWrt == 1)
 						{
-						}
-						else
-						{
-							Cht.ExtChitWrite.GiEctChtNo = tmpNo;
+							int tmpNo = MS.Chw.giFindExtChit_No(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo);
+							if (tmpNo == 0)
+							{
+							}
+							else
+							{
+								Cht.ExtChitWrite.GiEctChtNo = tmpNo;
 
-							MS.Chw.fStrSQL = Cht.gsExtChitInsert();
-							Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
-							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-							if (Ado.GiRecAffected == 0)
-							{
-							}
-							else
-							{
-								for (int i = 1; i <= 210; i ++)
-								{
-									Cht.ExtGodsWrite[i].GiEcgIDX = Cht.ExtChitWrite.GiEctIDX;
-									Cht.ExtGodsWrite[i].GiEcgIO = Cht.ExtChitWrite.GiEctIO;
-									Cht.ExtGodsWrite[i].GsEcgDate = Cht.ExtChitWrite.GsEctDate;
-									Cht.ExtGodsWrite[i].GiEcgChtNo = Cht.ExtChitWrite.GiEctChtNo;
-									Cht.ExtGodsWrite[i].GiEcgSeq = i;
-								}
-								// Transfer slips write ExtChit and ExtGods work rows alongside the
-								// main insert, all within the same transaction.
-								if ((Cht.giExtGodsInsert() == 0 || MS.Chw.giExtChitInsert_Wrk(0) == 0 || MS.Chw.giExtGodsInsert_Wrk(0) == 0) || MS.Chw.giExtChitWrite_Log(1, 0) == 0)
-								{
-								}
-								else
-								{
-									function_retval = 1;
-								}
-							}
-						}
-					}
-					else
-					{
-						//수정
-						if (iWrt == 2)
-						{
-							if (MS.Chw.giExtChitRead(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo) <= 0)
-							{
-							}
-							else
-							{
-								Cht.ExtChitWrtOrg = Cht.ExtChitRead;
-								for (int i = 1; i <= 210; i ++)
-								{
-									Cht.ExtGodsWrtOrg[i] = Cht.ExtGodsRead[i];
-								}
-								Cht.ExtChitExWrtOrg = Cht.ExtChitExRead;
-								for (int i = 1; i <= 210; i ++)
-								{
-									Cht.ExtGodsExWrtOrg[i] = Cht.ExtGodsExRead[i];
-								}
-								MS.Chw.fStrSQL = Cht.gsExtChitUpdate();
+								MS.Chw.fStrSQL = Cht.gsExtChitInsert();
 								Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
 								Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-								if ((Ado.GiRecAffected == 0 || Cht.giExtGodsDelete() == 0))
+								if (Ado.GiRecAffected == 0)
 								{
 								}
 								else
@@ -367,7 +332,9 @@ namespace MS
 										Cht.ExtGodsWrite[i].GiEcgChtNo = Cht.ExtChitWrite.GiEctChtNo;
 										Cht.ExtGodsWrite[i].GiEcgSeq = i;
 									}
-									if (((((Cht.giExtGodsInsert() == 0 || MS.Chw.giExtChitDelete_Wrk(0) == 0) || MS.Chw.giExtGodsDelete_Wrk(0) == 0) || MS.Chw.giExtChitInsert_Wrk(0) == 0) || MS.Chw.giExtGodsInsert_Wrk(0) == 0) || MS.Chw.giExtChitWrite_Log(2, 0) == 0)
+									// Transfer slips write ExtChit and ExtGods work rows alongside the
+									// main insert, all within the same transaction.
+									if ((Cht.giExtGodsInsert() == 0 || MS.Chw.giExtChitInsert_Wrk(0) == 0 || MS.Chw.giExtGodsInsert_Wrk(0) == 0) || MS.Chw.giExtChitWrite_Log(1, 0) == 0)
 									{
 									}
 									else
@@ -379,8 +346,8 @@ namespace MS
 						}
 						else
 						{
-							//삭제
-							if (iWrt == 3)
+							//수정
+							if (iWrt == 2)
 							{
 								if (MS.Chw.giExtChitRead(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo) <= 0)
 								{
@@ -397,15 +364,23 @@ namespace MS
 									{
 										Cht.ExtGodsExWrtOrg[i] = Cht.ExtGodsExRead[i];
 									}
-									if (Cht.giExtGodsDelete() == 0)
+									MS.Chw.fStrSQL = Cht.gsExtChitUpdate();
+									Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
+									Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+									if ((Ado.GiRecAffected == 0 || Cht.giExtGodsDelete() == 0))
 									{
 									}
 									else
 									{
-										MS.Chw.fStrSQL = Cht.gsExtChitDelete();
-										Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
-										Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-										if (((Ado.GiRecAffected == 0 || MS.Chw.giExtChitDelete_Wrk(0) == 0) || MS.Chw.giExtGodsDelete_Wrk(0) == 0) || MS.Chw.giExtChitWrite_Log(3, 0) == 0)
+										for (int i = 1; i <= 210; i ++)
+										{
+											Cht.ExtGodsWrite[i].GiEcgIDX = Cht.ExtChitWrite.GiEctIDX;
+											Cht.ExtGodsWrite[i].GiEcgIO = Cht.ExtChitWrite.GiEctIO;
+											Cht.ExtGodsWrite[i].GsEcgDate = Cht.ExtChitWrite.GsEctDate;
+											Cht.ExtGodsWrite[i].GiEcgChtNo = Cht.ExtChitWrite.GiEctChtNo;
+											Cht.ExtGodsWrite[i].GiEcgSeq = i;
+										}
+										if (((((Cht.giExtGodsInsert() == 0 || MS.Chw.giExtChitDelete_Wrk(0) == 0) || MS.Chw.giExtGodsDelete_Wrk(0) == 0) || MS.Chw.giExtChitInsert_Wrk(0) == 0) || MS.Chw.giExtGodsInsert_Wrk(0) == 0) || MS.Chw.giExtChitWrite_Log(2, 0) == 0)
 										{
 										}
 										else
@@ -417,10 +392,58 @@ namespace MS
 							}
 							else
 							{
-								function_retval = 1;
+								//삭제
+								if (iWrt == 3)
+								{
+									if (MS.Chw.giExtChitRead(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo) <= 0)
+									{
+									}
+									else
+									{
+										Cht.ExtChitWrtOrg = Cht.ExtChitRead;
+										for (int i = 1; i <= 210; i ++)
+										{
+											Cht.ExtGodsWrtOrg[i] = Cht.ExtGodsRead[i];
+										}
+										Cht.ExtChitExWrtOrg = Cht.ExtChitExRead;
+										for (int i = 1; i <= 210; i ++)
+										{
+											Cht.ExtGodsExWrtOrg[i] = Cht.ExtGodsExRead[i];
+										}
+										if (Cht.giExtGodsDelete() == 0)
+										{
+										}
+										else
+										{
+											MS.Chw.fStrSQL = Cht.gsExtChitDelete();
+											Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
+											Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+											if (((Ado.GiRecAffected == 0 || MS.Chw.giExtChitDelete_Wrk(0) == 0) || MS.Chw.giExtGodsDelete_Wrk(0) == 0) || MS.Chw.giExtChitWrite_Log(3, 0) == 0)
+											{
+											}
+											else
+											{
+												function_retval = 1;
+											}
+										}
+									}
+								}
+								else
+								{
+									function_retval = 1;
+								}
 							}
 						}
 					}
+				}
+				catch
+				{
+					if (Ado.GAdoRst1.State != 0)
+					{
+						Ado.GAdoRst1.Close();
+					}
+					Ado.GAdoCon.RollbackTrans();
+					throw;
 				}
 				if (function_retval == 1)
 				{
@@ -505,72 +528,26 @@ namespace MS
 			Cht.MipChitWrite.GiMctWrtLog = Com.GiCompNo;
 			Cht.MipChitWrite.GsMctWrtPsn = Com.GsUserName;
 			Ado.GAdoCon.BeginTrans();
-			//등록,수정,삭제시
-			if (MS.Chw.giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0)
+			try
 			{
-				//등록
-				if (iWrt == 1)
+				//등록,수정,삭제시
+				if (MS.Chw.giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0)
 				{
-					int tmpNo = MS.Chw.giFindBalChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
-					if (tmpNo == 0)
+					//등록
+					if (iWrt == 1)
 					{
-					}
-					else
-					{
-						Cht.MipChitWrite.GiMctChtNo = tmpNo;
+						int tmpNo = MS.Chw.giFindBalChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
+						if (tmpNo == 0)
+						{
+						}
+						else
+						{
+							Cht.MipChitWrite.GiMctChtNo = tmpNo;
 
-						MS.Chw.fStrSQL = Cht.gsMipChitInsert();
-						Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
-						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-						if (Ado.GiRecAffected == 0)
-						{
-						}
-						else
-						{
-							for (int i = 1; i <= 210; i ++)
-							{
-								Cht.MipGodsWrite[i].GiMcgIDX = Cht.MipChitWrite.GiMctIDX;
-								Cht.MipGodsWrite[i].GiMcgIO = Cht.MipChitWrite.GiMctIO;
-								Cht.MipGodsWrite[i].GsMcgDate = Cht.MipChitWrite.GsMctDate;
-								Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
-								Cht.MipGodsWrite[i].GiMcgSeq = i;
-							}
-							// Purchase orders write only the items and the log with code 4, which
-							// matches MctIO=4 in the read. No work-table rows are written.
-							if ((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitWrite_Log(1, 4) == 0))
-							{
-							}
-							else
-							{
-								function_retval = 1;
-							}
-						}
-					}
-				}
-				else
-				{
-					//수정
-					if (iWrt == 2)
-					{
-						if (MS.Chw.giBalChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
-						{
-						}
-						else
-						{
-							Cht.MipChitWrtOrg = Cht.MipChitRead;
-							for (int i = 1; i <= 210; i ++)
-							{
-								Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
-							}
-							Cht.MipChitExWrtOrg = Cht.MipChitExRead;
-							for (int i = 1; i <= 210; i ++)
-							{
-								Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
-							}
-							MS.Chw.fStrSQL = Cht.gsMipChitUpdate();
+							MS.Chw.fStrSQL = Cht.gsMipChitInsert();
 							Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
 							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-							if ((Ado.GiRecAffected == 0 || Cht.giMipGodsDelete() == 0))
+							if (Ado.GiRecAffected == 0)
 							{
 							}
 							else
@@ -583,7 +560,9 @@ namespace MS
 									Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
 									Cht.MipGodsWrite[i].GiMcgSeq = i;
 								}
-								if ((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitWrite_Log(2, 4) == 0))
+								// Purchase orders write only the items and the log with code 4, which
+								// matches MctIO=4 in the read. No work-table rows are written.
+								if ((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitWrite_Log(1, 4) == 0))
 								{
 								}
 								else
@@ -595,8 +574,8 @@ namespace MS
 					}
 					else
 					{
-						//삭제
-						if (iWrt == 3)
+						//수정
+						if (iWrt == 2)
 						{
 							if (MS.Chw.giBalChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
 							{
@@ -613,15 +592,23 @@ namespace MS
 								{
 									Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
 								}
-								if (Cht.giMipGodsDelete() == 0)
+								MS.Chw.fStrSQL = Cht.gsMipChitUpdate();
+								Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
+								Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+								if ((Ado.GiRecAffected == 0 || Cht.giMipGodsDelete() == 0))
 								{
 								}
 								else
 								{
-									MS.Chw.fStrSQL = Cht.gsMipChitDelete();
-									Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
-									Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-									if ((Ado.GiRecAffected == 0 || MS.Chw.giMipChitWrite_Log(3, 4) == 0))
+									for (int i = 1; i <= 210; i ++)
+									{
+										Cht.MipGodsWrite[i].GiMcgIDX = Cht.MipChitWrite.GiMctIDX;
+										Cht.MipGodsWrite[i].GiMcgIO = Cht.MipChitWrite.GiMctIO;
+										Cht.MipGodsWrite[i].GsMcgDate = Cht.MipChitWrite.GsMctDate;
+										Cht.MipGodsWrite[i].GiMcgChtNo = Cht.MipChitWrite.GiMctChtNo;
+										Cht.MipGodsWrite[i].GiMcgSeq = i;
+									}
+									if ((Cht.giMipGodsInsert() == 0 || MS.Chw.giMipChitWrite_Log(2, 4) == 0))
 									{
 									}
 									else
@@ -633,10 +620,58 @@ namespace MS
 						}
 						else
 						{
-							function_retval = 1;
+							//삭제
+							if (iWrt == 3)
+							{
+								if (MS.Chw.giBalChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
+								{
+								}
+								else
+								{
+									Cht.MipChitWrtOrg = Cht.MipChitRead;
+									for (int i = 1; i <= 210; i ++)
+									{
+										Cht.MipGodsWrtOrg[i] = Cht.MipGodsRead[i];
+									}
+									Cht.MipChitExWrtOrg = Cht.MipChitExRead;
+									for (int i = 1; i <= 210; i ++)
+									{
+										Cht.MipGodsExWrtOrg[i] = Cht.MipGodsExRead[i];
+									}
+									if (Cht.giMipGodsDelete() == 0)
+									{
+									}
+									else
+									{
+										MS.Chw.fStrSQL = Cht.gsMipChitDelete();
+										Ado.GAdoCon.Execute(MS.Chw.fStrSQL, out Ado.GobjRecAffected, 0);
+										Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+										if ((Ado.GiRecAffected == 0 || MS.Chw.giMipChitWrite_Log(3, 4) == 0))
+										{
+										}
+										else
+										{
+											function_retval = 1;
+										}
+									}
+								}
+							}
+							else
+							{
+								function_retval = 1;
+							}
 						}
 					}
 				}
+			}
+			catch
+			{
+				if (Ado.GAdoRst1.State != 0)
+				{
+					Ado.GAdoRst1.Close();
+				}
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 			if (function_retval == 1)
 			{
