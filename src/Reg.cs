@@ -172,62 +172,74 @@ namespace MS
             // The transaction starts before the existence check. The select, the insert or update,
             // and the commit then run in one transaction on the shared connection.
             Ado.GAdoCon.BeginTrans();
-            fStrSQL = " Select  *  from    " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
-            // The recordset is opened read-only and only for reading. The write goes through
-            // GAdoCon.Execute, not through this recordset.
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            iFieldRecCnt = Ado.GAdoRst.RecordCount;
-
-            if (iFieldRecCnt >= 1)
+            try
             {
-                // Copies the current row into locals. The Update statement rewrites every column,
-                // so any column left at its default here would be blanked.
-                while (Ado.GAdoRst.EOF == false)
+                fStrSQL = " Select  *  from    " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                // The recordset is opened read-only and only for reading. The write goes through
+                // GAdoCon.Execute, not through this recordset.
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                iFieldRecCnt = Ado.GAdoRst.RecordCount;
+
+                if (iFieldRecCnt >= 1)
                 {
-                    RegInt = Str.giGetNullValue(Ado.GAdoRst.Fields["RegInt"].Value.ToString());
-                    RegChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegChar"].Value.ToString());
-                    RegText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegText"].Value.ToString());
-                    RegBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegBigo"].Value.ToString());
-                    RegWrtID = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtID"].Value.ToString());
-                    RegWrtDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtDate"].Value.ToString());
-                    RegWrtTime = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtTime"].Value.ToString());
-                    RegWrtCom = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtCom"].Value.ToString());
-                    RegWrtLog = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtLog"].Value.ToString());
-                    RegWrtPsn = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtPsn"].Value.ToString());
-                    RegSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss1"].Value.ToString());
-                    RegSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss2"].Value.ToString());
-                    RegSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss3"].Value.ToString());
-                    RegSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss4"].Value.ToString());
-                    RegSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    // Copies the current row into locals. The Update statement rewrites every column,
+                    // so any column left at its default here would be blanked.
+                    while (Ado.GAdoRst.EOF == false)
+                    {
+                        RegInt = Str.giGetNullValue(Ado.GAdoRst.Fields["RegInt"].Value.ToString());
+                        RegChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegChar"].Value.ToString());
+                        RegText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegText"].Value.ToString());
+                        RegBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegBigo"].Value.ToString());
+                        RegWrtID = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtID"].Value.ToString());
+                        RegWrtDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtDate"].Value.ToString());
+                        RegWrtTime = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtTime"].Value.ToString());
+                        RegWrtCom = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtCom"].Value.ToString());
+                        RegWrtLog = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtLog"].Value.ToString());
+                        RegWrtPsn = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtPsn"].Value.ToString());
+                        RegSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss1"].Value.ToString());
+                        RegSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss2"].Value.ToString());
+                        RegSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss3"].Value.ToString());
+                        RegSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss4"].Value.ToString());
+                        RegSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
                 }
-            }
-            // No matching row, so a new row is inserted. Columns other than the value and the
-            // writer fields take the defaults declared above: 0 or an empty string.
-            if (iFieldRecCnt < 1)
-            {
-                /* Insert  */
-                RegInt = RegVal;
-                // Writer fields are always taken from the current session, on insert and on update
-                // alike, so they record the last writer.
-                ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
+                // No matching row, so a new row is inserted. Columns other than the value and the
+                // writer fields take the defaults declared above: 0 or an empty string.
+                if (iFieldRecCnt < 1)
+                {
+                    /* Insert  */
+                    RegInt = RegVal;
+                    // Writer fields are always taken from the current session, on insert and on update
+                    // alike, so they record the last writer.
+                    ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
-                fStrSQL = " Insert  into " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " (          RegIDX,          RegKey,          RegInt,          RegChar,          RegText,          RegBigo,          RegWrtID,          RegWrtDate,          RegWrtTime,          RegWrtCom,          RegWrtLog,          RegWrtPsn,          RegSss1,          RegSss2,          RegSss3,          RegSss4,          RegSss5          )  Values  (          " + IDX + ",          '" + fsEscape(RegKey) + "',          " + RegInt + ",          '" + fsEscape(RegChar) + "',          '" + fsEscape(RegText) + "',          '" + fsEscape(RegBigo) + "',          '" + fsEscape(RegWrtID) + "',          '" + fsEscape(RegWrtDate) + "',          '" + fsEscape(RegWrtTime) + "',          " + RegWrtCom + ",          " + RegWrtLog + ",          '" + fsEscape(RegWrtPsn) + "',          " + RegSss1 + ",          " + RegSss2 + ",          " + RegSss3 + ",          " + RegSss4 + ",          " + RegSss5 + "          ) ";
-            }
-            else
-            {
-                /* Update  */
-                RegInt = RegVal;
-                ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
+                    fStrSQL = " Insert  into " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " (          RegIDX,          RegKey,          RegInt,          RegChar,          RegText,          RegBigo,          RegWrtID,          RegWrtDate,          RegWrtTime,          RegWrtCom,          RegWrtLog,          RegWrtPsn,          RegSss1,          RegSss2,          RegSss3,          RegSss4,          RegSss5          )  Values  (          " + IDX + ",          '" + fsEscape(RegKey) + "',          " + RegInt + ",          '" + fsEscape(RegChar) + "',          '" + fsEscape(RegText) + "',          '" + fsEscape(RegBigo) + "',          '" + fsEscape(RegWrtID) + "',          '" + fsEscape(RegWrtDate) + "',          '" + fsEscape(RegWrtTime) + "',          " + RegWrtCom + ",          " + RegWrtLog + ",          '" + fsEscape(RegWrtPsn) + "',          " + RegSss1 + ",          " + RegSss2 + ",          " + RegSss3 + ",          " + RegSss4 + ",          " + RegSss5 + "          ) ";
+                }
+                else
+                {
+                    /* Update  */
+                    RegInt = RegVal;
+                    ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
-                // The Where clause repeats the select's key, so every row sharing IDX and RegKey
-                // receives the same values.
-                fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                    // The Where clause repeats the select's key, so every row sharing IDX and RegKey
+                    // receives the same values.
+                    fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                }
+                // The affected row count is stored in Ado.GiRecAffected for callers. This method
+                // itself does not check it.
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            // The affected row count is stored in Ado.GiRecAffected for callers. This method
-            // itself does not check it.
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             // Commit runs before the recordset is closed. The recordset stays open across the
             // write.
             Ado.GAdoCon.CommitTrans();
@@ -278,50 +290,62 @@ namespace MS
             int RegSss5 = 0;
 
             Ado.GAdoCon.BeginTrans();
-            fStrSQL = " Select  *  from    " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            iFieldRecCnt = Ado.GAdoRst.RecordCount;
-
-            if (iFieldRecCnt >= 1)
+            try
             {
-                while (Ado.GAdoRst.EOF == false)
+                fStrSQL = " Select  *  from    " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                iFieldRecCnt = Ado.GAdoRst.RecordCount;
+
+                if (iFieldRecCnt >= 1)
                 {
-                    RegInt = Str.giGetNullValue(Ado.GAdoRst.Fields["RegInt"].Value.ToString());
-                    RegChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegChar"].Value.ToString());
-                    RegText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegText"].Value.ToString());
-                    RegBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegBigo"].Value.ToString());
-                    RegWrtID = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtID"].Value.ToString());
-                    RegWrtDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtDate"].Value.ToString());
-                    RegWrtTime = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtTime"].Value.ToString());
-                    RegWrtCom = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtCom"].Value.ToString());
-                    RegWrtLog = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtLog"].Value.ToString());
-                    RegWrtPsn = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtPsn"].Value.ToString());
-                    RegSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss1"].Value.ToString());
-                    RegSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss2"].Value.ToString());
-                    RegSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss3"].Value.ToString());
-                    RegSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss4"].Value.ToString());
-                    RegSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    while (Ado.GAdoRst.EOF == false)
+                    {
+                        RegInt = Str.giGetNullValue(Ado.GAdoRst.Fields["RegInt"].Value.ToString());
+                        RegChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegChar"].Value.ToString());
+                        RegText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegText"].Value.ToString());
+                        RegBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegBigo"].Value.ToString());
+                        RegWrtID = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtID"].Value.ToString());
+                        RegWrtDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtDate"].Value.ToString());
+                        RegWrtTime = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtTime"].Value.ToString());
+                        RegWrtCom = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtCom"].Value.ToString());
+                        RegWrtLog = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtLog"].Value.ToString());
+                        RegWrtPsn = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtPsn"].Value.ToString());
+                        RegSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss1"].Value.ToString());
+                        RegSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss2"].Value.ToString());
+                        RegSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss3"].Value.ToString());
+                        RegSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss4"].Value.ToString());
+                        RegSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
                 }
-            }
-            if (iFieldRecCnt < 1)
-            {
-                /* Insert  */
-                RegChar = Str.gsGetTrimH(RegVal, 50);
-                ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
+                if (iFieldRecCnt < 1)
+                {
+                    /* Insert  */
+                    RegChar = Str.gsGetTrimH(RegVal, 50);
+                    ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
-                fStrSQL = " Insert  into " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " (          RegIDX,          RegKey,          RegInt,          RegChar,          RegText,          RegBigo,          RegWrtID,          RegWrtDate,          RegWrtTime,          RegWrtCom,          RegWrtLog,          RegWrtPsn,          RegSss1,          RegSss2,          RegSss3,          RegSss4,          RegSss5          )  Values  (          " + IDX + ",          '" + fsEscape(RegKey) + "',          " + RegInt + ",          '" + fsEscape(RegChar) + "',          '" + fsEscape(RegText) + "',          '" + fsEscape(RegBigo) + "',          '" + fsEscape(RegWrtID) + "',          '" + fsEscape(RegWrtDate) + "',          '" + fsEscape(RegWrtTime) + "',          " + RegWrtCom + ",          " + RegWrtLog + ",          '" + fsEscape(RegWrtPsn) + "',          " + RegSss1 + ",          " + RegSss2 + ",          " + RegSss3 + ",          " + RegSss4 + ",          " + RegSss5 + "          ) ";
-            }
-            else
-            {
-                /* Update  */
-                RegChar = RegVal;
-                ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
+                    fStrSQL = " Insert  into " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " (          RegIDX,          RegKey,          RegInt,          RegChar,          RegText,          RegBigo,          RegWrtID,          RegWrtDate,          RegWrtTime,          RegWrtCom,          RegWrtLog,          RegWrtPsn,          RegSss1,          RegSss2,          RegSss3,          RegSss4,          RegSss5          )  Values  (          " + IDX + ",          '" + fsEscape(RegKey) + "',          " + RegInt + ",          '" + fsEscape(RegChar) + "',          '" + fsEscape(RegText) + "',          '" + fsEscape(RegBigo) + "',          '" + fsEscape(RegWrtID) + "',          '" + fsEscape(RegWrtDate) + "',          '" + fsEscape(RegWrtTime) + "',          " + RegWrtCom + ",          " + RegWrtLog + ",          '" + fsEscape(RegWrtPsn) + "',          " + RegSss1 + ",          " + RegSss2 + ",          " + RegSss3 + ",          " + RegSss4 + ",          " + RegSss5 + "          ) ";
+                }
+                else
+                {
+                    /* Update  */
+                    RegChar = RegVal;
+                    ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
-                fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                    fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             Ado.GAdoCon.CommitTrans();
             Ado.GAdoRst.Close();
         }
@@ -356,50 +380,62 @@ namespace MS
             int RegSss5 = 0;
 
             Ado.GAdoCon.BeginTrans();
-            fStrSQL = " Select  *  from    " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            iFieldRecCnt = Ado.GAdoRst.RecordCount;
-
-            if (iFieldRecCnt >= 1)
+            try
             {
-                while (Ado.GAdoRst.EOF == false)
+                fStrSQL = " Select  *  from    " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                iFieldRecCnt = Ado.GAdoRst.RecordCount;
+
+                if (iFieldRecCnt >= 1)
                 {
-                    RegInt = Str.giGetNullValue(Ado.GAdoRst.Fields["RegInt"].Value.ToString());
-                    RegChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegChar"].Value.ToString());
-                    RegText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegText"].Value.ToString());
-                    RegBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegBigo"].Value.ToString());
-                    RegWrtID = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtID"].Value.ToString());
-                    RegWrtDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtDate"].Value.ToString());
-                    RegWrtTime = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtTime"].Value.ToString());
-                    RegWrtCom = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtCom"].Value.ToString());
-                    RegWrtLog = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtLog"].Value.ToString());
-                    RegWrtPsn = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtPsn"].Value.ToString());
-                    RegSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss1"].Value.ToString());
-                    RegSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss2"].Value.ToString());
-                    RegSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss3"].Value.ToString());
-                    RegSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss4"].Value.ToString());
-                    RegSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    while (Ado.GAdoRst.EOF == false)
+                    {
+                        RegInt = Str.giGetNullValue(Ado.GAdoRst.Fields["RegInt"].Value.ToString());
+                        RegChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegChar"].Value.ToString());
+                        RegText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegText"].Value.ToString());
+                        RegBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegBigo"].Value.ToString());
+                        RegWrtID = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtID"].Value.ToString());
+                        RegWrtDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtDate"].Value.ToString());
+                        RegWrtTime = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtTime"].Value.ToString());
+                        RegWrtCom = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtCom"].Value.ToString());
+                        RegWrtLog = Str.giGetNullValue(Ado.GAdoRst.Fields["RegWrtLog"].Value.ToString());
+                        RegWrtPsn = Str.gsGetNullTrim(Ado.GAdoRst.Fields["RegWrtPsn"].Value.ToString());
+                        RegSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss1"].Value.ToString());
+                        RegSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss2"].Value.ToString());
+                        RegSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss3"].Value.ToString());
+                        RegSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss4"].Value.ToString());
+                        RegSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["RegSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
                 }
-            }
-            if (iFieldRecCnt < 1)
-            {
-                /* Insert  */
-                RegText = RegVal;
-                ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
+                if (iFieldRecCnt < 1)
+                {
+                    /* Insert  */
+                    RegText = RegVal;
+                    ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
-                fStrSQL = " Insert  into " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " (          RegIDX,          RegKey,          RegInt,          RegChar,          RegText,          RegBigo,          RegWrtID,          RegWrtDate,          RegWrtTime,          RegWrtCom,          RegWrtLog,          RegWrtPsn,          RegSss1,          RegSss2,          RegSss3,          RegSss4,          RegSss5          )  Values  (          " + IDX + ",          '" + fsEscape(RegKey) + "',          " + RegInt + ",          '" + fsEscape(RegChar) + "',          '" + fsEscape(RegText) + "',          '" + fsEscape(RegBigo) + "',          '" + fsEscape(RegWrtID) + "',          '" + fsEscape(RegWrtDate) + "',          '" + fsEscape(RegWrtTime) + "',          " + RegWrtCom + ",          " + RegWrtLog + ",          '" + fsEscape(RegWrtPsn) + "',          " + RegSss1 + ",          " + RegSss2 + ",          " + RegSss3 + ",          " + RegSss4 + ",          " + RegSss5 + "          ) ";
-            }
-            else
-            {
-                /* Update  */
-                RegText = RegVal;
-                ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
+                    fStrSQL = " Insert  into " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " (          RegIDX,          RegKey,          RegInt,          RegChar,          RegText,          RegBigo,          RegWrtID,          RegWrtDate,          RegWrtTime,          RegWrtCom,          RegWrtLog,          RegWrtPsn,          RegSss1,          RegSss2,          RegSss3,          RegSss4,          RegSss5          )  Values  (          " + IDX + ",          '" + fsEscape(RegKey) + "',          " + RegInt + ",          '" + fsEscape(RegChar) + "',          '" + fsEscape(RegText) + "',          '" + fsEscape(RegBigo) + "',          '" + fsEscape(RegWrtID) + "',          '" + fsEscape(RegWrtDate) + "',          '" + fsEscape(RegWrtTime) + "',          " + RegWrtCom + ",          " + RegWrtLog + ",          '" + fsEscape(RegWrtPsn) + "',          " + RegSss1 + ",          " + RegSss2 + ",          " + RegSss3 + ",          " + RegSss4 + ",          " + RegSss5 + "          ) ";
+                }
+                else
+                {
+                    /* Update  */
+                    RegText = RegVal;
+                    ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
-                fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                    fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             Ado.GAdoCon.CommitTrans();
             Ado.GAdoRst.Close();
         }
@@ -516,46 +552,58 @@ namespace MS
             int EnvSss5 = 0;
 
             Ado.GAdoCon.BeginTrans();
-            fStrSQL = " Select  *  from    MdoEnvironment  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            iFieldRecCnt = Ado.GAdoRst.RecordCount;
-
-            // Keeps the existing EnvChar, EnvText, EnvBigo and EnvSss values so the full-row
-            // Update rewrites them unchanged.
-            if (iFieldRecCnt >= 1)
+            try
             {
-                while (Ado.GAdoRst.EOF == false)
+                fStrSQL = " Select  *  from    MdoEnvironment  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                iFieldRecCnt = Ado.GAdoRst.RecordCount;
+
+                // Keeps the existing EnvChar, EnvText, EnvBigo and EnvSss values so the full-row
+                // Update rewrites them unchanged.
+                if (iFieldRecCnt >= 1)
                 {
-                    EnvInt = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvInt"].Value.ToString());
-                    EnvChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvChar"].Value.ToString());
-                    EnvText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvText"].Value.ToString());
-                    EnvBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvBigo"].Value.ToString());
-                    EnvSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss1"].Value.ToString());
-                    EnvSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss2"].Value.ToString());
-                    EnvSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss3"].Value.ToString());
-                    EnvSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss4"].Value.ToString());
-                    EnvSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    while (Ado.GAdoRst.EOF == false)
+                    {
+                        EnvInt = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvInt"].Value.ToString());
+                        EnvChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvChar"].Value.ToString());
+                        EnvText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvText"].Value.ToString());
+                        EnvBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvBigo"].Value.ToString());
+                        EnvSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss1"].Value.ToString());
+                        EnvSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss2"].Value.ToString());
+                        EnvSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss3"].Value.ToString());
+                        EnvSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss4"].Value.ToString());
+                        EnvSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
                 }
-            }
-            if (iFieldRecCnt < 1)
-            {
-                /* Insert  */
-                EnvInt = EnvVal;
+                if (iFieldRecCnt < 1)
+                {
+                    /* Insert  */
+                    EnvInt = EnvVal;
 
-                fStrSQL = " Insert  into MdoEnvironment (          EnvIDX,          EnvID,          EnvKey,          EnvInt,          EnvChar,          EnvText,          EnvBigo,          EnvSss1,          EnvSss2,          EnvSss3,          EnvSss4,          EnvSss5          )  Values  (          " + IDX + ",          '" + fsEscape(EnvID) + "',          '" + fsEscape(EnvKey) + "',          " + EnvInt + ",          '" + fsEscape(EnvChar) + "',          '" + fsEscape(EnvText) + "',          '" + fsEscape(EnvBigo) + "',          " + EnvSss1 + ",          " + EnvSss2 + ",          " + EnvSss3 + ",          " + EnvSss4 + ",          " + EnvSss5 + "          ) ";
-            }
-            else
-            {
-                /* Update  */
-                EnvInt = EnvVal;
+                    fStrSQL = " Insert  into MdoEnvironment (          EnvIDX,          EnvID,          EnvKey,          EnvInt,          EnvChar,          EnvText,          EnvBigo,          EnvSss1,          EnvSss2,          EnvSss3,          EnvSss4,          EnvSss5          )  Values  (          " + IDX + ",          '" + fsEscape(EnvID) + "',          '" + fsEscape(EnvKey) + "',          " + EnvInt + ",          '" + fsEscape(EnvChar) + "',          '" + fsEscape(EnvText) + "',          '" + fsEscape(EnvBigo) + "',          " + EnvSss1 + ",          " + EnvSss2 + ",          " + EnvSss3 + ",          " + EnvSss4 + ",          " + EnvSss5 + "          ) ";
+                }
+                else
+                {
+                    /* Update  */
+                    EnvInt = EnvVal;
 
-                // Matches on all three key parts. Changing one of them in only the select or only
-                // the update would split the existence check from the write.
-                fStrSQL = " Update  MdoEnvironment Set          EnvInt=" + EnvInt + ",          EnvChar='" + fsEscape(EnvChar) + "',          EnvText='" + fsEscape(EnvText) + "',          EnvBigo='" + fsEscape(EnvBigo) + "',          EnvSss1=" + EnvSss1 + ",          EnvSss2=" + EnvSss2 + ",          EnvSss3=" + EnvSss3 + ",          EnvSss4=" + EnvSss4 + ",          EnvSss5=" + EnvSss5 + "  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                    // Matches on all three key parts. Changing one of them in only the select or only
+                    // the update would split the existence check from the write.
+                    fStrSQL = " Update  MdoEnvironment Set          EnvInt=" + EnvInt + ",          EnvChar='" + fsEscape(EnvChar) + "',          EnvText='" + fsEscape(EnvText) + "',          EnvBigo='" + fsEscape(EnvBigo) + "',          EnvSss1=" + EnvSss1 + ",          EnvSss2=" + EnvSss2 + ",          EnvSss3=" + EnvSss3 + ",          EnvSss4=" + EnvSss4 + ",          EnvSss5=" + EnvSss5 + "  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             Ado.GAdoCon.CommitTrans();
             Ado.GAdoRst.Close();
         }
@@ -579,42 +627,54 @@ namespace MS
             int EnvSss5 = 0;
 
             Ado.GAdoCon.BeginTrans();
-            fStrSQL = " Select  *  from    MdoEnvironment  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            iFieldRecCnt = Ado.GAdoRst.RecordCount;
-
-            if (iFieldRecCnt >= 1)
+            try
             {
-                while (Ado.GAdoRst.EOF == false)
+                fStrSQL = " Select  *  from    MdoEnvironment  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                iFieldRecCnt = Ado.GAdoRst.RecordCount;
+
+                if (iFieldRecCnt >= 1)
                 {
-                    EnvInt = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvInt"].Value.ToString());
-                    EnvChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvChar"].Value.ToString());
-                    EnvText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvText"].Value.ToString());
-                    EnvBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvBigo"].Value.ToString());
-                    EnvSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss1"].Value.ToString());
-                    EnvSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss2"].Value.ToString());
-                    EnvSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss3"].Value.ToString());
-                    EnvSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss4"].Value.ToString());
-                    EnvSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    while (Ado.GAdoRst.EOF == false)
+                    {
+                        EnvInt = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvInt"].Value.ToString());
+                        EnvChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvChar"].Value.ToString());
+                        EnvText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvText"].Value.ToString());
+                        EnvBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvBigo"].Value.ToString());
+                        EnvSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss1"].Value.ToString());
+                        EnvSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss2"].Value.ToString());
+                        EnvSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss3"].Value.ToString());
+                        EnvSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss4"].Value.ToString());
+                        EnvSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
                 }
-            }
-            if (iFieldRecCnt < 1)
-            {
-                /* Insert  */
-                EnvChar = EnvVal;
+                if (iFieldRecCnt < 1)
+                {
+                    /* Insert  */
+                    EnvChar = EnvVal;
 
-                fStrSQL = " Insert  into MdoEnvironment (          EnvIDX,          EnvID,          EnvKey,          EnvInt,          EnvChar,          EnvText,          EnvBigo,          EnvSss1,          EnvSss2,          EnvSss3,          EnvSss4,          EnvSss5          )  Values  (          " + IDX + ",          '" + fsEscape(EnvID) + "',          '" + fsEscape(EnvKey) + "',          " + EnvInt + ",          '" + fsEscape(EnvChar) + "',          '" + fsEscape(EnvText) + "',          '" + fsEscape(EnvBigo) + "',          " + EnvSss1 + ",          " + EnvSss2 + ",          " + EnvSss3 + ",          " + EnvSss4 + ",          " + EnvSss5 + "          ) ";
-            }
-            else
-            {
-                /* Update  */
-                EnvChar = EnvVal;
+                    fStrSQL = " Insert  into MdoEnvironment (          EnvIDX,          EnvID,          EnvKey,          EnvInt,          EnvChar,          EnvText,          EnvBigo,          EnvSss1,          EnvSss2,          EnvSss3,          EnvSss4,          EnvSss5          )  Values  (          " + IDX + ",          '" + fsEscape(EnvID) + "',          '" + fsEscape(EnvKey) + "',          " + EnvInt + ",          '" + fsEscape(EnvChar) + "',          '" + fsEscape(EnvText) + "',          '" + fsEscape(EnvBigo) + "',          " + EnvSss1 + ",          " + EnvSss2 + ",          " + EnvSss3 + ",          " + EnvSss4 + ",          " + EnvSss5 + "          ) ";
+                }
+                else
+                {
+                    /* Update  */
+                    EnvChar = EnvVal;
 
-                fStrSQL = " Update  MdoEnvironment Set          EnvInt=" + EnvInt + ",          EnvChar='" + fsEscape(EnvChar) + "',          EnvText='" + fsEscape(EnvText) + "',          EnvBigo='" + fsEscape(EnvBigo) + "',          EnvSss1=" + EnvSss1 + ",          EnvSss2=" + EnvSss2 + ",          EnvSss3=" + EnvSss3 + ",          EnvSss4=" + EnvSss4 + ",          EnvSss5=" + EnvSss5 + "  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                    fStrSQL = " Update  MdoEnvironment Set          EnvInt=" + EnvInt + ",          EnvChar='" + fsEscape(EnvChar) + "',          EnvText='" + fsEscape(EnvText) + "',          EnvBigo='" + fsEscape(EnvBigo) + "',          EnvSss1=" + EnvSss1 + ",          EnvSss2=" + EnvSss2 + ",          EnvSss3=" + EnvSss3 + ",          EnvSss4=" + EnvSss4 + ",          EnvSss5=" + EnvSss5 + "  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             Ado.GAdoCon.CommitTrans();
             Ado.GAdoRst.Close();
         }
@@ -638,42 +698,54 @@ namespace MS
             int EnvSss5 = 0;
 
             Ado.GAdoCon.BeginTrans();
-            fStrSQL = " Select  *  from    MdoEnvironment  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            iFieldRecCnt = Ado.GAdoRst.RecordCount;
-
-            if (iFieldRecCnt >= 1)
+            try
             {
-                while (Ado.GAdoRst.EOF == false)
+                fStrSQL = " Select  *  from    MdoEnvironment  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+                iFieldRecCnt = Ado.GAdoRst.RecordCount;
+
+                if (iFieldRecCnt >= 1)
                 {
-                    EnvInt = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvInt"].Value.ToString());
-                    EnvChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvChar"].Value.ToString());
-                    EnvText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvText"].Value.ToString());
-                    EnvBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvBigo"].Value.ToString());
-                    EnvSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss1"].Value.ToString());
-                    EnvSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss2"].Value.ToString());
-                    EnvSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss3"].Value.ToString());
-                    EnvSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss4"].Value.ToString());
-                    EnvSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss5"].Value.ToString());
-                    Ado.GAdoRst.MoveNext();
+                    while (Ado.GAdoRst.EOF == false)
+                    {
+                        EnvInt = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvInt"].Value.ToString());
+                        EnvChar = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvChar"].Value.ToString());
+                        EnvText = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvText"].Value.ToString());
+                        EnvBigo = Str.gsGetNullTrim(Ado.GAdoRst.Fields["EnvBigo"].Value.ToString());
+                        EnvSss1 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss1"].Value.ToString());
+                        EnvSss2 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss2"].Value.ToString());
+                        EnvSss3 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss3"].Value.ToString());
+                        EnvSss4 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss4"].Value.ToString());
+                        EnvSss5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EnvSss5"].Value.ToString());
+                        Ado.GAdoRst.MoveNext();
+                    }
                 }
-            }
-            if (iFieldRecCnt < 1)
-            {
-                /* Insert  */
-                EnvText = EnvVal;
+                if (iFieldRecCnt < 1)
+                {
+                    /* Insert  */
+                    EnvText = EnvVal;
 
-                fStrSQL = " Insert  into MdoEnvironment (          EnvIDX,          EnvID,          EnvKey,          EnvInt,          EnvChar,          EnvText,          EnvBigo,          EnvSss1,          EnvSss2,          EnvSss3,          EnvSss4,          EnvSss5          )  Values  (          " + IDX + ",          '" + fsEscape(EnvID) + "',          '" + fsEscape(EnvKey) + "',          " + EnvInt + ",          '" + fsEscape(EnvChar) + "',          '" + fsEscape(EnvText) + "',          '" + fsEscape(EnvBigo) + "',          " + EnvSss1 + ",          " + EnvSss2 + ",          " + EnvSss3 + ",          " + EnvSss4 + ",          " + EnvSss5 + "          ) ";
-            }
-            else
-            {
-                /* Update  */
-                EnvText = EnvVal;
+                    fStrSQL = " Insert  into MdoEnvironment (          EnvIDX,          EnvID,          EnvKey,          EnvInt,          EnvChar,          EnvText,          EnvBigo,          EnvSss1,          EnvSss2,          EnvSss3,          EnvSss4,          EnvSss5          )  Values  (          " + IDX + ",          '" + fsEscape(EnvID) + "',          '" + fsEscape(EnvKey) + "',          " + EnvInt + ",          '" + fsEscape(EnvChar) + "',          '" + fsEscape(EnvText) + "',          '" + fsEscape(EnvBigo) + "',          " + EnvSss1 + ",          " + EnvSss2 + ",          " + EnvSss3 + ",          " + EnvSss4 + ",          " + EnvSss5 + "          ) ";
+                }
+                else
+                {
+                    /* Update  */
+                    EnvText = EnvVal;
 
-                fStrSQL = " Update  MdoEnvironment Set          EnvInt=" + EnvInt + ",          EnvChar='" + fsEscape(EnvChar) + "',          EnvText='" + fsEscape(EnvText) + "',          EnvBigo='" + fsEscape(EnvBigo) + "',          EnvSss1=" + EnvSss1 + ",          EnvSss2=" + EnvSss2 + ",          EnvSss3=" + EnvSss3 + ",          EnvSss4=" + EnvSss4 + ",          EnvSss5=" + EnvSss5 + "  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                    fStrSQL = " Update  MdoEnvironment Set          EnvInt=" + EnvInt + ",          EnvChar='" + fsEscape(EnvChar) + "',          EnvText='" + fsEscape(EnvText) + "',          EnvBigo='" + fsEscape(EnvBigo) + "',          EnvSss1=" + EnvSss1 + ",          EnvSss2=" + EnvSss2 + ",          EnvSss3=" + EnvSss3 + ",          EnvSss4=" + EnvSss4 + ",          EnvSss5=" + EnvSss5 + "  Where   EnvIDX=" + IDX + "    And   EnvID='" + fsEscape(EnvID) + "'    And   EnvKey='" + fsEscape(EnvKey) + "' ";
+                }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                if (Ado.GAdoRst.State != 0)
+                {
+                    Ado.GAdoRst.Close();
+                }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             Ado.GAdoCon.CommitTrans();
             Ado.GAdoRst.Close();
         }
