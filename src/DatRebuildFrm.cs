@@ -1193,24 +1193,32 @@ namespace MS
       // update and goods replacement. The run goes on, and the failure only shows up in
       // fiUpdateMipChitErr.
       Ado.GAdoCon.BeginTrans();
-      // The voucher is placed in both the write buffer and the "original" buffer, so whatever
-      // gsMipChitUpdate builds from either one sees the recomputed record.
-      Cht.MipChitWrite = WrkMipChit;
-      Cht.MipChitWrtOrg = WrkMipChit;
-      for (int iLoop = 1; iLoop <= 210; iLoop++)
+      try
       {
-        Cht.MipGodsWrite[iLoop] = WrkMipGods[iLoop];
+        // The voucher is placed in both the write buffer and the "original" buffer, so whatever
+        // gsMipChitUpdate builds from either one sees the recomputed record.
+        Cht.MipChitWrite = WrkMipChit;
+        Cht.MipChitWrtOrg = WrkMipChit;
+        for (int iLoop = 1; iLoop <= 210; iLoop++)
+        {
+          Cht.MipGodsWrite[iLoop] = WrkMipGods[iLoop];
+        }
+        fStrSQL = Cht.gsMipChitUpdate();
+        Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+        Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+        // All three steps have to report nonzero. An update that touches no row counts as a failure,
+        // even if no exception is thrown, and its goods lines are then not replaced.
+        if (Ado.GiRecAffected != 0
+        && Cht.giMipGodsDelete() != 0
+        && Cht.giMipGodsInsert() != 0)
+        {
+          Tx_boOk = true;
+        }
       }
-      fStrSQL = Cht.gsMipChitUpdate();
-      Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-      Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-      // All three steps have to report nonzero. An update that touches no row counts as a failure,
-      // even if no exception is thrown, and its goods lines are then not replaced.
-      if (Ado.GiRecAffected != 0
-      && Cht.giMipGodsDelete() != 0
-      && Cht.giMipGodsInsert() != 0)
+      catch
       {
-        Tx_boOk = true;
+        Ado.GAdoCon.RollbackTrans();
+        throw;
       }
       if (Tx_boOk == true)
       {
@@ -1231,17 +1239,25 @@ namespace MS
     {
       bool Tx_boOk = false;
       Ado.GAdoCon.BeginTrans();
-      Cht.MipChitWrite = WrkMipChit;
-      for (int iLoop = 1; iLoop <= 210; iLoop++)
+      try
       {
-        Cht.MipGodsWrite[iLoop] = WrkMipGods[iLoop];
+        Cht.MipChitWrite = WrkMipChit;
+        for (int iLoop = 1; iLoop <= 210; iLoop++)
+        {
+          Cht.MipGodsWrite[iLoop] = WrkMipGods[iLoop];
+        }
+        // The second argument is fixed at 1 for every call from this screen, while iCht carries the
+        // purchase or sales side.
+        if (Chw.giMipChitInsert_Wrk(iCht, 1) != 0
+        && Chw.giMipGodsInsert_Wrk(iCht, 1) != 0)
+        {
+          Tx_boOk = true;
+        }
       }
-      // The second argument is fixed at 1 for every call from this screen, while iCht carries the
-      // purchase or sales side.
-      if (Chw.giMipChitInsert_Wrk(iCht, 1) != 0
-      && Chw.giMipGodsInsert_Wrk(iCht, 1) != 0)
+      catch
       {
-        Tx_boOk = true;
+        Ado.GAdoCon.RollbackTrans();
+        throw;
       }
       if (Tx_boOk == true)
       {
@@ -1258,15 +1274,23 @@ namespace MS
     {
       bool Tx_boOk = false;
       Ado.GAdoCon.BeginTrans();
-      Cht.PanChitWrite = WrkPanChit;
-      for (int iLoop = 1; iLoop <= 210; iLoop++)
+      try
       {
-        Cht.PanGodsWrite[iLoop] = WrkPanGods[iLoop];
+        Cht.PanChitWrite = WrkPanChit;
+        for (int iLoop = 1; iLoop <= 210; iLoop++)
+        {
+          Cht.PanGodsWrite[iLoop] = WrkPanGods[iLoop];
+        }
+        if (Chw.giPanChitInsert_Wrk() != 0
+        && Chw.giPanGodsInsert_Wrk() != 0)
+        {
+          Tx_boOk = true;
+        }
       }
-      if (Chw.giPanChitInsert_Wrk() != 0
-      && Chw.giPanGodsInsert_Wrk() != 0)
+      catch
       {
-        Tx_boOk = true;
+        Ado.GAdoCon.RollbackTrans();
+        throw;
       }
       if (Tx_boOk == true)
       {
@@ -1283,15 +1307,23 @@ namespace MS
     {
       bool Tx_boOk = false;
       Ado.GAdoCon.BeginTrans();
-      Cht.ExtChitWrite = WrkExtChit;
-      for (int iLoop = 1; iLoop <= 210; iLoop++)
+      try
       {
-        Cht.ExtGodsWrite[iLoop] = WrkExtGods[iLoop];
+        Cht.ExtChitWrite = WrkExtChit;
+        for (int iLoop = 1; iLoop <= 210; iLoop++)
+        {
+          Cht.ExtGodsWrite[iLoop] = WrkExtGods[iLoop];
+        }
+        if (Chw.giExtChitInsert_Wrk(0) != 0
+        && Chw.giExtGodsInsert_Wrk(0) != 0)
+        {
+          Tx_boOk = true;
+        }
       }
-      if (Chw.giExtChitInsert_Wrk(0) != 0
-      && Chw.giExtGodsInsert_Wrk(0) != 0)
+      catch
       {
-        Tx_boOk = true;
+        Ado.GAdoCon.RollbackTrans();
+        throw;
       }
       if (Tx_boOk == true)
       {
@@ -1308,12 +1340,20 @@ namespace MS
     {
       bool Tx_boOk = false;
       Ado.GAdoCon.BeginTrans();
-      Acc.AccChitWrite = WrkAccChit;
-      // An accounting voucher has no goods lines, so a single insert decides whether the
-      // transaction commits.
-      if (Acw.giAccChitInsert_Wrk(1) != 0)
+      try
       {
-        Tx_boOk = true;
+        Acc.AccChitWrite = WrkAccChit;
+        // An accounting voucher has no goods lines, so a single insert decides whether the
+        // transaction commits.
+        if (Acw.giAccChitInsert_Wrk(1) != 0)
+        {
+          Tx_boOk = true;
+        }
+      }
+      catch
+      {
+        Ado.GAdoCon.RollbackTrans();
+        throw;
       }
       if (Tx_boOk == true)
       {
