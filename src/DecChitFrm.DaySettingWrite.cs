@@ -432,36 +432,43 @@ namespace MS
 			// day is replaced rather than duplicated. The delete must come first, or it would also
 			// remove the row just inserted.
 			Ado.GAdoCon.BeginTrans();
+			try
+			{
+				Cde.gtKjeCode_Clear(2);
 			
-			Cde.gtKjeCode_Clear(2);
+				// IDX is the company number passed in by ftKjeDaysChange (fiCompNo).
+				Cde.KjeCodeWrite.GiKjeIDX = IDX;
+				// The same key composition is used by fiReadKjeDate.
+				Cde.KjeCodeWrite.GsKjeDate = Str.gsLeft(fsKjeDate, 6) + Vlu.gsNos02i(iDay);
+				Cde.KjeCodeWrite.GiKjeGubun = 0;
+				Cde.KjeCodeWrite.GiKjeSets = iSet;
+				Cde.KjeCodeWrite.GsKjeWrtID = Com.GsUserID;
+				Cde.KjeCodeWrite.GsKjeWrtDate = Com.GsNowDate;
+				Cde.KjeCodeWrite.GsKjeWrtTime = Com.GsNowTime;
+				Cde.KjeCodeWrite.GiKjeWrtCom = Com.GiComputerNo;
+				Cde.KjeCodeWrite.GiKjeWrtLog = Com.GiCompNo;
+				Cde.KjeCodeWrite.GsKjeWrtPsn = Com.GsUserName;
+				Cde.KjeCodeWrite.GiKjeSss1 = 0;
+				Cde.KjeCodeWrite.GiKjeSss2 = 0;
+				Cde.KjeCodeWrite.GiKjeSss3 = 0;
+				Cde.KjeCodeWrite.GiKjeSss4 = 0;
+				Cde.KjeCodeWrite.GiKjeSss5 = 0;
 			
-			// IDX is the company number passed in by ftKjeDaysChange (fiCompNo).
-			Cde.KjeCodeWrite.GiKjeIDX = IDX;
-			// The same key composition is used by fiReadKjeDate.
-			Cde.KjeCodeWrite.GsKjeDate = Str.gsLeft(fsKjeDate, 6) + Vlu.gsNos02i(iDay);
-			Cde.KjeCodeWrite.GiKjeGubun = 0;
-			Cde.KjeCodeWrite.GiKjeSets = iSet;
-			Cde.KjeCodeWrite.GsKjeWrtID = Com.GsUserID;
-			Cde.KjeCodeWrite.GsKjeWrtDate = Com.GsNowDate;
-			Cde.KjeCodeWrite.GsKjeWrtTime = Com.GsNowTime;
-			Cde.KjeCodeWrite.GiKjeWrtCom = Com.GiComputerNo;
-			Cde.KjeCodeWrite.GiKjeWrtLog = Com.GiCompNo;
-			Cde.KjeCodeWrite.GsKjeWrtPsn = Com.GsUserName;
-			Cde.KjeCodeWrite.GiKjeSss1 = 0;
-			Cde.KjeCodeWrite.GiKjeSss2 = 0;
-			Cde.KjeCodeWrite.GiKjeSss3 = 0;
-			Cde.KjeCodeWrite.GiKjeSss4 = 0;
-			Cde.KjeCodeWrite.GiKjeSss5 = 0;
+				fStrSQL = Cde.gsKjeCodeDelete();
 			
-			fStrSQL = Cde.gsKjeCodeDelete();
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				fStrSQL = Cde.gsKjeCodeInsert();
 			
-			fStrSQL = Cde.gsKjeCodeInsert();
-			
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			
 			Ado.GAdoCon.CommitTrans();
 		}
