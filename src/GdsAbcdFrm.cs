@@ -1104,12 +1104,20 @@ namespace MS
 		private void ftDeleteAbcRtn()
 		{
 			Ado.GAdoCon.BeginTrans();
-			fStrSQL  =  " Delete from GdsAbcd Where GabIDX=" + fiCompNo + " ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-			fStrSQL  =  " Update  GdsCode Set          GcdAbc='',          GcdAbc1=0,          GcdDegree1=0,          GcdAbc2=0,          GcdDegree2=0  Where   GcdAbc<>''    Or    GcdAbc1<>0    Or    GcdDegree1<>0    Or    GcdAbc2<>0    Or    GcdDegree2<>0 ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try
+			{
+				fStrSQL  =  " Delete from GdsAbcd Where GabIDX=" + fiCompNo + " ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				fStrSQL  =  " Update  GdsCode Set          GcdAbc='',          GcdAbc1=0,          GcdDegree1=0,          GcdAbc2=0,          GcdDegree2=0  Where   GcdAbc<>''    Or    GcdAbc1<>0    Or    GcdDegree1<>0    Or    GcdAbc2<>0    Or    GcdDegree2<>0 ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			Ado.GAdoCon.CommitTrans();
 		}
 	
@@ -1132,35 +1140,43 @@ namespace MS
 			if ( sAbc2 == "c" ) iAbc2 = 3;
 			if ( sAbc2 == "d" ) iAbc2 = 4;
 			Ado.GAdoCon.BeginTrans();
-			fStrSQL  =  ""
-						+ " Insert  into GdsAbcd (          GabKey,          GabIDX,          GabDegree,          GabOdr1,          GabOdr2,          GabPSu,          GabPGum,          GabPIik,          GabSss1,          GabSss2,          GabSss3,          GabSss4,          GabSss5          )"
-						+ "  Values  ("
-						+ "          " + cGdsKey + ","
-						+ "          " + fiCompNo + ","
-						+ "          '" + sGdsAbc + "',"
-						+ "          " + iGdsOdr1 + ","
-						+ "          " + iGdsOdr2 + ","
-						+ "          " + cGdsSu + ","
-						+ "          " + cGdsGum + ","
-						+ "          " + cGdsIik + ","
-						+ "          " + 0 + ","
-						+ "          " + 0 + ","
-						+ "          " + 0 + ","
-						+ "          " + 0 + ","
-						+ "          " + 0
-						+ "          ) ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-			fStrSQL = ""
-						+ " Update  GdsCode Set"
-						+ "          GcdAbc='" + sGdsAbc + "',"
-						+ "          GcdAbc1=" + iAbc1 + ","
-						+ "          GcdDegree1=" + iGdsDgr1 + ","
-						+ "          GcdAbc2=" + iAbc2 + ","
-						+ "          GcdDegree2=" + iGdsDgr2 + ""
-						+ "  Where   GcdKey=" + cGdsKey + " ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try
+			{
+				fStrSQL  =  ""
+							+ " Insert  into GdsAbcd (          GabKey,          GabIDX,          GabDegree,          GabOdr1,          GabOdr2,          GabPSu,          GabPGum,          GabPIik,          GabSss1,          GabSss2,          GabSss3,          GabSss4,          GabSss5          )"
+							+ "  Values  ("
+							+ "          " + cGdsKey + ","
+							+ "          " + fiCompNo + ","
+							+ "          '" + sGdsAbc + "',"
+							+ "          " + iGdsOdr1 + ","
+							+ "          " + iGdsOdr2 + ","
+							+ "          " + cGdsSu + ","
+							+ "          " + cGdsGum + ","
+							+ "          " + cGdsIik + ","
+							+ "          " + 0 + ","
+							+ "          " + 0 + ","
+							+ "          " + 0 + ","
+							+ "          " + 0 + ","
+							+ "          " + 0
+							+ "          ) ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				fStrSQL = ""
+							+ " Update  GdsCode Set"
+							+ "          GcdAbc='" + sGdsAbc + "',"
+							+ "          GcdAbc1=" + iAbc1 + ","
+							+ "          GcdDegree1=" + iGdsDgr1 + ","
+							+ "          GcdAbc2=" + iAbc2 + ","
+							+ "          GcdDegree2=" + iGdsDgr2 + ""
+							+ "  Where   GcdKey=" + cGdsKey + " ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			Ado.GAdoCon.CommitTrans();
 		}
 		#endregion
