@@ -564,14 +564,20 @@ namespace MS
                         Cde.GdsCodeWrite = WrkGdsCode;
 
                         // The branch price insert runs inside a transaction on the shared
-                        // connection. No rollback path is shown, so an exception from the insert
-                        // propagates with the transaction still open and fiMdoEnterExecute left at
-                        // 1.
+                        // connection. An exception from the insert rolls it back and propagates
+                        // with fiMdoEnterExecute left at 1.
                         Ado.GAdoCon.BeginTrans();
-
-                        if (fiCompNo != 0)
+                        try
                         {
-                            Cdw.gsGdsMejgInsert(Cde.GdsCodeWrite.GcGcdKey, fiCompNo);
+                            if (fiCompNo != 0)
+                            {
+                                Cdw.gsGdsMejgInsert(Cde.GdsCodeWrite.GcGcdKey, fiCompNo);
+                            }
+                        }
+                        catch
+                        {
+                            Ado.GAdoCon.RollbackTrans();
+                            throw;
                         }
                         Ado.GAdoCon.CommitTrans();
 
