@@ -257,43 +257,51 @@ namespace MS
       // The max-key read and the insert share one transaction; the loop repeats the read and
       // insert until the insert reports at least one affected row.
       fAdoCon.BeginTrans();
-      do
+      try
       {
-        ldCmsKey = 0;
-        fStrSQL = " Select Max(CmsKey) As CmsMaxNo from MdoChat2Msg ";
-        Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), fAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-        lnCount = Ado.GAdoRst.RecordCount;
-        if (lnCount >= 1)
+        do
         {
-          while (!Ado.GAdoRst.EOF)
+          ldCmsKey = 0;
+          fStrSQL = " Select Max(CmsKey) As CmsMaxNo from MdoChat2Msg ";
+          Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), fAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+          lnCount = Ado.GAdoRst.RecordCount;
+          if (lnCount >= 1)
           {
-            // One past the current highest key; a NULL maximum on an empty table leaves the key at
-            // 0, which the next check turns into 1.
-            ldCmsKey = Str.gcGetNullValue(Ado.GAdoRst.Fields["CmsMaxNo"].Value.ToString()) + 1;
-            Ado.GAdoRst.MoveNext();
+            while (!Ado.GAdoRst.EOF)
+            {
+              // One past the current highest key; a NULL maximum on an empty table leaves the key at
+              // 0, which the next check turns into 1.
+              ldCmsKey = Str.gcGetNullValue(Ado.GAdoRst.Fields["CmsMaxNo"].Value.ToString()) + 1;
+              Ado.GAdoRst.MoveNext();
+            }
           }
+          Ado.GAdoRst.Close();
+          if (ldCmsKey == 0)
+          {
+            ldCmsKey = 1;
+          }
+          // 메시지 보내기
+          fStrSQL = " Insert  into MdoChat2Msg ("
+                + "          CmsKey,CmsComp,CmsName,CmsToComp,CmsToName,CmsMessage,CmsColor,CmsDate,CmsTime,"
+                + "          CmsSel1,CmsSel2,CmsSel3,CmsSel4,CmsSel5"
+                + "  )  Values ("
+                + "         " + ldCmsKey + ",'" + ftSqlText(fsChatComp) + "','" + ftSqlText(fsChatName) + "','','','" + ftSqlText(fsSendMsg) + "'," + liColor + ",'" + Com.GsNowDate + "','" + Com.GsNowTime + "',"
+                + "         0,0,0,0,0"
+                + "  ) ";
+          fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+          Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
         }
-        Ado.GAdoRst.Close();
-        if (ldCmsKey == 0)
-        {
-          ldCmsKey = 1;
-        }
-        // 메시지 보내기
-        fStrSQL = " Insert  into MdoChat2Msg ("
-              + "          CmsKey,CmsComp,CmsName,CmsToComp,CmsToName,CmsMessage,CmsColor,CmsDate,CmsTime,"
-              + "          CmsSel1,CmsSel2,CmsSel3,CmsSel4,CmsSel5"
-              + "  )  Values ("
-              + "         " + ldCmsKey + ",'" + ftSqlText(fsChatComp) + "','" + ftSqlText(fsChatName) + "','','','" + ftSqlText(fsSendMsg) + "'," + liColor + ",'" + Com.GsNowDate + "','" + Com.GsNowTime + "',"
-              + "         0,0,0,0,0"
-              + "  ) ";
+        while (Ado.GiRecAffected == 0);
+        // Message Log 삭제
+        fStrSQL = " Delete from MdoChat2Msg Where CmsKey<" + (ldCmsKey - 100) + " ";
         fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
         Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
       }
-      while (Ado.GiRecAffected == 0);
-      // Message Log 삭제
-      fStrSQL = " Delete from MdoChat2Msg Where CmsKey<" + (ldCmsKey - 100) + " ";
-      fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-      Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+      catch
+      {
+        fAdoCon.RollbackTrans();
+        throw;
+      }
       fAdoCon.CommitTrans();
     }
 
@@ -326,13 +334,21 @@ namespace MS
     private void ftMdoLogUpdate()
     {
       fAdoCon.BeginTrans();
-      fStrSQL = " Update  MdoChat2Log Set "
-            + "          ClgDate='" + Com.GsNowDate + "',"
-            + "          ClgTime='" + Com.GsNowTime + "'"
-            + "  Where   ClgComp='" + ftSqlText(fsChatComp) + "'"
-            + "    And   ClgName='" + ftSqlText(fsChatName) + "' ";
-      fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-      Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+      try
+      {
+        fStrSQL = " Update  MdoChat2Log Set "
+              + "          ClgDate='" + Com.GsNowDate + "',"
+              + "          ClgTime='" + Com.GsNowTime + "'"
+              + "  Where   ClgComp='" + ftSqlText(fsChatComp) + "'"
+              + "    And   ClgName='" + ftSqlText(fsChatName) + "' ";
+        fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+        Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+      }
+      catch
+      {
+        fAdoCon.RollbackTrans();
+        throw;
+      }
       fAdoCon.CommitTrans();
     }
 
@@ -353,13 +369,21 @@ namespace MS
       // Reached only when no row carries today's date: the whole log and every message are cleared
       // together in one transaction.
       fAdoCon.BeginTrans();
-      fStrSQL = " Delete from MdoChat2Log ";
-      fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-      Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+      try
+      {
+        fStrSQL = " Delete from MdoChat2Log ";
+        fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+        Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
-      fStrSQL = " Delete from MdoChat2Msg ";
-      fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-      Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+        fStrSQL = " Delete from MdoChat2Msg ";
+        fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+        Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+      }
+      catch
+      {
+        fAdoCon.RollbackTrans();
+        throw;
+      }
 
       fAdoCon.CommitTrans();
     }
