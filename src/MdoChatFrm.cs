@@ -224,55 +224,62 @@ namespace MS
             // The colour index 0..7 selects an entry of fcnColor when the message is shown. Button
             // 0 is checked by default, so it applies when no other button is checked.
             Ado.GAdoCon.BeginTrans();
-
-            // The loop repeats until the insert reports an affected row. Each pass reads the
-            // current maximum key again, so a key taken by another client in the meantime is not
-            // reused.
-            for (; ; )
+            try
             {
+                // The loop repeats until the insert reports an affected row. Each pass reads the
+                // current maximum key again, so a key taken by another client in the meantime is not
+                // reused.
+                for (; ; )
+                {
 
-            iCmsKey = 0;
+                iCmsKey = 0;
 
-            //수신된 레코드의 갯수 확인
-            fStrSQL = " Select Max(CmsKey) As CmsMaxNo from MdoChatMsg ";
-            Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-            iRe = Ado.GAdoRst.RecordCount;
+                //수신된 레코드의 갯수 확인
+                fStrSQL = " Select Max(CmsKey) As CmsMaxNo from MdoChatMsg ";
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                iRe = Ado.GAdoRst.RecordCount;
 
-            //수신된 레코드가 있으면	
-            if (iRe >= 1)
-            {	while (!Ado.GAdoRst.EOF)
-	            {   // 마지막 키값
-                    // The new key is the stored maximum plus one. The aggregate returns a single
-                    // row, so the loop body runs once.
-                    iCmsKey = Str.gcGetNullValue(Ado.GAdoRst.Fields["CmsMaxNo"].Value.ToString())+1;   
+                //수신된 레코드가 있으면	
+                if (iRe >= 1)
+                {	while (!Ado.GAdoRst.EOF)
+    	            {   // 마지막 키값
+                        // The new key is the stored maximum plus one. The aggregate returns a single
+                        // row, so the loop body runs once.
+                        iCmsKey = Str.gcGetNullValue(Ado.GAdoRst.Fields["CmsMaxNo"].Value.ToString())+1;   
         
-		            Ado.GAdoRst.MoveNext();
-	            }
+    		            Ado.GAdoRst.MoveNext();
+    	            }
+                }
+                Ado.GAdoRst.Close();
+
+                // When the table is empty, or the maximum reads as zero, numbering starts at 1.
+                if (iCmsKey == 0) { iCmsKey = 1; }
+
+                            fStrSQL =      " Insert  into MdoChatMsg (" +
+                                            "          CmsKey,CmsComp,CmsName,CmsToComp,CmsToName,CmsMessage,CmsColor,CmsDate,CmsTime," +
+                                            "          CmsSel1,CmsSel2,CmsSel3,CmsSel4,CmsSel5  ) " +
+                                            " Values (" +
+                                            "         " + iCmsKey + ",'" + ftSqlStr(fsChatComp) + "','" + ftSqlStr(fsChatName) + "','','','" + ftSqlStr(fsSendMsg) + "'," + iColor + ",'" +
+                                            Com.GsNowDate + "','" + Com.GsNowTime + "', " +
+                                            "         0,0,0,0,0  ) ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+
+                if (Ado.GiRecAffected != 0)
+                {   break; }
+
+                }       // for (;;)
+
+                // MdoChatMsg Table에서 과거내용 삭제
+                fStrSQL = " Delete from MdoChatMsg Where CmsKey<" + (iCmsKey - 100) + " ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            Ado.GAdoRst.Close();
-
-            // When the table is empty, or the maximum reads as zero, numbering starts at 1.
-            if (iCmsKey == 0) { iCmsKey = 1; }
-
-                        fStrSQL =      " Insert  into MdoChatMsg (" +
-                                        "          CmsKey,CmsComp,CmsName,CmsToComp,CmsToName,CmsMessage,CmsColor,CmsDate,CmsTime," +
-                                        "          CmsSel1,CmsSel2,CmsSel3,CmsSel4,CmsSel5  ) " +
-                                        " Values (" +
-                                        "         " + iCmsKey + ",'" + ftSqlStr(fsChatComp) + "','" + ftSqlStr(fsChatName) + "','','','" + ftSqlStr(fsSendMsg) + "'," + iColor + ",'" +
-                                        Com.GsNowDate + "','" + Com.GsNowTime + "', " +
-                                        "         0,0,0,0,0  ) ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-            if (Ado.GiRecAffected != 0)
-            {   break; }
-
-            }       // for (;;)
-
-            // MdoChatMsg Table에서 과거내용 삭제
-            fStrSQL = " Delete from MdoChatMsg Where CmsKey<" + (iCmsKey - 100) + " ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             
 
             Ado.GAdoCon.CommitTrans();
@@ -284,22 +291,29 @@ namespace MS
         void ftMdoChatLogOn()
         {
             Ado.GAdoCon.BeginTrans();
-
-            // 로그인중인 사람명단에서 본인이름을 삭제
-            fStrSQL =      " Delete   from    MdoChatLog  Where   ClgComp='"+ftSqlStr(fsChatComp)+"' " +
-                            "    And   ClgName='"+ftSqlStr(fsChatName)+"' ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                // 로그인중인 사람명단에서 본인이름을 삭제
+                fStrSQL =      " Delete   from    MdoChatLog  Where   ClgComp='"+ftSqlStr(fsChatComp)+"' " +
+                                "    And   ClgName='"+ftSqlStr(fsChatName)+"' ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             
-            // 로그인중인 사람명단에 본인이름 기록
-            fStrSQL =      " Insert  into MdoChatLog (" +
-                            "          ClgComp,ClgName,ClgDate,ClgTime," +
-                            "          ClgSel1,ClgSel2,ClgSel3,ClgSel4,ClgSel5  ) " +
-                            " Values (" +
-                            "          '" + ftSqlStr(fsChatComp) + "','" + ftSqlStr(fsChatName) + "','"+Com.GsNowDate+"','"+Com.GsNowTime+"'," +
-                            "          0,0,0,0,0  ) ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                // 로그인중인 사람명단에 본인이름 기록
+                fStrSQL =      " Insert  into MdoChatLog (" +
+                                "          ClgComp,ClgName,ClgDate,ClgTime," +
+                                "          ClgSel1,ClgSel2,ClgSel3,ClgSel4,ClgSel5  ) " +
+                                " Values (" +
+                                "          '" + ftSqlStr(fsChatComp) + "','" + ftSqlStr(fsChatName) + "','"+Com.GsNowDate+"','"+Com.GsNowTime+"'," +
+                                "          0,0,0,0,0  ) ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             
             Ado.GAdoCon.CommitTrans();
 
@@ -313,12 +327,19 @@ namespace MS
         void ftMdoChatLogOff()
         {
             Ado.GAdoCon.BeginTrans();
-
-            // 로그인중인 사람명단에서 본인이름을 삭제
-            fStrSQL = " Delete   from    MdoChatLog  Where   ClgComp='" + ftSqlStr(fsChatComp) + "' " +
-                            "    And   ClgName='" + ftSqlStr(fsChatName) + "' ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                // 로그인중인 사람명단에서 본인이름을 삭제
+                fStrSQL = " Delete   from    MdoChatLog  Where   ClgComp='" + ftSqlStr(fsChatComp) + "' " +
+                                "    And   ClgName='" + ftSqlStr(fsChatName) + "' ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
 
             Ado.GAdoCon.CommitTrans();
 
@@ -332,15 +353,22 @@ namespace MS
         void ftMdoLogUpdate()
         {
             Ado.GAdoCon.BeginTrans();
-
-            // 로그인중인 사람명단에서 본인이름을 수정
-            fStrSQL =      " Update  MdoChatLog Set " +
-                            "          ClgDate='"+Com.GsNowDate+"',"+
-                            "          ClgTime='"+Com.GsNowTime+"'"+
-                            "  Where   ClgComp='" + ftSqlStr(fsChatComp) + "' " +
-                            "    And   ClgName='" + ftSqlStr(fsChatName) + "' ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                // 로그인중인 사람명단에서 본인이름을 수정
+                fStrSQL =      " Update  MdoChatLog Set " +
+                                "          ClgDate='"+Com.GsNowDate+"',"+
+                                "          ClgTime='"+Com.GsNowTime+"'"+
+                                "  Where   ClgComp='" + ftSqlStr(fsChatComp) + "' " +
+                                "    And   ClgName='" + ftSqlStr(fsChatName) + "' ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
 
             Ado.GAdoCon.CommitTrans();
         }
@@ -363,16 +391,24 @@ namespace MS
 
 
             Ado.GAdoCon.BeginTrans();
-            // 수신된 레코드가 없으면
-            // MdoChatLog Table(로그인) 초기화(모두삭제)
-            fStrSQL = " Delete from MdoChatLog ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                // 수신된 레코드가 없으면
+                // MdoChatLog Table(로그인) 초기화(모두삭제)
+                fStrSQL = " Delete from MdoChatLog ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
-            // MdoChatMsg Table(메세지) 초기화(모두삭제)
-            fStrSQL = " Delete from MdoChatMsg ";
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                // MdoChatMsg Table(메세지) 초기화(모두삭제)
+                fStrSQL = " Delete from MdoChatMsg ";
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
 
             Ado.GAdoCon.CommitTrans();
         }
