@@ -169,5 +169,18 @@ namespace MS.Tests
             if (Dbc.giIsExistTable("MdoChatMsg") == 0) { Dbc.gtCreateMdoChatMsg(); }
             Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat_Run, () => new MdoChatFrm(), "MdoChatFrm"));
         }
+
+        // The company screen keeps a Latin name of up to 50 letters, the chat's log row 30: such a
+        // company's log-on fails and its chat closes, and the next chat on the database still talks.
+        [Fact]
+        public void AChatRefusedForALongCompanyNameLeavesTheNextChatWorking()
+        {
+            if (Dbc.giIsExistTable("MdoChatLog") == 0) { Dbc.gtCreateMdoChatLog(); }
+            if (Dbc.giIsExistTable("MdoChatMsg") == 0) { Dbc.gtCreateMdoChatMsg(); }
+            Com.GsCompName[0] = "Hanbit Fresh Food Wholesale Company";
+            Exchange(Mnu.mnuMdoChat_Run, () => new MdoChatFrm(), "MdoChatFrm");
+            Com.GsCompName[0] = "시험상사";
+            Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat_Run, () => new MdoChatFrm(), "MdoChatFrm"));
+        }
     }
 }
