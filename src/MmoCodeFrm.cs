@@ -142,8 +142,16 @@ namespace MS
 			if (iWrt == 2) { fStrSQL = Cde.gsMmoCodeUpdate(); }
 			if (iWrt == 3) { fStrSQL = Cde.gsMmoCodeDelete(); }
 			Ado.GAdoCon.BeginTrans();
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try
+			{
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			if (Ado.GiRecAffected == 0)
 			{
 				Ado.GAdoCon.RollbackTrans();
