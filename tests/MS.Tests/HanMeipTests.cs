@@ -9,7 +9,8 @@ namespace MS.Tests
 {
     /// <summary>
     /// The hand-scanner purchase entry (HanMeipFrm): a saved scan batch loaded onto its grid
-    /// (불러오기) and saved again (저장) under another number, on the test database.
+    /// (불러오기) and saved again (저장) under another number, on the test database; and the
+    /// hand-scanner work screen (HanWorkFrm), whose chit (전표 발생) takes the selected lines only.
     /// </summary>
     [Collection("Database")]
     public class HanMeipTests : IDisposable
@@ -28,11 +29,15 @@ namespace MS.Tests
             // Company 1: the screen saves and loads batches under a real company only.
             Sts.GiSetCompNo = 1;
             Com.GcPsnKey = 8800000000;
-            Cde.ManageWrite = new Cde.TManage { GiMngIDX = 1, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = Idm.GsMnuHanMeipID, GsMngMenuName = "", GiMngAll = 1,
-                                                GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
-            Assert.Equal(1, Cdw.giManageWrite());
+            foreach (string sID in new[] { Idm.GsMnuHanMeipID, Idm.GsMnuHanWorkID, Idm.GsMnuMipChitID })
+            {
+                Cde.ManageWrite = new Cde.TManage { GiMngIDX = 1, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
+                                                    GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+                Assert.Equal(1, Cdw.giManageWrite());
+            }
             Com.MDIMain = new Form { IsMdiContainer = true };
             Com.MDIMain.Show();
+            fsOther = "";
         }
 
         public void Dispose()
@@ -54,25 +59,36 @@ namespace MS.Tests
             Cde.HanSaveWrite.GiHscSave = 1;
             Cde.HanSaveWrite.GiHscNo = iNo;
             Cde.HanSaveWrite.GsHscGdsName = sName;
-            if (iNo == 1)
+            if (iNo >= 1)
             {
-                Cde.HanSaveWrite.GcHscGdsKey = 1069; Cde.HanSaveWrite.GcHscSu = 2; Cde.HanSaveWrite.GcHscDanga = 1000; Cde.HanSaveWrite.GcHscHab = 2000;
+                Cde.HanSaveWrite.GcHscGdsKey = 1069; Cde.HanSaveWrite.GcHscSu = iNo + 1; Cde.HanSaveWrite.GcHscDanga = 1000; Cde.HanSaveWrite.GcHscHab = (iNo + 1) * 1000;
                 Cde.HanSaveWrite.GcHscWChaek = 300; Cde.HanSaveWrite.GiHscWChaekChk = 1; Cde.HanSaveWrite.GcHscPChaek = 700; Cde.HanSaveWrite.GiHscPChaekChk = 3;
             }
             Ado.GAdoCon.Execute(Cde.gsHanSaveInsert(), out Ado.GobjRecAffected, 0);
         }
 
         static string fsOther = "";
+        static Form fAnswered;
 
-        // Answers the screen's dialogs: no scan file, batch 1 to load, number 2 to save under;
+        // Answers the screen's dialogs: no scan file, batch 1 to load, number 2 to save under,
+        // the line edit set to 4 pieces and confirmed, the chit confirmed as it is offered;
         // any other dialog (a message box) is noted and closed.
         static void ftDialogs(object o, EventArgs e)
         {
             foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList())
             {
-                if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
+                if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm", "HanMeipEditFrm", "HanScanChitFrm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
                 // A dialog not yet activated by the window manager is left for the next tick.
                 if (!Activation.Done(w)) { continue; }
+                // These two are answered once, with the keys and the mouse, as a user does.
+                if (w.Name == "HanMeipEditFrm" || w.Name == "HanScanChitFrm")
+                {
+                    if (w == fAnswered) { continue; }
+                    fAnswered = w;
+                    if (w.Name == "HanMeipEditFrm") { XInput.Retype((TextBox)ftMember(w, "GdsSuTxt"), "4"); }
+                    XInput.Click((Button)ftMember(w, w.Name == "HanMeipEditFrm" ? "GdsEnterBtn" : "MdoEnterBtn"));
+                    continue;
+                }
                 if (w.Name == "HanHelpFrm")
                 {
                     var oSpr = (AxFPSpread.AxvaSpread)ftMember(w, "vaSpread1");
@@ -91,8 +107,9 @@ namespace MS.Tests
             }
         }
 
-        [Fact]
-        public void SavedLinesKeepTheirMarginAmountsAndFlags()
+        // Saved batch 1 of company 1 with iLines lines of the goods 007-006-0009 (key 1069),
+        // the n-th line of n + 1 pieces at 1,000.
+        static void ftBatch(int iLines)
         {
             Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey=1069 Or GcdNo=" + Vlu.gcNos10T3(7, 6, 9), out Ado.GobjRecAffected, 0);
             Cde.gtGdsCode_Clear(0);
@@ -102,7 +119,13 @@ namespace MS.Tests
             Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
             Ado.GAdoCon.Execute(" Delete from HanSave Where HscIDX=1 And HscComNo=0 And HscSave In (1, 2) ", out Ado.GobjRecAffected, 0);
             ftHanSaveWrite(0, "시험묶음");
-            ftHanSaveWrite(1, "스캔상품");
+            for (int i = 1; i <= iLines; i++) { ftHanSaveWrite(i, "스캔상품"); }
+        }
+
+        [Fact]
+        public void SavedLinesKeepTheirMarginAmountsAndFlags()
+        {
+            ftBatch(1);
 
             var t = new Timer { Interval = 300 };
             t.Tick += ftDialogs;
@@ -126,6 +149,51 @@ namespace MS.Tests
             Ado.GAdoRst.Close();
             Assert.Equal(new object[] { 1069m, 2m, 300m, 1, 700m, 3 }, new object[] { Cde.HanSaveRead.GcHscGdsKey, Cde.HanSaveRead.GcHscSu,
                 Cde.HanSaveRead.GcHscWChaek, Cde.HanSaveRead.GiHscWChaekChk, Cde.HanSaveRead.GcHscPChaek, Cde.HanSaveRead.GiHscPChaekChk });
+        }
+
+        [Fact]
+        public void ChitLeavesOutALineUnselectedBeforeItsEdit()
+        {
+            ftBatch(2);
+            // Today: the start creates this month's chit tables.
+            Com.GsDate = Com.gsGetNowDate8();
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                Mnu.mnuHanWork_Run();
+                Form f = Application.OpenForms["HanWorkFrm"];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                XInput.Retype((TextBox)ftMember(f, "MdoPsnNoTxt"), "88000");
+                XInput.Retype((TextBox)ftMember(f, "MdoTrsNoTxt"), "88000");
+                XInput.Click((Button)ftMember(f, "MdoLoadBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 2 && cell(2, 2) == "√"));
+
+                // Line 2 unselected with F1, then edited with Enter: 4 pieces, confirmed.
+                g.SetActiveCell(1, 2);
+                g.Focus();
+                XInput.Key(g, 0xFFBE);   // XK_F1
+                Assert.True(Activation.Until(() => cell(2, 2) == ""));
+                XInput.Key(g, XInput.Return);
+                Assert.True(Activation.Until(() => cell(2, 11) == "4"));
+                Assert.Equal("", cell(2, 2));
+
+                // The chit takes line 1 off the grid; line 2 stays.
+                XInput.Click((Button)ftMember(f, "MdoWriteBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 1));
+                Assert.Equal(new[] { "", "4" }, new[] { cell(1, 2), cell(1, 11) });
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
+
+            Assert.Equal(1, Chw.giMipChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
+            Assert.Equal(new object[] { 1069m, 2m, 0m }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
+                Cht.MipGodsRead[2].GcMcgGdsKey });
         }
     }
 }
