@@ -140,30 +140,38 @@ namespace MS
             Cde.GdsLmipWrite.GiLmiSeq = iSeq;
             Cde.GdsLmipWrite.GcLmiDanga = cDanga;
             Ado.GAdoCon.BeginTrans();
-            if (iResult == 0)
+            try
             {
-                Cde.GdsLmipWrite.GiLmiIDX = IDX;
-                Cde.GdsLmipWrite.GcLmiGdsKey = cGdsKey;
-                Cde.GdsLmipWrite.GcLmiTrsKey = cTrsKey;
-                fStrSQL = Cde.gsGdsLmipInsert();
-            }
-            else
-            {
-                fStrSQL = Cde.gsGdsLmipUpdate();
-            }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-            // A zero unit price means no last price is kept, so the row just written is removed
-            // inside the same transaction.
-            if (Cde.GdsLmipWrite.GcLmiDanga == 0)
-            {
-                fStrSQL = Cde.gsGdsLmipDelete();
+                if (iResult == 0)
+                {
+                    Cde.GdsLmipWrite.GiLmiIDX = IDX;
+                    Cde.GdsLmipWrite.GcLmiGdsKey = cGdsKey;
+                    Cde.GdsLmipWrite.GcLmiTrsKey = cTrsKey;
+                    fStrSQL = Cde.gsGdsLmipInsert();
+                }
+                else
+                {
+                    fStrSQL = Cde.gsGdsLmipUpdate();
+                }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            }
 
-            Ado.GAdoCon.CommitTrans();
+                // A zero unit price means no last price is kept, so the row just written is removed
+                // inside the same transaction.
+                if (Cde.GdsLmipWrite.GcLmiDanga == 0)
+                {
+                    fStrSQL = Cde.gsGdsLmipDelete();
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+
+                Ado.GAdoCon.CommitTrans();
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>
@@ -194,29 +202,37 @@ namespace MS
             Cde.GdsLmchWrite.GiLmcSeq = iSeq;
             Cde.GdsLmchWrite.GcLmcDanga = cDanga;
             Ado.GAdoCon.BeginTrans();
-            if (iResult == 0)
+            try
             {
-                Cde.GdsLmchWrite.GiLmcIDX = IDX;
-                Cde.GdsLmchWrite.GcLmcGdsKey = cGdsKey;
-                Cde.GdsLmchWrite.GcLmcTrsKey = cTrsKey;
-                fStrSQL = Cde.gsGdsLmchInsert();
-            }
-            else
-            {
-                fStrSQL = Cde.gsGdsLmchUpdate();
-            }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-            // A zero unit price removes the row, the same as for GdsLmip.
-            if (Cde.GdsLmchWrite.GcLmcDanga == 0)
-            {
-                fStrSQL = Cde.gsGdsLmchDelete();
+                if (iResult == 0)
+                {
+                    Cde.GdsLmchWrite.GiLmcIDX = IDX;
+                    Cde.GdsLmchWrite.GcLmcGdsKey = cGdsKey;
+                    Cde.GdsLmchWrite.GcLmcTrsKey = cTrsKey;
+                    fStrSQL = Cde.gsGdsLmchInsert();
+                }
+                else
+                {
+                    fStrSQL = Cde.gsGdsLmchUpdate();
+                }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            }
 
-            Ado.GAdoCon.CommitTrans();
+                // A zero unit price removes the row, the same as for GdsLmip.
+                if (Cde.GdsLmchWrite.GcLmcDanga == 0)
+                {
+                    fStrSQL = Cde.gsGdsLmchDelete();
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                    Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                }
+
+                Ado.GAdoCon.CommitTrans();
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
         }
 
         //거래처별 단가보정 이력 최적화
