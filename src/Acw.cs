@@ -45,20 +45,28 @@ namespace MS
 			// rather than left half-applied; this counts only rows the statement reports as
 			// affected.
 			Ado.GAdoCon.BeginTrans();
-			if (iWrt == 1)
+			try
 			{
-				Acw.fStrSQL = Acc.gsAccCodeInsert();
+				if (iWrt == 1)
+				{
+					Acw.fStrSQL = Acc.gsAccCodeInsert();
+				}
+				if (iWrt == 2)
+				{
+					Acw.fStrSQL = Acc.gsAccCodeUpdate();
+				}
+				if (iWrt == 3)
+				{
+					Acw.fStrSQL = Acc.gsAccCodeDelete();
+				}
+				Ado.GAdoCon.Execute(Com.gsSQL(Acw.fStrSQL), out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			}
-			if (iWrt == 2)
+			catch
 			{
-				Acw.fStrSQL = Acc.gsAccCodeUpdate();
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 3)
-			{
-				Acw.fStrSQL = Acc.gsAccCodeDelete();
-			}
-			Ado.GAdoCon.Execute(Com.gsSQL(Acw.fStrSQL), out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			if (Ado.GiRecAffected == 0)
 			{
 				Com.GsErrMessage = "* 계정코드 작업(등록,수정,삭제)중 오류발생 !";
@@ -151,20 +159,28 @@ namespace MS
 			Acc.AtsCodeWrite.GiAtsWrtLog = Com.GiCompNo;
 			Acc.AtsCodeWrite.GsAtsWrtPsn = Com.GsUserName;
 			Ado.GAdoCon.BeginTrans();
-			if (iWrt == 1)
+			try
 			{
-				Acw.fStrSQL = Acc.gsAtsCodeInsert();
+				if (iWrt == 1)
+				{
+					Acw.fStrSQL = Acc.gsAtsCodeInsert();
+				}
+				if (iWrt == 2)
+				{
+					Acw.fStrSQL = Acc.gsAtsCodeUpdate();
+				}
+				if (iWrt == 3)
+				{
+					Acw.fStrSQL = Acc.gsAtsCodeDelete();
+				}
+				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			}
-			if (iWrt == 2)
+			catch
 			{
-				Acw.fStrSQL = Acc.gsAtsCodeUpdate();
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 3)
-			{
-				Acw.fStrSQL = Acc.gsAtsCodeDelete();
-			}
-			Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			if (Ado.GiRecAffected == 0)
 			{
 				Com.GsErrMessage = "* 거래처코드 작업(등록,수정,삭제)중 오류발생 !";
@@ -218,35 +234,43 @@ namespace MS
 			bool flag = true;
 			Com.GsErrMessage = "";
 			Ado.GAdoCon.BeginTrans();
-			if (iWrt == 1)
+			try
 			{
-				Acw.fStrSQL = Acc.gsAccMastInsert();
-				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-				if (Ado.GiRecAffected == 0)
+				if (iWrt == 1)
 				{
-					flag = false;
+					Acw.fStrSQL = Acc.gsAccMastInsert();
+					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					if (Ado.GiRecAffected == 0)
+					{
+						flag = false;
+					}
+				}
+				if (iWrt == 2)
+				{
+					Acw.fStrSQL = Acc.gsAccMastUpdate();
+					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					if (Ado.GiRecAffected == 0)
+					{
+						flag = false;
+					}
+				}
+				if (iWrt == 3)
+				{
+					Acw.fStrSQL = Acc.gsAccMastDelete();
+					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					if (Ado.GiRecAffected == 0)
+					{
+						flag = false;
+					}
 				}
 			}
-			if (iWrt == 2)
+			catch
 			{
-				Acw.fStrSQL = Acc.gsAccMastUpdate();
-				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-				if (Ado.GiRecAffected == 0)
-				{
-					flag = false;
-				}
-			}
-			if (iWrt == 3)
-			{
-				Acw.fStrSQL = Acc.gsAccMastDelete();
-				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-				if (Ado.GiRecAffected == 0)
-				{
-					flag = false;
-				}
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 			if (flag)
 			{
@@ -299,35 +323,43 @@ namespace MS
 			bool flag = true;
 			Com.GsErrMessage = "";
 			Ado.GAdoCon.BeginTrans();
-			if (iWrt == 1)
+			try
 			{
-				Acw.fStrSQL = Acc.gsAtsMastInsert();
-				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-				if (Ado.GiRecAffected == 0)
+				if (iWrt == 1)
 				{
-					flag = false;
+					Acw.fStrSQL = Acc.gsAtsMastInsert();
+					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					if (Ado.GiRecAffected == 0)
+					{
+						flag = false;
+					}
+				}
+				if (iWrt == 2)
+				{
+					Acw.fStrSQL = Acc.gsAtsMastUpdate();
+					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					if (Ado.GiRecAffected == 0)
+					{
+						flag = false;
+					}
+				}
+				if (iWrt == 3)
+				{
+					Acw.fStrSQL = Acc.gsAtsMastDelete();
+					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					if (Ado.GiRecAffected == 0)
+					{
+						flag = false;
+					}
 				}
 			}
-			if (iWrt == 2)
+			catch
 			{
-				Acw.fStrSQL = Acc.gsAtsMastUpdate();
-				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-				if (Ado.GiRecAffected == 0)
-				{
-					flag = false;
-				}
-			}
-			if (iWrt == 3)
-			{
-				Acw.fStrSQL = Acc.gsAtsMastDelete();
-				Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-				if (Ado.GiRecAffected == 0)
-				{
-					flag = false;
-				}
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 			if (flag)
 			{
@@ -390,80 +422,89 @@ namespace MS
 				Acc.AccChitWrite.GiActWrtCom = Com.GiComputerNo;
 				Acc.AccChitWrite.GiActWrtLog = Com.GiCompNo;
 				Acc.AccChitWrite.GsActWrtPsn = Com.GsUserName;
+				bool flag;
 				Ado.GAdoCon.BeginTrans();
-				// The write lock is taken inside the transaction before numbering, so concurrent
-				// writers on the same IDX queue on the WrtLock row until this commit or rollback;
-				// number lookup and insert then see a stable table.
-				bool flag = Acw.giAccChitLock_Sets(Acc.AccChitWrite.GiActIDX) != 0;
-				if (flag && iWrt == 1)
+				try
 				{
-					// The requested voucher number is only a starting point: the first free number
-					// at or above it for this IDX and date is used, and 0 means none was free up
-					// to 999999.
-					int num2 = Acw.giFindAccChit_No(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo);
-					if (num2 == 0)
+					// The write lock is taken inside the transaction before numbering, so concurrent
+					// writers on the same IDX queue on the WrtLock row until this commit or rollback;
+					// number lookup and insert then see a stable table.
+					flag = Acw.giAccChitLock_Sets(Acc.AccChitWrite.GiActIDX) != 0;
+					if (flag && iWrt == 1)
 					{
-						flag = false;
-					}
-					else
-					{
-						Acc.AccChitWrite.GiActChtNo = num2;
-						Acw.fStrSQL = Acc.gsAccChitInsert();
-						Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-						// The voucher row, the four balance updates and the log must all succeed;
-						// any zero result rolls back everything, so balances never drift from the
-						// vouchers.
-						if (Ado.GiRecAffected == 0 || Acw.giAccChitInsert_Wrk(1) == 0 || Chw.giAccChitWrite_Log(1, 0) == 0)
+						// The requested voucher number is only a starting point: the first free number
+						// at or above it for this IDX and date is used, and 0 means none was free up
+						// to 999999.
+						int num2 = Acw.giFindAccChit_No(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo);
+						if (num2 == 0)
 						{
 							flag = false;
+						}
+						else
+						{
+							Acc.AccChitWrite.GiActChtNo = num2;
+							Acw.fStrSQL = Acc.gsAccChitInsert();
+							Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+							// The voucher row, the four balance updates and the log must all succeed;
+							// any zero result rolls back everything, so balances never drift from the
+							// vouchers.
+							if (Ado.GiRecAffected == 0 || Acw.giAccChitInsert_Wrk(1) == 0 || Chw.giAccChitWrite_Log(1, 0) == 0)
+							{
+								flag = false;
+							}
+						}
+					}
+					if (flag && iWrt == 2)
+					{
+						if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
+						{
+							flag = false;
+						}
+						else
+						{
+							// The stored voucher is kept as AccChitWrtOrg before the update, because
+							// giAccChitDelete_Wrk reverses the balances using the old amounts and
+							// accounts, not the edited ones.
+							Acc.AccChitWrtOrg = Acc.AccChitRead;
+							Acc.AccChitExWrtOrg = Acc.AccChitExRead;
+							Acw.fStrSQL = Acc.gsAccChitUpdate();
+							Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+							// An update is applied as reverse-old then apply-new, so a voucher whose
+							// accounts changed moves its amounts from the old accounts to the new
+							// ones; for example 100 debited to account 11 then edited to account 12
+							// leaves 11 at -100 and 12 at +100 relative to before.
+							if (Ado.GiRecAffected == 0 || Acw.giAccChitDelete_Wrk(1) == 0 || Acw.giAccChitInsert_Wrk(1) == 0 || Chw.giAccChitWrite_Log(2, 0) == 0)
+							{
+								flag = false;
+							}
+						}
+					}
+					if (flag && iWrt == 3)
+					{
+						if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
+						{
+							flag = false;
+						}
+						else
+						{
+							Acc.AccChitWrtOrg = Acc.AccChitRead;
+							Acc.AccChitExWrtOrg = Acc.AccChitExRead;
+							Acw.fStrSQL = Acc.gsAccChitDelete();
+							Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
+							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+							if (Ado.GiRecAffected == 0 || Acw.giAccChitDelete_Wrk(1) == 0 || Chw.giAccChitWrite_Log(3, 0) == 0)
+							{
+								flag = false;
+							}
 						}
 					}
 				}
-				if (flag && iWrt == 2)
+				catch
 				{
-					if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
-					{
-						flag = false;
-					}
-					else
-					{
-						// The stored voucher is kept as AccChitWrtOrg before the update, because
-						// giAccChitDelete_Wrk reverses the balances using the old amounts and
-						// accounts, not the edited ones.
-						Acc.AccChitWrtOrg = Acc.AccChitRead;
-						Acc.AccChitExWrtOrg = Acc.AccChitExRead;
-						Acw.fStrSQL = Acc.gsAccChitUpdate();
-						Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-						// An update is applied as reverse-old then apply-new, so a voucher whose
-						// accounts changed moves its amounts from the old accounts to the new
-						// ones; for example 100 debited to account 11 then edited to account 12
-						// leaves 11 at -100 and 12 at +100 relative to before.
-						if (Ado.GiRecAffected == 0 || Acw.giAccChitDelete_Wrk(1) == 0 || Acw.giAccChitInsert_Wrk(1) == 0 || Chw.giAccChitWrite_Log(2, 0) == 0)
-						{
-							flag = false;
-						}
-					}
-				}
-				if (flag && iWrt == 3)
-				{
-					if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
-					{
-						flag = false;
-					}
-					else
-					{
-						Acc.AccChitWrtOrg = Acc.AccChitRead;
-						Acc.AccChitExWrtOrg = Acc.AccChitExRead;
-						Acw.fStrSQL = Acc.gsAccChitDelete();
-						Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
-						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-						if (Ado.GiRecAffected == 0 || Acw.giAccChitDelete_Wrk(1) == 0 || Chw.giAccChitWrite_Log(3, 0) == 0)
-						{
-							flag = false;
-						}
-					}
+					Ado.GAdoCon.RollbackTrans();
+					throw;
 				}
 				if (flag)
 				{
