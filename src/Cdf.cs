@@ -968,30 +968,38 @@ namespace MS
 			
 			sSet = Str.gsTrim(sSet);
 			Ado.GAdoCon.BeginTrans();
-			fStrSQL = " Delete  from    ColSize2" + 
-			          "   Where   ColIDX=" + Com.GiCompNo + 
-			          "    And   ColID='" + gsSqlQuote(Com.GsUserID) + "'" + 
-			          "    And   ColName='" + gsSqlQuote(fName) + "' ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try
+			{
+				fStrSQL = " Delete  from    ColSize2" + 
+				          "   Where   ColIDX=" + Com.GiCompNo + 
+				          "    And   ColID='" + gsSqlQuote(Com.GsUserID) + "'" + 
+				          "    And   ColName='" + gsSqlQuote(fName) + "' ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			
-			fStrSQL = " Insert  into ColSize2" + 
-			          " (          ColIDX," + 
-			          "          ColID," + 
-			          "          ColName," + 
-			          "          ColMax," + 
-			          "          ColSize" + 
-			          " )  Values  (" + 
-			          "          " + Com.GiCompNo + "," + 
-			          "          '" + gsSqlQuote(Com.GsUserID) + "'," + 
-			          "          '" + gsSqlQuote(fName) + "'," + 
-			          "          " + iCol + "," + 
-			          "          '" + sSet + "'" + 
-			          " ) ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				fStrSQL = " Insert  into ColSize2" + 
+				          " (          ColIDX," + 
+				          "          ColID," + 
+				          "          ColName," + 
+				          "          ColMax," + 
+				          "          ColSize" + 
+				          " )  Values  (" + 
+				          "          " + Com.GiCompNo + "," + 
+				          "          '" + gsSqlQuote(Com.GsUserID) + "'," + 
+				          "          '" + gsSqlQuote(fName) + "'," + 
+				          "          " + iCol + "," + 
+				          "          '" + sSet + "'" + 
+				          " ) ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			
-			Ado.GAdoCon.CommitTrans();
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			
 		}
 		
@@ -1090,28 +1098,36 @@ namespace MS
 			
 			sSet = Str.gsTrim(sSet);
 			Ado.GAdoCon.BeginTrans();
-			fStrSQL = " Delete  from    ColSize" + 
-			          "   Where   ColIDX=" + Com.GiCompNo + 
-			          "    And   ColID='" + gsSqlQuote(Com.GsUserID) + "'" + 
-			          "    And   ColName='" + gsSqlQuote(fName) + "' ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try
+			{
+				fStrSQL = " Delete  from    ColSize" + 
+				          "   Where   ColIDX=" + Com.GiCompNo + 
+				          "    And   ColID='" + gsSqlQuote(Com.GsUserID) + "'" + 
+				          "    And   ColName='" + gsSqlQuote(fName) + "' ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			
-			fStrSQL = " Insert  into ColSize" + 
-			          " (          ColIDX," + 
-			          "          ColID," + 
-			          "          ColName," + 
-			          "          ColSize" + 
-			          " )  Values  (" + 
-			          "          " + Com.GiCompNo + "," + 
-			          "          '" + gsSqlQuote(Com.GsUserID) + "'," + 
-			          "          '" + gsSqlQuote(fName) + "'," + 
-			          "          '" + sSet + "'" + 
-			          " ) ";
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				fStrSQL = " Insert  into ColSize" + 
+				          " (          ColIDX," + 
+				          "          ColID," + 
+				          "          ColName," + 
+				          "          ColSize" + 
+				          " )  Values  (" + 
+				          "          " + Com.GiCompNo + "," + 
+				          "          '" + gsSqlQuote(Com.GsUserID) + "'," + 
+				          "          '" + gsSqlQuote(fName) + "'," + 
+				          "          '" + sSet + "'" + 
+				          " ) ";
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			
-			Ado.GAdoCon.CommitTrans();
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			
 		}
 		
@@ -1214,34 +1230,45 @@ namespace MS
 			if( iRecs >= 1 )
 			{
 				Ado.GAdoCon.BeginTrans();
-				
-				int iSeq = 10;
-				while(! (Ado.GAdoRst.EOF) )
+				try
 				{
-					Cde.gtBfsCodeRget(ref Ado.GAdoRst);
-					
-					// The record read is reused as the write buffer; only the key and sequence
-					// fields are changed before the write.
-					Cde.BfsCodeWrite = Cde.BfsCodeRead;
-					
-					Cde.BfsCodeWrite.GiBfsIDX = IDX2;
-					Cde.BfsCodeWrite.GiBfsNo = iNo2;
-					Cde.BfsCodeWrite.GiBfsSeq = iSeq;
-					if( Cdw.giBfsCodeWrite(1, 1) != 1 )
+					int iSeq = 10;
+					while(! (Ado.GAdoRst.EOF) )
 					{
-						// Rollback and close happen before the return, because the normal path's
-						// Close below is skipped.
-						Ado.GAdoCon.RollbackTrans();
-						Ado.GAdoRst.Close();
-						
-						return ;
-					}
+						Cde.gtBfsCodeRget(ref Ado.GAdoRst);
 					
-					Ado.GAdoRst.MoveNext();
-					iSeq += 10;
-				}
+						// The record read is reused as the write buffer; only the key and sequence
+						// fields are changed before the write.
+						Cde.BfsCodeWrite = Cde.BfsCodeRead;
+					
+						Cde.BfsCodeWrite.GiBfsIDX = IDX2;
+						Cde.BfsCodeWrite.GiBfsNo = iNo2;
+						Cde.BfsCodeWrite.GiBfsSeq = iSeq;
+						if( Cdw.giBfsCodeWrite(1, 1) != 1 )
+						{
+							// Rollback and close happen before the return, because the normal path's
+							// Close below is skipped.
+							Ado.GAdoCon.RollbackTrans();
+							Ado.GAdoRst.Close();
+						
+							return ;
+						}
+					
+						Ado.GAdoRst.MoveNext();
+						iSeq += 10;
+					}
 				
-				Ado.GAdoCon.CommitTrans();
+					Ado.GAdoCon.CommitTrans();
+				}
+				catch
+				{
+					if( Ado.GAdoRst.State != 0 )
+					{
+						Ado.GAdoRst.Close();
+					}
+					Ado.GAdoCon.RollbackTrans();
+					throw;
+				}
 			}
 			Ado.GAdoRst.Close();
 		}
