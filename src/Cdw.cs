@@ -118,25 +118,33 @@ namespace MS
             Cde.ComCodeWrite.GiComWrtLog             = Com.GiCompNo;
             Cde.ComCodeWrite.GsComWrtPsn             = Com.GsUserName;
             Ado.GAdoCon.BeginTrans();
-            //--------------------------------------------------------------------------------------------------------
-            //***  상호코드 : 상호코드INSERT
-            if (iWrt == Com.cINSERT)
+            try
             {
-                fStrSQL                             = Cde.gsComCodeInsert();
+                //--------------------------------------------------------------------------------------------------------
+                //***  상호코드 : 상호코드INSERT
+                if (iWrt == Com.cINSERT)
+                {
+                    fStrSQL                             = Cde.gsComCodeInsert();
+                }
+                //***  상호코드 : 상호코드UPDATE
+                if (iWrt == Com.cUPDATE)
+                {
+                    fStrSQL                             = Cde.gsComCodeUpdate();
+                }
+                //***  상호코드 : 상호코드DELETE
+                if (iWrt == Com.cDELETE)
+                {
+                    fStrSQL                             = Cde.gsComCodeDelete();
+                }
+                //--------------------------------------------------------------------------------------------------------
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            //***  상호코드 : 상호코드UPDATE
-            if (iWrt == Com.cUPDATE)
+            catch
             {
-                fStrSQL                             = Cde.gsComCodeUpdate();
+                Ado.GAdoCon.RollbackTrans();
+                throw;
             }
-            //***  상호코드 : 상호코드DELETE
-            if (iWrt == Com.cDELETE)
-            {
-                fStrSQL                             = Cde.gsComCodeDelete();
-            }
-            //--------------------------------------------------------------------------------------------------------
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage                     = "* 상호등록 작업(등록,수정,삭제)중 오류발생 !";
@@ -337,106 +345,118 @@ namespace MS
 
             //--------------------------------------------------------------------------------------------------------
             Ado.GAdoCon.BeginTrans();
-            //--------------------------------------------------------------------------------------------------------
-            //***  상품코드 : 상품코드INSERT
-            if (iWrt == Com.cINSERT)
+            try
             {
-                if (Cde.GdsCodeWrite.GcGcdDanga != 0)
-                    Cde.GdsCodeWrite.GsGcdLastMiChg  = Com.GsNowDate;
-                if (Cde.GdsCodeWrite.GcGcdMech  != 0)
-                    Cde.GdsCodeWrite.GsGcdLastMcChg  = Com.GsNowDate;
-
-                fStrSQL                              = Cde.gsGdsCodeInsert();
-            }
-            //***  상품코드 : 상품코드UPDATE
-            if (iWrt == Com.cUPDATE)
-            {
-                if (Cde.GdsCodeWrite.GcGcdDanga != Cde.GdsCodeWrtOrg.GcGcdDanga)
-                    Cde.GdsCodeWrite.GsGcdLastMiChg  = Com.GsNowDate;
-                if (Cde.GdsCodeWrite.GcGcdMech  != Cde.GdsCodeWrtOrg.GcGcdMech )
-                    Cde.GdsCodeWrite.GsGcdLastMcChg  = Com.GsNowDate;
-
-                fStrSQL                              = Cde.gsGdsCodeUpdate();
-            }
-            //***  상품코드 : 상품코드DELETE
-            if (iWrt == Com.cDELETE)
-            {
-                fStrSQL                              = Cde.gsGdsCodeDelete();
-            }
-
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
-            if (Ado.GiRecAffected == 0)
-            {
-                Com.GsErrMessage                     = "* 상품코드 작업(등록,수정,삭제)중 오류발생 !";
-                bOk                                  = false;
-            }
-
-            //--------------------------------------------------------------------------------------------------------
-            //***  마진단가-등록 & 마진율-등록
-            if (bOk && iWrt == Com.cINSERT)
-            {
-                //***  납품가 A~C
-                if (bOk && Cde.GdsCodeWrite.GcGcdDanga  != 0) bOk = gsGdsMipAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga , 0) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdDanga2 != 0) bOk = gsGdsMipBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga2, 0) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdDanga3 != 0) bOk = gsGdsMipCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga3, 0) == "";
-                //***  마진단가 A~C
-                if (bOk && Cde.GdsCodeWrite.GcGcdMech   != 0) bOk = gsGdsMchAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech  , 0) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdMech2  != 0) bOk = gsGdsMchBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech2 , 0) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdMech3  != 0) bOk = gsGdsMchCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech3 , 0) == "";
-            }
-
-            //--------------------------------------------------------------------------------------------------------
-            //***  마진단가-수정 & 마진율-수정
-            if (bOk && iWrt == Com.cUPDATE)
-            {
-                //***  납품가 A~C
-                if (bOk && Cde.GdsCodeWrite.GcGcdDanga  != Cde.GdsCodeWrtOrg.GcGcdDanga ) bOk = gsGdsMipAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga , Cde.GdsCodeWrtOrg.GcGcdDanga ) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdDanga2 != Cde.GdsCodeWrtOrg.GcGcdDanga2) bOk = gsGdsMipBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga2, Cde.GdsCodeWrtOrg.GcGcdDanga2) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdDanga3 != Cde.GdsCodeWrtOrg.GcGcdDanga3) bOk = gsGdsMipCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga3, Cde.GdsCodeWrtOrg.GcGcdDanga3) == "";
-                //***  마진단가 A~C
-                if (bOk && Cde.GdsCodeWrite.GcGcdMech   != Cde.GdsCodeWrtOrg.GcGcdMech  ) bOk = gsGdsMchAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech  , Cde.GdsCodeWrtOrg.GcGcdMech  ) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdMech2  != Cde.GdsCodeWrtOrg.GcGcdMech2 ) bOk = gsGdsMchBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech2 , Cde.GdsCodeWrtOrg.GcGcdMech2 ) == "";
-                if (bOk && Cde.GdsCodeWrite.GcGcdMech3  != Cde.GdsCodeWrtOrg.GcGcdMech3 ) bOk = gsGdsMchCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech3 , Cde.GdsCodeWrtOrg.GcGcdMech3 ) == "";
-            }
-
-            //--------------------------------------------------------------------------------------------------------
-            if (iWrt == Com.cINSERT || iWrt == Com.cUPDATE)
-            {
-                //***  바코드
-                if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdBarcode    ,0, Cde.GdsCodeWrite.GcGcdKey) == "";
-                if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdBoxBarcode ,1, Cde.GdsCodeWrite.GcGcdKey) == "";
-                if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdMBoxBarcode,2, Cde.GdsCodeWrite.GcGcdKey) == "";
-                if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdBBoxBarcode,3, Cde.GdsCodeWrite.GcGcdKey) == "";
-
-                //***  추가정보-등록 & 추가정보-수정
-                if (bOk && IDX != 0)
+                //--------------------------------------------------------------------------------------------------------
+                //***  상품코드 : 상품코드INSERT
+                if (iWrt == Com.cINSERT)
                 {
-                    bOk = gsGdsMejgInsert(Cde.GdsCodeWrite.GcGcdKey, IDX) == "";
+                    if (Cde.GdsCodeWrite.GcGcdDanga != 0)
+                        Cde.GdsCodeWrite.GsGcdLastMiChg  = Com.GsNowDate;
+                    if (Cde.GdsCodeWrite.GcGcdMech  != 0)
+                        Cde.GdsCodeWrite.GsGcdLastMcChg  = Com.GsNowDate;
+
+                    fStrSQL                              = Cde.gsGdsCodeInsert();
+                }
+                //***  상품코드 : 상품코드UPDATE
+                if (iWrt == Com.cUPDATE)
+                {
+                    if (Cde.GdsCodeWrite.GcGcdDanga != Cde.GdsCodeWrtOrg.GcGcdDanga)
+                        Cde.GdsCodeWrite.GsGcdLastMiChg  = Com.GsNowDate;
+                    if (Cde.GdsCodeWrite.GcGcdMech  != Cde.GdsCodeWrtOrg.GcGcdMech )
+                        Cde.GdsCodeWrite.GsGcdLastMcChg  = Com.GsNowDate;
+
+                    fStrSQL                              = Cde.gsGdsCodeUpdate();
+                }
+                //***  상품코드 : 상품코드DELETE
+                if (iWrt == Com.cDELETE)
+                {
+                    fStrSQL                              = Cde.gsGdsCodeDelete();
+                }
+
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
+                if (Ado.GiRecAffected == 0)
+                {
+                    Com.GsErrMessage                     = "* 상품코드 작업(등록,수정,삭제)중 오류발생 !";
+                    bOk                                  = false;
+                }
+
+                //--------------------------------------------------------------------------------------------------------
+                //***  마진단가-등록 & 마진율-등록
+                if (bOk && iWrt == Com.cINSERT)
+                {
+                    //***  납품가 A~C
+                    if (bOk && Cde.GdsCodeWrite.GcGcdDanga  != 0) bOk = gsGdsMipAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga , 0) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdDanga2 != 0) bOk = gsGdsMipBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga2, 0) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdDanga3 != 0) bOk = gsGdsMipCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga3, 0) == "";
+                    //***  마진단가 A~C
+                    if (bOk && Cde.GdsCodeWrite.GcGcdMech   != 0) bOk = gsGdsMchAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech  , 0) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdMech2  != 0) bOk = gsGdsMchBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech2 , 0) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdMech3  != 0) bOk = gsGdsMchCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech3 , 0) == "";
+                }
+
+                //--------------------------------------------------------------------------------------------------------
+                //***  마진단가-수정 & 마진율-수정
+                if (bOk && iWrt == Com.cUPDATE)
+                {
+                    //***  납품가 A~C
+                    if (bOk && Cde.GdsCodeWrite.GcGcdDanga  != Cde.GdsCodeWrtOrg.GcGcdDanga ) bOk = gsGdsMipAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga , Cde.GdsCodeWrtOrg.GcGcdDanga ) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdDanga2 != Cde.GdsCodeWrtOrg.GcGcdDanga2) bOk = gsGdsMipBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga2, Cde.GdsCodeWrtOrg.GcGcdDanga2) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdDanga3 != Cde.GdsCodeWrtOrg.GcGcdDanga3) bOk = gsGdsMipCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdDanga3, Cde.GdsCodeWrtOrg.GcGcdDanga3) == "";
+                    //***  마진단가 A~C
+                    if (bOk && Cde.GdsCodeWrite.GcGcdMech   != Cde.GdsCodeWrtOrg.GcGcdMech  ) bOk = gsGdsMchAInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech  , Cde.GdsCodeWrtOrg.GcGcdMech  ) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdMech2  != Cde.GdsCodeWrtOrg.GcGcdMech2 ) bOk = gsGdsMchBInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech2 , Cde.GdsCodeWrtOrg.GcGcdMech2 ) == "";
+                    if (bOk && Cde.GdsCodeWrite.GcGcdMech3  != Cde.GdsCodeWrtOrg.GcGcdMech3 ) bOk = gsGdsMchCInsert(Cde.GdsCodeWrite.GcGcdKey, Cde.GdsCodeWrite.GcGcdMech3 , Cde.GdsCodeWrtOrg.GcGcdMech3 ) == "";
+                }
+
+                //--------------------------------------------------------------------------------------------------------
+                if (iWrt == Com.cINSERT || iWrt == Com.cUPDATE)
+                {
+                    //***  바코드
+                    if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdBarcode    ,0, Cde.GdsCodeWrite.GcGcdKey) == "";
+                    if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdBoxBarcode ,1, Cde.GdsCodeWrite.GcGcdKey) == "";
+                    if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdMBoxBarcode,2, Cde.GdsCodeWrite.GcGcdKey) == "";
+                    if (bOk) bOk = gsBarCodeInsert(Cde.GdsCodeWrite.GsGcdBBoxBarcode,3, Cde.GdsCodeWrite.GcGcdKey) == "";
+
+                    //***  추가정보-등록 & 추가정보-수정
+                    if (bOk && IDX != 0)
+                    {
+                        bOk = gsGdsMejgInsert(Cde.GdsCodeWrite.GcGcdKey, IDX) == "";
+                    }
+                }
+
+                //--------------------------------------------------------------------------------------------------------
+                //***  부가세 구분 변경
+                if (bOk && iWrt == Com.cUPDATE)
+                {
+                    if(Cde.GdsCodeWrite.GiGcdTax != Cde.GdsCodeWrtOrg.GiGcdTax)
+                        bOk = gsGdsTaxChange(Cde.GdsCodeWrite.GcGcdKey) == "";
+                }
+
+                //--------------------------------------------------------------------------------------------------------
+                //***  바코드 & 추가정보-삭제
+                if (bOk && iWrt == Com.cDELETE)
+                {
+                    if (bOk) bOk = gsBarCodeInsert("", 0, Cde.GdsCodeWrite.GcGcdKey) == "";
+                    if (bOk) bOk = gsBarCodeInsert("", 1, Cde.GdsCodeWrite.GcGcdKey) == "";
+                    if (bOk) bOk = gsBarCodeInsert("", 2, Cde.GdsCodeWrite.GcGcdKey) == "";
+                    if (bOk) bOk = gsBarCodeInsert("", 3, Cde.GdsCodeWrite.GcGcdKey) == "";
+
+                    if (bOk && IDX != 0)
+                    {
+                        bOk = gsGdsMejgDelete(Cde.GdsCodeWrite.GcGcdKey, IDX) == "";
+                    }
                 }
             }
-
-            //--------------------------------------------------------------------------------------------------------
-            //***  부가세 구분 변경
-            if (bOk && iWrt == Com.cUPDATE)
+            catch
             {
-                if(Cde.GdsCodeWrite.GiGcdTax != Cde.GdsCodeWrtOrg.GiGcdTax)
-                    bOk = gsGdsTaxChange(Cde.GdsCodeWrite.GcGcdKey) == "";
-            }
-
-            //--------------------------------------------------------------------------------------------------------
-            //***  바코드 & 추가정보-삭제
-            if (bOk && iWrt == Com.cDELETE)
-            {
-                if (bOk) bOk = gsBarCodeInsert("", 0, Cde.GdsCodeWrite.GcGcdKey) == "";
-                if (bOk) bOk = gsBarCodeInsert("", 1, Cde.GdsCodeWrite.GcGcdKey) == "";
-                if (bOk) bOk = gsBarCodeInsert("", 2, Cde.GdsCodeWrite.GcGcdKey) == "";
-                if (bOk) bOk = gsBarCodeInsert("", 3, Cde.GdsCodeWrite.GcGcdKey) == "";
-
-                if (bOk && IDX != 0)
+                if (Ado.GAdoRst.State != 0)
                 {
-                    bOk = gsGdsMejgDelete(Cde.GdsCodeWrite.GcGcdKey, IDX) == "";
+                    Ado.GAdoRst.Close();
                 }
+                Ado.GAdoCon.RollbackTrans();
+                throw;
             }
 
             //--------------------------------------------------------------------------------------------------------
@@ -549,25 +569,33 @@ namespace MS
             
             //--------------------------------------------------------------------------------------------------------
             Ado.GAdoCon.BeginTrans();
-            //--------------------------------------------------------------------------------------------------------
-            //***  사원코드 : 사원코드INSERT
-            if (iWrt == Com.cINSERT)
+            try
             {
-                fStrSQL                              = Cde.gsPsnCodeInsert();
+                //--------------------------------------------------------------------------------------------------------
+                //***  사원코드 : 사원코드INSERT
+                if (iWrt == Com.cINSERT)
+                {
+                    fStrSQL                              = Cde.gsPsnCodeInsert();
+                }
+                //***  사원코드 : 사원코드UPDATE
+                if (iWrt == Com.cUPDATE)
+                {
+                    fStrSQL                              = Cde.gsPsnCodeUpdate();
+                }
+                //***  사원코드 : 사원코드DELETE
+                if (iWrt == Com.cDELETE)
+                {
+                    fStrSQL                              = Cde.gsPsnCodeDelete();
+                }
+                //--------------------------------------------------------------------------------------------------------
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            //***  사원코드 : 사원코드UPDATE
-            if (iWrt == Com.cUPDATE)
+            catch
             {
-                fStrSQL                              = Cde.gsPsnCodeUpdate();
+                Ado.GAdoCon.RollbackTrans();
+                throw;
             }
-            //***  사원코드 : 사원코드DELETE
-            if (iWrt == Com.cDELETE)
-            {
-                fStrSQL                              = Cde.gsPsnCodeDelete();
-            }
-            //--------------------------------------------------------------------------------------------------------
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage                     = "* 사원코드 작업(등록,수정,삭제)중 오류발생 !";
@@ -680,25 +708,33 @@ namespace MS
             
             //--------------------------------------------------------------------------------------------------------
             Ado.GAdoCon.BeginTrans();
-            //--------------------------------------------------------------------------------------------------------
-            //***  거래처코드 : 거래처코드INSERT
-            if (iWrt == Com.cINSERT)
+            try
             {
-                fStrSQL                              = Cde.gsTrsCodeInsert();
+                //--------------------------------------------------------------------------------------------------------
+                //***  거래처코드 : 거래처코드INSERT
+                if (iWrt == Com.cINSERT)
+                {
+                    fStrSQL                              = Cde.gsTrsCodeInsert();
+                }
+                //***  거래처코드 : 거래처코드UPDATE
+                if (iWrt == Com.cUPDATE)
+                {
+                    fStrSQL                              = Cde.gsTrsCodeUpdate();
+                }
+                //***  거래처코드 : 거래처코드DELETE
+                if (iWrt == Com.cDELETE)
+                {
+                    fStrSQL                              = Cde.gsTrsCodeDelete();
+                }
+                //--------------------------------------------------------------------------------------------------------
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            //***  거래처코드 : 거래처코드UPDATE
-            if (iWrt == Com.cUPDATE)
+            catch
             {
-                fStrSQL                              = Cde.gsTrsCodeUpdate();
+                Ado.GAdoCon.RollbackTrans();
+                throw;
             }
-            //***  거래처코드 : 거래처코드DELETE
-            if (iWrt == Com.cDELETE)
-            {
-                fStrSQL                              = Cde.gsTrsCodeDelete();
-            }
-            //--------------------------------------------------------------------------------------------------------
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected                        = Str.giValue(Ado.GobjRecAffected.ToString());
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage                     = "* 거래처코드 작업(등록,수정,삭제)중 오류발생 !";

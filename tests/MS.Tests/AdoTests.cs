@@ -65,11 +65,10 @@ namespace MS.Tests
             // The same key again: PostgreSQL's own message comes back as the exception.
             Exception ex = Assert.ThrowsAny<Exception>(() => Cdw.giComCodeWrite(Com.cINSERT));
             Assert.Contains("pk_comcode", ex.Message);
-            // The failed insert undid itself alone: its transaction still takes statements until
-            // the caller's RollbackTrans, as on SQL Server.
+            // The writer rolls its transaction back before the exception leaves it: the first row
+            // stays and the next write opens a transaction of its own.
             Assert.Equal(1, Cdw.giComCodeRead(7));
-            Ado.GAdoCon.RollbackTrans();
-            Assert.Equal(1, Cdw.giComCodeRead(7));
+            Assert.Equal(1, Cdw.giComCodeWrite(Com.cUPDATE));
         }
 
         [Fact]
