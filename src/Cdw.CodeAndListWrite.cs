@@ -61,16 +61,23 @@ namespace MS
             // The transaction opens only after keys and stamps are in place. Every path from here
             // ends in exactly one commit or one rollback.
             Ado.GAdoCon.BeginTrans();
-
-            // iWrt is 1 for insert, 2 for update and 3 for delete. Any other value leaves the
-            // previous SQL text in the shared field and runs it again.
-            if (iWrt == 1) { fStrSQL = Cde.gsJikCodeInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsJikCodeUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsJikCodeDelete(); }
-            // Affected rows come back through an out object and are read as text, so a missing row
-            // for update or delete counts as a failure, not an exception.
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                // iWrt is 1 for insert, 2 for update and 3 for delete. Any other value leaves the
+                // previous SQL text in the shared field and runs it again.
+                if (iWrt == 1) { fStrSQL = Cde.gsJikCodeInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsJikCodeUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsJikCodeDelete(); }
+                // Affected rows come back through an out object and are read as text, so a missing row
+                // for update or delete counts as a failure, not an exception.
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             
             // Zero rows affected is the only failure check here. The message is set and the code
             // falls through to the rollback.
@@ -181,12 +188,19 @@ namespace MS
             Cde.TelCodeWrite.GsTcdUpDate = Com.GsNowDate;
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsTelCodeInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsTelCodeUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsTelCodeDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                if (iWrt == 1) { fStrSQL = Cde.gsTelCodeInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsTelCodeUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsTelCodeDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage = "* 거래처코드 작업(등록,수정,삭제)중 오류발생 !";
@@ -274,12 +288,19 @@ namespace MS
             Vlu.gtGet334(Cde.ExtCodeWrite.GcEcdNo, ref Cde.ExtCodeWrite.GiEcdNo0, ref Cde.ExtCodeWrite.GiEcdNo1, ref Cde.ExtCodeWrite.GiEcdNo2);
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsExtCodeInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsExtCodeUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsExtCodeDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                if (iWrt == 1) { fStrSQL = Cde.gsExtCodeInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsExtCodeUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsExtCodeDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             { 
                 Com.GsErrMessage = "* 기타코드 작업(등록,수정,삭제)중 오류발생 !"; 
@@ -371,71 +392,78 @@ namespace MS
             Cde.CstCodeWrite.GsCcdUpDate = Com.GsNowDate;
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsCstCodeInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsCstCodeUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsCstCodeDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            if (Ado.GiRecAffected == 0)
+            try
             {
-                Com.GsErrMessage = "* 고객코드 작업(등록,수정,삭제)중 오류발생 !";
-            }
-            else
-            {
-                // Set when the totals log fails, which turns a successful customer write into a
-                // rollback.
-                bool bLogErr = false;
-
-                if (iWrt == 1)
+                if (iWrt == 1) { fStrSQL = Cde.gsCstCodeInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsCstCodeUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsCstCodeDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+                if (Ado.GiRecAffected == 0)
                 {
-                    // A new customer is logged only when it starts with some nonzero count, sales
-                    // or point total; a row created with all totals zero leaves no log entry.
-                    if (Cde.CstCodeWrite.GiCcdTCnt != 0 || Cde.CstCodeWrite.GcCcdTPanme != 0 ||
-                        Cde.CstCodeWrite.GcCcdTJumsu != 0 || Cde.CstCodeWrite.GcCcdTJumsuCoin != 0 || Cde.CstCodeWrite.GiCcdCnt != 0 || Cde.CstCodeWrite.GcCcdPanme != 0 ||
-                        Cde.CstCodeWrite.GcCcdJumsu != 0 || Cde.CstCodeWrite.GcCcdJumsuCoin != 0)
+                    Com.GsErrMessage = "* 고객코드 작업(등록,수정,삭제)중 오류발생 !";
+                }
+                else
+                {
+                    // Set when the totals log fails, which turns a successful customer write into a
+                    // rollback.
+                    bool bLogErr = false;
+
+                    if (iWrt == 1)
                     {
-                        // The eight trailing zeros stand for the prior totals, so the log records
-                        // the whole starting amount as the change. A non-empty return string means
-                        // the log insert failed.
-                        if (Chw.gsCstLogsInsert(Cde.CstCodeWrite.GcCcdKey, Cde.CstCodeWrite.GiCcdTCnt, Cde.CstCodeWrite.GcCcdTPanme, Cde.CstCodeWrite.GcCcdTJumsu, Cde.CstCodeWrite.GcCcdTJumsuCoin, Cde.CstCodeWrite.GiCcdCnt, Cde.CstCodeWrite.GcCcdPanme, Cde.CstCodeWrite.GcCcdJumsu, Cde.CstCodeWrite.GcCcdJumsuCoin, 0, 0, 0, 0, 0, 0, 0, 0) != "")
+                        // A new customer is logged only when it starts with some nonzero count, sales
+                        // or point total; a row created with all totals zero leaves no log entry.
+                        if (Cde.CstCodeWrite.GiCcdTCnt != 0 || Cde.CstCodeWrite.GcCcdTPanme != 0 ||
+                            Cde.CstCodeWrite.GcCcdTJumsu != 0 || Cde.CstCodeWrite.GcCcdTJumsuCoin != 0 || Cde.CstCodeWrite.GiCcdCnt != 0 || Cde.CstCodeWrite.GcCcdPanme != 0 ||
+                            Cde.CstCodeWrite.GcCcdJumsu != 0 || Cde.CstCodeWrite.GcCcdJumsuCoin != 0)
                         {
-                            // A failed log insert rolls back the customer insert as well, so a
-                            // customer row never exists without its matching log row.
-                            bLogErr = true;
+                            // The eight trailing zeros stand for the prior totals, so the log records
+                            // the whole starting amount as the change. A non-empty return string means
+                            // the log insert failed.
+                            if (Chw.gsCstLogsInsert(Cde.CstCodeWrite.GcCcdKey, Cde.CstCodeWrite.GiCcdTCnt, Cde.CstCodeWrite.GcCcdTPanme, Cde.CstCodeWrite.GcCcdTJumsu, Cde.CstCodeWrite.GcCcdTJumsuCoin, Cde.CstCodeWrite.GiCcdCnt, Cde.CstCodeWrite.GcCcdPanme, Cde.CstCodeWrite.GcCcdJumsu, Cde.CstCodeWrite.GcCcdJumsuCoin, 0, 0, 0, 0, 0, 0, 0, 0) != "")
+                            {
+                                // A failed log insert rolls back the customer insert as well, so a
+                                // customer row never exists without its matching log row.
+                                bLogErr = true;
+                            }
                         }
                     }
-                }
 
-                // Updates are compared against the values captured when the record was loaded.
-                // Only a change in one of the eight totals writes a log entry; name or memo edits
-                // write none.
-                if (!bLogErr && iWrt == 2)
-                {
-                    // Each total is compared separately, so a change in any single field triggers
-                    // the log, even if the others cancel out.
-                    if (Cde.CstCodeWrite.GiCcdTCnt != Cde.CstCodeWrtOrg.GiCcdTCnt || Cde.CstCodeWrite.GcCcdTPanme != Cde.CstCodeWrtOrg.GcCcdTPanme ||
-                        Cde.CstCodeWrite.GcCcdTJumsu != Cde.CstCodeWrtOrg.GcCcdTJumsu || Cde.CstCodeWrite.GcCcdTJumsuCoin != Cde.CstCodeWrtOrg.GcCcdTJumsuCoin || Cde.CstCodeWrite.GiCcdCnt != Cde.CstCodeWrtOrg.GiCcdCnt ||
-                        Cde.CstCodeWrite.GcCcdPanme != Cde.CstCodeWrtOrg.GcCcdPanme || Cde.CstCodeWrite.GcCcdJumsu != Cde.CstCodeWrtOrg.GcCcdJumsu || Cde.CstCodeWrite.GcCcdJumsuCoin != Cde.CstCodeWrtOrg.GcCcdJumsuCoin)
+                    // Updates are compared against the values captured when the record was loaded.
+                    // Only a change in one of the eight totals writes a log entry; name or memo edits
+                    // write none.
+                    if (!bLogErr && iWrt == 2)
                     {
-                        // New values come first, then the values held before the edit, in the same
-                        // field order as the insert call.
-                        if (Chw.gsCstLogsInsert(Cde.CstCodeWrite.GcCcdKey, Cde.CstCodeWrite.GiCcdTCnt, Cde.CstCodeWrite.GcCcdTPanme, Cde.CstCodeWrite.GcCcdTJumsu, Cde.CstCodeWrite.GcCcdTJumsuCoin, Cde.CstCodeWrite.GiCcdCnt, Cde.CstCodeWrite.GcCcdPanme, Cde.CstCodeWrite.GcCcdJumsu, Cde.CstCodeWrite.GcCcdJumsuCoin,
-                            Cde.CstCodeWrtOrg.GiCcdTCnt, Cde.CstCodeWrtOrg.GcCcdTPanme, Cde.CstCodeWrtOrg.GcCcdTJumsu, Cde.CstCodeWrtOrg.GcCcdTJumsuCoin, Cde.CstCodeWrtOrg.GiCcdCnt, Cde.CstCodeWrtOrg.GcCcdPanme, Cde.CstCodeWrtOrg.GcCcdJumsu, Cde.CstCodeWrtOrg.GcCcdJumsuCoin) != "")
+                        // Each total is compared separately, so a change in any single field triggers
+                        // the log, even if the others cancel out.
+                        if (Cde.CstCodeWrite.GiCcdTCnt != Cde.CstCodeWrtOrg.GiCcdTCnt || Cde.CstCodeWrite.GcCcdTPanme != Cde.CstCodeWrtOrg.GcCcdTPanme ||
+                            Cde.CstCodeWrite.GcCcdTJumsu != Cde.CstCodeWrtOrg.GcCcdTJumsu || Cde.CstCodeWrite.GcCcdTJumsuCoin != Cde.CstCodeWrtOrg.GcCcdTJumsuCoin || Cde.CstCodeWrite.GiCcdCnt != Cde.CstCodeWrtOrg.GiCcdCnt ||
+                            Cde.CstCodeWrite.GcCcdPanme != Cde.CstCodeWrtOrg.GcCcdPanme || Cde.CstCodeWrite.GcCcdJumsu != Cde.CstCodeWrtOrg.GcCcdJumsu || Cde.CstCodeWrite.GcCcdJumsuCoin != Cde.CstCodeWrtOrg.GcCcdJumsuCoin)
                         {
-                            bLogErr = true;
+                            // New values come first, then the values held before the edit, in the same
+                            // field order as the insert call.
+                            if (Chw.gsCstLogsInsert(Cde.CstCodeWrite.GcCcdKey, Cde.CstCodeWrite.GiCcdTCnt, Cde.CstCodeWrite.GcCcdTPanme, Cde.CstCodeWrite.GcCcdTJumsu, Cde.CstCodeWrite.GcCcdTJumsuCoin, Cde.CstCodeWrite.GiCcdCnt, Cde.CstCodeWrite.GcCcdPanme, Cde.CstCodeWrite.GcCcdJumsu, Cde.CstCodeWrite.GcCcdJumsuCoin,
+                                Cde.CstCodeWrtOrg.GiCcdTCnt, Cde.CstCodeWrtOrg.GcCcdTPanme, Cde.CstCodeWrtOrg.GcCcdTJumsu, Cde.CstCodeWrtOrg.GcCcdTJumsuCoin, Cde.CstCodeWrtOrg.GiCcdCnt, Cde.CstCodeWrtOrg.GcCcdPanme, Cde.CstCodeWrtOrg.GcCcdJumsu, Cde.CstCodeWrtOrg.GcCcdJumsuCoin) != "")
+                            {
+                                bLogErr = true;
+                            }
                         }
                     }
-                }
     
-                // Commit happens only when both the customer statement and any needed log insert
-                // succeeded. Any other path falls through to the single rollback below.
-                if (!bLogErr)
-                {
-                    rtn = 1;
-                    Ado.GAdoCon.CommitTrans();
-                    return rtn;
+                    // Commit happens only when both the customer statement and any needed log insert
+                    // succeeded. Any other path falls through to the single rollback below.
+                    if (!bLogErr)
+                    {
+                        rtn = 1;
+                        Ado.GAdoCon.CommitTrans();
+                        return rtn;
+                    }
                 }
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
             }
 
             // Reached when no row was affected or the log insert failed. Both share this one
@@ -487,12 +515,19 @@ namespace MS
             Cde.CdeMemoWrite.GsCmoWrtPsn = Com.GsUserName;
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsCdeMemoInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsCdeMemoUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsCdeMemoDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                if (iWrt == 1) { fStrSQL = Cde.gsCdeMemoInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsCdeMemoUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsCdeMemoDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage = "* 코드메모 작업(등록,수정,삭제)중 오류발생 !";
@@ -546,12 +581,19 @@ namespace MS
             Cde.MmoListWrite.GsMltWrtTime = Com.GsNowTime;
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsMmoListInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsMmoListUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsMmoListDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                if (iWrt == 1) { fStrSQL = Cde.gsMmoListInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsMmoListUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsMmoListDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage = "* 일정 작업(등록,수정,삭제)중 오류발생 !";
@@ -605,14 +647,21 @@ namespace MS
             Cde.DwkListWrite.GsDwkWrtTime = Com.GsNowTime;
 
             Ado.GAdoCon.BeginTrans();
-
-            // The same iIO choice of table is passed to the SQL builders, so reads and writes must
-            // use the same value.
-            if (iWrt == 1) { fStrSQL = Cde.gsDwkListInsert(iIO); }
-            if (iWrt == 2) { fStrSQL = Cde.gsDwkListUpdate(iIO); }
-            if (iWrt == 3) { fStrSQL = Cde.gsDwkListDelete(iIO); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                // The same iIO choice of table is passed to the SQL builders, so reads and writes must
+                // use the same value.
+                if (iWrt == 1) { fStrSQL = Cde.gsDwkListInsert(iIO); }
+                if (iWrt == 2) { fStrSQL = Cde.gsDwkListUpdate(iIO); }
+                if (iWrt == 3) { fStrSQL = Cde.gsDwkListDelete(iIO); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage = "* 공지(업무일지) 작업(등록,수정,삭제)중 오류발생 !";
@@ -665,12 +714,19 @@ namespace MS
             Cde.TexListWrite.GsTexWrtTime = Com.GsNowTime;
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsTexListInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsTexListUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsTexListDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                if (iWrt == 1) { fStrSQL = Cde.gsTexListInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsTexListUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsTexListDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage = "* 주요전화 작업(등록,수정,삭제)중 오류발생 !";
@@ -728,12 +784,19 @@ namespace MS
             Cde.MdoProgWrite.GsMdoWrtTime = Com.GsNowTime;
 
             Ado.GAdoCon.BeginTrans();
-
-            if (iWrt == 1) { fStrSQL = Cde.gsMdoProgInsert(); }
-            if (iWrt == 2) { fStrSQL = Cde.gsMdoProgUpdate(); }
-            if (iWrt == 3) { fStrSQL = Cde.gsMdoProgDelete(); }
-            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-            Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            try
+            {
+                if (iWrt == 1) { fStrSQL = Cde.gsMdoProgInsert(); }
+                if (iWrt == 2) { fStrSQL = Cde.gsMdoProgUpdate(); }
+                if (iWrt == 3) { fStrSQL = Cde.gsMdoProgDelete(); }
+                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+                Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             if (Ado.GiRecAffected == 0)
             {
                 Com.GsErrMessage = "* MDOPOS사용설명 작업(등록,수정,삭제)중 오류발생 !";
