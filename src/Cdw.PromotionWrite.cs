@@ -26,23 +26,27 @@ namespace MS
 			Cde.SleDateWrite.GsSldWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsSleDateInsert();
+				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsSleDateUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsSleDateDelete();
+				}
 
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsSleDateInsert();
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsSleDateUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsSleDateDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
 			// Zero rows affected is the only failure check: an update or delete that matches
-			// nothing rolls back and returns 0 with GsErrMessage set. A database exception escapes
-			// with the transaction still open.
+			// nothing rolls back and returns 0 with GsErrMessage set. A database exception rolls
+			// back as well and is thrown on to the caller.
 			if (Ado.GiRecAffected == 0) {
 				Com.GsErrMessage = "* 행사기간 작업(등록,수정,삭제)중 오류발생 !";
 				Ado.GAdoCon.RollbackTrans();
@@ -182,19 +186,23 @@ namespace MS
 			// Unlike the other writers, no audit fields are stamped here; the box/unit statement
 			// runs as the buffer stands.
 			Ado.GAdoCon.BeginTrans();
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsBoxCodeInsert();
+				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsBoxCodeUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsBoxCodeDelete();
+				}
 
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsBoxCodeInsert();
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsBoxCodeUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsBoxCodeDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
 			if (Ado.GiRecAffected == 0) {
 				Com.GsErrMessage = "* 박스낱개 작업(등록,수정,삭제)중 오류발생 !";
@@ -246,37 +254,41 @@ namespace MS
 			Cde.BsnCodeWrite.GsBsnWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsBsnCodeInsert();
-			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsBsnCodeUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsBsnCodeDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-			if (Ado.GiRecAffected == 0) {
-				Com.GsErrMessage = "* 묶음판매 작업(등록,수정,삭제)중 오류발생 !";
-				Ado.GAdoCon.RollbackTrans();
-			} else {
-				// Deleting a bundle also removes its item rows, keyed by the bundle number copied
-				// into the item buffer; the child count is ignored, so an empty bundle still
-				// commits.
-				if (iWrt == 3) {
-					Cde.BssCodeWrite.GiBssNo = Cde.BsnCodeWrite.GiBsnNo;
-					fStrSQL = Cde.gsBssCodeDelete(1);
-
-					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsBsnCodeInsert();
 				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsBsnCodeUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsBsnCodeDelete();
+				}
+
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+
+				if (Ado.GiRecAffected == 0) {
+					Com.GsErrMessage = "* 묶음판매 작업(등록,수정,삭제)중 오류발생 !";
+					Ado.GAdoCon.RollbackTrans();
+				} else {
+					// Deleting a bundle also removes its item rows, keyed by the bundle number copied
+					// into the item buffer; the child count is ignored, so an empty bundle still
+					// commits.
+					if (iWrt == 3) {
+						Cde.BssCodeWrite.GiBssNo = Cde.BsnCodeWrite.GiBsnNo;
+						fStrSQL = Cde.gsBssCodeDelete(1);
+
+						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					}
 				
-				giBsnCodeWriteRet = 1;
-				Ado.GAdoCon.CommitTrans();
+					giBsnCodeWriteRet = 1;
+					Ado.GAdoCon.CommitTrans();
+				}
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 
 			return giBsnCodeWriteRet;
@@ -331,19 +343,23 @@ namespace MS
 			Com.GsErrMessage = "";
 
 			Ado.GAdoCon.BeginTrans();
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsBssCodeInsert();
+				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsBssCodeUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsBssCodeDelete();
+				}
 
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsBssCodeInsert();
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsBssCodeUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsBssCodeDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
 			if (Ado.GiRecAffected == 0) {
 				Com.GsErrMessage = "* 묶음판매 작업(등록,수정,삭제)중 오류발생 !";
@@ -446,45 +462,49 @@ namespace MS
 			Cde.SleCodeWrite.GsSleWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsSleCodeInsert();
-			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsSleCodeUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsSleCodeDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-			if (Ado.GiRecAffected == 0) {
-				Com.GsErrMessage = "* 행사할인 작업(등록,수정,삭제)중 오류발생 !";
-				Ado.GAdoCon.RollbackTrans();
-			} else {
-				// On delete, the per-barcode rows and the statistics rows keyed by this sale are
-				// removed in the same transaction; their affected counts are read but never
-				// checked, so a sale with no detail rows still commits.
-				if (iWrt == 3) {
-					// The child delete statements read their key from their own write buffers, so
-					// the parent key must be copied there before they are built.
-					Cde.SleGodsWrite.GcSlgKey = Cde.SleCodeWrite.GcSleKey;
-					fStrSQL = Cde.gsSleGodsDelete(1);
-
-					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-					Cde.SleStatWrite.GcSltKey = Cde.SleCodeWrite.GcSleKey;
-					fStrSQL = Cde.gsSleStatDelete(1);
-
-					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsSleCodeInsert();
 				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsSleCodeUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsSleCodeDelete();
+				}
+
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+
+				if (Ado.GiRecAffected == 0) {
+					Com.GsErrMessage = "* 행사할인 작업(등록,수정,삭제)중 오류발생 !";
+					Ado.GAdoCon.RollbackTrans();
+				} else {
+					// On delete, the per-barcode rows and the statistics rows keyed by this sale are
+					// removed in the same transaction; their affected counts are read but never
+					// checked, so a sale with no detail rows still commits.
+					if (iWrt == 3) {
+						// The child delete statements read their key from their own write buffers, so
+						// the parent key must be copied there before they are built.
+						Cde.SleGodsWrite.GcSlgKey = Cde.SleCodeWrite.GcSleKey;
+						fStrSQL = Cde.gsSleGodsDelete(1);
+
+						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+
+						Cde.SleStatWrite.GcSltKey = Cde.SleCodeWrite.GcSleKey;
+						fStrSQL = Cde.gsSleStatDelete(1);
+
+						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					}
 				
-				giSleCodeWriteRet = 1;
-				Ado.GAdoCon.CommitTrans();
+					giSleCodeWriteRet = 1;
+					Ado.GAdoCon.CommitTrans();
+				}
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 
 			return giSleCodeWriteRet;
@@ -525,19 +545,23 @@ namespace MS
 
 			// The per-barcode writer stamps no audit fields and deletes nothing else.
 			Ado.GAdoCon.BeginTrans();
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsSleGodsInsert();
+				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsSleGodsUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsSleGodsDelete();
+				}
 
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsSleGodsInsert();
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsSleGodsUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsSleGodsDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
 			if (Ado.GiRecAffected == 0) {
 				Com.GsErrMessage = "* 행사할인 작업(등록,수정,삭제)중 오류발생 !";
@@ -634,36 +658,40 @@ namespace MS
 			Cde.SlhCodeWrite.GsSlhWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsSlhCodeInsert();
-			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsSlhCodeUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsSlhCodeDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-			if (Ado.GiRecAffected == 0) {
-				Com.GsErrMessage = "* 할인쿠폰 작업(등록,수정,삭제)중 오류발생 !";
-				Ado.GAdoCon.RollbackTrans();
-			} else {
-				// Deleting a coupon also deletes its barcode rows inside the same transaction;
-				// zero child rows is not treated as an error.
-				if (iWrt == 3) {
-					Cde.SlhGodsWrite.GcShgKey = Cde.SlhCodeWrite.GcSlhKey;
-					fStrSQL = Cde.gsSlhGodsDelete(1);
-
-					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsSlhCodeInsert();
 				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsSlhCodeUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsSlhCodeDelete();
+				}
+
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+
+				if (Ado.GiRecAffected == 0) {
+					Com.GsErrMessage = "* 할인쿠폰 작업(등록,수정,삭제)중 오류발생 !";
+					Ado.GAdoCon.RollbackTrans();
+				} else {
+					// Deleting a coupon also deletes its barcode rows inside the same transaction;
+					// zero child rows is not treated as an error.
+					if (iWrt == 3) {
+						Cde.SlhGodsWrite.GcShgKey = Cde.SlhCodeWrite.GcSlhKey;
+						fStrSQL = Cde.gsSlhGodsDelete(1);
+
+						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					}
 				
-				giSlhCodeWriteRet = 1;
-				Ado.GAdoCon.CommitTrans();
+					giSlhCodeWriteRet = 1;
+					Ado.GAdoCon.CommitTrans();
+				}
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 
 			return giSlhCodeWriteRet;
@@ -701,19 +729,23 @@ namespace MS
 			Com.GsErrMessage = "";
 
 			Ado.GAdoCon.BeginTrans();
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsSlhGodsInsert();
+				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsSlhGodsUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsSlhGodsDelete();
+				}
 
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsSlhGodsInsert();
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsSlhGodsUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsSlhGodsDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
 			if (Ado.GiRecAffected == 0) {
 				Com.GsErrMessage = "* 할인쿠폰 작업(등록,수정,삭제)중 오류발생 !";
@@ -766,35 +798,39 @@ namespace MS
 			Cde.KeyCodeWrite.GsKeyWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			if (iWrt == 1) {
-				fStrSQL = Cde.gsKeyCodeInsert();
-			}
-			if (iWrt == 2) {
-				fStrSQL = Cde.gsKeyCodeUpdate();
-			}
-			if (iWrt == 3) {
-				fStrSQL = Cde.gsKeyCodeDelete();
-			}
-
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-
-			if (Ado.GiRecAffected == 0) {
-				Com.GsErrMessage = "* 단축키 작업(등록,수정,삭제)중 오류발생 !";
-				Ado.GAdoCon.RollbackTrans();
-			} else {
-				// Deleting a shortcut key also removes its detail rows before commit; the detail
-				// delete reads its key from state set elsewhere, since nothing is copied here.
-				if (iWrt == 3) {
-					fStrSQL = Cde.gsKeyCode2Delete(1);
-
-					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+			try {
+				if (iWrt == 1) {
+					fStrSQL = Cde.gsKeyCodeInsert();
 				}
+				if (iWrt == 2) {
+					fStrSQL = Cde.gsKeyCodeUpdate();
+				}
+				if (iWrt == 3) {
+					fStrSQL = Cde.gsKeyCodeDelete();
+				}
+
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+
+				if (Ado.GiRecAffected == 0) {
+					Com.GsErrMessage = "* 단축키 작업(등록,수정,삭제)중 오류발생 !";
+					Ado.GAdoCon.RollbackTrans();
+				} else {
+					// Deleting a shortcut key also removes its detail rows before commit; the detail
+					// delete reads its key from state set elsewhere, since nothing is copied here.
+					if (iWrt == 3) {
+						fStrSQL = Cde.gsKeyCode2Delete(1);
+
+						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+					}
 				
-				giKeyCodeWriteRet = 1;
-				Ado.GAdoCon.CommitTrans();
+					giKeyCodeWriteRet = 1;
+					Ado.GAdoCon.CommitTrans();
+				}
+			} catch {
+				Ado.GAdoCon.RollbackTrans();
+				throw;
 			}
 
 			return giKeyCodeWriteRet;
