@@ -31,22 +31,29 @@ namespace MS
 			Cde.KeyCode2Write.GsKey2WrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			switch (iWrt)
+			try
 			{
-				case 1:
-					fStrSQL = Cde.gsKeyCode2Insert();
-					break;
-				case 2:
-					fStrSQL = Cde.gsKeyCode2Update();
-					break;
-				case 3:
-					fStrSQL = Cde.gsKeyCode2Delete();
-					break;
-			}
+				switch (iWrt)
+				{
+					case 1:
+						fStrSQL = Cde.gsKeyCode2Insert();
+						break;
+					case 2:
+						fStrSQL = Cde.gsKeyCode2Update();
+						break;
+					case 3:
+						fStrSQL = Cde.gsKeyCode2Delete();
+						break;
+				}
 
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 
 			// If no row was affected, that counts as failure, so updating or deleting a missing
 			// key rolls back instead of passing silently.
@@ -105,44 +112,51 @@ namespace MS
 			Cde.BfnCodeWrite.GsBfnWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			switch (iWrt)
+			try
 			{
-				case 1:
-					fStrSQL = Cde.gsBfnCodeInsert();
-					break;
-				case 2:
-					fStrSQL = Cde.gsBfnCodeUpdate();
-					break;
-				case 3:
-					fStrSQL = Cde.gsBfnCodeDelete();
-					break;
-			}
+				switch (iWrt)
+				{
+					case 1:
+						fStrSQL = Cde.gsBfnCodeInsert();
+						break;
+					case 2:
+						fStrSQL = Cde.gsBfnCodeUpdate();
+						break;
+					case 3:
+						fStrSQL = Cde.gsBfnCodeDelete();
+						break;
+				}
 
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
-
-			if (Ado.GiRecAffected == 0)
-			{
-				Com.GsErrMessage = "* 소분바코드 작업(등록,수정,삭제)중 오류발생 !";
-				Ado.GAdoCon.RollbackTrans();
-				return fiRetp;
-			}
-
-			// Deleting a barcode also removes its BfsCode rows inside the same transaction. A
-			// count of zero here is not checked, because a barcode may have no detail rows.
-			if (iWrt == 3)
-			{
-				Cde.BfsCodeWrite.GiBfsIDX = Cde.BfnCodeWrite.GiBfnIDX;
-				Cde.BfsCodeWrite.GiBfsNo = Cde.BfnCodeWrite.GiBfnNo;
-
-				fStrSQL = Cde.gsBfsCodeDelete(1);
 				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 				Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
-			}
 
-			fiRetp = 1;
-			Ado.GAdoCon.CommitTrans();
+				if (Ado.GiRecAffected == 0)
+				{
+					Com.GsErrMessage = "* 소분바코드 작업(등록,수정,삭제)중 오류발생 !";
+					Ado.GAdoCon.RollbackTrans();
+					return fiRetp;
+				}
+
+				// Deleting a barcode also removes its BfsCode rows inside the same transaction. A
+				// count of zero here is not checked, because a barcode may have no detail rows.
+				if (iWrt == 3)
+				{
+					Cde.BfsCodeWrite.GiBfsIDX = Cde.BfnCodeWrite.GiBfnIDX;
+					Cde.BfsCodeWrite.GiBfsNo = Cde.BfnCodeWrite.GiBfnNo;
+
+					fStrSQL = Cde.gsBfsCodeDelete(1);
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+				}
+
+				fiRetp = 1;
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			return fiRetp;
 		}
 
@@ -202,21 +216,32 @@ namespace MS
 				Ado.GAdoCon.BeginTrans();
 			}
 
-			switch (iWrt)
+			try
 			{
-				case 1:
-					fStrSQL = Cde.gsBfsCodeInsert();
-					break;
-				case 2:
-					fStrSQL = Cde.gsBfsCodeUpdate();
-					break;
-				case 3:
-					fStrSQL = Cde.gsBfsCodeDelete();
-					break;
-			}
+				switch (iWrt)
+				{
+					case 1:
+						fStrSQL = Cde.gsBfsCodeInsert();
+						break;
+					case 2:
+						fStrSQL = Cde.gsBfsCodeUpdate();
+						break;
+					case 3:
+						fStrSQL = Cde.gsBfsCodeDelete();
+						break;
+				}
 
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+			}
+			catch
+			{
+				if (iTrn == 0)
+				{
+					Ado.GAdoCon.RollbackTrans();
+				}
+				throw;
+			}
 
 			if (Ado.GiRecAffected == 0)
 			{
@@ -308,22 +333,29 @@ namespace MS
 			Cde.LogOnWrite.GsLogWrtPsn = Com.GsUserName;
 
 			Ado.GAdoCon.BeginTrans();
-
-			switch (iWrt)
+			try
 			{
-				case 1:
-					fStrSQL = Cde.gsLogOnInsert();
-					break;
-				case 2:
-					fStrSQL = Cde.gsLogOnUpdate();
-					break;
-				case 3:
-					fStrSQL = Cde.gsLogOnDelete();
-					break;
-			}
+				switch (iWrt)
+				{
+					case 1:
+						fStrSQL = Cde.gsLogOnInsert();
+						break;
+					case 2:
+						fStrSQL = Cde.gsLogOnUpdate();
+						break;
+					case 3:
+						fStrSQL = Cde.gsLogOnDelete();
+						break;
+				}
 
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 
 			if (Ado.GiRecAffected == 0)
 			{
@@ -386,30 +418,37 @@ namespace MS
 			Com.GsErrMessage = "";
 
 			Ado.GAdoCon.BeginTrans();
-
-			fStrSQL = Cde.gsManageDelete();
-			// The delete's row count is not checked, because the user may have had no rights row
-			// yet.
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
-
-			if ((Cde.ManageWrite.GiMngAll != 0) || (Cde.ManageWrite.GiMngView != 0) ||
-				(Cde.ManageWrite.GiMngKyolJe != 0) || (Cde.ManageWrite.GiMngPrintNot != 0))
+			try
 			{
-				fStrSQL = Cde.gsManageInsert();
+				fStrSQL = Cde.gsManageDelete();
+				// The delete's row count is not checked, because the user may have had no rights row
+				// yet.
 				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 				Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
 
-				if (Ado.GiRecAffected == 0)
+				if ((Cde.ManageWrite.GiMngAll != 0) || (Cde.ManageWrite.GiMngView != 0) ||
+					(Cde.ManageWrite.GiMngKyolJe != 0) || (Cde.ManageWrite.GiMngPrintNot != 0))
 				{
-					Com.GsErrMessage = "* 사용자권한 작업(등록,수정,삭제)중 오류발생 !";
-					Ado.GAdoCon.RollbackTrans();
-					return fiRetp;
-				}
-			}
+					fStrSQL = Cde.gsManageInsert();
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
 
-			fiRetp = 1;
-			Ado.GAdoCon.CommitTrans();
+					if (Ado.GiRecAffected == 0)
+					{
+						Com.GsErrMessage = "* 사용자권한 작업(등록,수정,삭제)중 오류발생 !";
+						Ado.GAdoCon.RollbackTrans();
+						return fiRetp;
+					}
+				}
+
+				fiRetp = 1;
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 			return fiRetp;
 		}
 
@@ -447,22 +486,29 @@ namespace MS
 			Com.GsErrMessage = "";
 
 			Ado.GAdoCon.BeginTrans();
-
-			switch (iWrt)
+			try
 			{
-				case 1:
-					fStrSQL = Cde.gsMdoMenuInsert();
-					break;
-				case 2:
-					fStrSQL = Cde.gsMdoMenuUpdate();
-					break;
-				case 3:
-					fStrSQL = Cde.gsMdoMenuDelete();
-					break;
-			}
+				switch (iWrt)
+				{
+					case 1:
+						fStrSQL = Cde.gsMdoMenuInsert();
+						break;
+					case 2:
+						fStrSQL = Cde.gsMdoMenuUpdate();
+						break;
+					case 3:
+						fStrSQL = Cde.gsMdoMenuDelete();
+						break;
+				}
 
-			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-			Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+				Ado.GiRecAffected = Str.giValue(Convert.ToString(Ado.GobjRecAffected));
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 
 			if (Ado.GiRecAffected == 0)
 			{
