@@ -248,83 +248,89 @@ namespace MS
 			}
 			
 			// The update and the history insert share one transaction, so a price change is never
-			// committed without its history row. No rollback is shown: an exception thrown between
-			// BeginTrans and CommitTrans leaves the transaction open on the shared connection.
+			// committed without its history row; an exception in either rolls both back.
 			Ado.GAdoCon.BeginTrans();
+			try
+			{
+				// 수정 단가 취합
+				if (Mnu.GiGdsPrisSetsSet == 1)
+				{
+					vStrSQL = " GcdDanga=" + xGdsPrice + ", GcdMeip=" + xGdsPriceVat + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 2)
+				{
+					vStrSQL = " GcdDanga2=" + xGdsPrice + ", GcdMeip2=" + xGdsPriceVat + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 3)
+				{
+					vStrSQL = " GcdDanga3=" + xGdsPrice + ", GcdMeip3=" + xGdsPriceVat + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 4)
+				{
+					vStrSQL = " GcdSome=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 5)
+				{
+					vStrSQL = " GcdMech=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 6)
+				{
+					vStrSQL = " GcdMech2=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 7)
+				{
+					vStrSQL = " GcdMech3=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 8)
+				{
+					vStrSQL = " GcdSome2=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 9)
+				{
+					vStrSQL = " GcdSpMech=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 10)
+				{
+					vStrSQL = " GcdSpMech2=" + xGdsPrice + " ";
+				}
+				if (Mnu.GiGdsPrisSetsSet == 11)
+				{
+					vStrSQL = " GcdSpMech3=" + xGdsPrice + " ";
+				}
 			
-			// 수정 단가 취합
-			if (Mnu.GiGdsPrisSetsSet == 1)
-			{
-				vStrSQL = " GcdDanga=" + xGdsPrice + ", GcdMeip=" + xGdsPriceVat + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 2)
-			{
-				vStrSQL = " GcdDanga2=" + xGdsPrice + ", GcdMeip2=" + xGdsPriceVat + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 3)
-			{
-				vStrSQL = " GcdDanga3=" + xGdsPrice + ", GcdMeip3=" + xGdsPriceVat + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 4)
-			{
-				vStrSQL = " GcdSome=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 5)
-			{
-				vStrSQL = " GcdMech=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 6)
-			{
-				vStrSQL = " GcdMech2=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 7)
-			{
-				vStrSQL = " GcdMech3=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 8)
-			{
-				vStrSQL = " GcdSome2=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 9)
-			{
-				vStrSQL = " GcdSpMech=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 10)
-			{
-				vStrSQL = " GcdSpMech2=" + xGdsPrice + " ";
-			}
-			if (Mnu.GiGdsPrisSetsSet == 11)
-			{
-				vStrSQL = " GcdSpMech3=" + xGdsPrice + " ";
-			}
-			
-			// 수정단가 수정
-			if (vStrSQL != "")
-			{
-				fStrSQL = " Update  GdsCode Set          " + vStrSQL + "  Where   GcdKey=" + cGdsKey + " ";
-				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue((Ado.GobjRecAffected).ToString());
+				// 수정단가 수정
+				if (vStrSQL != "")
+				{
+					fStrSQL = " Update  GdsCode Set          " + vStrSQL + "  Where   GcdKey=" + cGdsKey + " ";
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue((Ado.GobjRecAffected).ToString());
 				
-				// 수정단가 단가히스토리 처리
-				if (Mnu.GiGdsPrisSetsSet == 1 && xGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMipAInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
+					// 수정단가 단가히스토리 처리
+					if (Mnu.GiGdsPrisSetsSet == 1 && xGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMipAInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
+					}
+					if (Mnu.GiGdsPrisSetsSet == 2 && xGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMipBInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
+					}
+					if (Mnu.GiGdsPrisSetsSet == 5 && xGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMchAInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
+					}
+					if (Mnu.GiGdsPrisSetsSet == 6 && xGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMchBInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
+					}
 				}
-				if (Mnu.GiGdsPrisSetsSet == 2 && xGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMipBInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
-				}
-				if (Mnu.GiGdsPrisSetsSet == 5 && xGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMchAInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
-				}
-				if (Mnu.GiGdsPrisSetsSet == 6 && xGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMchBInsert(cGdsKey, xGdsPrice, xGdsPriceReSet);
-				}
-			}
 			
-			Ado.GAdoCon.CommitTrans();
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 		}
 		
 		/// <summary>
@@ -380,79 +386,86 @@ namespace MS
 			}
 			
 			Ado.GAdoCon.BeginTrans();
+			try
+			{
+				// 수정 단가 취합
+				if (iSel == 1)
+				{
+					vStrSQL = " GcdDanga=" + cGdsPrice + ", GcdMeip=" + xGdsPriceVat + " ";
+				}
+				if (iSel == 2)
+				{
+					vStrSQL = " GcdDanga2=" + cGdsPrice + ", GcdMeip2=" + xGdsPriceVat + " ";
+				}
+				if (iSel == 3)
+				{
+					vStrSQL = " GcdDanga3=" + cGdsPrice + ", GcdMeip3=" + xGdsPriceVat + " ";
+				}
+				if (iSel == 4)
+				{
+					vStrSQL = " GcdSome=" + cGdsPrice + " ";
+				}
+				if (iSel == 5)
+				{
+					vStrSQL = " GcdMech=" + cGdsPrice + " ";
+				}
+				if (iSel == 6)
+				{
+					vStrSQL = " GcdMech2=" + cGdsPrice + " ";
+				}
+				if (iSel == 7)
+				{
+					vStrSQL = " GcdMech3=" + cGdsPrice + " ";
+				}
+				if (iSel == 8)
+				{
+					vStrSQL = " GcdSome2=" + cGdsPrice + " ";
+				}
+				if (iSel == 9)
+				{
+					vStrSQL = " GcdSpMech=" + cGdsPrice + " ";
+				}
+				if (iSel == 10)
+				{
+					vStrSQL = " GcdSpMech2=" + cGdsPrice + " ";
+				}
+				if (iSel == 11)
+				{
+					vStrSQL = " GcdSpMech3=" + cGdsPrice + " ";
+				}
 			
-			// 수정 단가 취합
-			if (iSel == 1)
-			{
-				vStrSQL = " GcdDanga=" + cGdsPrice + ", GcdMeip=" + xGdsPriceVat + " ";
-			}
-			if (iSel == 2)
-			{
-				vStrSQL = " GcdDanga2=" + cGdsPrice + ", GcdMeip2=" + xGdsPriceVat + " ";
-			}
-			if (iSel == 3)
-			{
-				vStrSQL = " GcdDanga3=" + cGdsPrice + ", GcdMeip3=" + xGdsPriceVat + " ";
-			}
-			if (iSel == 4)
-			{
-				vStrSQL = " GcdSome=" + cGdsPrice + " ";
-			}
-			if (iSel == 5)
-			{
-				vStrSQL = " GcdMech=" + cGdsPrice + " ";
-			}
-			if (iSel == 6)
-			{
-				vStrSQL = " GcdMech2=" + cGdsPrice + " ";
-			}
-			if (iSel == 7)
-			{
-				vStrSQL = " GcdMech3=" + cGdsPrice + " ";
-			}
-			if (iSel == 8)
-			{
-				vStrSQL = " GcdSome2=" + cGdsPrice + " ";
-			}
-			if (iSel == 9)
-			{
-				vStrSQL = " GcdSpMech=" + cGdsPrice + " ";
-			}
-			if (iSel == 10)
-			{
-				vStrSQL = " GcdSpMech2=" + cGdsPrice + " ";
-			}
-			if (iSel == 11)
-			{
-				vStrSQL = " GcdSpMech3=" + cGdsPrice + " ";
-			}
-			
-			// 수정단가 수정
-			if (vStrSQL != "")
-			{
-				fStrSQL = " Update  GdsCode Set          " + vStrSQL + "  Where   GcdKey=" + cGdsKey + " ";
-				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue((Ado.GobjRecAffected).ToString());
+				// 수정단가 수정
+				if (vStrSQL != "")
+				{
+					fStrSQL = " Update  GdsCode Set          " + vStrSQL + "  Where   GcdKey=" + cGdsKey + " ";
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue((Ado.GobjRecAffected).ToString());
 				
-				// 수정단가 단가히스토리 처리
-				if (iSel == 1 && cGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMipAInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
+					// 수정단가 단가히스토리 처리
+					if (iSel == 1 && cGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMipAInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
+					}
+					if (iSel == 2 && cGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMipBInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
+					}
+					if (iSel == 5 && cGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMchAInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
+					}
+					if (iSel == 6 && cGdsPrice != xGdsPriceReSet)
+					{
+						gsGdsMchBInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
+					}
 				}
-				if (iSel == 2 && cGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMipBInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
-				}
-				if (iSel == 5 && cGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMchAInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
-				}
-				if (iSel == 6 && cGdsPrice != xGdsPriceReSet)
-				{
-					gsGdsMchBInsert(cGdsKey, cGdsPrice, xGdsPriceReSet);
-				}
+				Ado.GAdoCon.CommitTrans();
 			}
-			Ado.GAdoCon.CommitTrans();
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 		}
 	}
 }
