@@ -259,6 +259,8 @@ namespace MS
 				Ado.GAdoRst.Close();
 				//DB Update - 데이타 갱신				
 				Ado.GAdoCon.BeginTrans();
+				try
+				{
 					//파일이 있으면 업데이트
 					if (iRecordCnt > 0)
 					{
@@ -305,9 +307,13 @@ namespace MS
 						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					}
-				// A failure inside the transaction throws before CommitTrans, and nothing here
-				// rolls back, so the connection is left with an open transaction.
-				Ado.GAdoCon.CommitTrans();
+					Ado.GAdoCon.CommitTrans();
+				}
+				catch
+				{
+					Ado.GAdoCon.RollbackTrans();
+					throw;
+				}
 		}		
 		/// <summary>
 		/// 월 거래처별(품목별) 단가 수정
@@ -380,6 +386,8 @@ namespace MS
 			
 			//DB Update - 데이타 갱신			
 			Ado.GAdoCon.BeginTrans();
+			try
+			{
 				//파일이 없으면 등록
 				if (iRecordCnt == 0)
 				{
@@ -405,7 +413,13 @@ namespace MS
 					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 				}
-			Ado.GAdoCon.CommitTrans();
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 		}
 		
 		/// <summary>
@@ -486,110 +500,117 @@ namespace MS
 			}
 			
 			Ado.GAdoCon.BeginTrans();
-			
-			//시재 도소메가 셋팅 처리(IDX에 의한 구분이 없다
-			if (iPris == 1)
+			try
 			{
-				cMip = cGdsPrice;
-				cGumak = cMip;
-				// When GcdTax is 0, the Meip column gets the amount computed by gcGetTaxToGum from
-				// the entered price, while the Danga column keeps the price as entered.
-				if (iTax == 0)
+				//시재 도소메가 셋팅 처리(IDX에 의한 구분이 없다
+				if (iPris == 1)
 				{
-					cGumak = Vlu.gcGetTaxToGum(cMip);
-				}					
-				fStrUpdate = " GcdDanga=" + cMip + ", GcdMeip=" + cGumak + " ";
-			}
-			if (iPris == 2)
-			{
-				cGdsPrice2 = cGdsPrice;
-				cGumak = cGdsPrice2;
-				if (iTax == 0)
-				{
-					cGumak = Vlu.gcGetTaxToGum(cGdsPrice2);
-				}					
-				fStrUpdate = " GcdDanga2=" + cGdsPrice2 + ", GcdMeip2=" + cGumak + " ";
-			}
-			if (iPris == 3)
-			{
-				cGdsPrice3 = cGdsPrice;
-				cGumak = cGdsPrice3;
-				if (iTax == 0)
-				{
-					cGumak = Vlu.gcGetTaxToGum(cGdsPrice3);
+					cMip = cGdsPrice;
+					cGumak = cMip;
+					// When GcdTax is 0, the Meip column gets the amount computed by gcGetTaxToGum from
+					// the entered price, while the Danga column keeps the price as entered.
+					if (iTax == 0)
+					{
+						cGumak = Vlu.gcGetTaxToGum(cMip);
+					}					
+					fStrUpdate = " GcdDanga=" + cMip + ", GcdMeip=" + cGumak + " ";
 				}
-				fStrUpdate = " GcdDanga3=" + cGdsPrice3 + ", GcdMeip3=" + cGumak + " ";
-			}
-			if (iPris == 4)
-			{
-				cMechKg = cGdsPrice;
-				fStrUpdate = " GcdSome=" + cMechKg + " ";
-			}
-			if (iPris == 5)
-			{
-				cMech = cGdsPrice;
-				fStrUpdate = " GcdMech=" + cMech + " ";
-			}
-			if (iPris == 6)
-			{
-				cMech2 = cGdsPrice;
-				fStrUpdate = " GcdMech2=" + cMech2 + " ";
-			}
-			if (iPris == 7)
-			{
-				cMech3 = cGdsPrice;
-				fStrUpdate = " GcdMech3=" + cMech3 + " ";
-			}
-			if (iPris == 8)
-			{
-				cMechKg2 = cGdsPrice;
-				fStrUpdate = " GcdSome2=" + cMechKg2 + " ";
-			}
-			if (iPris == 9)
-			{
-				cMechSpa = cGdsPrice;
-				fStrUpdate = " GcdSpMech=" + cMechSpa + " ";
-			}
-			if (iPris == 10)
-			{
-				cMechSpb = cGdsPrice;
-				fStrUpdate = " GcdSpMech2=" + cMechSpb + " ";
-			}
-			if (iPris == 11)
-			{
-				cMechSpc = cGdsPrice;
-				fStrUpdate = " GcdSpMech3=" + cMechSpc + " ";
-			}
+				if (iPris == 2)
+				{
+					cGdsPrice2 = cGdsPrice;
+					cGumak = cGdsPrice2;
+					if (iTax == 0)
+					{
+						cGumak = Vlu.gcGetTaxToGum(cGdsPrice2);
+					}					
+					fStrUpdate = " GcdDanga2=" + cGdsPrice2 + ", GcdMeip2=" + cGumak + " ";
+				}
+				if (iPris == 3)
+				{
+					cGdsPrice3 = cGdsPrice;
+					cGumak = cGdsPrice3;
+					if (iTax == 0)
+					{
+						cGumak = Vlu.gcGetTaxToGum(cGdsPrice3);
+					}
+					fStrUpdate = " GcdDanga3=" + cGdsPrice3 + ", GcdMeip3=" + cGumak + " ";
+				}
+				if (iPris == 4)
+				{
+					cMechKg = cGdsPrice;
+					fStrUpdate = " GcdSome=" + cMechKg + " ";
+				}
+				if (iPris == 5)
+				{
+					cMech = cGdsPrice;
+					fStrUpdate = " GcdMech=" + cMech + " ";
+				}
+				if (iPris == 6)
+				{
+					cMech2 = cGdsPrice;
+					fStrUpdate = " GcdMech2=" + cMech2 + " ";
+				}
+				if (iPris == 7)
+				{
+					cMech3 = cGdsPrice;
+					fStrUpdate = " GcdMech3=" + cMech3 + " ";
+				}
+				if (iPris == 8)
+				{
+					cMechKg2 = cGdsPrice;
+					fStrUpdate = " GcdSome2=" + cMechKg2 + " ";
+				}
+				if (iPris == 9)
+				{
+					cMechSpa = cGdsPrice;
+					fStrUpdate = " GcdSpMech=" + cMechSpa + " ";
+				}
+				if (iPris == 10)
+				{
+					cMechSpb = cGdsPrice;
+					fStrUpdate = " GcdSpMech2=" + cMechSpb + " ";
+				}
+				if (iPris == 11)
+				{
+					cMechSpc = cGdsPrice;
+					fStrUpdate = " GcdSpMech3=" + cMechSpc + " ";
+				}
 			
-			//update set
-			if (fStrUpdate != "")
-			{
-				fStrSQL = " Update  GdsCode Set          "
-					+ fStrUpdate
-					+ "  Where   GcdKey=" + cGdsKey	+ " ";
-				Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
-				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+				//update set
+				if (fStrUpdate != "")
+				{
+					fStrSQL = " Update  GdsCode Set          "
+						+ fStrUpdate
+						+ "  Where   GcdKey=" + cGdsKey	+ " ";
+					Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 				
-				//도/소매가 4.3 제조사 / 5.3 원가 일괄등록시만
-				if (iPris == 1 && cMip != cMipA)
-				{
-					gsGdsMipAInsert(cGdsKey, cMip, cMipA);
+					//도/소매가 4.3 제조사 / 5.3 원가 일괄등록시만
+					if (iPris == 1 && cMip != cMipA)
+					{
+						gsGdsMipAInsert(cGdsKey, cMip, cMipA);
+					}
+					if (iPris == 2 && cGdsPrice2 != cMipB)
+					{
+						gsGdsMipBInsert(cGdsKey, cGdsPrice2, cMipB);
+					}
+					if (iPris == 5 && cMech != cMechA)
+					{
+						gsGdsMchAInsert(cGdsKey, cMech, cMechA);
+					}
+					if (iPris == 6 && cMech2 != cMechB)
+					{
+						gsGdsMchBInsert(cGdsKey, cMech2, cMechB);
+					}
 				}
-				if (iPris == 2 && cGdsPrice2 != cMipB)
-				{
-					gsGdsMipBInsert(cGdsKey, cGdsPrice2, cMipB);
-				}
-				if (iPris == 5 && cMech != cMechA)
-				{
-					gsGdsMchAInsert(cGdsKey, cMech, cMechA);
-				}
-				if (iPris == 6 && cMech2 != cMechB)
-				{
-					gsGdsMchBInsert(cGdsKey, cMech2, cMechB);
-				}
-			}
 			
-			Ado.GAdoCon.CommitTrans();
+				Ado.GAdoCon.CommitTrans();
+			}
+			catch
+			{
+				Ado.GAdoCon.RollbackTrans();
+				throw;
+			}
 		}
 		
 		/// <summary>
