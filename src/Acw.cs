@@ -13,13 +13,13 @@ namespace MS
 
 		public static int giAccCodeRead(decimal cKey)
 		{
-			decimal num = 0m;
+			int giAccCodeReadRet = 0;
 			Acw.fStrSQL = " Select  A.*  from    AccCode A  Where   A.AccNo=" + cKey + " ";
 			Ado.GAdoRst.Open(Com.gsSQL(Acw.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			num = Ado.GAdoRst.RecordCount;
+			giAccCodeReadRet = Ado.GAdoRst.RecordCount;
 			// Returns the row count; on a miss the read buffer is cleared so callers never see the
 			// previous record's fields.
-			if (num >= 1m)
+			if (giAccCodeReadRet >= 1)
 			{
 				Acc.gtAccCodeRget(ref Ado.GAdoRst);
 			}
@@ -28,12 +28,12 @@ namespace MS
 				Acc.gtAccCode_Clear(1);
 			}
 			Ado.GAdoRst.Close();
-			return (int)num;
+			return giAccCodeReadRet;
 		}
 
 		public static int giAccCodeWrite(int iWrt)
 		{
-			decimal num = 0m;
+			int giAccCodeWriteRet = 0;
 			Com.GsErrMessage = "";
 			Acc.AccCodeWrite.GsAccWrtID = Com.GsUserID;
 			Acc.AccCodeWrite.GsAccWrtDate = Com.GsNowDate;
@@ -74,19 +74,19 @@ namespace MS
 			}
 			else
 			{
-				num = 1m;
+				giAccCodeWriteRet = 1;
 				Ado.GAdoCon.CommitTrans();
 			}
-			return (int)num;
+			return giAccCodeWriteRet;
 		}
 
 		public static int giAtsCodeRead(decimal cKey)
 		{
-			decimal num = 0m;
+			int giAtsCodeReadRet = 0;
 			Acw.fStrSQL = " Select  A.*  from    AtsCode A  Where   A.AtsKey=" + cKey + " ";
 			Ado.GAdoRst.Open(Com.gsSQL(Acw.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			num = Ado.GAdoRst.RecordCount;
-			if (num >= 1m)
+			giAtsCodeReadRet = Ado.GAdoRst.RecordCount;
+			if (giAtsCodeReadRet >= 1)
 			{
 				Acc.gtAtsCodeRget(ref Ado.GAdoRst);
 			}
@@ -95,12 +95,12 @@ namespace MS
 				Acc.gtAtsCode_Clear(1);
 			}
 			Ado.GAdoRst.Close();
-			return (int)num;
+			return giAtsCodeReadRet;
 		}
 
 		public static int giAtsCodeRead_No(decimal cAccNo, decimal cNo)
 		{
-			decimal num = 0m;
+			int giAtsCodeRead_NoRet = 0;
 			Acw.fStrSQL = string.Concat(new object[]
 			{
 				" Select  A.*  from    AtsCode A  Where   A.AtsAcc=",
@@ -110,8 +110,8 @@ namespace MS
 				" "
 			});
 			Ado.GAdoRst.Open(Com.gsSQL(Acw.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			num = Ado.GAdoRst.RecordCount;
-			if (num >= 1m)
+			giAtsCodeRead_NoRet = Ado.GAdoRst.RecordCount;
+			if (giAtsCodeRead_NoRet >= 1)
 			{
 				Acc.gtAtsCodeRget(ref Ado.GAdoRst);
 			}
@@ -120,12 +120,12 @@ namespace MS
 				Acc.gtAtsCode_Clear(1);
 			}
 			Ado.GAdoRst.Close();
-			return (int)num;
+			return giAtsCodeRead_NoRet;
 		}
 
 		public static int giAtsCodeWrite(int iWrt)
 		{
-			decimal num = 0m;
+			int giAtsCodeWriteRet = 0;
 			Com.GsErrMessage = "";
 			if (iWrt == 1)
 			{
@@ -140,7 +140,7 @@ namespace MS
 				if (Acc.AtsCodeWrite.GcAtsKey == 0m)
 				{
 					Com.GsErrMessage = "* 거래Key 할당 오류 !";
-					return (int)num;
+					return giAtsCodeWriteRet;
 				}
 				// The client number is probed independently of the key; both must be nonzero
 				// before any transaction starts, so an allocation failure returns without touching
@@ -149,7 +149,7 @@ namespace MS
 				if (Acc.AtsCodeWrite.GcAtsNo == 0m)
 				{
 					Com.GsErrMessage = "* 거래No 할당 오류 !";
-					return (int)num;
+					return giAtsCodeWriteRet;
 				}
 			}
 			Acc.AtsCodeWrite.GsAtsWrtID = Com.GsUserID;
@@ -188,15 +188,15 @@ namespace MS
 			}
 			else
 			{
-				num = 1m;
+				giAtsCodeWriteRet = 1;
 				Ado.GAdoCon.CommitTrans();
 			}
-			return (int)num;
+			return giAtsCodeWriteRet;
 		}
 
 		public static int giAccMastRead(int IDX, string sDate, int oAccNo)
 		{
-			decimal num = 0m;
+			int giAccMastReadRet = 0;
 			// Balance tables are split by month; the suffix comes from the date, so a date from
 			// another month reads another table.
 			Acw.fsYyMm = Com.gsYyMm_Dt(sDate);
@@ -215,8 +215,8 @@ namespace MS
 				" "
 			});
 			Ado.GAdoRstM.Open(Com.gsSQL(Acw.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			num = Ado.GAdoRstM.RecordCount;
-			if (num >= 1m)
+			giAccMastReadRet = Ado.GAdoRstM.RecordCount;
+			if (giAccMastReadRet >= 1)
 			{
 				Acc.gtAccMastRget(ref Ado.GAdoRstM);
 			}
@@ -225,12 +225,12 @@ namespace MS
 				Acc.gtAccMast_Clear(1);
 			}
 			Ado.GAdoRstM.Close();
-			return (int)num;
+			return giAccMastReadRet;
 		}
 
 		public static int giAccMastWrite(int iWrt)
 		{
-			decimal num = 0m;
+			int giAccMastWriteRet = 0;
 			bool flag = true;
 			Com.GsErrMessage = "";
 			Ado.GAdoCon.BeginTrans();
@@ -274,7 +274,7 @@ namespace MS
 			}
 			if (flag)
 			{
-				num = 1m;
+				giAccMastWriteRet = 1;
 				Ado.GAdoCon.CommitTrans();
 			}
 			else
@@ -282,12 +282,12 @@ namespace MS
 				Com.GsErrMessage = "* [AccMast]등록 작업(등록,수정,삭제)중 오류발생 !";
 				Ado.GAdoCon.RollbackTrans();
 			}
-			return (int)num;
+			return giAccMastWriteRet;
 		}
 
 		public static int giAtsMastRead(int IDX, string sDate, decimal cAtsKey)
 		{
-			decimal num = 0m;
+			int giAtsMastReadRet = 0;
 			Acw.fsYyMm = Com.gsYyMm_Dt(sDate);
 			Acw.fStrSQL = string.Concat(new object[]
 			{
@@ -304,8 +304,8 @@ namespace MS
 				" "
 			});
 			Ado.GAdoRstM.Open(Com.gsSQL(Acw.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			num = Ado.GAdoRstM.RecordCount;
-			if (num >= 1m)
+			giAtsMastReadRet = Ado.GAdoRstM.RecordCount;
+			if (giAtsMastReadRet >= 1)
 			{
 				Acc.gtAtsMastRget(ref Ado.GAdoRstM);
 			}
@@ -314,12 +314,12 @@ namespace MS
 				Acc.gtAtsMast_Clear(1);
 			}
 			Ado.GAdoRstM.Close();
-			return (int)num;
+			return giAtsMastReadRet;
 		}
 
 		public static int giAtsMastWrite(int iWrt)
 		{
-			decimal num = 0m;
+			int giAtsMastWriteRet = 0;
 			bool flag = true;
 			Com.GsErrMessage = "";
 			Ado.GAdoCon.BeginTrans();
@@ -363,7 +363,7 @@ namespace MS
 			}
 			if (flag)
 			{
-				num = 1m;
+				giAtsMastWriteRet = 1;
 				Ado.GAdoCon.CommitTrans();
 			}
 			else
@@ -371,12 +371,12 @@ namespace MS
 				Com.GsErrMessage = "* [AtsMast]등록 작업(등록,수정,삭제)중 오류발생 !";
 				Ado.GAdoCon.RollbackTrans();
 			}
-			return (int)num;
+			return giAtsMastWriteRet;
 		}
 
 		public static int giAccChitRead(int IDX, string sDate, int iNo)
 		{
-			decimal num = 0m;
+			int giAccChitReadRet = 0;
 			Acw.fsYyMm = Com.gsYyMm_Dt(sDate);
 			Acw.fStrSQL = string.Concat(new object[]
 			{
@@ -391,8 +391,8 @@ namespace MS
 				"  Order by A.ActChtNo "
 			});
 			Ado.GAdoRst1.Open(Com.gsSQL(Acw.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			num = Ado.GAdoRst1.RecordCount;
-			if (num >= 1m)
+			giAccChitReadRet = Ado.GAdoRst1.RecordCount;
+			if (giAccChitReadRet >= 1)
 			{
 				Acc.gtAccChitRget(ref Ado.GAdoRst1);
 			}
@@ -401,12 +401,12 @@ namespace MS
 				Acc.gtAccChit_Clear(1);
 			}
 			Ado.GAdoRst1.Close();
-			return (int)num;
+			return giAccChitReadRet;
 		}
 
 		public static int giAccChitWrite(int iWrt)
 		{
-			decimal num = 0m;
+			int giAccChitWriteRet = 0;
 			Com.GsErrMessage = "";
 			// Voucher edits are refused when giReadKjeDate returns more than 1 for this IDX and
 			// date; the transaction is never opened in that case, so nothing needs rolling back.
@@ -508,7 +508,7 @@ namespace MS
 				}
 				if (flag)
 				{
-					num = 1m;
+					giAccChitWriteRet = 1;
 					Ado.GAdoCon.CommitTrans();
 				}
 				else
@@ -517,7 +517,7 @@ namespace MS
 					Ado.GAdoCon.RollbackTrans();
 				}
 			}
-			return (int)num;
+			return giAccChitWriteRet;
 		}
 
 		/// <summary>
@@ -528,7 +528,7 @@ namespace MS
 		/// </summary>
 		public static int giAccChitInsert_Wrk(int iCht)
 		{
-			decimal num = 0m;
+			int giAccChitInsert_WrkRet = 0;
 			int num2 = Acw.giAccMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, (int)Acc.AccChitWrite.GcActDrAcc);
 			if (num2 == 0)
 			{
@@ -622,12 +622,12 @@ namespace MS
 						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 						if (Ado.GiRecAffected != 0)
 						{
-							num = 1m;
+							giAccChitInsert_WrkRet = 1;
 						}
 					}
 				}
 			}
-			return (int)num;
+			return giAccChitInsert_WrkRet;
 		}
 
 		/// <summary>
@@ -637,7 +637,7 @@ namespace MS
 		/// </summary>
 		public static int giAccChitDelete_Wrk(int iCht)
 		{
-			decimal num = 0m;
+			int giAccChitDelete_WrkRet = 0;
 			int num2 = Acw.giAccMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, (int)Acc.AccChitWrtOrg.GcActDrAcc);
 			if (num2 == 0)
 			{
@@ -726,12 +726,12 @@ namespace MS
 						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 						if (Ado.GiRecAffected != 0)
 						{
-							num = 1m;
+							giAccChitDelete_WrkRet = 1;
 						}
 					}
 				}
 			}
-			return (int)num;
+			return giAccChitDelete_WrkRet;
 		}
 
 		/// <summary>
@@ -742,7 +742,7 @@ namespace MS
 		/// </summary>
 		public static int giAccChitLock_Sets(int IDX)
 		{
-			decimal num = 0m;
+			int giAccChitLock_SetsRet = 0;
 			while (true)
 			{
 				Acw.fStrSQL = " Select  A.*  from    WrtLock A  Where   A.LokIDX=" + IDX + "    And   A.LokName='AccChitWrite' ";
@@ -784,11 +784,11 @@ namespace MS
 					{
 						continue;
 					}
-					num = 1m;
+					giAccChitLock_SetsRet = 1;
 				}
 				break;
 			}
-			return (int)num;
+			return giAccChitLock_SetsRet;
 		}
 
 		/// <summary>
@@ -798,7 +798,7 @@ namespace MS
 		/// </summary>
 		public static decimal gcFindAccCode_Key(decimal cKey)
 		{
-			decimal num = 0m;
+			decimal gcFindAccCode_KeyRet = 0m;
 			while (true)
 			{
 				Acw.fStrSQL = " Select  AccNo  from    AccCode  Where   AccNo=" + cKey + " ";
@@ -807,7 +807,7 @@ namespace MS
 				Ado.GAdoRst.Close();
 				if (recordCount == 0m)
 				{
-					num = cKey;
+					gcFindAccCode_KeyRet = cKey;
 					break;
 				}
 				if (cKey >= 999m)
@@ -816,8 +816,8 @@ namespace MS
 				}
 				cKey += 1m;
 			}
-			Acc.GcAccNewKey = num;
-			return num;
+			Acc.GcAccNewKey = gcFindAccCode_KeyRet;
+			return gcFindAccCode_KeyRet;
 		}
 
 		/// <summary>
@@ -848,7 +848,7 @@ namespace MS
 		/// </summary>
 		public static decimal gcFindAtsCode_Key(decimal cKey)
 		{
-			decimal num = 0m;
+			decimal gcFindAtsCode_KeyRet = 0m;
 			while (true)
 			{
 				Acw.fStrSQL = " Select  AtsKey  from    AtsCode  Where   AtsKey=" + cKey + " ";
@@ -857,7 +857,7 @@ namespace MS
 				Ado.GAdoRst.Close();
 				if (recordCount == 0m)
 				{
-					num = cKey;
+					gcFindAtsCode_KeyRet = cKey;
 					break;
 				}
 				if (cKey >= 9999999999m)
@@ -866,8 +866,8 @@ namespace MS
 				}
 				cKey += 1m;
 			}
-			Acc.GcAtsNewKey = num;
-			return num;
+			Acc.GcAtsNewKey = gcFindAtsCode_KeyRet;
+			return gcFindAtsCode_KeyRet;
 		}
 
 		/// <summary>
@@ -876,7 +876,7 @@ namespace MS
 		/// </summary>
 		public static decimal gcFindAtsCode_No(decimal cAccNo, decimal cNo)
 		{
-			decimal num = 0m;
+			decimal gcFindAtsCode_NoRet = 0m;
 			while (true)
 			{
 				Acw.fStrSQL = string.Concat(new object[]
@@ -892,7 +892,7 @@ namespace MS
 				Ado.GAdoRst.Close();
 				if (recordCount == 0m)
 				{
-					num = cNo;
+					gcFindAtsCode_NoRet = cNo;
 					break;
 				}
 				if (cNo >= 999999m)
@@ -901,8 +901,8 @@ namespace MS
 				}
 				cNo += 1m;
 			}
-			Acc.GcAtsNewNo6 = num;
-			return num;
+			Acc.GcAtsNewNo6 = gcFindAtsCode_NoRet;
+			return gcFindAtsCode_NoRet;
 		}
 
 		/// <summary>
@@ -911,7 +911,7 @@ namespace MS
 		/// </summary>
 		public static int giFindAccChit_No(int IDX, string sDate, int iNo)
 		{
-			decimal num = 0m;
+			int giFindAccChit_NoRet = 0;
 			Acw.fsYyMm = Com.gsYyMm_Dt(sDate);
 			while (true)
 			{
@@ -932,7 +932,7 @@ namespace MS
 				Ado.GAdoRstN.Close();
 				if (recordCount == 0m)
 				{
-					num = iNo;
+					giFindAccChit_NoRet = iNo;
 					break;
 				}
 				if (iNo >= 999999)
@@ -941,8 +941,8 @@ namespace MS
 				}
 				iNo++;
 			}
-			Acc.GcAccNewNo6 = num;
-			return (int)num;
+			Acc.GcAccNewNo6 = giFindAccChit_NoRet;
+			return giFindAccChit_NoRet;
 		}
 	}
 }
