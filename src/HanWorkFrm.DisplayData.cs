@@ -15,7 +15,7 @@ namespace MS
 			// padding every joined column with 0 or '' so both halves have the same column list.
 			// The second half inner-joins the product, so rows whose key has no GdsCode match are
 			// dropped. Both halves filter on the same company and terminal values.
-			object[] stockCode = new object[] {
+			this.fStrSQL = string.Concat(new object[] {
 				" Select  A.*,          0 As GcdKey, 0 As GcdNo, '' As GcdName, '' As GcdKyg, '' As GcdDanwi, '' As GcdCountry, '' As GcdBarcode, 0 As GcdBarcodeChk,          0 As GcdBoxSu, 0 As GcdDanga, 0 As GcdDanga2, 0 As GcdDanga3, 0 As GcdTax,          0 As GcdMech, 0 As GcdMech2, 0 As GcdMech3, 0 As GcdSpMech, 0 As GcdSpMech2, 0 As GcdSpMech3, 0 As GcdSome,          0 As GcdMeipKey, 0 As GcdLocateKey, '' As GcdAbc, '' As GcdCompNo, '' As GcdLabel,          0 As GcdSaleSel, '' As GcdStDtSale, '' As GcdEdDtSale, 0 As GcdSalega,          0 As GcdStatus, 0 As GcdYsIrt,          0 As GmjDanga2, 0 As GmjDanga3, 0 As GmjMech2, 0 As GmjMech3,          0 As TpsMeip1, 0 As TpsMech1, '' As TpsBarcode, 0 As TpsBarcodeChk,          0 As LmiDanga, 0 As LmcDanga,          0 As TcdNo, '' As TcdName,          0 As EcdNo, '' As EcdName,          0 As EcdNo1, '' As EcdName1, 0 As EcdNo2, '' As EcdName2, 0 As EcdNo3, '' As EcdName3  from    HanMeip A  Where   A.HscIDX=",
 				this.fiCompNo,
 				"    And   A.HscComNo=",
@@ -39,8 +39,7 @@ namespace MS
 				"    And   A.HscComNo=",
 				this.fiComputerNo,
 				"    And   A.HscGdsKey>0  Order by HscNo "
-			};
-			this.fStrSQL = string.Concat(stockCode);
+			});
 			// A keyset cursor is opened so that RecordCount holds the real row count before the
 			// loop, which is needed for sizing the grid.
 			Ado.GAdoRst1.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoConRo, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
@@ -48,17 +47,17 @@ namespace MS
 			// When no rows come back, the grid is left as it was and only the recordset is closed.
 			if (recordCount >= 1)
 			{
-				// The grid is sized to the row count before filling, so num1 runs from 1 to
+				// The grid is sized to the row count before filling, so iLn runs from 1 to
 				// recordCount.
 				this.vaSpread1.MaxRows = recordCount;
 				this.vaSpread1.ReDraw = false;
-				int num1 = 0;
+				int iLn = 0;
 				while (!Ado.GAdoRst1.EOF)
 				{
-					num1 = num1 + 1;
-					this.vaSpread1.Row = num1;
+					iLn = iLn + 1;
+					this.vaSpread1.Row = iLn;
 					this.vaSpread1.Col = 1;
-					this.vaSpread1.Value = Vlu.gsNos06c((decimal)num1);
+					this.vaSpread1.Value = Vlu.gsNos06c(iLn);
 					this.vaSpread1.Col = 2;
 					this.vaSpread1.Value = "√";
 					this.vaSpread1.ForeColor = Color.Red;
@@ -80,22 +79,22 @@ namespace MS
 					this.vaSpread1.Value = Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst1.Fields["HscBox"].Value.ToString()), 1);
 					this.vaSpread1.Col = 5;
 					this.vaSpread1.Value = Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst1.Fields["HscEa"].Value.ToString()), 1);
-					string nullTrim = Str.gsGetNullTrim(Ado.GAdoRst1.Fields["HscBarcode"].Value.ToString());
-					int len = Str.giLen(nullTrim);
+					string sBar = Str.gsGetNullTrim(Ado.GAdoRst1.Fields["HscBarcode"].Value.ToString());
+					int iLen = Str.giLen(sBar);
 					// The barcode length decides how the row is filled. A length of 4 to 6 goes to
 					// ftDisplayTrsCode; every other length, including an empty barcode, goes
 					// through ftMakeHanCompute and ftDisplayDataMov.
-					if (len >= 4 && len <= 6)
+					if (iLen >= 4 && iLen <= 6)
 					{
-						this.ftDisplayTrsCode(num1, nullTrim);
+						this.ftDisplayTrsCode(iLn, sBar);
 					}
 					else
 					{
 						// Only barcodes outside the 4–6 character range reach this branch. The
 						// second argument is 0 when iLde is 1 and 1 for any other value, so
 						// callers passing anything but 1 get the same mode.
-						this.ftMakeHanCompute(num1, (iLde == 1 ? 0 : 1));
-						this.ftDisplayDataMov(num1);
+						this.ftMakeHanCompute(iLn, (iLde == 1 ? 0 : 1));
+						this.ftDisplayDataMov(iLn);
 					}
 					Ado.GAdoRst1.MoveNext();
 				}

@@ -128,37 +128,36 @@ namespace MS
 		/// </summary>
 		private void ftSpreadLineSwap(int iLn1, int iLn2)
 		{
-			string expression = string.Empty;
-			Color foreColor = default(Color);
-			Color backColor = default(Color);
-			string expression2 = string.Empty;
-			Color foreColor2 = default(Color);
-			Color backColor2 = default(Color);
-			int num = 1;
+			string sTxt1 = string.Empty;
+			Color sColor1 = default(Color);
+			Color sBgColor1 = default(Color);
+			string sTxt2 = string.Empty;
+			Color sColor2 = default(Color);
+			Color sBgColor2 = default(Color);
 			checked
 			{
 				int maxCols = vaSpread1.MaxCols;
-				for (int i = num; i <= maxCols; i++)
+				for (int iCol = 1; iCol <= maxCols; iCol++)
 				{
-					vaSpread1.Col = i;
+					vaSpread1.Col = iCol;
 					vaSpread1.Row = iLn1;
 					// All four cells are read before any write, so neither row's value is lost
 					// during the swap.
-					expression = Str.gsGetTrim(vaSpread1.Value);
-					foreColor = ((Control)vaSpread1).ForeColor;
-					backColor = ((Control)vaSpread1).BackColor;
+					sTxt1 = Str.gsGetTrim(vaSpread1.Value);
+					sColor1 = vaSpread1.ForeColor;
+					sBgColor1 = vaSpread1.BackColor;
 					vaSpread1.Row = iLn2;
-					expression2 = Str.gsGetTrim(vaSpread1.Value);
-					foreColor2 = ((Control)vaSpread1).ForeColor;
-					backColor2 = ((Control)vaSpread1).BackColor;
+					sTxt2 = Str.gsGetTrim(vaSpread1.Value);
+					sColor2 = vaSpread1.ForeColor;
+					sBgColor2 = vaSpread1.BackColor;
 					vaSpread1.Row = iLn1;
-					vaSpread1.Value = expression2;
-					((Control)vaSpread1).ForeColor = foreColor2;
-					((Control)vaSpread1).BackColor = backColor2;
+					vaSpread1.Value = sTxt2;
+					vaSpread1.ForeColor = sColor2;
+					vaSpread1.BackColor = sBgColor2;
 					vaSpread1.Row = iLn2;
-					vaSpread1.Value = expression;
-					((Control)vaSpread1).ForeColor = foreColor;
-					((Control)vaSpread1).BackColor = backColor;
+					vaSpread1.Value = sTxt1;
+					vaSpread1.ForeColor = sColor1;
+					vaSpread1.BackColor = sBgColor1;
 				}
 			}
 		}
@@ -188,54 +187,53 @@ namespace MS
 			{
 				vaSpread1.Row = iLn;
 				vaSpread1.Col = 67;
-				int num = Str.gsGetNullTrim(vaSpread1.Value) != "" ? 1 : 0;
+				int iOCheck = Str.gsGetNullTrim(vaSpread1.Value) != "" ? 1 : 0;
 				vaSpread1.Col = fiColTsKey;
-				decimal num2 = Str.gcGetNullValue(vaSpread1.Value);
-				int num3 = 1;
+				decimal cTsKey = Str.gcGetNullValue(vaSpread1.Value);
 				int maxCols = vaSpread1.MaxCols;
-				for (int i = num3; i <= maxCols; i++)
+				for (int iCol = 1; iCol <= maxCols; iCol++)
 				{
-					vaSpread1.Col = i;
-					((Control)vaSpread1).ForeColor = Color.Black;
-					((Control)vaSpread1).BackColor = Color.White;
+					vaSpread1.Col = iCol;
+					vaSpread1.ForeColor = Color.Black;
+					vaSpread1.BackColor = Color.White;
 					if (iOn == 1)
 					{
-						if (num2 == 0m)
+						if (cTsKey == 0m)
 						{
-							if (num == 0)
+							if (iOCheck == 0)
 							{
-								((Control)vaSpread1).ForeColor = Color.Black;
-								if (i == 2)
+								vaSpread1.ForeColor = Color.Black;
+								if (iCol == 2)
 								{
-									((Control)vaSpread1).ForeColor = Color.Red;
+									vaSpread1.ForeColor = Color.Red;
 								}
-								if (i == 3 || i == 14)
+								if (iCol == 3 || iCol == 14)
 								{
-									string text = Str.gsGetNullTrim(vaSpread1.Value);
-									if (Com.giCheckBarcode(text, 1) == 1)
+									string sBar = Str.gsGetNullTrim(vaSpread1.Value);
+									if (Com.giCheckBarcode(sBar, 1) == 1)
 									{
-										((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+										vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 									}
-									if (Com.giCheckBarcode(text, 1) == 2)
+									if (Com.giCheckBarcode(sBar, 1) == 2)
 									{
-										((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(8421376);
+										vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 									}
 								}
 							}
 							else
 							{
-								((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(12632319);
+								vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632319);
 							}
 						}
 						else
 						{
-							((Control)vaSpread1).ForeColor = Color.Red;
-							((Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(16761024);
+							vaSpread1.ForeColor = Color.Red;
+							vaSpread1.BackColor = Clr.GcnClrFromArgb(16761024);
 						}
 					}
 					else
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(12632256);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(12632256);
 					}
 				}
 			}
@@ -281,8 +279,8 @@ namespace MS
 			}
 			checked
 			{
-				int num = vaSpread1.MaxRows;
-				for (int i = 1; i <= num; i++)
+				int maxRows = vaSpread1.MaxRows;
+				for (int i = 1; i <= maxRows; i++)
 				{
 					vaSpread1.Row = i;
 					vaSpread1.Col = 1;
@@ -292,11 +290,11 @@ namespace MS
 						if (!(Str.gsGetNullTrim(vaSpread1.Value) == ""))
 						{
 							vaSpread1.Col = 11;
-							decimal num2 = Str.gcGetNullValue(vaSpread1.Value);
-							fcTotSu += num2;
+							decimal cNoSu = Str.gcGetNullValue(vaSpread1.Value);
+							fcTotSu += cNoSu;
 							vaSpread1.Col = 13;
-							decimal num3 = Str.gcGetNullValue(vaSpread1.Value);
-							fcTotHab += num3;
+							decimal cNoHab = Str.gcGetNullValue(vaSpread1.Value);
+							fcTotHab += cNoHab;
 							vaSpread1.Col = 19;
 							// Both column 19 and column 70 add into fcTotWChaek.
 							fcTotWChaek += Str.gcGetNullValue(vaSpread1.Value);
@@ -330,21 +328,21 @@ namespace MS
 							fcTotPChaek += Str.gcGetNullValue(vaSpread1.Value);
 							// A row counts as a minus line if either its quantity or its amount is
 							// negative. Otherwise it goes to the plus totals.
-							if (num2 < 0m || num3 < 0m)
+							if (cNoSu < 0m || cNoHab < 0m)
 							{
-								fcTotSu1 += num2;
-								fcTotHab1 += num3;
+								fcTotSu1 += cNoSu;
+								fcTotHab1 += cNoHab;
 							}
 							else
 							{
-								fcTotSu0 += num2;
-								fcTotHab0 += num3;
+								fcTotSu0 += cNoSu;
+								fcTotHab0 += cNoHab;
 							}
 							vaSpread1.Col = 15;
 							if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 							{
-								fcTotSu2 += num2;
-								fcTotHab2 += num3;
+								fcTotSu2 += cNoSu;
+								fcTotHab2 += cNoHab;
 							}
 						}
 					}
@@ -405,40 +403,39 @@ namespace MS
 					{
 						cPsnKey = 8800000000m;
 					}
-					decimal num = fcTrs2Key;
-					decimal num2 = fcSetsBnkKey;
-					if (num2 == 0m)
+					decimal cTrsKey = fcTrs2Key;
+					decimal cBnkKey = fcSetsBnkKey;
+					if (cBnkKey == 0m)
 					{
-						num2 = 8800000000m;
+						cBnkKey = 8800000000m;
 					}
-					decimal num3 = num2;
-					if (!(cPsnKey == 0m) && !(num == 0m) && !(num2 == 0m) && !(num3 == 0m))
+					decimal cBnk2Key = cBnkKey;
+					if (!(cPsnKey == 0m) && !(cTrsKey == 0m) && !(cBnkKey == 0m) && !(cBnk2Key == 0m))
 					{
-						int num4 = 0;
-						ftChitWrite_Init(cPsnKey, num, num2, num3);
-						int num5 = 1;
-						int num6 = maxRows;
-						int num7;
-						decimal expression;
-						decimal expression2;
+						int iLn = 0;
+						ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
+						int i = 1;
+						int iR;
+						decimal cKey;
+						decimal cTsKey;
 						while (true)
 						{
-							if (num5 > num6)
+							if (i > maxRows)
 							{
 								// Writes the last, partly filled voucher. If no goods were
 								// collected, nothing is written.
-								if (num4 > 0)
+								if (iLn > 0)
 								{
 									ftChitWrite_Write(fsChtDate, iIO, iChitIO, oChitNo, iPrt);
 								}
 								// Deletion walks from the last row upward so that removing a row
 								// does not shift rows still to be checked.
-								num7 = maxRows;
+								iR = maxRows;
 								while (true)
 								{
-									if (num7 >= 1)
+									if (iR >= 1)
 									{
-										vaSpread1.Row = num7;
+										vaSpread1.Row = iR;
 										vaSpread1.Col = fiColSelt;
 										// Only rows stamped "X" during this run are removed. Rows
 										// that are marked but skipped keep their original mark and
@@ -449,53 +446,53 @@ namespace MS
 											vaSpread1.Action = ActionConstants.ActionDeleteRow;
 											vaSpread1.MaxRows -= 1;
 										}
-										num7--;
+										iR--;
 										continue;
 									}
 									break;
 								}
 								break;
 							}
-							vaSpread1.Row = num5;
+							vaSpread1.Row = i;
 							vaSpread1.Col = fiColSelt;
 							if (!(Str.gsGetNullTrim(vaSpread1.Value) == ""))
 							{
 								vaSpread1.Col = fiColTsKey;
-								expression2 = Str.gcGetNullValue(vaSpread1.Value);
+								cTsKey = Str.gcGetNullValue(vaSpread1.Value);
 								// Only lines with a zero fiColTsKey value are moved into the
 								// voucher. A line with a zero key is skipped and is neither
 								// stamped nor deleted.
-								if (expression2 == 0m)
+								if (cTsKey == 0m)
 								{
 									vaSpread1.Col = fiColKey;
-									expression = Str.gcGetNullValue(vaSpread1.Value);
-									if (!(expression == 0m))
+									cKey = Str.gcGetNullValue(vaSpread1.Value);
+									if (!(cKey == 0m))
 									{
-										Edt.gtMoveSpreadToVars(fiIO, num5, ref vaSpread1, 0);
-										num4 = num4 + 1;
-										ftChitWrite_Move(num4, iIO);
+										Edt.gtMoveSpreadToVars(fiIO, i, ref vaSpread1, 0);
+										iLn = iLn + 1;
+										ftChitWrite_Move(iLn, iIO);
 										// A full voucher is written at once and a fresh one is
 										// started with the same keys, keeping each voucher within
 										// the 210 goods slots.
-										if (num4 == 210)
+										if (iLn == 210)
 										{
 											ftChitWrite_Write(fsChtDate, iIO, iChitIO, oChitNo, iPrt);
-											num4 = 0;
-											ftChitWrite_Init(cPsnKey, num, num2, num3);
+											iLn = 0;
+											ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
 										}
 										vaSpread1.Col = fiColSelt;
 										vaSpread1.Value = "X";
 									}
 								}
-								else if (num4 > 0)
+								else if (iLn > 0)
 								{
 									ftChitWrite_Write(fsChtDate, iIO, iChitIO, oChitNo, iPrt);
-									num = expression2;
-									num4 = 0;
-									ftChitWrite_Init(cPsnKey, num, num2, num3);
+									cTrsKey = cTsKey;
+									iLn = 0;
+									ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
 								}
 							}
-							num5 = unchecked(num5 + 1);
+							i = unchecked(i + 1);
 						}
 					}
 				}
@@ -513,14 +510,14 @@ namespace MS
 			Cht.gtMipChit_Clear(1);
 			Cht.gtMipGods_Clear(1);
 			Cht.MipChitWrite = Cht.MipChitRead;
-			for (int num = 1; num <= 210; num++)
+			for (int i = 1; i <= 210; i++)
 			{
-				Cht.MipGodsWrite[num] = Cht.MipGodsRead[num];
+				Cht.MipGodsWrite[i] = Cht.MipGodsRead[i];
 			}
 			Cht.MipChitExWrite = Cht.MipChitExRead;
-			for (int num = 1; num <= 210; num++)
+			for (int i = 1; i <= 210; i++)
 			{
-				Cht.MipGodsExWrite[num] = Cht.MipGodsExRead[num];
+				Cht.MipGodsExWrite[i] = Cht.MipGodsExRead[i];
 			}
 			Cht.MipChitWrite.GiMctGubun = 15;
 			Cht.MipChitWrite.GcMctPsnKey = cPsnKey;
@@ -529,14 +526,14 @@ namespace MS
 			Cht.gtExtChit_Clear(1);
 			Cht.gtExtGods_Clear(1);
 			Cht.ExtChitWrite = Cht.ExtChitRead;
-			for (int num4 = 1; num4 <= 210; num4++)
+			for (int i = 1; i <= 210; i++)
 			{
-				Cht.ExtGodsWrite[num4] = Cht.ExtGodsRead[num4];
+				Cht.ExtGodsWrite[i] = Cht.ExtGodsRead[i];
 			}
 			Cht.ExtChitExWrite = Cht.ExtChitExRead;
-			for (int num5 = 1; num5 <= 210; num5++)
+			for (int i = 1; i <= 210; i++)
 			{
-				Cht.ExtGodsExWrite[num5] = Cht.ExtGodsExRead[num5];
+				Cht.ExtGodsExWrite[i] = Cht.ExtGodsExRead[i];
 			}
 			Cht.ExtChitWrite.GiEctGubun = 15;
 			Cht.ExtChitWrite.GcEctPsnKey = cPsnKey;
