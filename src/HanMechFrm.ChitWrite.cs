@@ -17,12 +17,12 @@ namespace MS
 		{
 			checked
 			{
-				int num = 0;
-				int num2 = 0;
-				int num3 = 0;
-				int num4 = 0;
-				int num5 = 0;
-				int num6 = 0;
+				int iYy = 0;
+				int iMm = 0;
+				int iDd = 0;
+				int iSyy = 0;
+				int iSmm = 0;
+				int iSdd = 0;
 				fStrSQL = " Select  T.*  from    (" + sTbName + ") T  Order by T.MctDate, T.MctChtNo, T.McgSeq ";
 				Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoConRo, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
 				int recordCount = Ado.GAdoRst.RecordCount;
@@ -30,37 +30,37 @@ namespace MS
 				if (recordCount >= 1)
 				{
 					vaSpread2.ReDraw = false;
-					Com.gtPutYMD(sDate, ref num4, ref num5, ref num6);
-					decimal num7 = Str.gcValue(GdsLastTxt.Text);
-					int num8 = 0;
+					Com.gtPutYMD(sDate, ref iSyy, ref iSmm, ref iSdd);
+					decimal cGdsLast = Str.gcValue(GdsLastTxt.Text);
+					int i = 0;
 					while (!Ado.GAdoRst.EOF)
 					{
-						num8++;
-						vaSpread2.Row = num8;
-						string text = Str.gsGetNullTrim(Ado.GAdoRst.Fields["MctDate"].Value.ToString());
-						Com.gtPutYMD(text, ref num, ref num2, ref num3);
-						decimal num9 = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgDanga"].Value.ToString());
+						i++;
+						vaSpread2.Row = i;
+						string sStr = Str.gsGetNullTrim(Ado.GAdoRst.Fields["MctDate"].Value.ToString());
+						Com.gtPutYMD(sStr, ref iYy, ref iMm, ref iDd);
+						decimal cGdsDanga2 = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgDanga"].Value.ToString());
 						vaSpread2.Col = 1;
 						// First column is the month count between the row's date and sDate, both
 						// split into year, month and day by gtPutYMD.
-						vaSpread2.Value = Str.gsIStr(Com.giStMonEdMonCnt(num, num2, num4, num5), 1);
+						vaSpread2.Value = Str.gsIStr(Com.giStMonEdMonCnt(iYy, iMm, iSyy, iSmm), 1);
 						vaSpread2.Col = 2;
 						vaSpread2.Value = Vlu.gsCurToStr122Int(Str.gcGetNullValue(Ado.GAdoRst.Fields["McgSu"].Value.ToString()));
 						vaSpread2.Col = 3;
-						vaSpread2.Value = Vlu.gsCurToStr140(num9);
+						vaSpread2.Value = Vlu.gsCurToStr140(cGdsDanga2);
 						vaSpread2.ForeColor = Color.Black;
-						if (num9 > num7)
+						if (cGdsDanga2 > cGdsLast)
 						{
 							vaSpread2.ForeColor = Color.Red;
 						}
-						if (num9 < num7)
+						if (cGdsDanga2 < cGdsLast)
 						{
 							vaSpread2.ForeColor = Color.Blue;
 						}
 						vaSpread2.Col = 4;
 						// Date text is taken as yyyymmdd, so characters 5-6 and 7-8 give "mm/dd";
 						// 20240315 shows as 03/15.
-						vaSpread2.Value = Str.gsMid(text, 5, 2) + "/" + Str.gsMid(text, 7, 2);
+						vaSpread2.Value = Str.gsMid(sStr, 5, 2) + "/" + Str.gsMid(sStr, 7, 2);
 						vaSpread2.Col = 5;
 						vaSpread2.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["McgBigo"].Value.ToString());
 						vaSpread2.Col = 6;
@@ -93,8 +93,8 @@ namespace MS
 			}
 			vaSpread2.Row = vaSpread2.ActiveRow;
 			vaSpread2.Col = 3;
-			string args = Str.gsGetNullTrim(vaSpread2.Value);
-			GdsDanTxt.Text = args;
+			string sDanga2 = Str.gsGetNullTrim(vaSpread2.Value);
+			GdsDanTxt.Text = sDanga2;
 			ftGdsDanTxt_Leave();
 			GdsHabTxt.Focus();
 		}
@@ -137,9 +137,9 @@ namespace MS
 			{
 				return;
 			}
-			for (int num2 = 1; num2 <= vaSpread1.MaxRows; num2++)
+			for (int i = 1; i <= vaSpread1.MaxRows; i++)
 			{
-				vaSpread1.Row = num2;
+				vaSpread1.Row = i;
 				vaSpread1.Col = 1;
 				if (Str.goGetNullValue(vaSpread1.Value) != 0)
 				{
@@ -147,11 +147,11 @@ namespace MS
 					if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 					{
 						vaSpread1.Col = 11;
-						decimal num3 = Str.gcGetNullValue(vaSpread1.Value);
-						fcTotSu += num3;
+						decimal cNoSu = Str.gcGetNullValue(vaSpread1.Value);
+						fcTotSu += cNoSu;
 						vaSpread1.Col = 13;
-						decimal num4 = Str.gcGetNullValue(vaSpread1.Value);
-						fcTotHab += num4;
+						decimal cNoHab = Str.gcGetNullValue(vaSpread1.Value);
+						fcTotHab += cNoHab;
 						vaSpread1.Col = 19;
 						// The W-side charge total takes both column 19 and column 69, so it is the
 						// sum of the two.
@@ -187,23 +187,23 @@ namespace MS
 						// A row with a negative quantity or a negative amount goes wholly into the
 						// set-1 totals, otherwise into the set-0 totals, so every counted row
 						// lands in exactly one of the two.
-						if (num3 < 0m || num4 < 0m)
+						if (cNoSu < 0m || cNoHab < 0m)
 						{
-							fcTotSu1 += num3;
-							fcTotHab1 += num4;
+							fcTotSu1 += cNoSu;
+							fcTotHab1 += cNoHab;
 						}
 						else
 						{
-							fcTotSu0 += num3;
-							fcTotHab0 += num4;
+							fcTotSu0 += cNoSu;
+							fcTotHab0 += cNoHab;
 						}
 						vaSpread1.Col = 15;
 						// Set-2 totals overlap the others: they add rows whose column 15 is
 						// nonblank, whatever their sign.
 						if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 						{
-							fcTotSu2 += num3;
-							fcTotHab2 += num4;
+							fcTotSu2 += cNoSu;
+							fcTotHab2 += cNoHab;
 						}
 					}
 				}
@@ -246,41 +246,41 @@ namespace MS
 				return;
 			}
 			fiMdoEnterExecute = 1;
-			int num = vaSpread1.MaxRows;
-			if (num >= 1)
+			int maxRows = vaSpread1.MaxRows;
+			if (maxRows >= 1)
 			{
 				// The line's own person key wins over the set default; when both are zero a fixed
 				// fallback key is used. The bank key follows the same fallback and also fills the
 				// second bank key.
-				decimal num2 = ((fcPsnKey != 0m) ? fcPsnKey : fcSetsPsnKey);
-				if (num2 == 0m)
+				decimal cPsnKey = ((fcPsnKey != 0m) ? fcPsnKey : fcSetsPsnKey);
+				if (cPsnKey == 0m)
 				{
-					num2 = 8800000000m;
+					cPsnKey = 8800000000m;
 				}
-				decimal num3 = fcTrs2Key;
-				decimal num4 = fcSetsBnkKey;
-				if (num4 == 0m)
+				decimal cTrsKey = fcTrs2Key;
+				decimal cBnkKey = fcSetsBnkKey;
+				if (cBnkKey == 0m)
 				{
-					num4 = 8800000000m;
+					cBnkKey = 8800000000m;
 				}
-				decimal num5 = num4;
-				// num2 and num4 cannot be zero after the fallbacks, so in practice this only skips
-				// the whole write when the transaction key fcTrs2Key is zero.
-				if (num2 != 0m && num3 != 0m && num4 != 0m && num5 != 0m)
+				decimal cBnk2Key = cBnkKey;
+				// cPsnKey and cBnkKey cannot be zero after the fallbacks, so in practice this only
+				// skips the whole write when the transaction key fcTrs2Key is zero.
+				if (cPsnKey != 0m && cTrsKey != 0m && cBnkKey != 0m && cBnk2Key != 0m)
 				{
 					int iLn = 0;
-					ftChitWrite_Init(num2, num3, num4, num5);
-					for (int num8 = 1; num8 <= num; num8++)
+					ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
+					for (int i = 1; i <= maxRows; i++)
 					{
-						vaSpread1.Row = num8;
+						vaSpread1.Row = i;
 						vaSpread1.Col = fiColSelt;
 						if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 						{
 							vaSpread1.Col = fiColKey;
-							decimal num9 = Str.gcGetNullValue(vaSpread1.Value);
-							if (num9 != 0m)
+							decimal cKey = Str.gcGetNullValue(vaSpread1.Value);
+							if (cKey != 0m)
 							{
-								Edt.gtMoveSpreadToVars(2, num8, ref vaSpread1, 0);
+								Edt.gtMoveSpreadToVars(2, i, ref vaSpread1, 0);
 								iLn++;
 								ftChitWrite_Move(iLn, iIO);
 								// A voucher holds at most 210 lines, matching the 1..210 buffers
@@ -291,7 +291,7 @@ namespace MS
 								{
 									ftChitWrite_Write(fsChtDate, iIO, iChitIO, oChitNo, iPrt);
 									iLn = 0;
-									ftChitWrite_Init(num2, num3, num4, num5);
+									ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
 								}
 								// Marks the row as written so the delete pass below removes
 								// exactly the rows that went into a voucher; rows with a blank
@@ -309,9 +309,9 @@ namespace MS
 					}
 					// Deletes from the last row upward, because deleting a row shifts the rows
 					// below it up and a forward loop would skip the row after each deletion.
-					for (int num8 = num; num8 >= 1; num8--)
+					for (int i = maxRows; i >= 1; i--)
 					{
-						vaSpread1.Row = num8;
+						vaSpread1.Row = i;
 						vaSpread1.Col = fiColSelt;
 						if (Str.gsGetNullTrim(vaSpread1.Value) == "X")
 						{
@@ -338,21 +338,21 @@ namespace MS
 				Cht.gtMipChit_Clear(1);
 				Cht.gtMipGods_Clear(1);
 				Cht.MipChitWrite = Cht.MipChitRead;
-				int num = 1;
+				int i = 1;
 				do
 				{
-					Cht.MipGodsWrite[num] = Cht.MipGodsRead[num];
-					num++;
+					Cht.MipGodsWrite[i] = Cht.MipGodsRead[i];
+					i++;
 				}
-				while (num <= 210);
+				while (i <= 210);
 				Cht.MipChitExWrite = Cht.MipChitExRead;
-				num = 1;
+				i = 1;
 				do
 				{
-					Cht.MipGodsExWrite[num] = Cht.MipGodsExRead[num];
-					num++;
+					Cht.MipGodsExWrite[i] = Cht.MipGodsExRead[i];
+					i++;
 				}
-				while (num <= 210);
+				while (i <= 210);
 				Cht.MipChitWrite.GiMctGubun = 15;
 				Cht.MipChitWrite.GcMctPsnKey = cPsnKey;
 				Cht.MipChitWrite.GcMctTrsKey = cTrsKey;
@@ -360,21 +360,21 @@ namespace MS
 				Cht.gtExtChit_Clear(1);
 				Cht.gtExtGods_Clear(1);
 				Cht.ExtChitWrite = Cht.ExtChitRead;
-				num = 1;
+				i = 1;
 				do
 				{
-					Cht.ExtGodsWrite[num] = Cht.ExtGodsRead[num];
-					num++;
+					Cht.ExtGodsWrite[i] = Cht.ExtGodsRead[i];
+					i++;
 				}
-				while (num <= 210);
+				while (i <= 210);
 				Cht.ExtChitExWrite = Cht.ExtChitExRead;
-				num = 1;
+				i = 1;
 				do
 				{
-					Cht.ExtGodsExWrite[num] = Cht.ExtGodsExRead[num];
-					num++;
+					Cht.ExtGodsExWrite[i] = Cht.ExtGodsExRead[i];
+					i++;
 				}
-				while (num <= 210);
+				while (i <= 210);
 				Cht.ExtChitWrite.GiEctGubun = 15;
 				Cht.ExtChitWrite.GcEctPsnKey = cPsnKey;
 				Cht.ExtChitWrite.GcEctTrsKey = 0m;
