@@ -165,37 +165,36 @@ namespace MS
 		/// </summary>
 		private void ftSpreadLineSwap(int iLn1, int iLn2)
 		{
-			string expression = string.Empty;
-			Color foreColor = default(Color);
-			Color backColor = default(Color);
-			string expression2 = string.Empty;
-			Color foreColor2 = default(Color);
-			Color backColor2 = default(Color);
-			int num = 1;
+			string sTxt1 = string.Empty;
+			Color sColor1 = default(Color);
+			Color sBgColor1 = default(Color);
+			string sTxt2 = string.Empty;
+			Color sColor2 = default(Color);
+			Color sBgColor2 = default(Color);
 			checked
 			{
 				int maxCols = vaSpread1.MaxCols;
-				for (int i = num; i <= maxCols; i++)
+				for (int iCol = 1; iCol <= maxCols; iCol++)
 				{
-					vaSpread1.Col = i;
+					vaSpread1.Col = iCol;
 					vaSpread1.Row = iLn1;
 					// All four cells are read before any write, so neither row's value is lost
 					// during the swap.
-					expression = Str.gsGetTrim(vaSpread1.Value);
-					foreColor = ((Control)vaSpread1).ForeColor;
-					backColor = ((Control)vaSpread1).BackColor;
+					sTxt1 = Str.gsGetTrim(vaSpread1.Value);
+					sColor1 = vaSpread1.ForeColor;
+					sBgColor1 = vaSpread1.BackColor;
 					vaSpread1.Row = iLn2;
-					expression2 = Str.gsGetTrim(vaSpread1.Value);
-					foreColor2 = ((Control)vaSpread1).ForeColor;
-					backColor2 = ((Control)vaSpread1).BackColor;
+					sTxt2 = Str.gsGetTrim(vaSpread1.Value);
+					sColor2 = vaSpread1.ForeColor;
+					sBgColor2 = vaSpread1.BackColor;
 					vaSpread1.Row = iLn1;
-					vaSpread1.Value = expression2;
-					((Control)vaSpread1).ForeColor = foreColor2;
-					((Control)vaSpread1).BackColor = backColor2;
+					vaSpread1.Value = sTxt2;
+					vaSpread1.ForeColor = sColor2;
+					vaSpread1.BackColor = sBgColor2;
 					vaSpread1.Row = iLn2;
-					vaSpread1.Value = expression;
-					((Control)vaSpread1).ForeColor = foreColor;
-					((Control)vaSpread1).BackColor = backColor;
+					vaSpread1.Value = sTxt1;
+					vaSpread1.ForeColor = sColor1;
+					vaSpread1.BackColor = sBgColor1;
 				}
 			}
 		}
@@ -440,32 +439,32 @@ namespace MS
 
         private void ftMakeHanScanFile(int iHsc)
         {            
-            // iPut holds a file path despite its name. It stays "" when iHsc is not 1, 2 or 3.
-            string iPut = "";
-            string sstr;
+            // sFilePath stays "" when iHsc is not 1, 2 or 3.
+            string sFilePath = "";
+            string sTextLine;
 
             // The grid and this computer's work-table rows are both cleared before loading, so a
             // reload replaces the session instead of adding to it.
             vaSpread1.MaxRows = 0;
             ftDeleteHanMeip();
 
-            if (iHsc == 1) { iPut = Com.GsHanScanFile1; }
-            if (iHsc == 2) { iPut = Com.GsHanScanFile2; }
-            if (iHsc == 3) { iPut = Com.GsHanScanFile3; }
+            if (iHsc == 1) { sFilePath = Com.GsHanScanFile1; }
+            if (iHsc == 2) { sFilePath = Com.GsHanScanFile2; }
+            if (iHsc == 3) { sFilePath = Com.GsHanScanFile3; }
 
-            System.IO.StreamReader reader = new System.IO.StreamReader(iPut);
+            System.IO.StreamReader reader = new System.IO.StreamReader(sFilePath);
 
-            int i = 0;
+            int iLn = 0;
             while (reader.Peek() != -1)
             {
-                sstr = reader.ReadLine();
+                sTextLine = reader.ReadLine();
 
                 // Blank lines are skipped without using up a row number, so the scan numbers stay
                 // consecutive starting at 1.
-                if (sstr != "")
+                if (sTextLine != "")
                 {
-                    i++;
-                    ftMakeHanScanGods(i, sstr);
+                    iLn++;
+                    ftMakeHanScanGods(iLn, sTextLine);
                 }
             }
             reader.Close();
