@@ -260,11 +260,9 @@ namespace MS
 		private void TaxTotlFrm_Resize(object sender, EventArgs e)
 		{
 			int width = Width;
-			int height = Height;
 			if (width > 1294)
 			{
-				int num = width - 1294;
-				vaSpread1.Width = 1250 + num;
+				vaSpread1.Width = 1250 + (width - 1294);
 			}
 			else
 			{
@@ -645,70 +643,70 @@ namespace MS
 
 		private void MdoDate1Opt_CheckedChanged(object sender, EventArgs e)
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			// Com.GsDate is split into year (num), month (num4) and day (num3). The day is then
+			int iYear = 0;
+			int iStMon = 0;
+			int iDay = 0;
+			int iMon = 0;
+			// Com.GsDate is split into year iYear, month iMon and day iDay. The day is then
 			// forced to 1 because the range always starts on the first of a month.
-			Com.gtPutYMD(Com.GsDate, ref num, ref num4, ref num3);
-			num3 = 1;
+			Com.gtPutYMD(Com.GsDate, ref iYear, ref iMon, ref iDay);
+			iDay = 1;
 			// Maps the current month to a quarter start, one quarter back from the usual boundary
 			// at some points: months 2-4 map to 1, 5-7 to 4, 8-10 to 7, and 11-12 to 10. Month 1
 			// maps to October of the previous year, so January 2024 gives a start of 2023-10-01.
-			num2 = num4;
-			if (num4 == 1)
+			iStMon = iMon;
+			if (iMon == 1)
 			{
-				num2 = 10;
+				iStMon = 10;
 				// Rolling back one year is needed only for January, the one month whose start
 				// month lies in the previous year.
-				num--;
+				iYear--;
 			}
-			if (num4 == 2)
+			if (iMon == 2)
 			{
-				num2 = 1;
+				iStMon = 1;
 			}
-			if (num4 == 3)
+			if (iMon == 3)
 			{
-				num2 = 1;
+				iStMon = 1;
 			}
-			if (num4 == 4)
+			if (iMon == 4)
 			{
-				num2 = 1;
+				iStMon = 1;
 			}
-			if (num4 == 5)
+			if (iMon == 5)
 			{
-				num2 = 4;
+				iStMon = 4;
 			}
-			if (num4 == 6)
+			if (iMon == 6)
 			{
-				num2 = 4;
+				iStMon = 4;
 			}
-			if (num4 == 7)
+			if (iMon == 7)
 			{
-				num2 = 4;
+				iStMon = 4;
 			}
-			if (num4 == 8)
+			if (iMon == 8)
 			{
-				num2 = 7;
+				iStMon = 7;
 			}
-			if (num4 == 9)
+			if (iMon == 9)
 			{
-				num2 = 7;
+				iStMon = 7;
 			}
-			if (num4 == 10)
+			if (iMon == 10)
 			{
-				num2 = 7;
+				iStMon = 7;
 			}
-			if (num4 == 11)
+			if (iMon == 11)
 			{
-				num2 = 10;
+				iStMon = 10;
 			}
-			if (num4 == 12)
+			if (iMon == 12)
 			{
-				num2 = 10;
+				iStMon = 10;
 			}
-			DateTimePicker0.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.gsGetDate(num, num2, num3)));
+			DateTimePicker0.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.gsGetDate(iYear, iStMon, iDay)));
 			DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
 		}
 
@@ -786,9 +784,9 @@ namespace MS
 			fsSeek = Str.gsGetTrim(MdoPsnNoTxt.Text);
 			MdoPsnNoTxt.BackColor = Color.White;
 			// Text that is not numeric is reduced through goValue06 before the lookup.
-			MdoPsnNoTxt.Text = Str.gsCStr((decimal)Str.goValue06(MdoPsnNoTxt.Text), 1);
+			MdoPsnNoTxt.Text = Str.gsCStr(Str.goValue06(MdoPsnNoTxt.Text), 1);
 			foPsnNo = Str.goValue06(MdoPsnNoTxt.Text);
-			fcPsnKey = Cdf.gcPsnNoToPsnKey((decimal)foPsnNo);
+			fcPsnKey = Cdf.gcPsnNoToPsnKey(foPsnNo);
 			fsPsnName = Cdf.GsCdePsnName;
 			// A number with no matching person key (0) is cleared completely, so that no stale
 			// name or number remains.
@@ -847,19 +845,15 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int num = 1;
-					int num2 = 1;
-					vaSpread1.Row = num;
-					vaSpread1.Col = num2;
+					vaSpread1.Row = 1;
+					vaSpread1.Col = 1;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (vaSpread2.MaxRows >= 1)
 			{
-				int num3 = 1;
-				int num4 = 1;
-				vaSpread2.Row = num3;
-				vaSpread2.Col = num4;
+				vaSpread2.Row = 1;
+				vaSpread2.Col = 1;
 				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (fiCodeSeltFocus == 0)
@@ -878,33 +872,33 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int num = vaSpread1.ActiveRow;
-					int num2 = vaSpread1.ActiveCol;
+					int iRow = vaSpread1.ActiveRow;
+					int iCol = vaSpread1.ActiveCol;
 					// A page is 32 rows in the first grid and 31 in the second. The target is
 					// clamped to the first row, and the column always resets to 1.
-					num -= 32;
-					if (num < 1)
+					iRow -= 32;
+					if (iRow < 1)
 					{
-						num = 1;
+						iRow = 1;
 					}
-					num2 = 1;
-					vaSpread1.Row = num;
-					vaSpread1.Col = num2;
+					iCol = 1;
+					vaSpread1.Row = iRow;
+					vaSpread1.Col = iCol;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (vaSpread2.MaxRows >= 1)
 			{
-				int num3 = vaSpread2.ActiveRow;
-				int num4 = vaSpread2.ActiveCol;
-				num3 -= 31;
-				if (num3 < 1)
+				int iRow = vaSpread2.ActiveRow;
+				int iCol = vaSpread2.ActiveCol;
+				iRow -= 31;
+				if (iRow < 1)
 				{
-					num3 = 1;
+					iRow = 1;
 				}
-				num4 = 1;
-				vaSpread2.Row = num3;
-				vaSpread2.Col = num4;
+				iCol = 1;
+				vaSpread2.Row = iRow;
+				vaSpread2.Col = iCol;
 				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (fiCodeSeltFocus == 0)
@@ -923,31 +917,31 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int num = vaSpread1.ActiveRow;
-					int num2 = vaSpread1.ActiveCol;
-					num--;
-					if (num < 1)
+					int iRow = vaSpread1.ActiveRow;
+					int iCol = vaSpread1.ActiveCol;
+					iRow--;
+					if (iRow < 1)
 					{
-						num = 1;
+						iRow = 1;
 					}
-					num2 = 1;
-					vaSpread1.Row = num;
-					vaSpread1.Col = num2;
+					iCol = 1;
+					vaSpread1.Row = iRow;
+					vaSpread1.Col = iCol;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (vaSpread2.MaxRows >= 1)
 			{
-				int num3 = vaSpread2.ActiveRow;
-				int num4 = vaSpread2.ActiveCol;
-				num3--;
-				if (num3 < 1)
+				int iRow = vaSpread2.ActiveRow;
+				int iCol = vaSpread2.ActiveCol;
+				iRow--;
+				if (iRow < 1)
 				{
-					num3 = 1;
+					iRow = 1;
 				}
-				num4 = 1;
-				vaSpread2.Row = num3;
-				vaSpread2.Col = num4;
+				iCol = 1;
+				vaSpread2.Row = iRow;
+				vaSpread2.Col = iCol;
 				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (fiCodeSeltFocus == 0)
@@ -966,32 +960,32 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int num = vaSpread1.ActiveRow;
-					int num2 = vaSpread1.ActiveCol;
-					num++;
+					int iRow = vaSpread1.ActiveRow;
+					int iCol = vaSpread1.ActiveCol;
+					iRow++;
 					// Clamped to the last row so the active cell never passes MaxRows.
-					if (num > vaSpread1.MaxRows)
+					if (iRow > vaSpread1.MaxRows)
 					{
-						num = vaSpread1.MaxRows;
+						iRow = vaSpread1.MaxRows;
 					}
-					num2 = 1;
-					vaSpread1.Row = num;
-					vaSpread1.Col = num2;
+					iCol = 1;
+					vaSpread1.Row = iRow;
+					vaSpread1.Col = iCol;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (vaSpread2.MaxRows >= 1)
 			{
-				int num3 = vaSpread2.ActiveRow;
-				int num4 = vaSpread2.ActiveCol;
-				num3++;
-				if (num3 > vaSpread2.MaxRows)
+				int iRow = vaSpread2.ActiveRow;
+				int iCol = vaSpread2.ActiveCol;
+				iRow++;
+				if (iRow > vaSpread2.MaxRows)
 				{
-					num3 = vaSpread2.MaxRows;
+					iRow = vaSpread2.MaxRows;
 				}
-				num4 = 1;
-				vaSpread2.Row = num3;
-				vaSpread2.Col = num4;
+				iCol = 1;
+				vaSpread2.Row = iRow;
+				vaSpread2.Col = iCol;
 				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (fiCodeSeltFocus == 0)
@@ -1010,31 +1004,31 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int num = vaSpread1.ActiveRow;
-					int num2 = vaSpread1.ActiveCol;
-					num += 32;
-					if (num > vaSpread1.MaxRows)
+					int iRow = vaSpread1.ActiveRow;
+					int iCol = vaSpread1.ActiveCol;
+					iRow += 32;
+					if (iRow > vaSpread1.MaxRows)
 					{
-						num = vaSpread1.MaxRows;
+						iRow = vaSpread1.MaxRows;
 					}
-					num2 = 1;
-					vaSpread1.Row = num;
-					vaSpread1.Col = num2;
+					iCol = 1;
+					vaSpread1.Row = iRow;
+					vaSpread1.Col = iCol;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (vaSpread2.MaxRows >= 1)
 			{
-				int num3 = vaSpread2.ActiveRow;
-				int num4 = vaSpread2.ActiveCol;
-				num3 += 31;
-				if (num3 > vaSpread2.MaxRows)
+				int iRow = vaSpread2.ActiveRow;
+				int iCol = vaSpread2.ActiveCol;
+				iRow += 31;
+				if (iRow > vaSpread2.MaxRows)
 				{
-					num3 = vaSpread2.MaxRows;
+					iRow = vaSpread2.MaxRows;
 				}
-				num4 = 1;
-				vaSpread2.Row = num3;
-				vaSpread2.Col = num4;
+				iCol = 1;
+				vaSpread2.Row = iRow;
+				vaSpread2.Col = iCol;
 				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (fiCodeSeltFocus == 0)
@@ -1058,19 +1052,15 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int num = vaSpread1.MaxRows;
-					int num2 = 1;
-					vaSpread1.Row = num;
-					vaSpread1.Col = num2;
+					vaSpread1.Row = vaSpread1.MaxRows;
+					vaSpread1.Col = 1;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (vaSpread2.MaxRows >= 1)
 			{
-				int num3 = vaSpread2.MaxRows;
-				int num4 = 1;
-				vaSpread2.Row = num3;
-				vaSpread2.Col = num4;
+				vaSpread2.Row = vaSpread2.MaxRows;
+				vaSpread2.Col = 1;
 				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (fiCodeSeltFocus == 0)
