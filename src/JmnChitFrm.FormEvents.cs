@@ -82,16 +82,16 @@ namespace MS
             // This must run before ftFormLoadExecute, which applies the saved widths. Otherwise
             // these slots would hold the user's widths instead of the defaults that InitColsBtn
             // restores.
-            for (int num = 1; num <= 100; num++)
+            for (int i = 1; i <= 100; i++)
             {
-                if (num <= vaSpread1.MaxCols)
+                if (i <= vaSpread1.MaxCols)
                 {
-                    fcSizeCol[num] = (decimal)vaSpread1.get_ColWidth(num);
+                    fcSizeCol[i] = (decimal)vaSpread1.get_ColWidth(i);
                 }
                 else
                 {
                     // Columns beyond MaxCols are stored as 0.
-                    fcSizeCol[num] = 0m;
+                    fcSizeCol[i] = 0m;
                 }
             }
             ftFormLoadExecute();
@@ -294,21 +294,20 @@ namespace MS
 
         private void JmnChitFrm_Resize(object sender, EventArgs e)
         {
-            int Width = base.Width;
-            _ = base.Height;
+            int wFormWidth = Width;
             // 1294 is the baseline form width, and any extra width goes to the grid and the
             // panels. For example, a width of 1400 gives 106 extra, so the grid becomes 1346 and
             // the panels 1356. Narrower forms keep the fixed sizes.
-            if (Width > 1294)
+            if (wFormWidth > 1294)
             {
-                int num = Width - 1294;
-                ((System.Windows.Forms.Control)vaSpread1).Width = 1240 + num;
-                MdoChitPnl.Width = 1250 + num;
-                MdoDataPnl.Width = 1250 + num;
+                int wExtraWidth = wFormWidth - 1294;
+                vaSpread1.Width = 1240 + wExtraWidth;
+                MdoChitPnl.Width = 1250 + wExtraWidth;
+                MdoDataPnl.Width = 1250 + wExtraWidth;
             }
             else
             {
-                ((System.Windows.Forms.Control)vaSpread1).Width = 1240;
+                vaSpread1.Width = 1240;
                 MdoChitPnl.Width = 1250;
                 MdoDataPnl.Width = 1250;
             }
@@ -550,12 +549,12 @@ namespace MS
                 // Row -1 makes each width apply to the whole column. The widths restored are the
                 // ones captured at load.
                 vaSpread1.Row = -1;
-                for (int num = 1; num <= vaSpread1.MaxCols; num++)
+                for (int i = 1; i <= vaSpread1.MaxCols; i++)
                 {
-                    vaSpread1.set_ColWidth(num, (double)fcSizeCol[num]);
+                    vaSpread1.set_ColWidth(i, (double)fcSizeCol[i]);
                 }
             }
-            ((Control)(object)vaSpread1).Focus();
+            vaSpread1.Focus();
         }
 
         private void MdoLockBtn_Click(object sender, EventArgs e)
@@ -590,18 +589,17 @@ namespace MS
 
         private void ftClearSpreadRtn()
         {
-            int num = default(int);
             // Setting MaxRows to 0 and then back to 211 clears every row. Row 211 is the totals
             // row: red on yellow, with its label in column 4.
             vaSpread1.MaxRows = 0;
             vaSpread1.MaxRows = 211;
             vaSpread1.Row = 211;
-            for (num = 1; num <= vaSpread1.MaxCols; num++)
+            for (int iCol = 1; iCol <= vaSpread1.MaxCols; iCol++)
             {
-                vaSpread1.Col = num;
-                ((Control)(object)vaSpread1).ForeColor = Color.Red;
-                ((Control)(object)vaSpread1).BackColor = Color.Yellow;
-                if (num == 4)
+                vaSpread1.Col = iCol;
+                vaSpread1.ForeColor = Color.Red;
+                vaSpread1.BackColor = Color.Yellow;
+                if (iCol == 4)
                 {
                     vaSpread1.Value = " [ 합           계 ] ";
                 }
@@ -613,15 +611,15 @@ namespace MS
         /// </summary>
         private int fiCheckSpreadIsEmpty()
         {
-            int num = 0;
-            for (int num2 = 1; num2 <= vaSpread1.MaxCols; num2++)
+            int iCnt = 0;
+            for (int i = 1; i <= vaSpread1.MaxCols; i++)
             {
-                if (WrkMipGods[num2].GcMcgGdsKey != 0m)
+                if (WrkMipGods[i].GcMcgGdsKey != 0m)
                 {
-                    num++;
+                    iCnt++;
                 }
             }
-            return num;
+            return iCnt;
         }
 
         /// <summary>
@@ -629,15 +627,15 @@ namespace MS
         /// </summary>
         private int fiCheckSpreadLastLine()
         {
-            int result = 0;
-            for (int num = 1; num <= vaSpread1.MaxCols; num++)
+            int iLast = 0;
+            for (int i = 1; i <= vaSpread1.MaxCols; i++)
             {
-                if (WrkMipGods[num].GcMcgGdsKey != 0m)
+                if (WrkMipGods[i].GcMcgGdsKey != 0m)
                 {
-                    result = num;
+                    iLast = i;
                 }
             }
-            return result;
+            return iLast;
         }
 
         private void MdoComp00Opt_CheckedChanged(object sender, EventArgs e)
@@ -820,19 +818,19 @@ namespace MS
                             WrkMipGods[i] = Cht.MipGodsRead[i];
                         }
                         OrgMipChit = Cht.MipChitRead;
-                        for (int j = 1; j <= 210; j++)
+                        for (int i = 1; i <= 210; i++)
                         {
-                            OrgMipGods[j] = Cht.MipGodsRead[j];
+                            OrgMipGods[i] = Cht.MipGodsRead[i];
                         }
                         WrkMipChitEx = Cht.MipChitExRead;
-                        for (int k = 1; k <= 210; k++)
+                        for (int i = 1; i <= 210; i++)
                         {
-                            WrkMipGodsEx[k] = Cht.MipGodsExRead[k];
+                            WrkMipGodsEx[i] = Cht.MipGodsExRead[i];
                         }
                         OrgMipChitEx = Cht.MipChitExRead;
-                        for (int l = 1; l <= 210; l++)
+                        for (int i = 1; i <= 210; i++)
                         {
-                            OrgMipGodsEx[l] = Cht.MipGodsExRead[l];
+                            OrgMipGodsEx[i] = Cht.MipGodsExRead[i];
                         }
                         ftDisplayViewRtn();
                         if (fiRunChitEdit == 0)
@@ -841,7 +839,7 @@ namespace MS
                         }
                         else
                         {
-                            ((Control)(object)vaSpread1).Focus();
+                            vaSpread1.Focus();
                         }
                     }
                     else
@@ -890,7 +888,7 @@ namespace MS
                 {
                     // The state is kept here because the cancel step below resets fiEditState.
                     // State 2 then reopens input for the next slip.
-                    int num = fiEditState;
+                    int iEditState = fiEditState;
                     if (fiMnuAll != 1)
                     {
                         MessageBox.Show("* 작업 권한이 없습니다 !", "확인");
@@ -927,11 +925,11 @@ namespace MS
                                 // The slip is read again from the database before printing, using
                                 // the picker date and the number box. A number of 0 or a
                                 // non-numeric entry skips printing.
-                                string text = Com.gsGetDateTimePicker(DateTimePicker1);
-                                int num2 = Str.giValue(ChtNosTxt.Text);
-                                if (num2 > 0 && Chw.giJmnChitRead(fiCompNo, text, num2) > 0)
+                                string sChtDate = Com.gsGetDateTimePicker(DateTimePicker1);
+                                int oChtNo = Str.giValue(ChtNosTxt.Text);
+                                if (oChtNo > 0 && Chw.giJmnChitRead(fiCompNo, sChtDate, oChtNo) > 0)
                                 {
-                                    ftChtPrintBtn_Sub(text, num2);
+                                    ftChtPrintBtn_Sub(sChtDate, oChtNo);
                                 }
                             }
 
@@ -943,7 +941,7 @@ namespace MS
                             {
                                 ftMdoCancelBtn_Execute();
                                 ftIncrementViewCode();
-                                if (num == 2)
+                                if (iEditState == 2)
                                 {
                                     MdoInputBtn_Click(sender, e);
                                 }
