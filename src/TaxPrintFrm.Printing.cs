@@ -1,7 +1,6 @@
 namespace MS
 {
     using FPSpread;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.Drawing;
     using System.Windows.Forms;
@@ -14,20 +13,20 @@ namespace MS
         /// </summary>
         private void MdoDnBtn_Click(object sender, EventArgs e)
         {
-            int ids;
-            int idc;
+            int iRow;
+            int iCol;
             if (this.vaSpread1.MaxRows >= 1)
             {
-                ids = this.vaSpread1.ActiveRow;
-                idc = this.vaSpread1.ActiveCol;
-                ids++;
-                if (ids > this.vaSpread1.MaxRows)
+                iRow = this.vaSpread1.ActiveRow;
+                iCol = this.vaSpread1.ActiveCol;
+                iRow++;
+                if (iRow > this.vaSpread1.MaxRows)
                 {
-                    ids = this.vaSpread1.MaxRows;
+                    iRow = this.vaSpread1.MaxRows;
                 }
-                idc = 1;
-                this.vaSpread1.Row = ids;
-                this.vaSpread1.Col = idc;
+                iCol = 1;
+                this.vaSpread1.Row = iRow;
+                this.vaSpread1.Col = iCol;
                 this.vaSpread1.Action = ActionConstants.ActionActiveCell;
             }
             this.vaSpread1.Focus();
@@ -35,22 +34,22 @@ namespace MS
 
         private void MdoPgDnBtn_Click(object sender, EventArgs e)
         {
-            int ids;
-            int idc;
+            int iRow;
+            int iCol;
             if (this.vaSpread1.MaxRows >= 1)
             {
-                ids = this.vaSpread1.ActiveRow;
-                idc = this.vaSpread1.ActiveCol;
+                iRow = this.vaSpread1.ActiveRow;
+                iCol = this.vaSpread1.ActiveCol;
                 // Page down jumps 32 rows (0x20). With 40 rows and the active row at 20, the
                 // target is 52, which is clamped to 40.
-                ids += 0x20;
-                if (ids > this.vaSpread1.MaxRows)
+                iRow += 0x20;
+                if (iRow > this.vaSpread1.MaxRows)
                 {
-                    ids = this.vaSpread1.MaxRows;
+                    iRow = this.vaSpread1.MaxRows;
                 }
-                idc = 1;
-                this.vaSpread1.Row = ids;
-                this.vaSpread1.Col = idc;
+                iCol = 1;
+                this.vaSpread1.Row = iRow;
+                this.vaSpread1.Col = iCol;
                 this.vaSpread1.Action = ActionConstants.ActionActiveCell;
             }
             this.vaSpread1.Focus();
@@ -67,14 +66,10 @@ namespace MS
         /// </summary>
         private void ftMdoEndBtn_Click()
         {
-            int ids;
-            int idc;
             if (this.vaSpread1.MaxRows >= 1)
             {
-                ids = this.vaSpread1.MaxRows;
-                idc = 1;
-                this.vaSpread1.Row = ids;
-                this.vaSpread1.Col = idc;
+                this.vaSpread1.Row = this.vaSpread1.MaxRows;
+                this.vaSpread1.Col = 1;
                 this.vaSpread1.Action = ActionConstants.ActionActiveCell;
             }
             this.vaSpread1.Focus();
@@ -162,10 +157,10 @@ namespace MS
                 if (this.vaSpread1.Row >= 1)
                 {
                     this.vaSpread1.Col = 1;
-                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) != "")
+                    if (Str.gsGetNullTrim(this.vaSpread1.Value) != "")
                     {
                         this.vaSpread1.Col = 2;
-                        if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "")
+                        if (Str.gsGetNullTrim(this.vaSpread1.Value) == "")
                         {
                             this.vaSpread1.Value = "√";
                             this.vaSpread1.ForeColor = Color.Red;
@@ -187,18 +182,18 @@ namespace MS
         /// </summary>
         private void ftMdoAllSelect()
         {
-            int ids;
+            int iRow;
             if (this.fiMdoEnterExecute == 0)
             {
                 this.fiMdoEnterExecute = 1;
                 if (this.vaSpread1.MaxRows >= 1)
                 {
-                    int num = this.vaSpread1.MaxRows;
-                    for (ids = 1; ids <= num; ++ids)
+                    int iMaxRows = this.vaSpread1.MaxRows;
+                    for (iRow = 1; iRow <= iMaxRows; ++iRow)
                     {
-                        this.vaSpread1.Row = ids;
+                        this.vaSpread1.Row = iRow;
                         this.vaSpread1.Col = 1;
-                        if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) != "")
+                        if (Str.gsGetNullTrim(this.vaSpread1.Value) != "")
                         {
                             this.vaSpread1.Col = 2;
                             this.vaSpread1.Value = "√";
@@ -217,18 +212,18 @@ namespace MS
         /// </summary>
         private void ftMdoAllCancel()
         {
-            int ids;
+            int iRow;
             if (this.fiMdoEnterExecute == 0)
             {
                 this.fiMdoEnterExecute = 1;
                 if (this.vaSpread1.MaxRows >= 1)
                 {
-                    int num = this.vaSpread1.MaxRows;
-                    for (ids = 1; ids <= num; ++ids)
+                    int iMaxRows = this.vaSpread1.MaxRows;
+                    for (iRow = 1; iRow <= iMaxRows; ++iRow)
                     {
-                        this.vaSpread1.Row = ids;
+                        this.vaSpread1.Row = iRow;
                         this.vaSpread1.Col = 1;
-                        if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) != "")
+                        if (Str.gsGetNullTrim(this.vaSpread1.Value) != "")
                         {
                             this.vaSpread1.Col = 2;
                             this.vaSpread1.Value = "";
@@ -295,11 +290,10 @@ namespace MS
         /// </summary>
         private void ftGotoDirectGo()
         {
-            int num = this.vaSpread1.MaxRows;
-            if (num >= 1)
+            int iMaxRows = this.vaSpread1.MaxRows;
+            if (iMaxRows >= 1)
             {
-                int num2 = num;
-                for (int i = 1; i <= num2; i++)
+                for (int i = 1; i <= iMaxRows; i++)
                 {
                     this.vaSpread1.Row = i;
                     this.vaSpread1.Col = 1;
@@ -532,9 +526,9 @@ namespace MS
         /// </summary>
         private void ftMdoPrintWrite(int iPrt)
         {
-            int ids;
-            int num = this.vaSpread1.MaxRows;
-            if (num < 1)
+            int iRow;
+            int iMaxRows = this.vaSpread1.MaxRows;
+            if (iMaxRows < 1)
             {
                 return;
             }
@@ -548,9 +542,9 @@ namespace MS
             this.Cursor = Cursors.WaitCursor;
             Application.DoEvents();
             Prt.GiPrintExecuteView = iPrt - 1;
-            // ids1 is the day of the month taken from fsNowDate, so 20240315 gives 15. It fills in
-            // the invoice day for rows that have none.
-            int ids1 = Str.giValue(Str.gsRight(this.fsNowDate, 2));
+            // iToday is the day of the month taken from fsNowDate, so 20240315 gives 15. It fills
+            // in the invoice day for rows that have none.
+            int iToday = Str.giValue(Str.gsRight(this.fsNowDate, 2));
             if ((Mnu.GiPrtSelectPrint == 1) | (Mnu.GiPrtSelectPrint == 2) | (Mnu.GiPrtSelectPrint == 3))
             {
                 Prt.gtGetPrintOption();
@@ -579,21 +573,20 @@ namespace MS
                 Prt.GsPrintExecuteEdDate = this.fsNowDate;
                 Prt.GiPrintExecuteLandscape = 0;
                 Prt.GiPrintExecuteCopies = 0;
-                int num2 = num;
-                for (ids = 1; ids <= num2; ++ids)
+                for (iRow = 1; iRow <= iMaxRows; ++iRow)
                 {
-                    this.vaSpread1.Row = ids;
+                    this.vaSpread1.Row = iRow;
                     this.vaSpread1.Col = 1;
                     // Column 1 must be a nonzero number for the row to count as an invoice row.
                     // Column 3 holds the company index used to look up the issuer's details.
-                    if (Conversions.ToDouble(Str.goGetNullValue(this.vaSpread1.Value)) != 0)
+                    if (Str.goGetNullValue(this.vaSpread1.Value) != 0)
                     {
                         this.vaSpread1.Col = 3;
-                        int comp = Str.giGetNullValue(this.vaSpread1.Value);
+                        int iIDX = Str.giGetNullValue(this.vaSpread1.Value);
                         this.vaSpread1.Col = 0x3e;
-                        decimal trsKey = Str.gcGetNullValue(this.vaSpread1.Value);
+                        decimal cTrsKey = Str.gcGetNullValue(this.vaSpread1.Value);
 
-                        if (trsKey != 0)
+                        if (cTrsKey != 0)
                         {
                             // With selection mode 2 only ticked rows print. In other modes every
                             // data row prints.
@@ -606,11 +599,11 @@ namespace MS
                                 }
                             }
                             this.vaSpread1.Col = 10;
-                            int seq = Str.giGetNullValue(this.vaSpread1.Value);
+                            int iSeq = Str.giGetNullValue(this.vaSpread1.Value);
                             // Column 10 is the sequence number, and rows without a positive
                             // sequence have no invoice to print. Columns 6 to 9 and 0x16 to 0x1c
                             // hold the customer details.
-                            if (seq >= 1)
+                            if (iSeq >= 1)
                             {
                                 this.vaSpread1.Col = 6;
                                 Tax.GsTaxPrintTrsName = Str.gsGetNullTrim(this.vaSpread1.Value);
@@ -637,25 +630,25 @@ namespace MS
                                 // later (GiTaxMiChungYong, GsTaxMiGdsName1 and so on) come from
                                 // that read.
                                 Tax.gtTaxReadWrite_Clear(1);
-                                Tax.gtTaxStateRead(comp);
-                                Tax.GsTaxPrintComName = Com.GsCompName[comp];
-                                Tax.GsTaxPrintComPsn = Com.GsCompPsn[comp];
-                                Tax.GsTaxPrintComSaupNo = Com.GsCompSaupNo[comp];
-                                Tax.GsTaxPrintComSaupNo2 = Com.GsCompSaupNo2[comp];
-                                Tax.GsTaxPrintComUptae = Com.GsCompUpTae[comp];
-                                Tax.GsTaxPrintComJongmok = Com.GsCompJongMok[comp];
-                                Tax.GsTaxPrintComHp = Com.GsCompHp[comp];
-                                Tax.GsTaxPrintComTele = Com.GsCompTele1[comp];
-                                Tax.GsTaxPrintComEMail = Com.GsCompEMail[comp];
-                                Tax.GsTaxPrintComJuso = Com.GsCompAddr1[comp];
-                                Tax.GiTaxReadIDX = comp;
+                                Tax.gtTaxStateRead(iIDX);
+                                Tax.GsTaxPrintComName = Com.GsCompName[iIDX];
+                                Tax.GsTaxPrintComPsn = Com.GsCompPsn[iIDX];
+                                Tax.GsTaxPrintComSaupNo = Com.GsCompSaupNo[iIDX];
+                                Tax.GsTaxPrintComSaupNo2 = Com.GsCompSaupNo2[iIDX];
+                                Tax.GsTaxPrintComUptae = Com.GsCompUpTae[iIDX];
+                                Tax.GsTaxPrintComJongmok = Com.GsCompJongMok[iIDX];
+                                Tax.GsTaxPrintComHp = Com.GsCompHp[iIDX];
+                                Tax.GsTaxPrintComTele = Com.GsCompTele1[iIDX];
+                                Tax.GsTaxPrintComEMail = Com.GsCompEMail[iIDX];
+                                Tax.GsTaxPrintComJuso = Com.GsCompAddr1[iIDX];
+                                Tax.GiTaxReadIDX = iIDX;
                                 Tax.GiTaxReadSet = 0;
                                 // The read date uses day "00", so it keys on the month. 20240315
                                 // becomes 20240300.
                                 Tax.GsTaxReadDate = Str.gsLeft(this.fsNowDate, 6) + "00";
                                 Tax.GiTaxReadIO = this.fiTrsIO;
-                                Tax.GcTaxReadTrsKey = trsKey;
-                                Tax.GiTaxReadSeq = seq;
+                                Tax.GcTaxReadTrsKey = cTrsKey;
+                                Tax.GiTaxReadSeq = iSeq;
                                 // Each print type reads its own column set. Type 1 uses columns 12
                                 // to 15 for day, total, supply and tax. Types 2 and 3 have no
                                 // separate tax amount, so supply equals total and tax is 0.
@@ -675,11 +668,11 @@ namespace MS
                                     // The text "청구" maps the usage to 1 and "영수" maps it to 2. Any
                                     // other text leaves 0, and 0 is then replaced by the company
                                     // default for the IO side.
-                                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "청구")
+                                    if (Str.gsGetNullTrim(this.vaSpread1.Value) == "청구")
                                     {
                                         Tax.GiTaxReadYong = 1;
                                     }
-                                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "영수")
+                                    if (Str.gsGetNullTrim(this.vaSpread1.Value) == "영수")
                                     {
                                         Tax.GiTaxReadYong = 2;
                                     }
@@ -721,11 +714,11 @@ namespace MS
                                     Tax.GcTaxReadBuga = 0;
                                     this.vaSpread1.Col = 0x26;
                                     Tax.GiTaxReadYong = 0;
-                                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "청구")
+                                    if (Str.gsGetNullTrim(this.vaSpread1.Value) == "청구")
                                     {
                                         Tax.GiTaxReadYong = 1;
                                     }
-                                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "영수")
+                                    if (Str.gsGetNullTrim(this.vaSpread1.Value) == "영수")
                                     {
                                         Tax.GiTaxReadYong = 2;
                                     }
@@ -767,11 +760,11 @@ namespace MS
                                     Tax.GcTaxReadBuga = 0;
                                     this.vaSpread1.Col = 0x27;
                                     Tax.GiTaxReadYong = 0;
-                                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "청구")
+                                    if (Str.gsGetNullTrim(this.vaSpread1.Value) == "청구")
                                     {
                                         Tax.GiTaxReadYong = 1;
                                     }
-                                    if (Conversions.ToString(Str.gsGetNullTrim(this.vaSpread1.Value)) == "영수")
+                                    if (Str.gsGetNullTrim(this.vaSpread1.Value) == "영수")
                                     {
                                         Tax.GiTaxReadYong = 2;
                                     }
@@ -810,7 +803,7 @@ namespace MS
                                 {
                                     if (Tax.GiTaxReadDay == 0)
                                     {
-                                        Tax.GiTaxReadDay = ids1;
+                                        Tax.GiTaxReadDay = iToday;
                                     }
                                     SetPrinterFrm printerFrm = new SetPrinterFrm();
                                     printerFrm.ShowDialog();
@@ -918,10 +911,10 @@ namespace MS
                         // 0.
                         Str.giGetNullValue(this.vaSpread1.Value);
                         this.vaSpread1.Col = 0x3e;
-                        decimal gcGetNullValue = Str.gcGetNullValue(this.vaSpread1.Value);
-                        if (gcGetNullValue != 0)
+                        decimal cTrsKey = Str.gcGetNullValue(this.vaSpread1.Value);
+                        if (cTrsKey != 0)
                         {
-                            this.ftTaxPrintEdit_Run(0, gcGetNullValue, 0);
+                            this.ftTaxPrintEdit_Run(0, cTrsKey, 0);
                         }
                     }
                     this.fiMdoEnterExecute = 0;
@@ -955,12 +948,12 @@ namespace MS
                         this.SetFocusBtn.Focus();
                         this.vaSpread1.Row = this.vaSpread1.ActiveRow;
                         this.vaSpread1.Col = 10;
-                        int giGetNullValue = Str.giGetNullValue(this.vaSpread1.Value);
+                        int iSeq = Str.giGetNullValue(this.vaSpread1.Value);
                         this.vaSpread1.Col = 0x3e;
-                        decimal gcGetNullValue = Str.gcGetNullValue(this.vaSpread1.Value);
-                        if ((gcGetNullValue != 0) & (giGetNullValue > 0))
+                        decimal cTrsKey = Str.gcGetNullValue(this.vaSpread1.Value);
+                        if ((cTrsKey != 0) & (iSeq > 0))
                         {
-                            this.ftTaxPrintEdit_Run(1, gcGetNullValue, giGetNullValue);
+                            this.ftTaxPrintEdit_Run(1, cTrsKey, iSeq);
                         }
                     }
                     this.fiMdoEnterExecute = 0;
