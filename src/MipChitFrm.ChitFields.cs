@@ -79,7 +79,7 @@ namespace MS
 		{
 			// Enter (13) and Escape are marked handled so that the text box does not beep. Focus
 			// moves are done in KeyDown.
-			if (((int)e.KeyChar != 13) & (e.KeyChar != '\u001B'))
+			if ((e.KeyChar != 13) & (e.KeyChar != '\u001B'))
 			{
 				return;
 			}
@@ -133,7 +133,7 @@ namespace MS
 			fsSeek = Str.gsGetTrim(ChtPsnTxt.Text);
 			ChtPsnTxt.BackColor = Color.White;
 			ChtPsnTxt.Text = Str.gsGetTrimH(ChtPsnTxt.Text, 6);
-			fcVal = (decimal)Str.goValue06(ChtPsnTxt.Text);
+			fcVal = Str.goValue06(ChtPsnTxt.Text);
 			// Negative numbers are treated as 0, meaning no entry.
 			if (fcVal < 0M)
 			{
@@ -216,7 +216,7 @@ namespace MS
 
 		private void ChtTrsTxt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (((int)e.KeyChar != 13) & (e.KeyChar != '\u001B'))
+			if ((e.KeyChar != 13) & (e.KeyChar != '\u001B'))
 			{
 				return;
 			}
@@ -260,7 +260,7 @@ namespace MS
 			fsSeek = Str.gsGetTrim(ChtTrsTxt.Text);
 			ChtTrsTxt.BackColor = Color.White;
 			ChtTrsTxt.Text = Str.gsGetTrimH(ChtTrsTxt.Text, 6);
-			fcVal = (decimal)Str.goValue06(ChtTrsTxt.Text);
+			fcVal = Str.goValue06(ChtTrsTxt.Text);
 			if (fcVal < 0M)
 			{
 				fcVal = 0M;
@@ -330,7 +330,7 @@ namespace MS
 
 		private void ChtBnkTxt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (((int)e.KeyChar != 13) & (e.KeyChar != '\u001B'))
+			if ((e.KeyChar != 13) & (e.KeyChar != '\u001B'))
 			{
 				return;
 			}
@@ -370,7 +370,7 @@ namespace MS
 			fsSeek = Str.gsGetTrim(ChtBnkTxt.Text);
 			ChtBnkTxt.BackColor = Color.White;
 			ChtBnkTxt.Text = Str.gsGetTrimH(ChtBnkTxt.Text, 6);
-			fcVal = (decimal)Str.goValue06(ChtBnkTxt.Text);
+			fcVal = Str.goValue06(ChtBnkTxt.Text);
 			if (fcVal < 0M)
 			{
 				fcVal = 0M;
@@ -424,7 +424,7 @@ namespace MS
 
 		private void ChtPsn2Txt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (((int)e.KeyChar != 13) & (e.KeyChar != '\u001B'))
+			if ((e.KeyChar != 13) & (e.KeyChar != '\u001B'))
 			{
 				return;
 			}
@@ -463,7 +463,7 @@ namespace MS
 		{
 			ChtPsn2Txt.BackColor = Color.White;
 			ChtPsn2Txt.Text = Str.gsGetTrimH(ChtPsn2Txt.Text, 6);
-			fcVal = (decimal)Str.goValue06(ChtPsn2Txt.Text);
+			fcVal = Str.goValue06(ChtPsn2Txt.Text);
 			if (fcVal < 0M)
 			{
 				fcVal = 0M;
@@ -512,7 +512,7 @@ namespace MS
 
 		private void ChtBnk2Txt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (((int)e.KeyChar != 13) & (e.KeyChar != '\u001B'))
+			if ((e.KeyChar != 13) & (e.KeyChar != '\u001B'))
 			{
 				return;
 			}
@@ -551,7 +551,7 @@ namespace MS
 		{
 			ChtBnk2Txt.BackColor = Color.White;
 			ChtBnk2Txt.Text = Str.gsGetTrimH(ChtBnk2Txt.Text, 6);
-			fcVal = (decimal)Str.goValue06(ChtBnk2Txt.Text);
+			fcVal = Str.goValue06(ChtBnk2Txt.Text);
 			if (fcVal < 0M)
 			{
 				fcVal = 0M;
@@ -818,15 +818,14 @@ namespace MS
 			// to index WrkMipGods elsewhere on this screen.
 			if (vaSpread1.MaxRows >= 1)
 			{
-				var num = 1;
+				int iLn = 1;
 				while (true)
 				{
-					int num2 = 210;
-					if (num > num2)
+					if (iLn > 210)
 					{
 						break;
 					}
-					vaSpread1.Row = num;
+					vaSpread1.Row = iLn;
 					vaSpread1.Col = 1;
 					if (Operators.CompareString(Str.gsGetNullTrim(vaSpread1.Value), "", false) != 0)
 					{
@@ -837,12 +836,12 @@ namespace MS
 							// check mark have their sign flipped. Running the button twice
 							// restores the original amounts, for example 5 and 1200 become -5 and
 							// -1200, then 5 and 1200 again.
-							ftMdoChangeBtn_Sub(num);
+							ftMdoChangeBtn_Sub(iLn);
 						}
 					}
 					checked
 					{
-						num++;
+						iLn++;
 					}
 				}
 			}
@@ -954,15 +953,14 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				var num = 1;
+				int iLn = 1;
 				while (true)
 				{
-					int num2 = 210;
-					if (num > num2)
+					if (iLn > 210)
 					{
 						break;
 					}
-					vaSpread1.Row = num;
+					vaSpread1.Row = iLn;
 					if (iSel == 1)
 					{
 						vaSpread1.Col = 1;
@@ -980,7 +978,7 @@ namespace MS
 					}
 					checked
 					{
-						num++;
+						iLn++;
 					}
 				}
 			}
@@ -994,16 +992,16 @@ namespace MS
 
 		private void ftSpreadFocus(int iSL)
 		{
-			int num = vaSpread1.ActiveRow;
+			int iLn = vaSpread1.ActiveRow;
 			if (iSL != 0)
 			{
-				num = iSL;
+				iLn = iSL;
 			}
 			// Passing a row number forces that row to become active even when no row is active
 			// yet. Passing 0 keeps the current active row, and only if one exists.
-			if (num >= 1 | iSL != 0)
+			if (iLn >= 1 | iSL != 0)
 			{
-				vaSpread1.Row = num;
+				vaSpread1.Row = iLn;
 				vaSpread1.Col = 1;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
@@ -1031,7 +1029,7 @@ namespace MS
 
 		private void ChtJikupTxt_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (((int)e.KeyChar != 13) & (e.KeyChar != '\u001B'))
+			if ((e.KeyChar != 13) & (e.KeyChar != '\u001B'))
 			{
 				return;
 			}
