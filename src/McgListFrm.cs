@@ -558,12 +558,12 @@ namespace MS
 
             MdoPsnNoTxt.BackColor = System.Drawing.Color.White;
 
-            MdoPsnNoTxt.Text = Str.gsCStr((decimal)Str.goValue06(MdoPsnNoTxt.Text), 1);
+            MdoPsnNoTxt.Text = Str.gsCStr(Str.goValue06(MdoPsnNoTxt.Text), 1);
 
             foPsnNo = Str.goValue06(MdoPsnNoTxt.Text);
             // The name is read from Cdf.GsCdePsnName after the lookup, so these two lines must
             // stay in this order.
-            fcPsnKey = Cdf.gcPsnNoToPsnKey((decimal)foPsnNo);
+            fcPsnKey = Cdf.gcPsnNoToPsnKey(foPsnNo);
             fsPsnName = Cdf.GsCdePsnName;
 
             // A key of 0 means no match. The number and name are cleared, and the employee filter
@@ -684,12 +684,12 @@ namespace MS
 
             MdoTrsNoTxt.BackColor = System.Drawing.Color.White;
 
-            MdoTrsNoTxt.Text = Str.gsCStr((decimal)Str.goValue06(MdoTrsNoTxt.Text), 1);
+            MdoTrsNoTxt.Text = Str.gsCStr(Str.goValue06(MdoTrsNoTxt.Text), 1);
 
             foTrs2No = Str.goValue06(MdoTrsNoTxt.Text);
             // The customer name and assigned employee come from Cdf after the lookup, so the order
             // matters. A key of 0 clears all three fields.
-            fcTrs2Key = Cdf.gcTrsNoToTrsKey((decimal)foTrs2No);
+            fcTrs2Key = Cdf.gcTrsNoToTrsKey(foTrs2No);
             fsTrs2Name = Cdf.GsCdeTrsName;
             fsTrs2Psn = Cdf.GsCdeTrsPsn;
 
@@ -1028,9 +1028,9 @@ namespace MS
             // column 7 is compared first.
             SortKeys = new int[] { 1, 3, 4, 5, 7, 6 };
             SortKeyOrders = new int[] { 1, 1, 1, 1, 1, 1 };
-            object paramSortKeys2 = SortKeys;
-            object paramSortKeyOrders2 = SortKeyOrders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys2, ref paramSortKeyOrders2);
+            object paramSortKeys = SortKeys;
+            object paramSortKeyOrders = SortKeyOrders;
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys, ref paramSortKeyOrders);
 
             Cursor = Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
@@ -1050,9 +1050,9 @@ namespace MS
             // This uses column 9, the customer number on slip rows, as the key ahead of column 6.
             SortKeys = new int[] { 1, 3, 4, 5, 9, 6 };
             SortKeyOrders = new int[] { 1, 1, 1, 1, 1, 1 };
-            object paramSortKeys3 = SortKeys;
-            object paramSortKeyOrders3 = SortKeyOrders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys3, ref paramSortKeyOrders3);
+            object paramSortKeys = SortKeys;
+            object paramSortKeyOrders = SortKeyOrders;
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys, ref paramSortKeyOrders);
 
             Cursor = Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
@@ -1275,10 +1275,10 @@ namespace MS
                 vaSpread1.Col = 3;
                 sStr = Str.gsGetNullTrim(vaSpread1.Value);
                 vaSpread1.Col = 4;
-                string str2 = Str.gsGetNullTrim(vaSpread1.Value);
+                string sPan = Str.gsGetNullTrim(vaSpread1.Value);
                 if (sStr == "매출")
                 {
-                    if (str2 == "전표" || str2 == "판매")
+                    if (sPan == "전표" || sPan == "판매")
                     {
                         // Column 45 is what separates a goods line from a slip row. See the fill
                         // loop.
@@ -1292,7 +1292,7 @@ namespace MS
                         }
                         else
                         {
-                            if (str2 == "전표" || str2 == "판매")
+                            if (sPan == "전표" || sPan == "판매")
                             {
                                 vaSpread1.Col = 1;
                                 Mnu.GsMchChitEditDate = Str.gsGetNumber(Str.gsGetNullTrim(vaSpread1.Value));
@@ -1303,11 +1303,11 @@ namespace MS
                                 if (Mnu.GcMchChitEditKey != 0)
                                 {
                                     Mnu.GiMchChitEdit = 1;
-                                    if (str2 == "전표")
+                                    if (sPan == "전표")
                                     {
                                         Mnu.mnuMchChit_Run_Sub();
                                     }
-                                    if (str2 == "판매")
+                                    if (sPan == "판매")
                                     {
                                         Mnu.mnuPanChit_Run_Sub();
                                     }
@@ -1862,7 +1862,7 @@ namespace MS
             // xMax counts every row kind: slip, daily subtotal and goods line. The label shows all
             // rows, not only goods.
             xMax = Ado.GAdoRst.RecordCount;
-            GdsCountLbl.Text = Vlu.gsCurToStr140((decimal)xMax, 1);
+            GdsCountLbl.Text = Vlu.gsCurToStr140(xMax, 1);
 
             if (xMax >= 1)
             {
