@@ -1560,7 +1560,7 @@ namespace MS
 		/// </summary>
 		private void JmnListFrm_Resize(System.Object eventSender, System.EventArgs eventArgs)
 		{
-			int BwAppWidth = (int) this.Width;
+			int BwAppWidth = this.Width;
 			
 			
 			// 창이 작을 때 그냥 두고  / 창이 클 때 Grid 따라서 늘림
@@ -1568,11 +1568,11 @@ namespace MS
 			if (BwAppWidth > 1294)
 			{
 				int BwXGap = BwAppWidth - 1294;
-				vaSpread1.Width = (int) 1250 + BwXGap;
+				vaSpread1.Width = 1250 + BwXGap;
 			}
 			else
 			{
-				vaSpread1.Width = (int) 1250;
+				vaSpread1.Width = 1250;
 			}
 			
 		}
@@ -2750,11 +2750,11 @@ namespace MS
 			iAryOrder[4] = 1;
 			iArySort[5] = 7;
 			iAryOrder[5] = 1;
-			object arrayHelper = iArySort;
-			object arrayHelper2 = iAryOrder;
+			object oSortKeys = iArySort;
+			object oSortOrders = iAryOrder;
 			// The whole grid is sorted, including row 1. The "0000.00.00" date written to row 1 is
 			// what keeps the total row first under an ascending date sort.
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, (FPSpread.SortByConstants)FPSpread.SortByConstants.SortByRow, ref arrayHelper, ref arrayHelper2);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortKeys, ref oSortOrders);
 			
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -2783,9 +2783,9 @@ namespace MS
 			iAryOrder[4] = 1;
 			iArySort[5] = 6;
 			iAryOrder[5] = 1;
-			object arrayHelper3 = iArySort;
-			object arrayHelper4 = iAryOrder;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, (FPSpread.SortByConstants)FPSpread.SortByConstants.SortByRow, ref arrayHelper3, ref arrayHelper4);
+			object oSortKeys = iArySort;
+			object oSortOrders = iAryOrder;
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortKeys, ref oSortOrders);
 			
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -2814,9 +2814,9 @@ namespace MS
 			iAryOrder[4] = 1;
 			iArySort[5] = 6;
 			iAryOrder[5] = 1;
-			object arrayHelper5 = iArySort;
-			object arrayHelper6 = iAryOrder;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, (FPSpread.SortByConstants)FPSpread.SortByConstants.SortByRow, ref arrayHelper5, ref arrayHelper6);
+			object oSortKeys = iArySort;
+			object oSortOrders = iAryOrder;
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortKeys, ref oSortOrders);
 			
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
