@@ -855,8 +855,8 @@ namespace MS
 				{
 					vaSpread1.Row = vaSpread1.ActiveRow;
 					vaSpread1.Col = 1;
-					string s = Str.gsGetNullTrim(vaSpread1.Value);
-					Mnu.GcGdsSeekEditKey = Cdf.gcGdsNoToGdsKey(Str.gcGetNullNumber(s));
+					string gdsNo = Str.gsGetNullTrim(vaSpread1.Value);
+					Mnu.GcGdsSeekEditKey = Cdf.gcGdsNoToGdsKey(Str.gcGetNullNumber(gdsNo));
 					if (Mnu.GcGdsSeekEditKey != 0m)
 					{
 						Mnu.GiGdsSeekEdit = 1;
@@ -877,11 +877,11 @@ namespace MS
 				{
 					vaSpread1.Row = vaSpread1.ActiveRow;
 					vaSpread1.Col = 1;
-					string s = Str.gsGetNullTrim(vaSpread1.Value);
-					Mnu.GcGdsDjgoEditKey = Cdf.gcGdsNoToGdsKey(Str.gcGetNullNumber(s));
+					string gdsNo = Str.gsGetNullTrim(vaSpread1.Value);
+					Mnu.GcGdsDjgoEditKey = Cdf.gcGdsNoToGdsKey(Str.gcGetNullNumber(gdsNo));
 					// Needs a nonzero product key and nonzero last four characters of the product
 					// number in column 1.
-					if (Mnu.GcGdsDjgoEditKey != 0m && Str.giValue(Str.gsRight(s, 4)) != 0)
+					if (Mnu.GcGdsDjgoEditKey != 0m && Str.giValue(Str.gsRight(gdsNo, 4)) != 0)
 					{
 						Mnu.GiGdsDjgoEdit = 1;
 						Mnu.GsGdsDjgoEditStDate = fsStDate;
@@ -1049,10 +1049,8 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int row = 1;
-					int col = 1;
-					vaSpread1.Row = row;
-					vaSpread1.Col = col;
+					vaSpread1.Row = 1;
+					vaSpread1.Col = 1;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 				vaSpread1.Focus();
@@ -1159,10 +1157,8 @@ namespace MS
 			{
 				if (vaSpread1.MaxRows >= 1)
 				{
-					int row = vaSpread1.MaxRows;
-					int col = 1;
-					vaSpread1.Row = row;
-					vaSpread1.Col = col;
+					vaSpread1.Row = vaSpread1.MaxRows;
+					vaSpread1.Col = 1;
 					vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 				vaSpread1.Focus();
@@ -1425,7 +1421,7 @@ namespace MS
 		{
 			checked
 			{
-				string result = "";
+				string tableName = "";
 				fsStDate = Com.gsGetDateTimePicker(DateTimePicker0);
 				fsEdDate = Com.gsGetDateTimePicker(DateTimePicker1);
 				ftGetNowSettings_IO();
@@ -1434,16 +1430,15 @@ namespace MS
 				fsTbY2 = Dbc.GsTableY2;
 				fsTbM1 = Dbc.GsTableM1;
 				fsTbM2 = Dbc.GsTableM2;
-				result = "";
+				tableName = "";
 				if (fiTbCnt > 0)
 				{
-					result += "(";
-					int tableCount = fiTbCnt;
-					for (int i = 1; i <= tableCount; i++)
+					tableName += "(";
+					for (int i = 1; i <= fiTbCnt; i++)
 					{
 						if (i > 1)
 						{
-							result += " Union All ";
+							tableName += " Union All ";
 						}
 						// Each branch table contributes period amounts only for rows dated on or
 						// after the start date with a positive GmsDay; rows before the start date
@@ -1451,32 +1446,32 @@ namespace MS
 						// uses the first of the start month written with day "00" (e.g. start
 						// 20240315 gives '20240300'), so the month's earlier rows are read and
 						// fall into GmsCarry instead of the period figures.
-						result = result + " Select  T.GmsGdsKey, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiSu Else 0 End As GmsMiSu, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiHab Else 0 End As GmsMiHab, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiIik Else 0 End As GmsMiIik, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiTax Else 0 End As GmsMiTax, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiGum Else 0 End As GmsMiGum, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiBuga Else 0 End As GmsMiBuga, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiNtx Else 0 End As GmsMiNtx, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiZtx Else 0 End As GmsMiZtx, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcSu Else 0 End As GmsMcSu, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcHab Else 0 End As GmsMcHab, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcIik Else 0 End As GmsMcIik, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcTax Else 0 End As GmsMcTax, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcGum Else 0 End As GmsMcGum, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcBuga Else 0 End As GmsMcBuga, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcNtx Else 0 End As GmsMcNtx, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcZtx Else 0 End As GmsMcZtx, " + " Case When T.GmsDate<'" + fsStDate + "' Then T.GmsMiSu-T.GmsMcSu Else 0 End As GmsCarry " + " from    GdsMast" + Str.gsMid(fsTbY1, i, 1) + Str.gsMid(fsTbY2, i, 1) + Str.gsMid(fsTbM1, i, 1) + Str.gsMid(fsTbM2, i, 1) + " T " + "          Inner Join GdsCode A On T.GmsGdsKey=A.GcdKey" + " Where   (T.GmsDate>='" + Str.gsLeft(fsStDate, 6) + "00'" + " And T.GmsDate<='" + fsEdDate + "')" + "          " + fsGdsString + " ";
+						tableName = tableName + " Select  T.GmsGdsKey, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiSu Else 0 End As GmsMiSu, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiHab Else 0 End As GmsMiHab, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiIik Else 0 End As GmsMiIik, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiTax Else 0 End As GmsMiTax, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiGum Else 0 End As GmsMiGum, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiBuga Else 0 End As GmsMiBuga, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiNtx Else 0 End As GmsMiNtx, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMiZtx Else 0 End As GmsMiZtx, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcSu Else 0 End As GmsMcSu, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcHab Else 0 End As GmsMcHab, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcIik Else 0 End As GmsMcIik, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcTax Else 0 End As GmsMcTax, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcGum Else 0 End As GmsMcGum, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcBuga Else 0 End As GmsMcBuga, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcNtx Else 0 End As GmsMcNtx, " + " Case When T.GmsDate>='" + fsStDate + "' And T.GmsDay>0 Then T.GmsMcZtx Else 0 End As GmsMcZtx, " + " Case When T.GmsDate<'" + fsStDate + "' Then T.GmsMiSu-T.GmsMcSu Else 0 End As GmsCarry " + " from    GdsMast" + Str.gsMid(fsTbY1, i, 1) + Str.gsMid(fsTbY2, i, 1) + Str.gsMid(fsTbM1, i, 1) + Str.gsMid(fsTbM2, i, 1) + " T " + "          Inner Join GdsCode A On T.GmsGdsKey=A.GcdKey" + " Where   (T.GmsDate>='" + Str.gsLeft(fsStDate, 6) + "00'" + " And T.GmsDate<='" + fsEdDate + "')" + "          " + fsGdsString + " ";
 						// With fiCompNo 0 no GmsIDX filter is added, so all branches are summed
 						// together; any other value limits every unioned table to that branch.
 						if (fiCompNo != 0)
 						{
-							result = result + " And T.GmsIDX=" + fiCompNo + " ";
+							tableName = tableName + " And T.GmsIDX=" + fiCompNo + " ";
 						}
 						// The supplier filter applies only when a supplier key was resolved;
 						// MdoPsnNoTxt_Leave resets the key to 0 when the number is not found,
 						// which removes this filter.
 						if (fcTrsKey != 0m)
 						{
-							result = result + " And (A.GcdMeipKey=" + fcTrsKey.ToString() + ") ";
+							tableName = tableName + " And (A.GcdMeipKey=" + fcTrsKey.ToString() + ") ";
 						}
 					}
-					result += ")";
+					tableName += ")";
 				}
 				// Only when at least one table matched is the union wrapped and grouped, so one
 				// product spread over several monthly tables becomes a single row. GmsNow is the
 				// carried quantity plus period in minus period out, e.g. carry 10, in 5, out 3
 				// gives 12.
-				if (result != "")
+				if (tableName != "")
 				{
-					result = " Select  T.GmsGdsKey, " + " Sum(T.GmsMiSu) As GmsMiSu, " + " Sum(T.GmsMiHab) As GmsMiHab, " + " Sum(T.GmsMiIik) As GmsMiIik, " + " Sum(T.GmsMiTax) As GmsMiTax, " + " Sum(T.GmsMiGum) As GmsMiGum, " + " Sum(T.GmsMiBuga) As GmsMiBuga, " + " Sum(T.GmsMiNtx) As GmsMiNtx, " + " Sum(T.GmsMiZtx) As GmsMiZtx, " + " Sum(T.GmsMcSu) As GmsMcSu, " + " Sum(T.GmsMcHab) As GmsMcHab, " + " Sum(T.GmsMcIik) As GmsMcIik, " + " Sum(T.GmsMcTax) As GmsMcTax, " + " Sum(T.GmsMcGum) As GmsMcGum, " + " Sum(T.GmsMcBuga) As GmsMcBuga, " + " Sum(T.GmsMcNtx) As GmsMcNtx, " + " Sum(T.GmsMcZtx) As GmsMcZtx, " + " Sum(T.GmsCarry) As GmsCarry, " + " Sum(T.GmsCarry+T.GmsMiSu-T.GmsMcSu) As GmsNow " + " from    (" + result + ") T " + " Group by T.GmsGdsKey ";
+					tableName = " Select  T.GmsGdsKey, " + " Sum(T.GmsMiSu) As GmsMiSu, " + " Sum(T.GmsMiHab) As GmsMiHab, " + " Sum(T.GmsMiIik) As GmsMiIik, " + " Sum(T.GmsMiTax) As GmsMiTax, " + " Sum(T.GmsMiGum) As GmsMiGum, " + " Sum(T.GmsMiBuga) As GmsMiBuga, " + " Sum(T.GmsMiNtx) As GmsMiNtx, " + " Sum(T.GmsMiZtx) As GmsMiZtx, " + " Sum(T.GmsMcSu) As GmsMcSu, " + " Sum(T.GmsMcHab) As GmsMcHab, " + " Sum(T.GmsMcIik) As GmsMcIik, " + " Sum(T.GmsMcTax) As GmsMcTax, " + " Sum(T.GmsMcGum) As GmsMcGum, " + " Sum(T.GmsMcBuga) As GmsMcBuga, " + " Sum(T.GmsMcNtx) As GmsMcNtx, " + " Sum(T.GmsMcZtx) As GmsMcZtx, " + " Sum(T.GmsCarry) As GmsCarry, " + " Sum(T.GmsCarry+T.GmsMiSu-T.GmsMcSu) As GmsNow " + " from    (" + tableName + ") T " + " Group by T.GmsGdsKey ";
 				}
-				return result;
+				return tableName;
 			}
 		}
 
