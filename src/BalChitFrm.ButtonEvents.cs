@@ -26,7 +26,6 @@ namespace MS
 			// Field values must be copied into the working records before they are moved to the
 			// shared write buffers below.
 			ftMoveCheckToVars();
-			int num;
 			if (fiEditState == 2)
 			{
 				// A new voucher takes its key from the current company, date and number, not from
@@ -39,20 +38,14 @@ namespace MS
 				Cht.MipChitWrite = WrkMipChit;
 				// The record arrays are used from index 1 to 210, one slot per spread row; index 0
 				// is never copied.
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr = ref Cht.MipGodsWrite[num];
-					ptr = WrkMipGods[num];
-					num = checked(num + 1);
+					Cht.MipGodsWrite[i] = WrkMipGods[i];
 				}
 				Cht.MipChitExWrite = WrkMipChitEx;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr2 = ref Cht.MipGodsExWrite[num];
-					ptr2 = WrkMipGodsEx[num];
-					num = checked(num + 1);
+					Cht.MipGodsExWrite[i] = WrkMipGodsEx[i];
 				}
 				if (Chw.giBalChitWrite(1) != 1)
 				{
@@ -66,39 +59,27 @@ namespace MS
 			if (fiEditState == 3)
 			{
 				Cht.MipChitWrite = WrkMipChit;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr3 = ref Cht.MipGodsWrite[num];
-					ptr3 = WrkMipGods[num];
-					num = checked(num + 1);
+					Cht.MipGodsWrite[i] = WrkMipGods[i];
 				}
 				// An update also hands over the copies taken when the voucher was read, so the
 				// writer receives the state before the edit as well as after it; they are filled
 				// by ChtNoEntBtn_Click and must stay untouched while editing.
 				Cht.MipChitWrtOrg = OrgMipChit;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr4 = ref Cht.MipGodsWrtOrg[num];
-					ptr4 = OrgMipGods[num];
-					num = checked(num + 1);
+					Cht.MipGodsWrtOrg[i] = OrgMipGods[i];
 				}
 				Cht.MipChitExWrite = WrkMipChitEx;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr5 = ref Cht.MipGodsExWrite[num];
-					ptr5 = WrkMipGodsEx[num];
-					num = checked(num + 1);
+					Cht.MipGodsExWrite[i] = WrkMipGodsEx[i];
 				}
 				Cht.MipChitExWrtOrg = OrgMipChitEx;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr6 = ref Cht.MipGodsExWrtOrg[num];
-					ptr6 = OrgMipGodsEx[num];
-					num = checked(num + 1);
+					Cht.MipGodsExWrtOrg[i] = OrgMipGodsEx[i];
 				}
 				if (Chw.giBalChitWrite(2) != 1)
 				{
@@ -138,8 +119,8 @@ namespace MS
 				}
 				else if (MessageBox.Show("* 등록된 전표를 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
-					string text = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-					if (Operators.CompareString(text, "4093764", false) == 0)
+					string sAuthNo = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
+					if (Operators.CompareString(sAuthNo, "4093764", false) == 0)
 					{
 						// The flag is cleared before the call, so a non-zero value afterwards
 						// means the delete write succeeded.
@@ -180,36 +161,24 @@ namespace MS
 			if (fiEditState == 3)
 			{
 				Cht.MipChitWrite = WrkMipChit;
-				int num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr = ref Cht.MipGodsWrite[num];
-					ptr = WrkMipGods[num];
-					num = checked(num + 1);
+					Cht.MipGodsWrite[i] = WrkMipGods[i];
 				}
 				Cht.MipChitWrtOrg = OrgMipChit;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr2 = ref Cht.MipGodsWrtOrg[num];
-					ptr2 = OrgMipGods[num];
-					num = checked(num + 1);
+					Cht.MipGodsWrtOrg[i] = OrgMipGods[i];
 				}
 				Cht.MipChitExWrite = WrkMipChitEx;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr3 = ref Cht.MipGodsExWrite[num];
-					ptr3 = WrkMipGodsEx[num];
-					num = checked(num + 1);
+					Cht.MipGodsExWrite[i] = WrkMipGodsEx[i];
 				}
 				Cht.MipChitExWrtOrg = OrgMipChitEx;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr4 = ref Cht.MipGodsExWrtOrg[num];
-					ptr4 = OrgMipGodsEx[num];
-					num = checked(num + 1);
+					Cht.MipGodsExWrtOrg[i] = OrgMipGodsEx[i];
 				}
 				if (Chw.giBalChitWrite(3) != 1)
 				{
@@ -431,17 +400,16 @@ namespace MS
 
 		private void MdoSetsBtn_Click(object sender, EventArgs e)
 		{
-			GroupBox mdoSetsGbx = MdoSetsGbx;
-			if (!mdoSetsGbx.Visible)
+			if (!MdoSetsGbx.Visible)
 			{
-				mdoSetsGbx.Left = 285;
-				mdoSetsGbx.Top = 270;
-				mdoSetsGbx.Visible = true;
+				MdoSetsGbx.Left = 285;
+				MdoSetsGbx.Top = 270;
+				MdoSetsGbx.Visible = true;
 				MdoSetsExitBtn.Focus();
 			}
 			else
 			{
-				mdoSetsGbx.Visible = false;
+				MdoSetsGbx.Visible = false;
 			}
 		}
 
@@ -810,7 +778,7 @@ namespace MS
 		{
 			ChtNosTxt.BackColor = Color.White;
 			ChtNosTxt.Text = Str.gsGetTrimH(ChtNosTxt.Text, 6);
-			fcVal = (decimal)Str.goValue06(ChtNosTxt.Text);
+			fcVal = Str.goValue06(ChtNosTxt.Text);
 			if (fcVal < 1m)
 			{
 				fcVal = 1m;
@@ -865,36 +833,24 @@ namespace MS
 				fiEditState = 3;
 				ftChangeEditState();
 				WrkMipChit = Cht.MipChitRead;
-				int num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr = ref WrkMipGods[num];
-					ptr = Cht.MipGodsRead[num];
-					num = checked(num + 1);
+					WrkMipGods[i] = Cht.MipGodsRead[i];
 				}
 				OrgMipChit = Cht.MipChitRead;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGods ptr2 = ref OrgMipGods[num];
-					ptr2 = Cht.MipGodsRead[num];
-					num = checked(num + 1);
+					OrgMipGods[i] = Cht.MipGodsRead[i];
 				}
 				WrkMipChitEx = Cht.MipChitExRead;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr3 = ref WrkMipGodsEx[num];
-					ptr3 = Cht.MipGodsExRead[num];
-					num = checked(num + 1);
+					WrkMipGodsEx[i] = Cht.MipGodsExRead[i];
 				}
 				OrgMipChitEx = Cht.MipChitExRead;
-				num = 1;
-				while (num <= 210)
+				for (int i = 1; i <= 210; i++)
 				{
-					ref Cht.TMipGodsEx ptr4 = ref OrgMipGodsEx[num];
-					ptr4 = Cht.MipGodsExRead[num];
-					num = checked(num + 1);
+					OrgMipGodsEx[i] = Cht.MipGodsExRead[i];
 				}
 				ftDisplayViewRtn();
 				ChtTrsTxt.Focus();
@@ -927,14 +883,14 @@ namespace MS
 			{
 				fiChtNos = 1;
 			}
-			int num = Chw.giFindBalChit_No(fiCompNo, fsChtDate, fiChtNos);
-			if (num != 0)
+			int iChtNos = Chw.giFindBalChit_No(fiCompNo, fsChtDate, fiChtNos);
+			if (iChtNos != 0)
 			{
 				fiEditState = 2;
 				ftChangeEditState();
 				MdoChitPnl.Enabled = false;
 				MdoDataPnl.Enabled = true;
-				fiChtNos = num;
+				fiChtNos = iChtNos;
 				ChtNosTxt.Text = Str.gsIStr(fiChtNos);
 				ftMipChitDispClear();
 			}
@@ -953,36 +909,24 @@ namespace MS
 			Cht.gtMipChit_Clear(1);
 			Cht.gtMipGods_Clear(1);
 			WrkMipChit = Cht.MipChitRead;
-			int num = 1;
-			while (num <= 210)
+			for (int i = 1; i <= 210; i++)
 			{
-				ref Cht.TMipGods ptr = ref WrkMipGods[num];
-				ptr = Cht.MipGodsRead[num];
-				num = checked(num + 1);
+				WrkMipGods[i] = Cht.MipGodsRead[i];
 			}
 			OrgMipChit = Cht.MipChitRead;
-			num = 1;
-			while (num <= 210)
+			for (int i = 1; i <= 210; i++)
 			{
-				ref Cht.TMipGods ptr2 = ref OrgMipGods[num];
-				ptr2 = Cht.MipGodsRead[num];
-				num = checked(num + 1);
+				OrgMipGods[i] = Cht.MipGodsRead[i];
 			}
 			WrkMipChitEx = Cht.MipChitExRead;
-			num = 1;
-			while (num <= 210)
+			for (int i = 1; i <= 210; i++)
 			{
-				ref Cht.TMipGodsEx ptr3 = ref WrkMipGodsEx[num];
-				ptr3 = Cht.MipGodsExRead[num];
-				num = checked(num + 1);
+				WrkMipGodsEx[i] = Cht.MipGodsExRead[i];
 			}
 			OrgMipChitEx = Cht.MipChitExRead;
-			num = 1;
-			while (num <= 210)
+			for (int i = 1; i <= 210; i++)
 			{
-				ref Cht.TMipGodsEx ptr4 = ref OrgMipGodsEx[num];
-				ptr4 = Cht.MipGodsExRead[num];
-				num = checked(num + 1);
+				OrgMipGodsEx[i] = Cht.MipGodsExRead[i];
 			}
 			ftDisplayClearRtn();
 			WrkMipChit.GcMctPsnKey = fcLastPsnKey;
