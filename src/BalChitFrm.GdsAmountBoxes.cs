@@ -158,16 +158,16 @@ namespace MS
 
 		private void GdsDanTxt_KeyDown(object sender, KeyEventArgs e)
 		{
-			// num is 1 only when ChtGoDanChk is checked alone, and 2 only when ChtGoGumChk is
+			// iBalType is 1 only when ChtGoDanChk is checked alone, and 2 only when ChtGoGumChk is
 			// checked alone. Both checked or neither gives 0.
-			int num = 0;
+			int iBalType = 0;
 			if (ChtGoDanChk.Checked && !ChtGoGumChk.Checked)
 			{
-				num = 1;
+				iBalType = 1;
 			}
 			if (!ChtGoDanChk.Checked && ChtGoGumChk.Checked)
 			{
-				num = 2;
+				iBalType = 2;
 			}
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -175,17 +175,17 @@ namespace MS
 			}
 			if (e.KeyCode == Keys.Return)
 			{
-				if (num == 0)
+				if (iBalType == 0)
 				{
 					GdsHabTxt.Focus();
 				}
 				// With only ChtGoDanChk checked, Enter finishes the line at GdsEnterBtn instead of
 				// moving on to the amount.
-				if (num == 1)
+				if (iBalType == 1)
 				{
 					GdsEnterBtn.Focus();
 				}
-				if (num == 2)
+				if (iBalType == 2)
 				{
 					GdsHabTxt.Focus();
 				}
@@ -401,14 +401,14 @@ namespace MS
 
 		private void GdsGDanTxt_KeyDown(object sender, KeyEventArgs e)
 		{
-			int num = 0;
+			int iBalType = 0;
 			if (ChtGoDanChk.Checked && !ChtGoGumChk.Checked)
 			{
-				num = 1;
+				iBalType = 1;
 			}
 			if (!ChtGoDanChk.Checked && ChtGoGumChk.Checked)
 			{
-				num = 2;
+				iBalType = 2;
 			}
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -416,17 +416,17 @@ namespace MS
 			}
 			if (e.KeyCode == Keys.Return)
 			{
-				if (num == 0)
+				if (iBalType == 0)
 				{
 					GdsGumTxt.Focus();
 				}
 				// With only ChtGoDanChk checked, Enter skips the supply amount and goes to
 				// GdsEnterBtn.
-				if (num == 1)
+				if (iBalType == 1)
 				{
 					GdsEnterBtn.Focus();
 				}
-				if (num == 2)
+				if (iBalType == 2)
 				{
 					GdsGumTxt.Focus();
 				}
