@@ -135,7 +135,7 @@ namespace MS
 		/// </summary>
 		private void MdoEnterBtn_Click(object sender, EventArgs e)
 		{
-			int num = 0;
+			int iRet = 0;
 			// Guards against a second click while a save is running; DoEvents below can deliver
 			// queued clicks.
 			if (fiMdoEnterExecute != 0)
@@ -151,34 +151,34 @@ namespace MS
 			MdoEnterBtn.Enabled = false;
 			Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			string text = Str.gsTrim(WrkCdeMemo.GsCmoTitle);
+			string sTitle = Str.gsTrim(WrkCdeMemo.GsCmoTitle);
 			// The body counts as empty when it holds only line breaks and spaces, e.g. "<BR><BR>"
 			// trims to "".
-			string text2 = Str.gsTrim(Str.gsReplace(WrkCdeMemo.GtCmoText1, "<BR>", ""));
+			string sText1 = Str.gsTrim(Str.gsReplace(WrkCdeMemo.GtCmoText1, "<BR>", ""));
 			Cde.CdeMemoWrite = WrkCdeMemo;
 			// Mode 1 inserts a new memo, 2 updates it, 3 deletes an existing memo whose title and
-			// body are both empty. A new memo with nothing typed writes nothing, leaves num at 0
+			// body are both empty. A new memo with nothing typed writes nothing, leaves iRet at 0
 			// and keeps the dialog open.
 			if (fiCnt == 0)
 			{
-				if (text != "" || text2 != "")
+				if (sTitle != "" || sText1 != "")
 				{
-					num = Cdw.giCdeMemoWrite(1);
+					iRet = Cdw.giCdeMemoWrite(1);
 				}
 			}
-			else if (text != "" || text2 != "")
+			else if (sTitle != "" || sText1 != "")
 			{
-				num = Cdw.giCdeMemoWrite(2);
+				iRet = Cdw.giCdeMemoWrite(2);
 			}
 			else
 			{
-				num = Cdw.giCdeMemoWrite(3);
+				iRet = Cdw.giCdeMemoWrite(3);
 			}
 			Cursor = Cursors.Default;
 			Application.DoEvents();
 			// Only a result of 1 counts as success; anything else re-enables the button so the
 			// user can retry.
-			if (num == 1)
+			if (iRet == 1)
 			{
 				Mnu.GiCdeMemoFlg = 1;
 				Close();
