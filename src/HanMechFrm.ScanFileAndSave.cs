@@ -209,7 +209,7 @@ namespace MS
 				}
 				else if (Cdf.GcCdeGdsBoxSu != 0)
 				{
-					Cde.HanMeipWrite.GcHscSu = Com.gcComputeBoxEaTot(Cdf.GcCdeGdsBoxSu, (decimal)Cde.HanMeipWrite.GiHscBox, (decimal)Cde.HanMeipWrite.GiHscEa);
+					Cde.HanMeipWrite.GcHscSu = Com.gcComputeBoxEaTot(Cdf.GcCdeGdsBoxSu, Cde.HanMeipWrite.GiHscBox, Cde.HanMeipWrite.GiHscEa);
 				}
 				else
 				{
@@ -229,27 +229,27 @@ namespace MS
 		private decimal fcMakeHanScanGods(int iLn, string sBar, int iBox, int iEa)
 		{
 			decimal cGdsKey = 0;
-			decimal num = 0;
+			decimal cQty = 0;
 			cGdsKey = Cdf.gcGetGdsBarcode(sBar);
 			if (cGdsKey != 0)
 			{
 				if (iBox == 0)
 				{
-					num = iEa;
+					cQty = iEa;
 				}
 				else if (Cdf.GcCdeGdsBoxSu != 0)
 				{
-					num = Com.gcComputeBoxEaTot(Cdf.GcCdeGdsBoxSu, (decimal)iBox, (decimal)iEa);
+					cQty = Com.gcComputeBoxEaTot(Cdf.GcCdeGdsBoxSu, iBox, iEa);
 				}
 				else
 				{
-					num = 0;
+					cQty = 0;
 				}
 				vaSpread1.Row = iLn;
 				vaSpread1.Col = fiColNo;
 				vaSpread1.Value = Vlu.gsNos10c(Cdf.GcCdeGdsNos, 1);
 				vaSpread1.Col = fiColSu;
-				vaSpread1.Value = Vlu.gsCurToStr122Int(num, 1);
+				vaSpread1.Value = Vlu.gsCurToStr122Int(cQty, 1);
 				vaSpread1.Col = fiColKey;
 				vaSpread1.Value = Vlu.gsNos10c(cGdsKey, 1);
 				vaSpread1.Col = 7;
