@@ -473,12 +473,12 @@ namespace MS
 
 		private void ftGdsViewBtn_Click()
 		{
-			int activeRow = vaSpread1.ActiveRow;
+			int iLn = vaSpread1.ActiveRow;
 			Mnu.GcGdsCodeEditKey = 0m;
 			// Grid rows run from 1 to 210; WrkExtGods is indexed by the same row number.
-			if (activeRow >= 1 && activeRow <= 210)
+			if (iLn >= 1 && iLn <= 210)
 			{
-				Mnu.GcGdsCodeEditKey = WrkExtGods[activeRow].GcEcgGdsKey;
+				Mnu.GcGdsCodeEditKey = WrkExtGods[iLn].GcEcgGdsKey;
 			}
 			// An open edit box wins over the grid row, so the goods being edited is the one
 			// viewed.
@@ -659,7 +659,7 @@ namespace MS
 					if (Str.gsGetNullTrim(vaSpread1.Value) == "")
 					{
 						vaSpread1.Value = "√";
-						((Control)vaSpread1).ForeColor = Color.Red;
+						vaSpread1.ForeColor = Color.Red;
 					}
 					else
 					{
@@ -688,7 +688,7 @@ namespace MS
 						{
 							vaSpread1.Col = 2;
 							vaSpread1.Value = "√";
-							((Control)vaSpread1).ForeColor = Color.Red;
+							vaSpread1.ForeColor = Color.Red;
 						}
 					}
 					else
@@ -712,15 +712,15 @@ namespace MS
 		/// </summary>
 		private void ftSpreadFocus(int iSL)
 		{
-			int num = ((iSL == 0) ? vaSpread1.ActiveRow : iSL);
-			if (iSL != 0 || num >= 1)
+			int iLn = ((iSL == 0) ? vaSpread1.ActiveRow : iSL);
+			if (iSL != 0 || iLn >= 1)
 			{
-				vaSpread1.Row = num;
+				vaSpread1.Row = iLn;
 				vaSpread1.Col = 1;
 				// Setting Action moves the active cell to Row and Col set just before.
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 		}
 
 		private void vaSpread2_KeyDownEvent(object sender, _DSpreadEvents_KeyDownEvent e)
