@@ -520,7 +520,7 @@ namespace MS
         private void MemoBtn_Click(object sender, EventArgs e)
         {
             //메모구분
-            int num = 3;
+            int iMemoSelt = 3;
 
             //전체 메뉴권한이 없으면 취소
             if (fiMnuAll != 1) { return; }
@@ -535,7 +535,7 @@ namespace MS
             fiMdoSeltExecute = 1;
 
             //메모선택변수 연결
-            Mnu.GiCdeMemoSelt = num;
+            Mnu.GiCdeMemoSelt = iMemoSelt;
 
             //고객번호 읽기
             Mnu.GcCdeMemoKey = WrkTrsCode.GcTcdKey;
