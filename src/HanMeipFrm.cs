@@ -289,11 +289,11 @@ namespace MS
 		{
 			// The grid keeps a fixed margin of 44 from the form edge. Example: a form width of
 			// 1400 gives a grid width of 1356. It never shrinks below 1250.
-			int width = Width;
-			if (width > 1294)
+			int wWidth = Width;
+			if (wWidth > 1294)
 			{
-				int num = width - 1294;
-				vaSpread1.Width = 1250 + num;
+				int wGap = wWidth - 1294;
+				vaSpread1.Width = 1250 + wGap;
 			}
 			else
 			{
