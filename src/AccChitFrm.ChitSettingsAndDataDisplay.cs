@@ -527,7 +527,7 @@ namespace MS {
                         // ftMdoHomeBtn_Click runs after the grid is filled so it acts on the new
                         // rows.
                         ftMdoHomeBtn_Click();
-						((System.Windows.Forms.Control)vaSpread1).Focus();
+						vaSpread1.Focus();
                         DataLoadLbl.Visible = false;
                     }
 
@@ -614,7 +614,7 @@ namespace MS {
 					vaSpread1.Value=Vlu.gsNos06o(Str.giGetNullValue(Ado.GAdoRst.Fields["ActChtNo"].Value.ToString()),1);
 					vaSpread1.Col=2;
 					vaSpread1.Value="";
-					((System.Windows.Forms.Control)vaSpread1).ForeColor = System.Drawing.Color.Red;
+					vaSpread1.ForeColor = System.Drawing.Color.Red;
 					vaSpread1.Col=3;
 					vaSpread1.Value=Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst.Fields["ActIDX"].Value.ToString()),1);
 					vaSpread1.Col=4;
@@ -664,17 +664,17 @@ namespace MS {
 					for (li_Col = 1; li_Col <= vaSpread1.MaxCols; li_Col++) {
 						vaSpread1.Col=li_Col;
 						if (li_DrAccNo == 4) {
-                            ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
                         }
 						if (li_CrAccNo == 4) {
-                            ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
                         }
 
 						if (li_ActGubun == 1) {
-                            ((System.Windows.Forms.Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(16777184);
+                            vaSpread1.BackColor = Clr.GcnClrFromArgb(16777184);
                         }
 						if (li_ActGubun == 2) {
-							((System.Windows.Forms.Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(16777136);
+							vaSpread1.BackColor = Clr.GcnClrFromArgb(16777136);
                         }
 
                     }

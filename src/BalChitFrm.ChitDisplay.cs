@@ -418,8 +418,8 @@ namespace MS
 
 				vaSpread1.Col = 1;
 				vaSpread1.Value = Vlu.gsNos10coFm(WrkMipGodsEx[iLn].GcMcgGdsNo);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
                 // In FarPoint Spread, the colour properties apply to the cell picked by the
                 // current Row and Col, so each colour must be set after Col changes. For amount
                 // lines, the zero-tax check comes second, so its colour wins when both tax parts
@@ -428,213 +428,213 @@ namespace MS
 				{
 					if (WrkMipGods[iLn].GcMcgNtx != 0)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(32768);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(32768);
 					}
 					if (WrkMipGods[iLn].GcMcgZtx != 0)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
 					}
 				}
 
 				vaSpread1.Col = 2;
 				vaSpread1.Value = "";
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 3;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsCompNo;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 4;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsName;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 5;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsKyg;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 6;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsDanwi;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 7;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsAbc;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 8;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgSu);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 9;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgDanga);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
                 // The unit price colour depends on the flag value: 1 and 3 each get their own
                 // colour, and any other value stays black.
                 if (WrkMipGods[iLn].GiMcgChaekChk == 1)
 				{
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 				if (WrkMipGods[iLn].GiMcgChaekChk == 3)
 				{
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
 				}
 
 				vaSpread1.Col = 10;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgHab);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 11;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsBarcode;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
                 // The barcode colour follows flag values 1 and 2. Any other value stays black.
                 if (WrkMipGodsEx[iLn].GiMcgGdsBarcodeChk == 1)
 				{
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 				if (WrkMipGodsEx[iLn].GiMcgGdsBarcodeChk == 2)
 				{
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(8421376);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 				}
 
 				vaSpread1.Col = 12;
 				// The symbol in this column marks lines whose HabPs flag is 1, the same lines
 				// summed into HabPs.
 				vaSpread1.Value = WrkMipGods[iLn].GiMcgHabPsChk == 1 ? "○" : "";
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 13;
 				vaSpread1.Value = WrkMipGods[iLn].GsMcgBigo;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 14;
 				vaSpread1.Value = Cde.gsGetTaxSeltName(WrkMipGodsEx[iLn].GiMcgGdsTax);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 15;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsCountry;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 16;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgChaek);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 17;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgGDanga);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 18;
 				// This column shows the line amount less its Buga part.
 				vaSpread1.Value = Vlu.gsCurToStr140(Vlu.gcSub(WrkMipGods[iLn].GcMcgHab, WrkMipGods[iLn].GcMcgBuga, -1));
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 19;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgBuga);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 20;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgGdsBoxSu, 1);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 21;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgGdsBox, 1);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 22;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgGdsEa, 1);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 23;
 				// This column combines the line amount and Iik through gcAdd, and the totals row
 				// sums this column as vMiMc12.
 				vaSpread1.Value = Vlu.gsCurToStr140(Vlu.gcAdd(WrkMipGods[iLn].GcMcgHab, WrkMipGods[iLn].GcMcgIik, -1));
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 24;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgIik);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 25;
 				// The per-line rates are worked from the line's own Iik and Hab, the same way the
 				// chit totals work them from the summed values.
 				vaSpread1.Value = Vlu.gsCurToStr122(Vlu.gcWiik1(WrkMipGods[iLn].GcMcgIik, WrkMipGods[iLn].GcMcgHab));
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 26;
 				vaSpread1.Value = Vlu.gsCurToStr122(Vlu.gcWiik2(WrkMipGods[iLn].GcMcgIik, WrkMipGods[iLn].GcMcgHab));
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 27;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgPDanga);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 28;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgTpsMeip1);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 29;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgTpsBarcode;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
                 if (WrkMipGodsEx[iLn].GiMcgTpsBarcodeChk != 0)
 				{
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 
 				vaSpread1.Col = 30;
 				vaSpread1.Value = Vlu.gsNos06c(WrkMipGodsEx[iLn].GcMcgGdsMeipNo, 1);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 31;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsMeipName;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 32;
 				vaSpread1.Value = Vlu.gsNos10cFm(WrkMipGodsEx[iLn].GcMcgGdsLocateNo, 1);
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 33;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsLocateName;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 34;
 				vaSpread1.Value = WrkMipGods[iLn].GsMcgCert;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 vaSpread1.Col = 35;
 				vaSpread1.Value = WrkMipGods[iLn].GsMcgSerial;
-                ((Control)vaSpread1).ForeColor = Color.Black;
-                ((Control)vaSpread1).BackColor = Color.White;
+                vaSpread1.ForeColor = Color.Black;
+                vaSpread1.BackColor = Color.White;
 
                 // The last column is always left blank for goods lines.
                 vaSpread1.Col = 36;

@@ -418,7 +418,7 @@ namespace MS
                     }
 				}
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoSeltExecute = 0;
 		}
 		//=============================================================================================
@@ -463,7 +463,7 @@ namespace MS
                     }
 				}
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoSeltExecute = 0;
 		}
 		//=============================================================================================
@@ -496,7 +496,7 @@ namespace MS
                     ftSpreadFocus(iCntAll - 1);
                 }
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoSeltExecute = 0;
 		}
 		//=============================================================================================
@@ -528,7 +528,7 @@ namespace MS
                     ftSpreadFocus(iCntAll + 1);
                 }
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoSeltExecute = 0;
 		}
 		//=============================================================================================
@@ -570,7 +570,7 @@ namespace MS
                     }
 				}
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoSeltExecute = 0;
 		}
 		//=============================================================================================
@@ -662,18 +662,18 @@ namespace MS
                 // colours always refer to the grid's current cell. This leaves the current cell
                 // changed afterwards, so callers set focus again.
                 vaSpread1.Col = i; vaSpread1.Row = iLn1; string str1 = Str.gsGetNullTrim(vaSpread1.Value);
-                Color fc1 = ((Control)vaSpread1).ForeColor; Color fb1 = ((Control)vaSpread1).BackColor;
+                Color fc1 = vaSpread1.ForeColor; Color fb1 = vaSpread1.BackColor;
                 vaSpread1.Row = iLn2; string str2 = Str.gsGetNullTrim(vaSpread1.Value);
-                Color fc2 = ((Control)vaSpread1).ForeColor; Color fb2 = ((Control)vaSpread1).BackColor;
+                Color fc2 = vaSpread1.ForeColor; Color fb2 = vaSpread1.BackColor;
 
                 Com.gtSwap(ref str1, ref str2);
                 Com.gtSwap(ref fc1, ref fc2);
                 Com.gtSwap(ref fb1, ref fb2);
 
                 vaSpread1.Row = iLn1; vaSpread1.Value = str1;
-                ((Control)vaSpread1).ForeColor = fc1; ((Control)vaSpread1).BackColor = fb1;
+                vaSpread1.ForeColor = fc1; vaSpread1.BackColor = fb1;
                 vaSpread1.Row = iLn2; vaSpread1.Value = str2;
-                ((Control)vaSpread1).ForeColor = fc2; ((Control)vaSpread1).BackColor = fb2;
+                vaSpread1.ForeColor = fc2; vaSpread1.BackColor = fb2;
             }
         }
 		//=============================================================================================

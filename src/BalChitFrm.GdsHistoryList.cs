@@ -219,14 +219,14 @@ namespace MS
 
 					vaSpread2.Col = 3;
 					vaSpread2.Value = Vlu.gsCurToStr122Int(cData);
-					((Control)vaSpread2).ForeColor = Color.Black;
+					vaSpread2.ForeColor = Color.Black;
 					if (cData > cGdsLst)
 					{
-						((Control)vaSpread2).ForeColor = Color.Red;
+						vaSpread2.ForeColor = Color.Red;
 					}
 					if (cData < cGdsLst)
 					{
-						((Control)vaSpread2).ForeColor = Color.Blue;
+						vaSpread2.ForeColor = Color.Blue;
 					}
 
 					vaSpread2.Col = 4;

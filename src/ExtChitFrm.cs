@@ -329,13 +329,13 @@ namespace MS
             if (fiWidth > 1294)
             {
                 int fiWidthPlus = fiWidth - 1294;
-                ((Control)vaSpread1).Width = 1240 + fiWidthPlus;
+                vaSpread1.Width = 1240 + fiWidthPlus;
                 MdoChitPnl.Width = 1250 + fiWidthPlus;
                 MdoDataPnl.Width = 1250 + fiWidthPlus;
             }
             else
             {
-                ((Control)vaSpread1).Width = 1240;
+                vaSpread1.Width = 1240;
                 MdoChitPnl.Width = 1250;
                 MdoDataPnl.Width = 1250;
             }
@@ -630,7 +630,7 @@ namespace MS
                 }
             }
 
-            ((Control)vaSpread1).Focus();
+            vaSpread1.Focus();
         }
 
         /// <summary>
@@ -685,8 +685,8 @@ namespace MS
             for (int i = 1; i <= ciColLast; i++)
             {
                 vaSpread1.Col = i;
-                ((Control)vaSpread1).ForeColor = Color.Red;
-                ((Control)vaSpread1).BackColor = Color.Yellow;
+                vaSpread1.ForeColor = Color.Red;
+                vaSpread1.BackColor = Color.Yellow;
                 if (i == 4)
                 {
                     vaSpread1.Value = " [ 합           계 ] ";
@@ -998,7 +998,7 @@ namespace MS
                     }
                     else
                     {
-                        ((Control)vaSpread1).Focus();
+                        vaSpread1.Focus();
                     }
                 }
                 else

@@ -1864,215 +1864,215 @@ namespace MS
 				
 				vaSpread1.Col = 1;
 				vaSpread1.Value = Vlu.gsNos10coFm(WrkMipGodsEx[iLn].GcMcgGdsNo);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				// The tax colours on the item number only apply to lines with a nonzero amount; a
 				// line with a zero amount stays black.
 				if(WrkMipGods[iLn].GcMcgHab != 0) {
 					//동판 표시
 					if(WrkMipGods[iLn].GcMcgNtx != 0) {
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(32768);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(32768);
 					}
 					//색상 표시
 					if(WrkMipGods[iLn].GcMcgZtx != 0) {
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
 					}
 				}
 				
 				//줄포탈의 PLU번호
 				vaSpread1.Col = 2;
 				vaSpread1.Value = "";
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//줄포탈 완료번호
 				vaSpread1.Col = 3;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsCompNo;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//상품명
 				vaSpread1.Col = 4;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsName;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//규격
 				vaSpread1.Col = 5;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsKyg;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//단위
 				vaSpread1.Col = 6;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsDanwi;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//홍보문구
 				vaSpread1.Col = 7;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsAbc;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//수량
 				vaSpread1.Col = 8;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgSu);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//단가
 				vaSpread1.Col = 9;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgDanga);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				// The cost flag colours the unit price; values other than 1 and 3 leave it black.
 				if(WrkMipGods[iLn].GiMcgChaekChk == 1) {
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 				if(WrkMipGods[iLn].GiMcgChaekChk == 3) {
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
 				}
 				//금액
 				vaSpread1.Col = 10;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgHab);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				// A unit price below the sale unit price is coloured on the amount cell, not on
 				// the price cell.
 				if(WrkMipGods[iLn].GcMcgDanga < WrkMipGods[iLn].GcMcgPDanga) {
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 				//바코드
 				vaSpread1.Col = 11;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsBarcode;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				if(WrkMipGodsEx[iLn].GiMcgGdsBarcodeChk == 1) {
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 				if(WrkMipGodsEx[iLn].GiMcgGdsBarcodeChk == 2) {
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(8421376);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 				}
 				//행사체크
 				vaSpread1.Col = 12;
 				vaSpread1.Value = WrkMipGods[iLn].GiMcgHabPsChk == 1 ? "○" : "";
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//비고
 				vaSpread1.Col = 13;
 				vaSpread1.Value = WrkMipGods[iLn].GsMcgBigo;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//과세형태
 				vaSpread1.Col = 14;
 				vaSpread1.Value = Cde.gsGetTaxSeltName(WrkMipGodsEx[iLn].GiMcgGdsTax);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//제조국
 				vaSpread1.Col = 15;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsCountry;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//원가
 				vaSpread1.Col = 16;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgChaek);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//원단가
 				vaSpread1.Col = 17;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgGDanga);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//순매출
 				vaSpread1.Col = 18;
 				// The net figure is the amount less tax, worked out per line here and summed again
 				// in the footer from this column.
 				vaSpread1.Value = Vlu.gsCurToStr140(Vlu.gcSub(WrkMipGods[iLn].GcMcgHab, WrkMipGods[iLn].GcMcgBuga, -1));
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//매출부가세
 				vaSpread1.Col = 19;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgBuga);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//박스에수량
 				vaSpread1.Col = 20;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgGdsBoxSu, 1);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//박스수량
 				vaSpread1.Col = 21;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgGdsBox, 1);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//낱개수량
 				vaSpread1.Col = 22;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgGdsEa, 1);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//이익금(매출-이익)
 				vaSpread1.Col = 23;
 				// Column 23 shows amount less profit, and column 24 shows the profit itself.
 				vaSpread1.Value = Vlu.gsCurToStr140(Vlu.gcSub(WrkMipGods[iLn].GcMcgHab, WrkMipGods[iLn].GcMcgIik, -1));
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//이익금
 				vaSpread1.Col = 24;
 				vaSpread1.Value = Vlu.gsCurToStr140(WrkMipGods[iLn].GcMcgIik);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//이익율(원가)
 				vaSpread1.Col = 25;
 				vaSpread1.Value = Vlu.gsCurToStr122(Vlu.gcPiik1(WrkMipGods[iLn].GcMcgIik, WrkMipGods[iLn].GcMcgHab));
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//이익율(매출)
 				vaSpread1.Col = 26;
 				vaSpread1.Value = Vlu.gsCurToStr122(Vlu.gcPiik2(WrkMipGods[iLn].GcMcgIik, WrkMipGods[iLn].GcMcgHab));
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//판매단가
 				vaSpread1.Col = 27;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGods[iLn].GcMcgPDanga);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//창고 현재고
 				vaSpread1.Col = 28;
 				vaSpread1.Value = Vlu.gsCurToStr122Int(WrkMipGodsEx[iLn].GcMcgTpsMech1);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//창고바코드
 				vaSpread1.Col = 29;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgTpsBarcode;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				if(WrkMipGodsEx[iLn].GiMcgTpsBarcodeChk != 0) {
-					((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 				}
 				//업체번호
 				vaSpread1.Col = 30;
 				vaSpread1.Value = Vlu.gsNos06c(WrkMipGodsEx[iLn].GcMcgGdsMeipNo, 1);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//업체명
 				vaSpread1.Col = 31;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsMeipName;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//행사위치
 				vaSpread1.Col = 32;
 				vaSpread1.Value = Vlu.gsNos10cFm(WrkMipGodsEx[iLn].GcMcgGdsLocateNo, 1);
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//행사위치
 				vaSpread1.Col = 33;
 				vaSpread1.Value = WrkMipGodsEx[iLn].GsMcgGdsLocateName;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//행사인증번호
 				vaSpread1.Col = 34;
 				vaSpread1.Value = WrkMipGods[iLn].GsMcgCert;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//행사일련번호
 				vaSpread1.Col = 35;
 				vaSpread1.Value = WrkMipGods[iLn].GsMcgSerial;
-				((Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
-				((Control)vaSpread1).BackColor = System.Drawing.Color.White;
+				vaSpread1.ForeColor = System.Drawing.Color.Black;
+				vaSpread1.BackColor = System.Drawing.Color.White;
 				//사용안함
 				vaSpread1.Col = 36;
 				vaSpread1.Value = "";

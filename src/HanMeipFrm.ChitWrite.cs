@@ -104,11 +104,11 @@ namespace MS
 					vaSpread2.Value = Vlu.gsCurToStr122Int(Str.gcGetNullValue((Ado.GAdoRst.Fields["McgSu"].Value).ToString()));
 					vaSpread2.Col = 3;
 					vaSpread2.Value = Vlu.gsCurToStr122Int(cGdsDanga2);
-					((Control)vaSpread2).ForeColor = Color.Black;
+					vaSpread2.ForeColor = Color.Black;
 					if (cGdsDanga2 > cGdsLast)
-						((Control)vaSpread2).ForeColor = Color.Red;
+						vaSpread2.ForeColor = Color.Red;
 					if (cGdsDanga2 < cGdsLast)
-						((Control)vaSpread2).ForeColor = Color.Blue;
+						vaSpread2.ForeColor = Color.Blue;
 					vaSpread2.Col = 4;
 					// Column 4 shows the row date as mm/dd, taken from characters 5–8 of the
 					// yyyymmdd value.

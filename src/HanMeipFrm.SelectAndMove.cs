@@ -1010,17 +1010,17 @@ namespace MS
 						vaSpread1.Value = Vlu.gsNos04i(this.fiBarInsert);
 						vaSpread1.Col  = 2;
 						vaSpread1.Value = "√";
-                        ((Control)vaSpread1).ForeColor = Color.Red;
+                        vaSpread1.ForeColor = Color.Red;
 						vaSpread1.Col  = 3;
 						vaSpread1.Value = Mnu.GsHanScanIbarBar;
 
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(0);
 
 						int iResult    = Com.giCheckBarcode(Mnu.GsHanScanIbarBar,1);
                         if (iResult == 1)
-                            ((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
                         if (iResult == 2)
-                            ((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(8421376);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 
                         vaSpread1.Col = 4;
                         vaSpread1.Value = Str.gsIStr(Mnu.GiHanScanIbarBox,1);

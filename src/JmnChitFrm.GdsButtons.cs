@@ -400,7 +400,7 @@ namespace MS
                     if (Str.gsGetNullTrim(vaSpread1.Value) == "")
                     {
                         vaSpread1.Value = "√";
-                        ((Control)vaSpread1).ForeColor = Color.Red;
+                        vaSpread1.ForeColor = Color.Red;
                     }
                     else
                     {
@@ -428,7 +428,7 @@ namespace MS
                         {
                             vaSpread1.Col = 2;
                             vaSpread1.Value = "√";
-                            ((Control)vaSpread1).ForeColor = Color.Red;
+                            vaSpread1.ForeColor = Color.Red;
                         }
                     }
                     else

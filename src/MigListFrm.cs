@@ -442,11 +442,11 @@ public class MigListFrm : Form
 		if (width > 1294)
 		{
 			int iExtra = width - 1294;
-			((Control)vaSpread1).Width = 1250 + iExtra;
+			vaSpread1.Width = 1250 + iExtra;
 		}
 		else
 		{
-			((Control)vaSpread1).Width = 1250;
+			vaSpread1.Width = 1250;
 		}
 	}
 
@@ -510,7 +510,7 @@ public class MigListFrm : Form
 				vaSpread1.set_ColWidth(iCol, (double)fcSizeCol[iCol]);
 			}
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoLockBtn_Click(object sender, EventArgs e)
@@ -682,7 +682,7 @@ public class MigListFrm : Form
 				MdoPsnNoTxt.Text = Str.gsCStr(Mnu.GcPsnHelpNo, 1);
 				MdoPsnNoTxt_Leave(sender, e);
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoHelpExecute = 0;
 		}
 	}
@@ -705,7 +705,7 @@ public class MigListFrm : Form
 	{
 		if (e.KeyCode == Keys.Escape)
 		{
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 		}
 		if (e.KeyCode == Keys.Return)
 		{
@@ -781,7 +781,7 @@ public class MigListFrm : Form
 				MdoTrsNoTxt.Text = Str.gsCStr(Mnu.GcTrsHelpNo, 1);
 				MdoTrsNoTxt_Leave(sender, e);
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			fiMdoHelpExecute = 0;
 		}
 	}
@@ -814,7 +814,7 @@ public class MigListFrm : Form
 	{
 		if (e.KeyCode == Keys.Escape)
 		{
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 		}
 		if (e.KeyCode == Keys.Return)
 		{
@@ -1012,7 +1012,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = col;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoPgUpBtn_Click(object sender, EventArgs e)
@@ -1031,7 +1031,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = col;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoUpBtn_Click(object sender, EventArgs e)
@@ -1049,7 +1049,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = col;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoDnBtn_Click(object sender, EventArgs e)
@@ -1068,7 +1068,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = col;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoPgDnBtn_Click(object sender, EventArgs e)
@@ -1086,7 +1086,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = col;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoEndBtn_Click(object sender, EventArgs e)
@@ -1104,7 +1104,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = col;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoSort0Opt_Click(object sender, EventArgs e)
@@ -1177,7 +1177,7 @@ public class MigListFrm : Form
 		Cursor = Cursors.Default;
 		Application.DoEvents();
 		ftMdoHomeBtn_Click();
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void ftMdoSort1Rtn()
@@ -1204,7 +1204,7 @@ public class MigListFrm : Form
 		Cursor = Cursors.Default;
 		Application.DoEvents();
 		ftMdoHomeBtn_Click();
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void ftMdoSort2Rtn()
@@ -1231,7 +1231,7 @@ public class MigListFrm : Form
 		Cursor = Cursors.Default;
 		Application.DoEvents();
 		ftMdoHomeBtn_Click();
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoSortCmd_Click(object sender, EventArgs e)
@@ -1382,7 +1382,7 @@ public class MigListFrm : Form
 				vaSpread1.Col = 1;
 			}
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void ftSpreadFocus()
@@ -1394,7 +1394,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = 1;
 			vaSpread1.Action = ActionConstants.ActionActiveCell;
 		}
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 	}
 
 	private void MdoView1Btn_Click(object sender, EventArgs e)
@@ -1531,7 +1531,7 @@ public class MigListFrm : Form
 		Cursor = Cursors.Default;
 		Application.DoEvents();
 		ftMdoHomeBtn_Click();
-		((Control)vaSpread1).Focus();
+		vaSpread1.Focus();
 		DataLoadLbl.Visible = false;
 		fiMdoEnterExecute = 0;
 	}
@@ -1660,8 +1660,8 @@ public class MigListFrm : Form
 			for (int iCol = 1; iCol <= vaSpread1.MaxCols; iCol++)
 			{
 				vaSpread1.Col = iCol;
-				((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
-				((Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(8454143);
+				vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
+				vaSpread1.BackColor = Clr.GcnClrFromArgb(8454143);
 			}
 			int iRow = 0;
 			int iStep = 0;
@@ -1693,7 +1693,7 @@ public class MigListFrm : Form
 				vaSpread1.Value = Com.gsDate8To_Fm(Str.gsGetNullTrim(fsGetField("MctDate")), 1);
 				vaSpread1.Col = 2;
 				vaSpread1.Value = "";
-				((Control)vaSpread1).ForeColor = Color.Red;
+				vaSpread1.ForeColor = Color.Red;
 				vaSpread1.Col = 3;
 				vaSpread1.Value = "매입";
 				vaSpread1.Col = 4;
@@ -1769,7 +1769,7 @@ public class MigListFrm : Form
 					vaSpread1.Value = Com.gsFormatSaupNo(Str.gsGetNullTrim(fsGetField("TcdSaupNo")));
 					if (Str.giGetNullValue(fsGetField("TcdSaupNoChk")) == 1)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 					}
 					vaSpread1.Col = 36;
 					vaSpread1.Value = Cht.gsGetChtGubunName(Str.giGetNullValue(fsGetField("MctGubun")));
@@ -1804,11 +1804,11 @@ public class MigListFrm : Form
 					vaSpread1.Value = Str.gsGetNullTrim(fsGetField("GcdBarcode"));
 					if (Str.giGetNullValue(fsGetField("GcdBarcodeChk")) == 1)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 					}
 					if (Str.giGetNullValue(fsGetField("GcdBarcodeChk")) == 2)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(8421376);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 					}
 					vaSpread1.Col = 10;
 					vaSpread1.Value = Str.gsGetNullTrim(fsGetField("GcdName"));
@@ -1818,15 +1818,15 @@ public class MigListFrm : Form
 					vaSpread1.Value = Vlu.gsCurToStr122Int(Str.gcGetNullValue(fsGetField("McgSu")));
 					vaSpread1.Col = 13;
 					vaSpread1.Value = Vlu.gsCurToStr122Int(Str.gcGetNullValue(fsGetField("McgDanga")));
-					((Control)vaSpread1).ForeColor = Color.Black;
-					((Control)vaSpread1).BackColor = Color.White;
+					vaSpread1.ForeColor = Color.Black;
+					vaSpread1.BackColor = Color.White;
 					if (Str.giGetNullValue(fsGetField("McgChaekChk")) == 1)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(255);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(255);
 					}
 					if (Str.giGetNullValue(fsGetField("McgChaekChk")) == 3)
 					{
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
 					}
 					vaSpread1.Col = 14;
 					vaSpread1.Value = Vlu.gsCurToStr140(Str.gcGetNullValue(fsGetField("McgHab")));
@@ -1922,8 +1922,8 @@ public class MigListFrm : Form
 					for (int iCol = 1; iCol <= vaSpread1.MaxCols; iCol++)
 					{
 						vaSpread1.Col = iCol;
-						((Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(16711680);
-						((Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(8454016);
+						vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
+						vaSpread1.BackColor = Clr.GcnClrFromArgb(8454016);
 						// Day-total rows blank the kind column and put a label in the
 						// voucher-number column. That label is what column-6 tests later read as
 						// 0.
@@ -1942,7 +1942,7 @@ public class MigListFrm : Form
 					for (int iCol = 1; iCol <= vaSpread1.MaxCols; iCol++)
 					{
 						vaSpread1.Col = iCol;
-						((Control)vaSpread1).BackColor = Clr.GcnClrFromArgb(14745568);
+						vaSpread1.BackColor = Clr.GcnClrFromArgb(14745568);
 					}
 					// Only voucher header rows feed the grand totals. Day totals and item lines
 					// are skipped, so no amount is counted twice.

@@ -488,7 +488,7 @@ namespace MS
 			this.Cursor = Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 			DataLoadLbl.Visible = false;
 			fiMdoEnterExecute = 0;
 		}

@@ -43,7 +43,7 @@ namespace MS
 				}
 				fiMdoEnterExecute = 0;
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace MS
 				}
 				fiMdoEnterExecute = 0;
 			}
-			((Control)vaSpread1).Focus();
+			vaSpread1.Focus();
 		}
 
 		/// <summary>
@@ -124,7 +124,7 @@ namespace MS
 				Mnu.GcTaxPrntEditKey = cTrsKey;
 				Mnu.GiTaxPrntEditSeq = iSeq;
 				Mnu.mnuTaxPrntEdit_Run();
-				((Control)vaSpread1).Focus();
+				vaSpread1.Focus();
 				fiMdoHelpExecute = 0;
 			}
 		}
@@ -694,8 +694,8 @@ namespace MS
 				for (int i = 1; i <= vaSpread2.MaxCols; i++)
 				{
 					vaSpread2.Col = i;
-					((Control)vaSpread2).ForeColor = Clr.GcnClrFromArgb(255);
-					((Control)vaSpread2).BackColor = Clr.GcnClrFromArgb(8454143);
+					vaSpread2.ForeColor = Clr.GcnClrFromArgb(255);
+					vaSpread2.BackColor = Clr.GcnClrFromArgb(8454143);
 				}
 				if (iCnt == 0)
 				{
@@ -861,7 +861,7 @@ namespace MS
 				Cursor = Cursors.Default;
 				Application.DoEvents();
 				ftMdoHomeBtn_Click();
-				((Control)vaSpread1).Focus();
+				vaSpread1.Focus();
 				DataLoadLbl.Visible = false;
 				fiMdoEnterExecute = 0;
 			}

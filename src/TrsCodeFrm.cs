@@ -719,7 +719,7 @@ namespace MS
 					vaSpread3.set_ColWidth(a, (double)fcSizeCol3[a]);
 				}
 			}
-			((System.Windows.Forms.Control)vaSpread3).Focus();
+			vaSpread3.Focus();
 		}
 
 		/// <summary>

@@ -2968,12 +2968,12 @@ namespace MS
 
                     vaSpread1.Col = 1; vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdNo"].Value.ToString()));  // Trs(매입매출처)거래처 일련번호
                     vaSpread1.Col = 2; vaSpread1.Value = "";                                    // 선택표시
-                    ((System.Windows.Forms.Control)vaSpread1).ForeColor = System.Drawing.Color.Red;
+                    vaSpread1.ForeColor = System.Drawing.Color.Red;
                     vaSpread1.Col = 3; vaSpread1.Value = Str.gsIStr(Str.giGetNullValue(Ado.GAdoRst.Fields["TcdIdx"].Value.ToString()));  // Tcd Index 색인자동증가
                     vaSpread1.Col = 4; vaSpread1.Value = "";                                    // IO구분
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdIO"].Value.ToString()) == 0)
                     {
-                        vaSpread1.Value = "매입"; ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0x00C000);
+                        vaSpread1.Value = "매입"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(0x00C000);
                     }
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdIO"].Value.ToString()) == 1)
                     {
@@ -2985,7 +2985,7 @@ namespace MS
                     vaSpread1.Col = 8; vaSpread1.Value = Com.gsFormatSaupNo(Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdSaupNo"].Value.ToString()));    // 사업자번호
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdSaupNoChk"].Value.ToString()) == 1)
                     {
-                        ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0x0000FF);
+                        vaSpread1.ForeColor = Clr.GcnClrFromArgb(0x0000FF);
                     }
                     vaSpread1.Col = 9; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele1"].Value.ToString());     // 전화
                     vaSpread1.Col = 10; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele2"].Value.ToString());    // FAX
@@ -3049,7 +3049,7 @@ namespace MS
                         for (iLoop = 1; iLoop <= vaSpread1.MaxCols; iLoop++)
                         {
                             vaSpread1.Col = iLoop;
-                            ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0xC0C0FF);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(0xC0C0FF);
                         }
                     }
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdStatus"].Value.ToString()) == 2)
@@ -3057,7 +3057,7 @@ namespace MS
                         for (iLoop = 1; iLoop <= vaSpread1.MaxCols; iLoop++)
                         {
                             vaSpread1.Col = iLoop;
-                            ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0xFFC0C0);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(0xFFC0C0);
                         }
                     }
                     if (Str.giGetNullValue(Ado.GAdoRst.Fields["TcdStatus"].Value.ToString()) == 3)
@@ -3065,7 +3065,7 @@ namespace MS
                         for (iLoop = 1; iLoop <= vaSpread1.MaxCols; iLoop++)
                         {
                             vaSpread1.Col = iLoop;
-                            ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0xC0C000);
+                            vaSpread1.ForeColor = Clr.GcnClrFromArgb(0xC0C000);
                         }
                     }
 
@@ -3094,20 +3094,20 @@ namespace MS
             vaSpread1.Col = 4; vaSpread1.Value = "";                                    // IO구분
             if (Cde.TrsCodeWrite.GiTcdIO == 0)
             {
-                vaSpread1.Value = "매입"; ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0x00C000);
+                vaSpread1.Value = "매입"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(0x00C000);
             }
             if (Cde.TrsCodeWrite.GiTcdIO == 1)
             {
-                vaSpread1.Value = "매출"; ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0x000000);
+                vaSpread1.Value = "매출"; vaSpread1.ForeColor = Clr.GcnClrFromArgb(0x000000);
             }
             vaSpread1.Col = 5; vaSpread1.Value = Cde.TrsCodeWrite.GsTcdName;   // 상호
             vaSpread1.Col = 6; vaSpread1.Value = Cde.TrsCodeWrite.GsTcdPsn;   // 대표자
             vaSpread1.Col = 7; vaSpread1.Value = Cde.TrsCodeWrite.GsTcdUpJong;   // 업종
             vaSpread1.Col = 8; vaSpread1.Value = Com.gsFormatSaupNo(Cde.TrsCodeWrite.GsTcdSaupNo);  // 사업자번호
-            ((System.Windows.Forms.Control)vaSpread1).ForeColor = System.Drawing.Color.Black;
+            vaSpread1.ForeColor = System.Drawing.Color.Black;
             if (Cde.TrsCodeWrite.GiTcdSaupNoChk == 1)
             {
-                ((System.Windows.Forms.Control)vaSpread1).ForeColor = Clr.GcnClrFromArgb(0x0000FF);
+                vaSpread1.ForeColor = Clr.GcnClrFromArgb(0x0000FF);
             }
             vaSpread1.Col = 9; vaSpread1.Value = Cde.TrsCodeWrite.GsTcdTele1;   // 전화
             vaSpread1.Col = 10; vaSpread1.Value = Cde.TrsCodeWrite.GsTcdTele2;  // FAX
