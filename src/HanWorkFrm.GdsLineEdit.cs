@@ -649,32 +649,32 @@ namespace MS
         //===============================================================================
         private void ftMakeHanScanFile(int iHsc)
         {            
-            // iPut holds a file path despite its name. It stays "" when iHsc is not 1, 2 or 3.
-            string iPut = "";
-            string sstr;
+            // sFilePath stays "" when iHsc is not 1, 2 or 3.
+            string sFilePath = "";
+            string sTextLine;
 
             // The grid and this computer's work-table rows are both cleared before loading, so a
             // reload replaces the session instead of adding to it.
             vaSpread1.MaxRows = 0;
             ftDeleteHanMeip();
 
-            if (iHsc == 1) { iPut = Com.GsHanScanFile1; }
-            if (iHsc == 2) { iPut = Com.GsHanScanFile2; }
-            if (iHsc == 3) { iPut = Com.GsHanScanFile3; }
+            if (iHsc == 1) { sFilePath = Com.GsHanScanFile1; }
+            if (iHsc == 2) { sFilePath = Com.GsHanScanFile2; }
+            if (iHsc == 3) { sFilePath = Com.GsHanScanFile3; }
 
-            System.IO.StreamReader reader = new System.IO.StreamReader(iPut);
+            System.IO.StreamReader reader = new System.IO.StreamReader(sFilePath);
 
             int i = 0;
             while (reader.Peek() != -1)
             {
-                sstr = reader.ReadLine();
+                sTextLine = reader.ReadLine();
 
                 // Blank lines are skipped without using up a row number, so the scan numbers stay
                 // consecutive starting at 1.
-                if (sstr != "")
+                if (sTextLine != "")
                 {
                     i++;
-                    ftMakeHanScanGods(i, sstr);
+                    ftMakeHanScanGods(i, sTextLine);
                 }
             }
             reader.Close();
