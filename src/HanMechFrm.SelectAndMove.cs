@@ -259,7 +259,7 @@ namespace MS
 		/// </summary>
 		private void ftMdoSelectOnOff()
 		{
-			long al = 0;
+			int ix = 0;
 			int iOn = 0;
 
 			if (fiMdoEnterExecute != 0) return;
@@ -270,10 +270,10 @@ namespace MS
 			this.Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
 
-			al = vaSpread1.ActiveRow;
-			if (al >= 1)
+			ix = vaSpread1.ActiveRow;
+			if (ix >= 1)
 			{
-				vaSpread1.Row = (int)al;
+				vaSpread1.Row = ix;
 				vaSpread1.Col = 1;
 
 				if (Str.goGetNullValue(vaSpread1.Value) == 0)
@@ -289,13 +289,13 @@ namespace MS
 					{
 						vaSpread1.Value = "√";
 						iOn = 1;
-						ftSelectLineSets((int)al, iOn);
+						ftSelectLineSets(ix, iOn);
 					}
 					else
 					{
 						vaSpread1.Value ="";
 						iOn = 0;
-						ftSelectLineSets((int)al, iOn);
+						ftSelectLineSets(ix, iOn);
 					}
 				}
 			}
@@ -409,7 +409,7 @@ namespace MS
 		/// </summary>
 		private void ftMdoUpsBtn_Click(int iOn)
 		{
-			long al = 0;
+			int ix = 0;
 
 
 			long fiStep = 0;
@@ -431,14 +431,14 @@ namespace MS
 
 			if ((fiMxR >= 1))
 			{
-				al = vaSpread1.ActiveRow;
+				ix = vaSpread1.ActiveRow;
 
-				if ((al >= 1))
+				if ((ix >= 1))
 				{
 					for (fiStep = 1; fiStep <= fiMxR; fiStep++)
 					{
 						// Rows below the active row are skipped.
-						if (fiStep > al)
+						if (fiStep > ix)
 						{ }
 						else
 						{
@@ -480,7 +480,7 @@ namespace MS
 		/// </summary>
 		private void ftMdoDnsBtn_Click(int iOn)
 		{
-			long al = 0;
+			int ix = 0;
 			
 			long fiStep = 0;
 
@@ -499,14 +499,14 @@ namespace MS
 
 			if ((fiMxR >= 1))
 			{
-				al = vaSpread1.ActiveRow;
+				ix = vaSpread1.ActiveRow;
 
-				if ((al >= 1))
+				if ((ix >= 1))
 				{
 					for (fiStep = 1; fiStep <= fiMxR; fiStep++)
 					{
 						// Rows above the active row are skipped.
-						if (fiStep < al)
+						if (fiStep < ix)
 						{ }
 						else
 						{
@@ -686,10 +686,10 @@ namespace MS
 		/// </summary>
 		private void ftSpreadFocus()
 		{
-			int al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			int ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
-				vaSpread1.Row =  (int)al;
+				vaSpread1.Row = ix;
 				vaSpread1.Col = 1;
 				vaSpread1.Action = ActionConstants.ActionActiveCell;
 			}
@@ -999,7 +999,7 @@ namespace MS
 		/// </summary>
 		private void ftMdoUpdateBtn_Execute()
 		{
-			int al = 0;
+			int ix = 0;
 			int iCol;
 			int iBox, iEa;
 			string cBar = null;
@@ -1009,10 +1009,10 @@ namespace MS
 			fiMdoEnterExecute = 1;
 			SetFocusBtn.Focus();
 
-			al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
-				vaSpread1.Row = (int)al;
+				vaSpread1.Row = ix;
 
 				vaSpread1.Col = 1;
 
@@ -1030,7 +1030,7 @@ namespace MS
 						if (iBarLen < 4 || iBarLen > 6)
 						{
 							fiCodeEdit = 1;
-							fiCodeEditRow = (int)al;
+							fiCodeEditRow = ix;
 
 							vaSpread1.Col = fiColKey;
 							fcCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
@@ -1044,14 +1044,14 @@ namespace MS
 							// record is created first so the editor has a key to work with.
 							if (fcCodeEditKey == new decimal(0) && cBar != "")
 							{
-								fcCodeEditKey = fcMakeHanScanGods((int)al, cBar, iBox, iEa);
+								fcCodeEditKey = fcMakeHanScanGods(ix, cBar, iBox, iEa);
 							}
 
 							// The row is copied into the edit variables before the box is shown.
 							// fiLn records which row gets written back.
-							Edt.gtMoveSpreadToVars(2, (int)al, ref vaSpread1, 0);
+							Edt.gtMoveSpreadToVars(2, ix, ref vaSpread1, 0);
 
-							fiLn = (int)al;
+							fiLn = ix;
 
 							GdsEditGbx.Visible = true;
 
@@ -1145,7 +1145,7 @@ namespace MS
 							vaSpread1.Col = fiColKey;
 							vaSpread1.Value = Vlu.gsNos10c(Mnu.GcHanScanIbarKey, 1);
 
-							ftSelectHanScanGds((int)al, Mnu.GcHanScanIbarKey, cQty, 1);
+							ftSelectHanScanGds(ix, Mnu.GcHanScanIbarKey, cQty, 1);
 						}
 
 						ftComputeTotDisplay();
@@ -1186,10 +1186,10 @@ namespace MS
 			SetFocusBtn.Focus();
 
 			int fiStep;
-			int al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			int ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
-				vaSpread1.Row = (int)al;
+				vaSpread1.Row = ix;
 				GdsDeltBtn.Enabled = false;
 				this.Cursor = Cursors.WaitCursor;
 				Application.DoEvents();
@@ -1233,15 +1233,15 @@ namespace MS
 			fiMdoEnterExecute = 1;
 			SetFocusBtn.Focus();
 
-			int al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			int ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
 				GdsInsertBtn.Enabled = false;
 				this.Cursor = Cursors.WaitCursor;
 				Application.DoEvents();
 
 				vaSpread1.MaxRows = vaSpread1.MaxRows + 1;
-				vaSpread1.Row =  (int)al;
+				vaSpread1.Row = ix;
 				vaSpread1.Col = 1;
 				vaSpread1.Action = ActionConstants.ActionInsertRow;
 
@@ -1270,10 +1270,10 @@ namespace MS
 			fiMdoEnterExecute = 1;
 			SetFocusBtn.Focus();
 
-			int al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			int ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
-				vaSpread1.Row =  (int)al;
+				vaSpread1.Row = ix;
 				vaSpread1.Col = 1;
 
 				// Only a row whose column 1 is empty can be deleted. Lines with content have to be
@@ -1286,7 +1286,7 @@ namespace MS
 				this.Cursor = Cursors.WaitCursor;
 				Application.DoEvents();
 
-				vaSpread1.Row = (int)al;
+				vaSpread1.Row = ix;
 				vaSpread1.Col = 1;
 				vaSpread1.Action = ActionConstants.ActionDeleteRow;
 
@@ -1294,7 +1294,7 @@ namespace MS
 				// row was the last one, ftMdoEndBtn_Click moves to the new end.
 				vaSpread1.MaxRows = vaSpread1.MaxRows - 1;
 
-				if (al > vaSpread1.MaxRows)
+				if (ix > vaSpread1.MaxRows)
 				{
 					ftMdoEndBtn_Click();
 				}
@@ -1324,18 +1324,18 @@ namespace MS
 			fiMdoEnterExecute = 1;
 			SetFocusBtn.Focus();
 
-			int al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			int ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
 				// Row 1 cannot move up. Afterwards ftMdoUpBtn_Click still runs, so the cursor
 				// follows the row.
-				if ((al != 1))
+				if ((ix != 1))
 				{
 					GdsMoveUpBtn.Enabled = false;
 					this.Cursor = Cursors.WaitCursor;
 					Application.DoEvents();
 
-					ftSpreadLineSwap((int)al, (int)al - 1);
+					ftSpreadLineSwap(ix, ix - 1);
 
 					this.Cursor = Cursors.Default;
 					Application.DoEvents();
@@ -1364,18 +1364,18 @@ namespace MS
 			fiMdoEnterExecute = 1;
 			SetFocusBtn.Focus();
 
-			int al = vaSpread1.ActiveRow;
-			if ((al >= 1))
+			int ix = vaSpread1.ActiveRow;
+			if ((ix >= 1))
 			{
 				// The last row cannot move down. Afterwards ftMdoDnBtn_Click still runs, so the
 				// cursor follows the row.
-				if ((al != vaSpread1.MaxRows))
+				if ((ix != vaSpread1.MaxRows))
 				{
 					GdsMoveDownBtn.Enabled = false;
 					this.Cursor = Cursors.WaitCursor;
 					Application.DoEvents();
 
-					ftSpreadLineSwap((int)al, (int)al + 1);
+					ftSpreadLineSwap(ix, ix + 1);
 
 					this.Cursor = Cursors.Default;
 					Application.DoEvents();
