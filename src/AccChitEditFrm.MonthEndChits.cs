@@ -87,13 +87,13 @@ namespace MS
         {
             // Fee share of the card total in slot 32, worked out from the rate fcActCard. Slot 32
             // is the whole-period slot.
-            decimal num = Vlu.gcComputeIik2(this.fcTmsMcSugumCard[32], this.fcActCard, 1);
+            decimal cCardSusu = Vlu.gcComputeIik2(this.fcTmsMcSugumCard[32], this.fcActCard, 1);
             this.ftMakeChitClear(iGbn, iDay);
             Acc.AccChitWrite.GcActDrAcc = 25M;
             Acc.AccChitWrite.GcActCrAcc = 21M;
             // The two debits are the card total minus the fee and the fee itself. Together they
             // always add up to fcTmsMcSugumCard[32].
-            Acc.AccChitWrite.GcActDrGum = Vlu.gcSub(this.fcTmsMcSugumCard[32], num, 1);
+            Acc.AccChitWrite.GcActDrGum = Vlu.gcSub(this.fcTmsMcSugumCard[32], cCardSusu, 1);
             if (Acc.AccChitWrite.GcActDrGum != 0M)
             {
                 this.ftMakeChitWrite();
@@ -101,7 +101,7 @@ namespace MS
             this.ftMakeChitClear(iGbn, iDay);
             Acc.AccChitWrite.GcActDrAcc = 625M;
             Acc.AccChitWrite.GcActCrAcc = 21M;
-            Acc.AccChitWrite.GcActDrGum = num;
+            Acc.AccChitWrite.GcActDrGum = cCardSusu;
             if (Acc.AccChitWrite.GcActDrGum != 0M)
             {
                 this.ftMakeChitWrite();
@@ -114,68 +114,65 @@ namespace MS
         /// </summary>
         private void ftMakeAutoBmn()
         {
-            AccChitEditFrm frmThis = this;
-            int num6 = 0;
+            int iDoCnt = 0;
             int index = 1;
             while (index <= 32)
             {
-                decimal[] numArray1 = frmThis.fcTasaHab;
-                int num5 = index;
-                numArray1[num5] = decimal.Zero;
+                this.fcTasaHab[index] = decimal.Zero;
                 index++;
             }
             // ExtNo keeps only the digits from ten million upward. For example, 123456789 becomes
             // 120000000. Goods with no ExtCode match get 0. Only IO 2 rows from MipChit are taken,
             // together with all PanChit rows.
-            frmThis.fStrSQL = " Select  B.McgDate As MchDate,          Case When D.EcdNo Is Null Then 0 Else Cast(Cast( D.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo,          B.McgSu As MchSu, B.McgHab As MchHab,          Case When A.MctCard<>0 Then B.McgHab Else 0 End As MchCard,          D.EcdSusu " + " from    MipChit" + this.fsYyMm + " A, MipGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode D On C.GcdBmn" + this.fiBmnNo + "Key=D.EcdKey And D.EcdIO=10" + this.fiBmnNo + "  Where   A.MctIDX=" + this.fiCompNo + "    And   A.MctIO=2 " + "   And   A.MctDate>='" + this.fsStDate + "' And A.MctDate<='" + this.fsEdDate + "'" + "    And   A.MctIDX=B.McgIDX    And   A.MctIO=B.McgIO    And   A.MctDate=B.McgDate    And   A.MctChtNo=B.McgChtNo    And   B.McgGdsKey=C.GcdKey" + " Union All " + " Select  B.PcgDate As MchDate,          Case When D.EcdNo Is Null Then 0 Else Cast(Cast( D.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo,          B.PcgSu As MchSu, B.PcgHab As MchHab,          Case When A.PctCard<>0 Then B.PcgHab Else 0 End As MchCard,          D.EcdSusu " + " from    PanChit" + this.fsYyMm + " A, PanGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode D On C.GcdBmn" + this.fiBmnNo + "Key=D.EcdKey And D.EcdIO=10" + this.fiBmnNo + "  Where   A.PctIDX=" + this.fiCompNo + "    And   A.PctDate>='" + this.fsStDate + "' And A.PctDate<='" + this.fsEdDate + "'" + "    And   A.PctIDX=B.PcgIDX    And   A.PctDate=B.PcgDate    And   A.PctChtNo=B.PcgChtNo    And   B.PcgGdsKey=C.GcdKey ";
+            this.fStrSQL = " Select  B.McgDate As MchDate,          Case When D.EcdNo Is Null Then 0 Else Cast(Cast( D.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo,          B.McgSu As MchSu, B.McgHab As MchHab,          Case When A.MctCard<>0 Then B.McgHab Else 0 End As MchCard,          D.EcdSusu " + " from    MipChit" + this.fsYyMm + " A, MipGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode D On C.GcdBmn" + this.fiBmnNo + "Key=D.EcdKey And D.EcdIO=10" + this.fiBmnNo + "  Where   A.MctIDX=" + this.fiCompNo + "    And   A.MctIO=2 " + "   And   A.MctDate>='" + this.fsStDate + "' And A.MctDate<='" + this.fsEdDate + "'" + "    And   A.MctIDX=B.McgIDX    And   A.MctIO=B.McgIO    And   A.MctDate=B.McgDate    And   A.MctChtNo=B.McgChtNo    And   B.McgGdsKey=C.GcdKey" + " Union All " + " Select  B.PcgDate As MchDate,          Case When D.EcdNo Is Null Then 0 Else Cast(Cast( D.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo,          B.PcgSu As MchSu, B.PcgHab As MchHab,          Case When A.PctCard<>0 Then B.PcgHab Else 0 End As MchCard,          D.EcdSusu " + " from    PanChit" + this.fsYyMm + " A, PanGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode D On C.GcdBmn" + this.fiBmnNo + "Key=D.EcdKey And D.EcdIO=10" + this.fiBmnNo + "  Where   A.PctIDX=" + this.fiCompNo + "    And   A.PctDate>='" + this.fsStDate + "' And A.PctDate<='" + this.fsEdDate + "'" + "    And   A.PctIDX=B.PcgIDX    And   A.PctDate=B.PcgDate    And   A.PctChtNo=B.PcgChtNo    And   B.PcgGdsKey=C.GcdKey ";
             // Commission and card fee are the amount divided by 100 times the rate, cut to a whole
             // number. For example, 12,345 at rate 10 gives 1,234.
-            frmThis.fStrSQL = " Select  T.MchDate, T.ExtNo, B.EcdName, B.EcdJata, B.EcdSusu,          T.MchHab, T.MchCard,          Cast(T.MchHab/100*B.EcdConerSuRat As BigInt) As MchPNsusu,          Cast(T.MchCard/100*" + frmThis.fcActCard.ToString() + " As BigInt) As MchCDsusu " + " from    (" + frmThis.fStrSQL + ") T " + "          Left Outer Join ExtCode B On T.ExtNo=B.EcdNo And B.EcdIO=10" + this.fiBmnNo + "  Order By T.ExtNo ";
+            this.fStrSQL = " Select  T.MchDate, T.ExtNo, B.EcdName, B.EcdJata, B.EcdSusu,          T.MchHab, T.MchCard,          Cast(T.MchHab/100*B.EcdConerSuRat As BigInt) As MchPNsusu,          Cast(T.MchCard/100*" + this.fcActCard.ToString() + " As BigInt) As MchCDsusu " + " from    (" + this.fStrSQL + ") T " + "          Left Outer Join ExtCode B On T.ExtNo=B.EcdNo And B.EcdIO=10" + this.fiBmnNo + "  Order By T.ExtNo ";
             Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
             // The keyset cursor is what gives a usable RecordCount here. With no rows the totals
             // stay zero.
-            int num1 = (int)Ado.GAdoRst.RecordCount;
-            if (num1 >= 1)
+            int iCnt = Ado.GAdoRst.RecordCount;
+            if (iCnt >= 1)
             {
-                num6 = 0;
+                iDoCnt = 0;
                 while (!Ado.GAdoRst.EOF)
                 {
-                    num6++;
-                    string text1 = Str.gsGetNullTrim(Ado.GAdoRst.Fields["MchDate"].Value.ToString());
+                    iDoCnt++;
+                    string strMchDate = Str.gsGetNullTrim(Ado.GAdoRst.Fields["MchDate"].Value.ToString());
                     // The day is the last two characters of the date, so the date string must end
                     // in a two-digit day.
-                    int num3 = Str.giValue(Str.gsRight(text1, 2));
-                    decimal num7 = Str.gcGetNullValue(Ado.GAdoRst.Fields["ExtNo"].Value.ToString());
-                    decimal num2 = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchHab"].Value.ToString());
-                    decimal num8 = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchPNsusu"].Value.ToString());
-                    decimal num9 = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchCard"].Value.ToString());
-                    decimal num10 = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchCDsusu"].Value.ToString());
+                    int iRDay = Str.giValue(Str.gsRight(strMchDate, 2));
+                    decimal cExtNo = Str.gcGetNullValue(Ado.GAdoRst.Fields["ExtNo"].Value.ToString());
+                    decimal cMchHab = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchHab"].Value.ToString());
+                    decimal cMchPNsusu = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchPNsusu"].Value.ToString());
+                    decimal cMchCard = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchCard"].Value.ToString());
+                    decimal cMchCDsusu = Str.gcGetNullValue(Ado.GAdoRst.Fields["MchCDsusu"].Value.ToString());
                     // Net amount is the sale minus the consignment commission minus the card fee.
-                    decimal num4 = (num2 - num8) - num10;
-                    int num5 = Str.giGetNullValue(Ado.GAdoRst.Fields["EcdJata"].Value.ToString());
+                    decimal cNetHab = (cMchHab - cMchPNsusu) - cMchCDsusu;
+                    int iEcdJata = Str.giGetNullValue(Ado.GAdoRst.Fields["EcdJata"].Value.ToString());
                     // Rows with no department code are never added, whatever EcdJata holds.
-                    if (num7 == 0M)
+                    if (cExtNo == 0M)
                     {
-                        num5 = 0;
+                        iEcdJata = 0;
                     }
                     // Days outside 1 to 31 are dropped, so an unparsable date never touches the
                     // array.
-                    if ((num5 != 0) && ((num3 >= 1) && (num3 <= 0x1f)))
+                    if ((iEcdJata != 0) && ((iRDay >= 1) && (iRDay <= 31)))
                     {
                         // The first pass adds to the day slot and the second adds to slot 32. This
                         // keeps slot 32 equal to the sum of the day slots.
-                        for (int num12 = 1; num12 <= 2; num12++)
+                        for (int ii = 1; ii <= 2; ii++)
                         {
-                            int num11;
-                            if (num12 == 1)
+                            int iArayD;
+                            if (ii == 1)
                             {
-                                num11 = num3;
+                                iArayD = iRDay;
                             }
                             else
                             {
-                                num11 = 0x20;
+                                iArayD = 32;
                             }
-                            frmThis.fcTasaHab[num11] += num4;
+                            this.fcTasaHab[iArayD] += cNetHab;
                         }
                     }
                     Ado.GAdoRst.MoveNext();
@@ -184,81 +181,80 @@ namespace MS
             Ado.GAdoRst.Close();
         }
         /// <summary>
-        /// Cost of goods is total sales minus the amounts collected in d. Consignment rows with a
-        /// fixed monthly pay use that pay, and it is also added up in fcTotPanWolse.
+        /// Cost of goods is total sales minus the amounts collected in cTotIik. Consignment rows
+        /// with a fixed monthly pay use that pay, and it is also added up in fcTotPanWolse.
         /// </summary>
         private void ftMakeAutoIik()
         {
             this.fcTotPanWonga = decimal.Zero;
             this.fcTotPanWolse = decimal.Zero;
-            AccChitEditFrm frmThis = this;
-            int num6 = 0;
-            decimal num7 = decimal.Zero;
-            decimal d = decimal.Zero;
+            int iDoCnt = 0;
+            decimal cTotHab = decimal.Zero;
+            decimal cTotIik = decimal.Zero;
             // ExtNo10 truncates EcdNo to ten-million units and ExtNo11 to ten-thousand units. IO 2
             // columns and IO 1 columns are summed apart, into the Mcg and McgMi columns.
-            frmThis.fStrSQL = " Select  C.GcdNo, C.GcdKey,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo10,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000 As BigInt)*10000 As BigInt) End As ExtNo11,          Case When E.EcdNo Is Null Then 0 Else E.EcdNo End As ExtNo1,          E.EcdYsIrt As ExtYsIrt1,          Sum(Case When A.MctIO=2 Then B.McgSu Else 0 End) As McgSu,          Sum(Case When A.MctIO=2 Then B.McgHab Else 0 End) As McgHab,          Sum(Case When A.MctIO=2 Then B.McgIik Else 0 End) As McgIik,          Sum(Case When A.MctIO=1 Then B.McgSu Else 0 End) As McgMiSu,          Sum(Case When A.MctIO=1 Then B.McgHab Else 0 End) As McgMiHab,          Sum(Case When A.MctIO=1 Then B.McgIik Else 0 End) As McgMiIik " + " from    MipChit" + this.fsYyMm + " A, MipGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode E On C.GcdBmn" + this.fiBmnNo + "Key=E.EcdKey And E.EcdIO=10" + this.fiBmnNo + "  Where   A.MctIDX=" + this.fiCompNo + "    And   (A.MctIO=1 Or A.MctIO=2) " + "   And   A.MctDate>='" + this.fsStDate + "' And A.MctDate<='" + this.fsEdDate + "'" + "    And   A.MctIDX=B.McgIDX    And   A.MctIO=B.McgIO    And   A.MctDate=B.McgDate    And   A.MctChtNo=B.McgChtNo    And   B.McgGdsKey=C.GcdKey" + "  Group By C.GcdNo, C.GcdKey, E.EcdNo, E.EcdYsIrt" + " Union All " + " Select  C.GcdNo, C.GcdKey,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo10,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000 As BigInt)*10000 As BigInt) End As ExtNo11,          Case When E.EcdNo Is Null Then 0 Else E.EcdNo End As ExtNo1,          E.EcdYsIrt As ExtYsIrt1,          Sum(B.PcgSu) As McgSu,          Sum(B.PcgHab) As McgHab,          Sum(B.PcgIik) As McgIik, 0 As McgMiSu, 0 As McgMiHab, 0 As McgMiIik" + " from    PanChit" + this.fsYyMm + " A, PanGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode E On C.GcdBmn" + this.fiBmnNo + "Key=E.EcdKey And E.EcdIO=10" + this.fiBmnNo + "  Where   A.PctIDX=" + this.fiCompNo + "    And   A.PctDate>='" + this.fsStDate + "' And A.PctDate<='" + this.fsEdDate + "'" + "    And   A.PctIDX=B.PcgIDX    And   A.PctDate=B.PcgDate    And   A.PctChtNo=B.PcgChtNo    And   B.PcgGdsKey=C.GcdKey" + "  Group By C.GcdNo, C.GcdKey, E.EcdNo, E.EcdYsIrt ";
+            this.fStrSQL = " Select  C.GcdNo, C.GcdKey,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo10,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000 As BigInt)*10000 As BigInt) End As ExtNo11,          Case When E.EcdNo Is Null Then 0 Else E.EcdNo End As ExtNo1,          E.EcdYsIrt As ExtYsIrt1,          Sum(Case When A.MctIO=2 Then B.McgSu Else 0 End) As McgSu,          Sum(Case When A.MctIO=2 Then B.McgHab Else 0 End) As McgHab,          Sum(Case When A.MctIO=2 Then B.McgIik Else 0 End) As McgIik,          Sum(Case When A.MctIO=1 Then B.McgSu Else 0 End) As McgMiSu,          Sum(Case When A.MctIO=1 Then B.McgHab Else 0 End) As McgMiHab,          Sum(Case When A.MctIO=1 Then B.McgIik Else 0 End) As McgMiIik " + " from    MipChit" + this.fsYyMm + " A, MipGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode E On C.GcdBmn" + this.fiBmnNo + "Key=E.EcdKey And E.EcdIO=10" + this.fiBmnNo + "  Where   A.MctIDX=" + this.fiCompNo + "    And   (A.MctIO=1 Or A.MctIO=2) " + "   And   A.MctDate>='" + this.fsStDate + "' And A.MctDate<='" + this.fsEdDate + "'" + "    And   A.MctIDX=B.McgIDX    And   A.MctIO=B.McgIO    And   A.MctDate=B.McgDate    And   A.MctChtNo=B.McgChtNo    And   B.McgGdsKey=C.GcdKey" + "  Group By C.GcdNo, C.GcdKey, E.EcdNo, E.EcdYsIrt" + " Union All " + " Select  C.GcdNo, C.GcdKey,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000000 As BigInt)*10000000 As BigInt) End As ExtNo10,          Case When E.EcdNo Is Null Then 0 Else Cast(Cast(E.EcdNo/10000 As BigInt)*10000 As BigInt) End As ExtNo11,          Case When E.EcdNo Is Null Then 0 Else E.EcdNo End As ExtNo1,          E.EcdYsIrt As ExtYsIrt1,          Sum(B.PcgSu) As McgSu,          Sum(B.PcgHab) As McgHab,          Sum(B.PcgIik) As McgIik, 0 As McgMiSu, 0 As McgMiHab, 0 As McgMiIik" + " from    PanChit" + this.fsYyMm + " A, PanGods" + this.fsYyMm + " B, GdsCode C " + "          Left Outer Join ExtCode E On C.GcdBmn" + this.fiBmnNo + "Key=E.EcdKey And E.EcdIO=10" + this.fiBmnNo + "  Where   A.PctIDX=" + this.fiCompNo + "    And   A.PctDate>='" + this.fsStDate + "' And A.PctDate<='" + this.fsEdDate + "'" + "    And   A.PctIDX=B.PcgIDX    And   A.PctDate=B.PcgDate    And   A.PctChtNo=B.PcgChtNo    And   B.PcgGdsKey=C.GcdKey" + "  Group By C.GcdNo, C.GcdKey, E.EcdNo, E.EcdYsIrt ";
             // Gubun 0 groups goods that have a department code and, where ExtYsIrt is nonzero,
             // uses Hab times ExtYsIrt over 100 in place of the recorded amount. Gubun 1 gathers
             // all goods with no code under TrsNo 0.
-            frmThis.fStrSQL = " Select  TT.Gubun, TT.TrsNo,          TT.McgSu, TT.McgHab, TT.McgIik,          TT.McgMiSu, TT.McgMiHab, TT.McgMiIik,          E1.EcdName As TrsName,          E1.EcdJata As TrsJata,          E1.EcdYsIrt As TrsYsIrt,          E1.EcdConerSuRat As TrsSusu,          E1.EcdConerSuGum As TrsPay " + " from    ( " + "          Select  0 As Gubun, " + "                  Case When T.TrsNo Is Null Then 0 Else T.TrsNo End As TrsNo, " + "                  Sum(T.McgSu) As McgSu, Sum(T.McgHab) As McgHab, " + "                  Sum(Case When ExtYsIrt=0 Then T.McgIik Else Cast(T.McgHab*ExtYsIrt/100 As BigInt) End) As McgIik, " + "                  Sum(T.McgMiSu) As McgMiSu, Sum(T.McgMiHab) As McgMiHab, Sum(T.McgMiIik) As McgMiIik " + "          from    (Select  T.ExtNo10 As TrsNo, T.ExtYsIrt1 As ExtYsIrt, " + "                           T.McgSu, T.McgHab, T.McgIik, " + "                           T.McgMiSu, T.McgMiHab, T.McgMiIik " + "                   From    (" + frmThis.fStrSQL + ") T) T " + "          Where   T.TrsNo<>0 " + "          Group By T.TrsNo " + "          Union All " + "          Select  1 As Gubun, " + "                  T.TrsNo, " + "                  Sum(T.McgSu) As McgSu, Sum(T.McgHab) As McgHab, Sum(T.McgIik) As McgIik, " + "                  Sum(T.McgMiSu) As McgMiSu, Sum(T.McgMiHab) As McgMiHab, Sum(T.McgMiIik) As McgMiIik " + "          from    (Select  T.ExtNo10 As TrsNo, 0 As ExtYsIrt, " + "                           T.McgSu, T.McgHab, T.McgIik, " + "                           T.McgMiSu, T.McgMiHab, T.McgMiIik " + "                   From    (" + frmThis.fStrSQL + ") T) T " + "          Where   T.TrsNo=0 " + "          Group By T.TrsNo " + "         ) TT " + "          Left Outer Join ExtCode E1 On TT.TrsNo=E1.EcdNo And E1.EcdIO=10" + this.fiBmnNo + "  Order By Gubun, TrsJata, TrsYsIrt, TrsPay, TrsSusu, TrsNo ";
+            this.fStrSQL = " Select  TT.Gubun, TT.TrsNo,          TT.McgSu, TT.McgHab, TT.McgIik,          TT.McgMiSu, TT.McgMiHab, TT.McgMiIik,          E1.EcdName As TrsName,          E1.EcdJata As TrsJata,          E1.EcdYsIrt As TrsYsIrt,          E1.EcdConerSuRat As TrsSusu,          E1.EcdConerSuGum As TrsPay " + " from    ( " + "          Select  0 As Gubun, " + "                  Case When T.TrsNo Is Null Then 0 Else T.TrsNo End As TrsNo, " + "                  Sum(T.McgSu) As McgSu, Sum(T.McgHab) As McgHab, " + "                  Sum(Case When ExtYsIrt=0 Then T.McgIik Else Cast(T.McgHab*ExtYsIrt/100 As BigInt) End) As McgIik, " + "                  Sum(T.McgMiSu) As McgMiSu, Sum(T.McgMiHab) As McgMiHab, Sum(T.McgMiIik) As McgMiIik " + "          from    (Select  T.ExtNo10 As TrsNo, T.ExtYsIrt1 As ExtYsIrt, " + "                           T.McgSu, T.McgHab, T.McgIik, " + "                           T.McgMiSu, T.McgMiHab, T.McgMiIik " + "                   From    (" + this.fStrSQL + ") T) T " + "          Where   T.TrsNo<>0 " + "          Group By T.TrsNo " + "          Union All " + "          Select  1 As Gubun, " + "                  T.TrsNo, " + "                  Sum(T.McgSu) As McgSu, Sum(T.McgHab) As McgHab, Sum(T.McgIik) As McgIik, " + "                  Sum(T.McgMiSu) As McgMiSu, Sum(T.McgMiHab) As McgMiHab, Sum(T.McgMiIik) As McgMiIik " + "          from    (Select  T.ExtNo10 As TrsNo, 0 As ExtYsIrt, " + "                           T.McgSu, T.McgHab, T.McgIik, " + "                           T.McgMiSu, T.McgMiHab, T.McgMiIik " + "                   From    (" + this.fStrSQL + ") T) T " + "          Where   T.TrsNo=0 " + "          Group By T.TrsNo " + "         ) TT " + "          Left Outer Join ExtCode E1 On TT.TrsNo=E1.EcdNo And E1.EcdIO=10" + this.fiBmnNo + "  Order By Gubun, TrsJata, TrsYsIrt, TrsPay, TrsSusu, TrsNo ";
             Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-            int num1 = (int)Ado.GAdoRst.RecordCount;
-            if (num1 >= 1)
+            int iCnt = Ado.GAdoRst.RecordCount;
+            if (iCnt >= 1)
             {
-                num6 = 0;
+                iDoCnt = 0;
                 while (!Ado.GAdoRst.EOF)
                 {
-                    num6++;
-                    int num4 = Str.giGetNullValue(Ado.GAdoRst.Fields["Gubun"].Value.ToString());
-                    decimal num8 = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsNo"].Value.ToString());
-                    decimal num11 = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgHab"].Value.ToString());
-                    decimal num13 = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgMiHab"].Value.ToString());
-                    decimal num10 = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgIik"].Value.ToString());
-                    int num5 = Str.giGetNullValue(Ado.GAdoRst.Fields["TrsJata"].Value.ToString());
-                    decimal num12 = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsYsIrt"].Value.ToString());
-                    decimal num15 = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsPay"].Value.ToString());
-                    decimal num14 = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsSusu"].Value.ToString());
+                    iDoCnt++;
+                    int iGubun = Str.giGetNullValue(Ado.GAdoRst.Fields["Gubun"].Value.ToString());
+                    decimal cTrsNo = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsNo"].Value.ToString());
+                    decimal cMcgHab = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgHab"].Value.ToString());
+                    decimal cMcgMiHab = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgMiHab"].Value.ToString());
+                    decimal cMcgIik = Str.gcGetNullValue(Ado.GAdoRst.Fields["McgIik"].Value.ToString());
+                    int iTrsJata = Str.giGetNullValue(Ado.GAdoRst.Fields["TrsJata"].Value.ToString());
+                    decimal cTrsYsIrt = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsYsIrt"].Value.ToString());
+                    decimal cTrsPay = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsPay"].Value.ToString());
+                    decimal cTrsSusu = Str.gcGetNullValue(Ado.GAdoRst.Fields["TrsSusu"].Value.ToString());
                     // When the scale setting is 1, a coded department with Jata 0 and a nonzero
                     // YsIrt uses Hab minus MiHab in place of the summed amount.
-                    if (((Acc.GiActBmnScaleIik == 1) && (num4 == 0)) && ((num5 == 0) && (num12 != 0M)))
+                    if (((Acc.GiActBmnScaleIik == 1) && (iGubun == 0)) && ((iTrsJata == 0) && (cTrsYsIrt != 0M)))
                     {
-                        num10 = Vlu.gcSub(num11, num13, 1);
+                        cMcgIik = Vlu.gcSub(cMcgHab, cMcgMiHab, 1);
                     }
-                    if (num8 != 0M)
+                    if (cTrsNo != 0M)
                     {
-                        num7 += num11;
-                        if (num5 == 0)
+                        cTotHab += cMcgHab;
+                        if (iTrsJata == 0)
                         {
-                            d += num10;
+                            cTotIik += cMcgIik;
                         }
-                        if (num5 == 1)
+                        if (iTrsJata == 1)
                         {
                             // A fixed pay, when it is nonzero, takes priority over the commission
                             // rate for this department.
-                            if (num15 != 0M)
+                            if (cTrsPay != 0M)
                             {
-                                d += num15;
-                                frmThis.fcTotPanWolse += num15;
+                                cTotIik += cTrsPay;
+                                this.fcTotPanWolse += cTrsPay;
                             }
                             else
                             {
                                 // With no fixed pay, the amount is worked out from sales and the
                                 // commission rate TrsSusu.
-                                d += Vlu.gcComputeIik2(num11, num14, 1);
+                                cTotIik += Vlu.gcComputeIik2(cMcgHab, cTrsSusu, 1);
                             }
                         }
                     }
                     else
                     {
                         // Uncoded goods always use their recorded amount, whatever Jata they have.
-                        num7 += num11;
-                        d += num10;
+                        cTotHab += cMcgHab;
+                        cTotIik += cMcgIik;
                     }
                     Ado.GAdoRst.MoveNext();
                 }
                 // Only set when rows exist. Otherwise it keeps the zero it was given at the start.
-                frmThis.fcTotPanWonga = Vlu.gcSub(num7, d, 1);
+                this.fcTotPanWonga = Vlu.gcSub(cTotHab, cTotIik, 1);
             }
             Ado.GAdoRst.Close();
         }
@@ -275,22 +271,21 @@ namespace MS
         }
         private void ftReadGdsMast()
         {
-            AccChitEditFrm frmThis = this;
-            int num4 = 0;
+            int iDoCnt = 0;
             // Rows with a goods key of 0 or less are left out of both purchase totals.
-            frmThis.fStrSQL = " Select  T.GmsGdsKey, " + "          Sum(T.GmsMiSu) As GmsMiSu, Sum(T.GmsMiHab) As GmsMiHab, " + "          Sum(T.GmsMcSu) As GmsMcSu, Sum(T.GmsMcHab) As GmsMcHab " + " from    GdsMast" + this.fsYyMm + " T " + "  Where   T.GmsIDX=" + this.fiCompNo + "    And   T.GmsDate>='" + this.fsStDate + "' And T.GmsDate<='" + this.fsEdDate + "'" + "    And   T.GmsGdsKey>0 " + "  Group by T.GmsGdsKey ";
+            this.fStrSQL = " Select  T.GmsGdsKey, " + "          Sum(T.GmsMiSu) As GmsMiSu, Sum(T.GmsMiHab) As GmsMiHab, " + "          Sum(T.GmsMcSu) As GmsMcSu, Sum(T.GmsMcHab) As GmsMcHab " + " from    GdsMast" + this.fsYyMm + " T " + "  Where   T.GmsIDX=" + this.fiCompNo + "    And   T.GmsDate>='" + this.fsStDate + "' And T.GmsDate<='" + this.fsEdDate + "'" + "    And   T.GmsGdsKey>0 " + "  Group by T.GmsGdsKey ";
             Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-            int num1 = (int)Ado.GAdoRst.RecordCount;
-            if (num1 >= 1)
+            int iCnt = Ado.GAdoRst.RecordCount;
+            if (iCnt >= 1)
             {
-                num4 = 0;
+                iDoCnt = 0;
                 while (!Ado.GAdoRst.EOF)
                 {
-                    num4++;
+                    iDoCnt++;
                     // Meip and Mech are running sums over all goods keys, so they must be zeroed
                     // before this is called.
-                    frmThis.fcMgsMeip = decimal.Add(frmThis.fcMgsMeip, Str.gcGetNullValue(Ado.GAdoRst.Fields["GmsMiHab"].Value.ToString()));
-                    frmThis.fcMgsMech = decimal.Add(frmThis.fcMgsMech, Str.gcGetNullValue(Ado.GAdoRst.Fields["GmsMcHab"].Value.ToString()));
+                    this.fcMgsMeip = decimal.Add(this.fcMgsMeip, Str.gcGetNullValue(Ado.GAdoRst.Fields["GmsMiHab"].Value.ToString()));
+                    this.fcMgsMech = decimal.Add(this.fcMgsMech, Str.gcGetNullValue(Ado.GAdoRst.Fields["GmsMcHab"].Value.ToString()));
                     Ado.GAdoRst.MoveNext();
                 }
             }
