@@ -156,11 +156,6 @@ namespace MS
             // The Mnu fields above are shared state read by the print selector. Every unused slot
             // is cleared so values from an earlier screen do not carry over.
             Mnu.mnuPrtSelect_Run();
-            int giPrtSelectFlg = Mnu.GiPrtSelectFlg;
-            int giPrtSelectFlg1 = Mnu.GiPrtSelectFlg;
-            int giPrtSelectFlg2 = Mnu.GiPrtSelectFlg;
-            int giPrtSelectFlg3 = Mnu.GiPrtSelectFlg;
-            int giPrtSelectFlg4 = Mnu.GiPrtSelectFlg;
             this.fiMdoHelpExecute = 0;
         }
 
@@ -239,10 +234,9 @@ namespace MS
             }
             this.SetFocusBtn.Focus();
             this.FPrvBtn.Enabled = false;
-            DayCodeFrm dayCodeFrm = this;
             // Year and month moves reset the current day to 1 and only redraw the grid. The
             // selected date and its detail panel stay as they were.
-            dayCodeFrm.fiNowYear = dayCodeFrm.fiNowYear - 1;
+            this.fiNowYear = this.fiNowYear - 1;
             this.fiNowDay = 1;
             this.fiMdoDispExecute = 1;
             this.ftDisplayCalRtn();
@@ -258,15 +252,13 @@ namespace MS
             }
             this.SetFocusBtn.Focus();
             this.PrvBtn.Enabled = false;
-            DayCodeFrm dayCodeFrm = this;
-            dayCodeFrm.fiNowMon = dayCodeFrm.fiNowMon - 1;
+            this.fiNowMon = this.fiNowMon - 1;
             // A month that drops to 0 wraps to December of the previous year, and 13 wraps to
             // January of the next year below.
             if (this.fiNowMon == 0)
             {
                 this.fiNowMon = 12;
-                DayCodeFrm dayCodeFrm1 = this;
-                dayCodeFrm1.fiNowYear = dayCodeFrm1.fiNowYear - 1;
+                this.fiNowYear = this.fiNowYear - 1;
             }
             this.fiNowDay = 1;
             this.fiMdoDispExecute = 1;
@@ -283,13 +275,11 @@ namespace MS
             }
             this.SetFocusBtn.Focus();
             this.NxtBtn.Enabled = false;
-            DayCodeFrm dayCodeFrm = this;
-            dayCodeFrm.fiNowMon = dayCodeFrm.fiNowMon + 1;
+            this.fiNowMon = this.fiNowMon + 1;
             if (this.fiNowMon == 13)
             {
                 this.fiNowMon = 1;
-                DayCodeFrm dayCodeFrm1 = this;
-                dayCodeFrm1.fiNowYear = dayCodeFrm1.fiNowYear + 1;
+                this.fiNowYear = this.fiNowYear + 1;
             }
             this.fiNowDay = 1;
             this.fiMdoDispExecute = 1;
@@ -306,8 +296,7 @@ namespace MS
             }
             this.SetFocusBtn.Focus();
             this.FNxtBtn.Enabled = false;
-            DayCodeFrm dayCodeFrm = this;
-            dayCodeFrm.fiNowYear = dayCodeFrm.fiNowYear + 1;
+            this.fiNowYear = this.fiNowYear + 1;
             this.fiNowDay = 1;
             this.fiMdoDispExecute = 1;
             this.ftDisplayCalRtn();
@@ -325,31 +314,31 @@ namespace MS
             {
                 return;
             }
-            int num = idx;
+            int iNo = idx;
             this.fiSelNo = 0;
-            if (num < 1 || num > 42)
+            if (iNo < 1 || iNo > 42)
             {
                 return;
             }
-            this.fiSelNo = num;
-            this.fiSelYear = this.fiDspYear[num];
-            this.fiSelMon = this.fiDspMon[num];
-            this.fiSelDay = this.fiDspDay[num];
+            this.fiSelNo = iNo;
+            this.fiSelYear = this.fiDspYear[iNo];
+            this.fiSelMon = this.fiDspMon[iNo];
+            this.fiSelDay = this.fiDspDay[iNo];
             // Every cell is recoloured first: shown month, other month, then the selected day on
             // top. The old selection highlight is removed without needing to track it.
-            for (num = 1; num <= 42; num++)
+            for (iNo = 1; iNo <= 42; iNo++)
             {
-                if (this.fiDspYear[num] == this.fiNowYear && this.fiDspMon[num] == this.fiNowMon)
+                if (this.fiDspYear[iNo] == this.fiNowYear && this.fiDspMon[iNo] == this.fiNowMon)
                 {
-                    this.ftDisplaySetColor(num, Clr.GcnClrFromArgb(12648447));
+                    this.ftDisplaySetColor(iNo, Clr.GcnClrFromArgb(12648447));
                 }
                 else
                 {
-                    this.ftDisplaySetColor(num, Clr.GcnClrFromArgb(16777215));
+                    this.ftDisplaySetColor(iNo, Clr.GcnClrFromArgb(16777215));
                 }
-                if (this.fiDspYear[num] == this.fiSelYear && this.fiDspMon[num] == this.fiSelMon && this.fiDspDay[num] == this.fiSelDay)
+                if (this.fiDspYear[iNo] == this.fiSelYear && this.fiDspMon[iNo] == this.fiSelMon && this.fiDspDay[iNo] == this.fiSelDay)
                 {
-                    this.ftDisplaySetColor(num, Clr.GcnClrFromArgb(8454143));
+                    this.ftDisplaySetColor(iNo, Clr.GcnClrFromArgb(8454143));
                 }
             }
             this.fiMdoDispExecute = 1;
@@ -372,7 +361,7 @@ namespace MS
             this.fiMdoEnterExecute = 1;
             if (this.fiMnuAll != 1)
             {
-                int num = (int)MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
+                MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
                 this.fiMdoEnterExecute = 0;
                 return;
             }
@@ -381,8 +370,8 @@ namespace MS
                 this.fiMdoEnterExecute = 0;
                 return;
             }
-            string text = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-            if (text == "AUTH_CODE_PLACEHOLDER")
+            string sInpStr = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
+            if (sInpStr == "AUTH_CODE_PLACEHOLDER")
             {
                 this.SetFocusBtn.Focus();
                 this.Cursor = Cursors.WaitCursor;
@@ -391,9 +380,7 @@ namespace MS
                 // This removes all memo codes with MmoIO from 0 to 4, then ftInitMmoCodeRtn
                 // rebuilds them. The deletion runs first so the rebuild does not add duplicates.
                 this.fStrSQL = " Delete from MmoCode Where ((MmoIO=0) Or (MmoIO=1) Or (MmoIO=2) Or (MmoIO=3) Or (MmoIO=4)) ";
-                ADODB.Connection gAdoCon = Ado.GAdoCon;
-                string str = this.fStrSQL;
-                gAdoCon.Execute(str, out Ado.GobjRecAffected, 0);
+                Ado.GAdoCon.Execute(this.fStrSQL, out Ado.GobjRecAffected, 0);
                 // The count of affected rows is kept in the shared Ado.GiRecAffected for other
                 // code to read.
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
@@ -404,7 +391,7 @@ namespace MS
             }
             else
             {
-                int num1 = (int)MessageBox.Show("* 인증번호   입력 오류 !", "확인", MessageBoxButtons.OK);
+                MessageBox.Show("* 인증번호   입력 오류 !", "확인", MessageBoxButtons.OK);
             }
             this.fiMdoEnterExecute = 0;
         }
@@ -422,7 +409,7 @@ namespace MS
             this.fiMdoEnterExecute = 1;
             if (this.fiMnuAll != 1)
             {
-                int num = (int)MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
+                MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
                 this.fiMdoEnterExecute = 0;
                 return;
             }
@@ -450,7 +437,6 @@ namespace MS
             this.fiMdoHelpExecute = 1;
             this.SetFocusBtn.Focus();
             Mnu.mnuMmoCode_Run();
-            int giMmoCodeFlg = Mnu.GiMmoCodeFlg;
             this.fiMdoHelpExecute = 0;
         }
 
@@ -467,7 +453,7 @@ namespace MS
             this.fiMdoEnterExecute = 1;
             if (this.fiMnuAll != 1)
             {
-                int num = (int)MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
+                MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
                 this.fiMdoEnterExecute = 0;
                 return;
             }
@@ -494,7 +480,7 @@ namespace MS
 
         private void MmoDeleteBtn_Click(object sender, EventArgs e)
         {
-            string text;
+            string sInpStr;
             if (this.fiFirstRun != 1)
             {
                 return;
@@ -506,14 +492,14 @@ namespace MS
             this.fiMdoEnterExecute = 1;
             if (this.fiMnuAll != 1)
             {
-                int num = (int)MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
+                MessageBox.Show("* 작업 권한이 없습니다 !", "확인", MessageBoxButtons.OK);
                 this.fiMdoEnterExecute = 0;
                 return;
             }
             if (MessageBox.Show(string.Concat(new string[] { "* ", Str.gsIStr(this.fiSelYear), "-", Str.gsIStr(this.fiSelMon), "-", Str.gsIStr(this.fiSelDay), " 을 삭제할까요 ?" }), "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                text = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-                if (text == "AUTH_CODE_PLACEHOLDER")
+                sInpStr = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
+                if (sInpStr == "AUTH_CODE_PLACEHOLDER")
                 {
                     // The memo is deleted only after both the Yes answer and a matching code are
                     // given.
@@ -528,7 +514,7 @@ namespace MS
                 }
                 else
                 {
-                    int num1 = (int)MessageBox.Show("* 인증번호   입력 오류 !", "확인", MessageBoxButtons.OK);
+                    MessageBox.Show("* 인증번호   입력 오류 !", "확인", MessageBoxButtons.OK);
                 }
             }
             this.MdoListBtn.Focus();
@@ -644,87 +630,87 @@ namespace MS
             Application.DoEvents();
             // The previous and following month are worked out first, with wrap at January and
             // December, so the spill-over cells get correct years and month lengths.
-            int num = this.fiNowYear;
-            int num1 = this.fiNowMon;
-            num1--;
-            if (num1 == 0)
+            int iPrvYear = this.fiNowYear;
+            int iPrvMon = this.fiNowMon;
+            iPrvMon--;
+            if (iPrvMon == 0)
             {
-                num1 = 12;
-                num--;
+                iPrvMon = 12;
+                iPrvYear--;
             }
-            int num2 = this.fiNowYear;
-            int num3 = this.fiNowMon;
-            num3++;
-            if (num3 == 13)
+            int iNxtYear = this.fiNowYear;
+            int iNxtMon = this.fiNowMon;
+            iNxtMon++;
+            if (iNxtMon == 13)
             {
-                num3 = 1;
-                num2++;
+                iNxtMon = 1;
+                iNxtYear++;
             }
             this.YearLbl.Text = Str.gsIStr(this.fiNowYear);
             this.MonLbl.Text = Str.gsIStr(this.fiNowMon);
-            int num4 = 1;
-            int num5 = 42;
+            int iStartNo = 1;
+            int iLastNo = 42;
             // The weekday of the 1st sets the starting cell, Sunday = 1 through Saturday = 7. If
             // the weekday text matches none of these, the month starts in cell 1.
-            string str = Com.gsYoil(this.fiNowYear, this.fiNowMon, 1);
-            if (str == "일")
+            string sYoil = Com.gsYoil(this.fiNowYear, this.fiNowMon, 1);
+            if (sYoil == "일")
             {
-                num4 = 1;
+                iStartNo = 1;
             }
-            if (str == "월")
+            if (sYoil == "월")
             {
-                num4 = 2;
+                iStartNo = 2;
             }
-            if (str == "화")
+            if (sYoil == "화")
             {
-                num4 = 3;
+                iStartNo = 3;
             }
-            if (str == "수")
+            if (sYoil == "수")
             {
-                num4 = 4;
+                iStartNo = 4;
             }
-            if (str == "목")
+            if (sYoil == "목")
             {
-                num4 = 5;
+                iStartNo = 5;
             }
-            if (str == "금")
+            if (sYoil == "금")
             {
-                num4 = 6;
+                iStartNo = 6;
             }
-            if (str == "토")
+            if (sYoil == "토")
             {
-                num4 = 7;
+                iStartNo = 7;
             }
             // Index of the last cell that holds a day of the shown month. Example: a 31-day month
-            // starting on Tuesday (num4 = 3) gives 31 + 3 - 1 = 33, so cells 34 to 42 hold the
+            // starting on Tuesday (iStartNo = 3) gives 31 + 3 - 1 = 33, so cells 34 to 42 hold the
             // next month's days 1 to 9.
-            num5 = Com.giGetLastDay(this.fiNowYear, this.fiNowMon) + num4 - 1;
-            int num6 = 1;
+            iLastNo = Com.giGetLastDay(this.fiNowYear, this.fiNowMon) + iStartNo - 1;
+            int iDay = 1;
             for (int i = 1; i <= 42; i++)
             {
-                if (i < num4)
+                if (i < iStartNo)
                 {
-                    this.fiDspYear[i] = num;
-                    this.fiDspMon[i] = num1;
+                    this.fiDspYear[i] = iPrvYear;
+                    this.fiDspMon[i] = iPrvMon;
                     // Cells before the first of the month are filled backwards from the end of the
-                    // previous month. Example: num4 = 3 and a 30-day previous month gives days 29
-                    // and 30 in cells 1 and 2.
-                    this.fiDspDay[i] = Com.giGetLastDay(num, num1) - (num4 - i) + 1;
+                    // previous month. Example: iStartNo = 3 and a 30-day previous month gives days
+                    // 29 and 30 in cells 1 and 2.
+                    this.fiDspDay[i] = Com.giGetLastDay(iPrvYear, iPrvMon) - (iStartNo - i) + 1;
                 }
-                if (i >= num4 && i <= num5)
+                if (i >= iStartNo && i <= iLastNo)
                 {
                     this.fiDspYear[i] = this.fiNowYear;
                     this.fiDspMon[i] = this.fiNowMon;
-                    this.fiDspDay[i] = num6;
-                    num6++;
+                    this.fiDspDay[i] = iDay;
+                    iDay++;
                 }
-                if (i > num5)
+                if (i > iLastNo)
                 {
-                    this.fiDspYear[i] = num2;
-                    this.fiDspMon[i] = num3;
-                    // Cells past num5 count on from 1 in the following month, so the grid always
+                    this.fiDspYear[i] = iNxtYear;
+                    this.fiDspMon[i] = iNxtMon;
+                    // Cells past iLastNo count on from 1 in the following month, so the grid always
                     // fills all 42 cells.
-                    this.fiDspDay[i] = i - num5;
+                    this.fiDspDay[i] = i - iLastNo;
                 }
             }
             this.fiSelNo = 0;
@@ -755,11 +741,11 @@ namespace MS
                 }
                 // The converted string is read at fixed positions: four digits of lunar year, two
                 // of month, two of day, then one flag. A flag of 1 marks a leap month.
-                string str1 = Dte.gsMiDateConvert(this.fiDspYear[j], this.fiDspMon[j], this.fiDspDay[j], 0);
-                this.fiMiYear = Str.giValue(Str.gsMid(str1, 1, 4));
-                this.fiMiMon = Str.giValue(Str.gsMid(str1, 5, 2));
-                this.fiMiDay = Str.giValue(Str.gsMid(str1, 7, 2));
-                this.fiMiSel = Str.giValue(Str.gsMid(str1, 9, 1));
+                string sMiDate = Dte.gsMiDateConvert(this.fiDspYear[j], this.fiDspMon[j], this.fiDspDay[j], 0);
+                this.fiMiYear = Str.giValue(Str.gsMid(sMiDate, 1, 4));
+                this.fiMiMon = Str.giValue(Str.gsMid(sMiDate, 5, 2));
+                this.fiMiDay = Str.giValue(Str.gsMid(sMiDate, 7, 2));
+                this.fiMiSel = Str.giValue(Str.gsMid(sMiDate, 9, 1));
                 this.ftDisplaySetText_Day(j, Str.gsIStr(this.fiDspDay[j]));
                 if (this.fiDspYear[j] != this.fiNowYear || this.fiDspMon[j] != this.fiNowMon)
                 {
@@ -773,17 +759,17 @@ namespace MS
                 // so each run of lunar days is labelled once. A trailing "*" marks a leap month.
                 if (j == 1 || this.fiMiDay == 1)
                 {
-                    string str2 = Str.gsIStr(this.fiMiMon);
-                    string str3 = str2;
+                    string sMiMon = Str.gsIStr(this.fiMiMon);
+                    string sMiLeap;
                     if (this.fiMiSel == 1)
                     {
-                        str2 = "*";
+                        sMiLeap = "*";
                     }
                     else
                     {
-                        str2 = "";
+                        sMiLeap = "";
                     }
-                    this.ftDisplaySetText_mMon(j, string.Concat(str3, str2));
+                    this.ftDisplaySetText_mMon(j, string.Concat(sMiMon, sMiLeap));
                 }
                 else
                 {
@@ -826,11 +812,9 @@ namespace MS
 
         private void ftDisplayDayMo3Rtn(int idx, int iYear, int iMon, int iDay)
         {
-            DayCodeFrm dayCodeFrm = this;
             // Only the memo for the chosen company number and MltPsnKey 0 is looked up. The title
             // of the first matching row is shown greyed in the cell.
-            object[] objArray = new object[] { " Select  *  from    MmoList  Where   MltDate='", Com.gsGetDate(iYear, iMon, iDay), "'    And   MltPsnKey=0    And   Mltidx=", this.fiCompNo, " " };
-            dayCodeFrm.fStrSQL = string.Concat(objArray);
+            this.fStrSQL = string.Concat(new object[] { " Select  *  from    MmoList  Where   MltDate='", Com.gsGetDate(iYear, iMon, iDay), "'    And   MltPsnKey=0    And   Mltidx=", this.fiCompNo, " " });
             // The shared recordset is opened and closed here for every one of the 42 cells, so it
             // must not be left open by a caller when the grid is redrawn.
             Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
@@ -844,13 +828,13 @@ namespace MS
 
         private void ftDisplayDataRtn()
         {
-            int num = 0;
-            int num1 = 0;
-            int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
-            int num5 = 0;
-            int num6 = 0;
+            int iCycleYear = 0;
+            int iTotMons = 0;
+            int iTotDays = 0;
+            int iMiYear = 0;
+            int iMiMon = 0;
+            int iMiDay = 0;
+            int iMiSel = 0;
             this.Cursor = Cursors.WaitCursor;
             Application.DoEvents();
             this.NowYearLbl.Text = Str.gsIStr(this.fiSelYear);
@@ -866,51 +850,47 @@ namespace MS
             {
                 this.NowYoilLbl.ForeColor = Clr.GcnClrFromArgb(16711680);
             }
-            string str = "";
+            string sDisp1 = "";
             // An empty conversion result leaves the lunar line blank and every lunar value at 0.
-            // The era, month and day parts below then depend on num, num1 and num2 being above
-            // zero.
-            string str1 = Dte.gsMiDateConvert(this.fiSelYear, this.fiSelMon, this.fiSelDay, 0);
-            if (!(str1 == ""))
+            // The era, month and day parts below then depend on iCycleYear, iTotMons and iTotDays
+            // being above zero.
+            string sMiDate = Dte.gsMiDateConvert(this.fiSelYear, this.fiSelMon, this.fiSelDay, 0);
+            if (!(sMiDate == ""))
             {
-                num3 = Str.giValue(Str.gsMid(str1, 1, 4));
-                num4 = Str.giValue(Str.gsMid(str1, 5, 2));
-                num5 = Str.giValue(Str.gsMid(str1, 7, 2));
-                num6 = Str.giValue(Str.gsMid(str1, 9, 1));
-                string str2 = str;
-                object[] objArray = new object[] { str2, Str.gsIStr(num3), "년 ", Str.gsIStr(num4), "월 ", Str.gsIStr(num5), "일 " };
-                str = string.Concat(objArray);
-                if (num6 == 1)
+                iMiYear = Str.giValue(Str.gsMid(sMiDate, 1, 4));
+                iMiMon = Str.giValue(Str.gsMid(sMiDate, 5, 2));
+                iMiDay = Str.giValue(Str.gsMid(sMiDate, 7, 2));
+                iMiSel = Str.giValue(Str.gsMid(sMiDate, 9, 1));
+                sDisp1 = string.Concat(new object[] { sDisp1, Str.gsIStr(iMiYear), "년 ", Str.gsIStr(iMiMon), "월 ", Str.gsIStr(iMiDay), "일 " });
+                if (iMiSel == 1)
                 {
-                    str = str + "(윤달)";
+                    sDisp1 = sDisp1 + "(윤달)";
                 }
-                num = Str.giValue(Str.gsMid(str1, 1, 4));
+                iCycleYear = Str.giValue(Str.gsMid(sMiDate, 1, 4));
                 // Dte.GiTotMons is read right after the conversion call, which is assumed to set
                 // it for this date.
-                num1 = Dte.GiTotMons;
+                iTotMons = Dte.GiTotMons;
             }
-            this.NowDisp1Lbl.Text = str;
-            string str3 = "";
-            string str4 = str3;
+            this.NowDisp1Lbl.Text = sDisp1;
+            string sDisp2 = "";
             // This uses fiMiYear, which holds whatever the last grid draw computed, not the
             // selected date's lunar year. The offset 2333 turns that year into the era year shown.
-            object[] giMiYear = new object[] { str4, Str.gsIStr(this.fiMiYear + 2333), "년 " };
-            str3 = string.Concat(giMiYear);
-            num2 = Com.giDateToDays(Com.gsGetDate(this.fiSelYear, this.fiSelMon, this.fiSelDay));
-            if (num > 0)
+            sDisp2 = string.Concat(new object[] { sDisp2, Str.gsIStr(this.fiMiYear + 2333), "년 " });
+            iTotDays = Com.giDateToDays(Com.gsGetDate(this.fiSelYear, this.fiSelMon, this.fiSelDay));
+            if (iCycleYear > 0)
             {
-                str3 = string.Concat(new string[] { str3, Dte.gsYearMiDisp(num), "년 " });
+                sDisp2 = string.Concat(new string[] { sDisp2, Dte.gsYearMiDisp(iCycleYear), "년 " });
             }
-            if (num1 > 0)
+            if (iTotMons > 0)
             {
-                str3 = string.Concat(new string[] { str3, Dte.gsMonMiDisp(num1), "월 " });
+                sDisp2 = string.Concat(new string[] { sDisp2, Dte.gsMonMiDisp(iTotMons), "월 " });
             }
-            if (num2 > 0)
+            if (iTotDays > 0)
             {
-                str3 = string.Concat(new string[] { str3, Dte.gsDayMiDisp(num2), "일 " });
+                sDisp2 = string.Concat(new string[] { sDisp2, Dte.gsDayMiDisp(iTotDays), "일 " });
             }
-            this.NowDisp2Lbl.Text = str3;
-            this.ftDisplayMmoCode(this.fiSelYear, this.fiSelMon, this.fiSelDay, num3, num4, num5, num6);
+            this.NowDisp2Lbl.Text = sDisp2;
+            this.ftDisplayMmoCode(this.fiSelYear, this.fiSelMon, this.fiSelDay, iMiYear, iMiMon, iMiDay, iMiSel);
             this.MmoDispTxt.Text = this.fsTdsp;
             this.ftDisplayMmoList(this.fiSelYear, this.fiSelMon, this.fiSelDay);
             this.Cursor = Cursors.Default;
