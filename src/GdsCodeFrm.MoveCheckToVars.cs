@@ -21,7 +21,7 @@ namespace MS
         {
             // Lookup group passed to Cdf.gcExtNoToExtKey for Bmn1 names; the Bmn2, Bmn3, Locate
             // and Manage panels use 102 to 105, so each panel must keep its own group.
-            int num = 101;
+            int iExtIO = 101;
             Vlu.gtGet334(WrkGdsCodeEx.GcGcdBmn1No, ref WrkGdsCodeEx.GiGcdBmn1No0, ref WrkGdsCodeEx.GiGcdBmn1No1, ref WrkGdsCodeEx.GiGcdBmn1No2);
             GdsBmn1No0Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdBmn1No0, 1);
             GdsBmn1No1Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdBmn1No1, 1);
@@ -31,34 +31,34 @@ namespace MS
             WrkGdsCodeEx.GsGcdBmn1Name0 = "";
             WrkGdsCodeEx.GsGcdBmn1Name1 = "";
             WrkGdsCodeEx.GsGcdBmn1Name2 = "";
-            int giGcdBmn1No = WrkGdsCodeEx.GiGcdBmn1No0;
-            int giGcdBmn1No2 = WrkGdsCodeEx.GiGcdBmn1No1;
-            int num2 = WrkGdsCodeEx.GiGcdBmn1No2;
+            int iNo0 = WrkGdsCodeEx.GiGcdBmn1No0;
+            int iNo1 = WrkGdsCodeEx.GiGcdBmn1No1;
+            int iNo2 = WrkGdsCodeEx.GiGcdBmn1No2;
             // Only a continuous run of non-zero levels from level 0 gets names. A gap, such as
             // 0/4/5 or 3/0/5, matches no branch and leaves all three names blank.
-            if (giGcdBmn1No != 0 && giGcdBmn1No2 != 0 && num2 != 0)
+            if (iNo0 != 0 && iNo1 != 0 && iNo2 != 0)
             {
                 WrkGdsCodeEx.GsGcdBmn1Name2 = WrkGdsCodeEx.GsGcdBmn1Name;
                 // Zeroing the deepest level before packing gives the key of the parent at level 1.
-                num2 = 0;
+                iNo2 = 0;
                 // The name is read from Cdf.GsCdeExtName after the call, so each lookup must be
                 // copied out before the next call overwrites it.
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn1No, giGcdBmn1No2, num2));
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn1Name1 = Cdf.GsCdeExtName;
                 // The deepest level is still zero here, so zeroing the middle level as well gives
                 // the key of the top-level parent.
-                giGcdBmn1No2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn1No, giGcdBmn1No2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn1Name0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdBmn1No != 0 && giGcdBmn1No2 != 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 != 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdBmn1Name1 = WrkGdsCodeEx.GsGcdBmn1Name;
-                giGcdBmn1No2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn1No, giGcdBmn1No2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn1Name0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdBmn1No != 0 && giGcdBmn1No2 == 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 == 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdBmn1Name0 = WrkGdsCodeEx.GsGcdBmn1Name;
             }
@@ -72,7 +72,7 @@ namespace MS
         /// </summary>
         private void ftDisplayViewBmn2No()
         {
-            int num = 102;
+            int iExtIO = 102;
             Vlu.gtGet334(WrkGdsCodeEx.GcGcdBmn2No, ref WrkGdsCodeEx.GiGcdBmn2No0, ref WrkGdsCodeEx.GiGcdBmn2No1, ref WrkGdsCodeEx.GiGcdBmn2No2);
             GdsBmn2No0Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdBmn2No0, 1);
             GdsBmn2No1Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdBmn2No1, 1);
@@ -80,27 +80,27 @@ namespace MS
             WrkGdsCodeEx.GsGcdBmn2Name0 = "";
             WrkGdsCodeEx.GsGcdBmn2Name1 = "";
             WrkGdsCodeEx.GsGcdBmn2Name2 = "";
-            int giGcdBmn2No = WrkGdsCodeEx.GiGcdBmn2No0;
-            int giGcdBmn2No2 = WrkGdsCodeEx.GiGcdBmn2No1;
-            int num2 = WrkGdsCodeEx.GiGcdBmn2No2;
-            if (giGcdBmn2No != 0 && giGcdBmn2No2 != 0 && num2 != 0)
+            int iNo0 = WrkGdsCodeEx.GiGcdBmn2No0;
+            int iNo1 = WrkGdsCodeEx.GiGcdBmn2No1;
+            int iNo2 = WrkGdsCodeEx.GiGcdBmn2No2;
+            if (iNo0 != 0 && iNo1 != 0 && iNo2 != 0)
             {
                 WrkGdsCodeEx.GsGcdBmn2Name2 = WrkGdsCodeEx.GsGcdBmn2Name;
-                num2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn2No, giGcdBmn2No2, num2));
+                iNo2 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn2Name1 = Cdf.GsCdeExtName;
-                giGcdBmn2No2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn2No, giGcdBmn2No2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn2Name0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdBmn2No != 0 && giGcdBmn2No2 != 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 != 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdBmn2Name1 = WrkGdsCodeEx.GsGcdBmn2Name;
-                giGcdBmn2No2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn2No, giGcdBmn2No2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn2Name0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdBmn2No != 0 && giGcdBmn2No2 == 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 == 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdBmn2Name0 = WrkGdsCodeEx.GsGcdBmn2Name;
             }
@@ -114,7 +114,7 @@ namespace MS
         /// </summary>
         private void ftDisplayViewBmn3No()
         {
-            int num = 103;
+            int iExtIO = 103;
             Vlu.gtGet334(WrkGdsCodeEx.GcGcdBmn3No, ref WrkGdsCodeEx.GiGcdBmn3No0, ref WrkGdsCodeEx.GiGcdBmn3No1, ref WrkGdsCodeEx.GiGcdBmn3No2);
             GdsBmn3No0Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdBmn3No0, 1);
             GdsBmn3No1Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdBmn3No1, 1);
@@ -122,27 +122,27 @@ namespace MS
             WrkGdsCodeEx.GsGcdBmn3Name0 = "";
             WrkGdsCodeEx.GsGcdBmn3Name1 = "";
             WrkGdsCodeEx.GsGcdBmn3Name2 = "";
-            int giGcdBmn3No = WrkGdsCodeEx.GiGcdBmn3No0;
-            int giGcdBmn3No2 = WrkGdsCodeEx.GiGcdBmn3No1;
-            int num2 = WrkGdsCodeEx.GiGcdBmn3No2;
-            if (giGcdBmn3No != 0 && giGcdBmn3No2 != 0 && num2 != 0)
+            int iNo0 = WrkGdsCodeEx.GiGcdBmn3No0;
+            int iNo1 = WrkGdsCodeEx.GiGcdBmn3No1;
+            int iNo2 = WrkGdsCodeEx.GiGcdBmn3No2;
+            if (iNo0 != 0 && iNo1 != 0 && iNo2 != 0)
             {
                 WrkGdsCodeEx.GsGcdBmn3Name2 = WrkGdsCodeEx.GsGcdBmn3Name;
-                num2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn3No, giGcdBmn3No2, num2));
+                iNo2 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn3Name1 = Cdf.GsCdeExtName;
-                giGcdBmn3No2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn3No, giGcdBmn3No2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn3Name0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdBmn3No != 0 && giGcdBmn3No2 != 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 != 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdBmn3Name1 = WrkGdsCodeEx.GsGcdBmn3Name;
-                giGcdBmn3No2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdBmn3No, giGcdBmn3No2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdBmn3Name0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdBmn3No != 0 && giGcdBmn3No2 == 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 == 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdBmn3Name0 = WrkGdsCodeEx.GsGcdBmn3Name;
             }
@@ -166,7 +166,7 @@ namespace MS
         /// </summary>
         private void ftDisplayViewLocateNo()
         {
-            int num = 104;
+            int iExtIO = 104;
             Vlu.gtGet334(WrkGdsCodeEx.GcGcdLocateNo, ref WrkGdsCodeEx.GiGcdLocateNo0, ref WrkGdsCodeEx.GiGcdLocateNo1, ref WrkGdsCodeEx.GiGcdLocateNo2);
             GdsLocateNo0Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdLocateNo0, 1);
             GdsLocateNo1Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdLocateNo1, 1);
@@ -174,27 +174,27 @@ namespace MS
             WrkGdsCodeEx.GsGcdLocateName0 = "";
             WrkGdsCodeEx.GsGcdLocateName1 = "";
             WrkGdsCodeEx.GsGcdLocateName2 = "";
-            int giGcdLocateNo = WrkGdsCodeEx.GiGcdLocateNo0;
-            int giGcdLocateNo2 = WrkGdsCodeEx.GiGcdLocateNo1;
-            int num2 = WrkGdsCodeEx.GiGcdLocateNo2;
-            if (giGcdLocateNo != 0 && giGcdLocateNo2 != 0 && num2 != 0)
+            int iNo0 = WrkGdsCodeEx.GiGcdLocateNo0;
+            int iNo1 = WrkGdsCodeEx.GiGcdLocateNo1;
+            int iNo2 = WrkGdsCodeEx.GiGcdLocateNo2;
+            if (iNo0 != 0 && iNo1 != 0 && iNo2 != 0)
             {
                 WrkGdsCodeEx.GsGcdLocateName2 = WrkGdsCodeEx.GsGcdLocateName;
-                num2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdLocateNo, giGcdLocateNo2, num2));
+                iNo2 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdLocateName1 = Cdf.GsCdeExtName;
-                giGcdLocateNo2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdLocateNo, giGcdLocateNo2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdLocateName0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdLocateNo != 0 && giGcdLocateNo2 != 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 != 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdLocateName1 = WrkGdsCodeEx.GsGcdLocateName;
-                giGcdLocateNo2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdLocateNo, giGcdLocateNo2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdLocateName0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdLocateNo != 0 && giGcdLocateNo2 == 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 == 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdLocateName0 = WrkGdsCodeEx.GsGcdLocateName;
             }
@@ -208,7 +208,7 @@ namespace MS
         /// </summary>
         private void ftDisplayViewManageNo()
         {
-            int num = 105;
+            int iExtIO = 105;
             Vlu.gtGet334(WrkGdsCodeEx.GcGcdManageNo, ref WrkGdsCodeEx.GiGcdManageNo0, ref WrkGdsCodeEx.GiGcdManageNo1, ref WrkGdsCodeEx.GiGcdManageNo2);
             GdsManageNo0Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdManageNo0, 1);
             GdsManageNo1Txt.Text = Str.gsIStr(WrkGdsCodeEx.GiGcdManageNo1, 1);
@@ -216,27 +216,27 @@ namespace MS
             WrkGdsCodeEx.GsGcdManageName0 = "";
             WrkGdsCodeEx.GsGcdManageName1 = "";
             WrkGdsCodeEx.GsGcdManageName2 = "";
-            int giGcdManageNo = WrkGdsCodeEx.GiGcdManageNo0;
-            int giGcdManageNo2 = WrkGdsCodeEx.GiGcdManageNo1;
-            int num2 = WrkGdsCodeEx.GiGcdManageNo2;
-            if (giGcdManageNo != 0 && giGcdManageNo2 != 0 && num2 != 0)
+            int iNo0 = WrkGdsCodeEx.GiGcdManageNo0;
+            int iNo1 = WrkGdsCodeEx.GiGcdManageNo1;
+            int iNo2 = WrkGdsCodeEx.GiGcdManageNo2;
+            if (iNo0 != 0 && iNo1 != 0 && iNo2 != 0)
             {
                 WrkGdsCodeEx.GsGcdManageName2 = WrkGdsCodeEx.GsGcdManageName;
-                num2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdManageNo, giGcdManageNo2, num2));
+                iNo2 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdManageName1 = Cdf.GsCdeExtName;
-                giGcdManageNo2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdManageNo, giGcdManageNo2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdManageName0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdManageNo != 0 && giGcdManageNo2 != 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 != 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdManageName1 = WrkGdsCodeEx.GsGcdManageName;
-                giGcdManageNo2 = 0;
-                Cdf.gcExtNoToExtKey(num, Vlu.gcNos10T3(giGcdManageNo, giGcdManageNo2, num2));
+                iNo1 = 0;
+                Cdf.gcExtNoToExtKey(iExtIO, Vlu.gcNos10T3(iNo0, iNo1, iNo2));
                 WrkGdsCodeEx.GsGcdManageName0 = Cdf.GsCdeExtName;
             }
-            else if (giGcdManageNo != 0 && giGcdManageNo2 == 0 && num2 == 0)
+            else if (iNo0 != 0 && iNo1 == 0 && iNo2 == 0)
             {
                 WrkGdsCodeEx.GsGcdManageName0 = WrkGdsCodeEx.GsGcdManageName;
             }
@@ -667,12 +667,12 @@ namespace MS
         /// </summary>
         private void ftDisplayGdsPaks(decimal cGdsKey)
         {
-            decimal num = new decimal(0);
-            decimal num2 = new decimal(0);
-            Cdf.gtGetGdsCodePaks(cGdsKey, ref num, ref num2);
+            decimal cPakSu = new decimal(0);
+            decimal cPakHab = new decimal(0);
+            Cdf.gtGetGdsCodePaks(cGdsKey, ref cPakSu, ref cPakHab);
             // Count and total use different formatters, so they are shown with different layouts.
-            GdsPakSuTxt.Text = Vlu.gsCurToStr122Int(num, 1);
-            GdsPakHabTxt.Text = Vlu.gsCurToStr140(num2, 1);
+            GdsPakSuTxt.Text = Vlu.gsCurToStr122Int(cPakSu, 1);
+            GdsPakHabTxt.Text = Vlu.gsCurToStr140(cPakHab, 1);
         }
 
         /// <summary>
