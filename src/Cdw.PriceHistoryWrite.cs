@@ -6,8 +6,7 @@ namespace MS
     {
         public static string gsGdsTaxChange(decimal cGdsKey)
         {
-            string str;
-            int recordCount;
+            int iGetCnt;
             int taxType = 0;
             int idx;
             decimal danga = 0M;
@@ -17,8 +16,8 @@ namespace MS
             // the update further down still runs but matches no row.
             fStrSQL = string.Concat(" Select  *  from    GdsCode  Where   GcdKey=", cGdsKey.ToString(), " ");
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            recordCount = Ado.GAdoRst.RecordCount;
-            if (recordCount > 0)
+            iGetCnt = Ado.GAdoRst.RecordCount;
+            if (iGetCnt > 0)
             {
                 // Each matching row overwrites the values read so far, so with several rows for
                 // one key only the last row's tax type and prices are used.
@@ -55,16 +54,15 @@ namespace MS
             }
             // All three purchase price columns are written together, so a price of 0 is also
             // stored as computed.
-            string[] textArray1 = new string[] { " Update  GdsCode Set          GcdMeip=", meip.ToString(), ",          GcdMeip2=", meip2.ToString(), ",          GcdMeip3=", meip3.ToString(), "  Where   GcdKey=", cGdsKey.ToString(), " " };
-            fStrSQL = string.Concat(textArray1);
+            fStrSQL = string.Concat(new string[] { " Update  GdsCode Set          GcdMeip=", meip.ToString(), ",          GcdMeip2=", meip2.ToString(), ",          GcdMeip3=", meip3.ToString(), "  Where   GcdKey=", cGdsKey.ToString(), " " });
             Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
             Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             // Extra price sets share the item key in GmjKey, and GmjIDX tells them apart. With no
             // sets, the loop is skipped and only the GdsCode update stays.
             fStrSQL = string.Concat(" Select  *  from    GdsMejg  Where   GmjKey=", cGdsKey.ToString(), " ");
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            recordCount = Ado.GAdoRst.RecordCount;
-            if (recordCount > 0)
+            iGetCnt = Ado.GAdoRst.RecordCount;
+            if (iGetCnt > 0)
             {
                 while (!Ado.GAdoRst.EOF)
                 {
@@ -91,8 +89,7 @@ namespace MS
                     }
                     // The update is keyed by both GmjKey and GmjIDX so it changes only the set
                     // read in this pass.
-                    string[] textArray2 = new string[] { " Update  GdsMejg Set          GmjMeip=", mejgMeip.ToString(), ",          GmjMeip2=", mejgMeip2.ToString(), ",          GmjMeip3=", mejgMeip3.ToString(), "  Where   GmjKey=", cGdsKey.ToString(), "    And   GmjIDX=", idx.ToString(), " " };
-                    fStrSQL = string.Concat(textArray2);
+                    fStrSQL = string.Concat(new string[] { " Update  GdsMejg Set          GmjMeip=", mejgMeip.ToString(), ",          GmjMeip2=", mejgMeip2.ToString(), ",          GmjMeip3=", mejgMeip3.ToString(), "  Where   GmjKey=", cGdsKey.ToString(), "    And   GmjIDX=", idx.ToString(), " " });
                     // This update runs on the connection while the GdsMejg recordset is still open
                     // and being walked.
                     Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
@@ -102,8 +99,7 @@ namespace MS
             }
             Ado.GAdoRst.Close();
             // Always returns an empty string.
-            str = "";
-            return str;
+            return "";
         }
 
         /// <summary>
@@ -111,7 +107,6 @@ namespace MS
         /// </summary>
         public static string gsGdsMejgDelete(decimal cGdsKey, int IDX)
         {
-            string str;
             // Resets the shared GdsMejg write buffer before the key fields are set, so values from
             // an earlier call are not carried into the delete statement.
             Cde.gtGdsMejg_Clear(2);
@@ -120,8 +115,7 @@ namespace MS
             fStrSQL = Cde.gsGdsMejgDelete();
             Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
             Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
-            str = "";
-            return str;
+            return "";
         }
 
         /// <summary>
@@ -130,20 +124,18 @@ namespace MS
         /// </summary>
         public static string gsGdsMchAInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            string str;
-            decimal num = 0M;
-            int num2 = 0;
+            decimal cOldPrice = 0M;
+            int iGetCnt = 0;
             // The date is matched as the text in Com.GsNowDate, so the day boundary is whatever
             // that value holds when the call is made.
-            string[] textArray1 = new string[] { " Select  *  from    GdsMchA  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " };
-            fStrSQL = string.Concat(textArray1);
+            fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMchA  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " });
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            num2 = Ado.GAdoRst.RecordCount;
+            iGetCnt = Ado.GAdoRst.RecordCount;
             // Only the first matching row's old price is read; it is the starting price of the day
             // for this item.
-            if (num2 >= 1)
+            if (iGetCnt >= 1)
             {
-                num = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
+                cOldPrice = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
             }
             Ado.GAdoRst.Close();
             // Resets the shared write buffer before it is filled, so fields from an earlier call
@@ -159,7 +151,7 @@ namespace MS
             Cde.GdsMchAWrite.GsGlgDate = Com.GsNowDate;
             Cde.GdsMchAWrite.GcGlgPrice = cGdsGum;
             // First change of the day: the caller's old price becomes the day's old price.
-            if (num2 == 0)
+            if (iGetCnt == 0)
             {
                 Cde.GdsMchAWrite.GcGlgOldPrice = cGdsOld;
                 fStrSQL = Cde.gsGdsMchAInsert();
@@ -171,11 +163,11 @@ namespace MS
                 // A later change that day keeps the stored old price instead of cGdsOld, so the
                 // row shows the net change for the whole day. For example, 1000 to 1200 stores old
                 // 1000 and new 1200; a later 1200 to 1500 updates it to old 1000 and new 1500.
-                Cde.GdsMchAWrite.GcGlgOldPrice = num;
+                Cde.GdsMchAWrite.GcGlgOldPrice = cOldPrice;
                 // If the new price is back at the day's starting price, the day shows no net
                 // change and the row is deleted. For example, old 1000 with a new price of 1000
                 // again removes the row.
-                if (cGdsGum != num)
+                if (cGdsGum != cOldPrice)
                 {
                     fStrSQL = Cde.gsGdsMchAUpdate();
                 }
@@ -188,8 +180,7 @@ namespace MS
             }
             // The sequence log is written on every call, including the delete case, and gets the
             // caller's own old price rather than the day's one.
-            str = fsGdsMchAsInsert(cGdsKey, cGdsGum, cGdsOld);
-            return str;
+            return fsGdsMchAsInsert(cGdsKey, cGdsGum, cGdsOld);
         }
 
         /// <summary>
@@ -200,17 +191,16 @@ namespace MS
         {
             // The first change of a day gets sequence 1. Each later change probes 1, 2, ... until
             // it reaches an unused number.
-            int num = 1;
+            int iSeq = 1;
             while (true)
             {
-                string[] textArray1 = new string[] { " Select  *  from    GdsMchAs  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "'    And   GlgSeq=", num.ToString(), " " };
-                fStrSQL = string.Concat(textArray1);
+                fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMchAs  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "'    And   GlgSeq=", iSeq.ToString(), " " });
                 Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-                int recordCount = Ado.GAdoRst.RecordCount;
+                int iGetCnt = Ado.GAdoRst.RecordCount;
                 // Only the row count is needed, and the recordset is closed before the next probe
                 // or the insert reuses it.
                 Ado.GAdoRst.Close();
-                if (recordCount == 0)
+                if (iGetCnt == 0)
                 {
                     Cde.gtGdsMchAs_Clear(2);
                     Cde.GdsMchAsWrite.GsGlgWrtID = Com.GsUserID;
@@ -221,7 +211,7 @@ namespace MS
                     Cde.GdsMchAsWrite.GsGlgWrtPsn = Com.GsUserName;
                     Cde.GdsMchAsWrite.GcGlgGdsKey = cGdsKey;
                     Cde.GdsMchAsWrite.GsGlgDate = Com.GsNowDate;
-                    Cde.GdsMchAsWrite.GiGlgSeq = num;
+                    Cde.GdsMchAsWrite.GiGlgSeq = iSeq;
                     Cde.GdsMchAsWrite.GcGlgPrice = cGdsGum;
                     Cde.GdsMchAsWrite.GcGlgOldPrice = cGdsOld;
                     fStrSQL = Cde.gsGdsMchAsInsert();
@@ -231,7 +221,7 @@ namespace MS
                     // written.
                     return "";
                 }
-                num++;
+                iSeq++;
             }
         }
 
@@ -240,17 +230,15 @@ namespace MS
         /// </summary>
         public static string gsGdsMchBInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            string str;
-            decimal num = 0M;
-            int num2 = 0;
-            string[] textArray1 = new string[] { " Select  *  from    GdsMchB  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " };
-            fStrSQL = string.Concat(textArray1);
+            decimal cOldPrice = 0M;
+            int iGetCnt = 0;
+            fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMchB  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " });
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            num2 = Ado.GAdoRst.RecordCount;
+            iGetCnt = Ado.GAdoRst.RecordCount;
             // Only the first matching row's old price is used as the day's starting price.
-            if (num2 >= 1)
+            if (iGetCnt >= 1)
             {
-                num = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
+                cOldPrice = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
             }
             Ado.GAdoRst.Close();
             Cde.gtGdsMchB_Clear(2);
@@ -263,7 +251,7 @@ namespace MS
             Cde.GdsMchBWrite.GcGlgGdsKey = cGdsKey;
             Cde.GdsMchBWrite.GsGlgDate = Com.GsNowDate;
             Cde.GdsMchBWrite.GcGlgPrice = cGdsGum;
-            if (num2 == 0)
+            if (iGetCnt == 0)
             {
                 Cde.GdsMchBWrite.GcGlgOldPrice = cGdsOld;
                 fStrSQL = Cde.gsGdsMchBInsert();
@@ -272,9 +260,9 @@ namespace MS
             }
             else
             {
-                Cde.GdsMchBWrite.GcGlgOldPrice = num;
+                Cde.GdsMchBWrite.GcGlgOldPrice = cOldPrice;
                 // A price that returns to the day's starting price removes the day row.
-                if (cGdsGum != num)
+                if (cGdsGum != cOldPrice)
                 {
                     fStrSQL = Cde.gsGdsMchBUpdate();
                 }
@@ -285,8 +273,7 @@ namespace MS
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            str = "";
-            return str;
+            return "";
         }
 
         /// <summary>
@@ -294,16 +281,14 @@ namespace MS
         /// </summary>
         public static string gsGdsMchCInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            string str;
-            decimal num = 0M;
-            int num2 = 0;
-            string[] textArray1 = new string[] { " Select  *  from    GdsMchC  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " };
-            fStrSQL = string.Concat(textArray1);
+            decimal cOldPrice = 0M;
+            int iGetCnt = 0;
+            fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMchC  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " });
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            num2 = Ado.GAdoRst.RecordCount;
-            if (num2 >= 1)
+            iGetCnt = Ado.GAdoRst.RecordCount;
+            if (iGetCnt >= 1)
             {
-                num = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
+                cOldPrice = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
             }
             Ado.GAdoRst.Close();
             Cde.gtGdsMchC_Clear(2);
@@ -316,7 +301,7 @@ namespace MS
             Cde.GdsMchCWrite.GcGlgGdsKey = cGdsKey;
             Cde.GdsMchCWrite.GsGlgDate = Com.GsNowDate;
             Cde.GdsMchCWrite.GcGlgPrice = cGdsGum;
-            if (num2 == 0)
+            if (iGetCnt == 0)
             {
                 Cde.GdsMchCWrite.GcGlgOldPrice = cGdsOld;
                 fStrSQL = Cde.gsGdsMchCInsert();
@@ -325,9 +310,9 @@ namespace MS
             }
             else
             {
-                Cde.GdsMchCWrite.GcGlgOldPrice = num;
+                Cde.GdsMchCWrite.GcGlgOldPrice = cOldPrice;
                 // A price that returns to the day's starting price removes the day row.
-                if (cGdsGum != num)
+                if (cGdsGum != cOldPrice)
                 {
                     fStrSQL = Cde.gsGdsMchCUpdate();
                 }
@@ -338,8 +323,7 @@ namespace MS
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            str = "";
-            return str;
+            return "";
         }
 
         /// <summary>
@@ -348,16 +332,14 @@ namespace MS
         /// </summary>
         public static string gsGdsMipAInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            string str;
-            decimal num = 0M;
-            int num2 = 0;
-            string[] textArray1 = new string[] { " Select  *  from    GdsMipA  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " };
-            fStrSQL = string.Concat(textArray1);
+            decimal cOldPrice = 0M;
+            int iGetCnt = 0;
+            fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMipA  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " });
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            num2 = Ado.GAdoRst.RecordCount;
-            if (num2 >= 1)
+            iGetCnt = Ado.GAdoRst.RecordCount;
+            if (iGetCnt >= 1)
             {
-                num = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
+                cOldPrice = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
             }
             Ado.GAdoRst.Close();
             Cde.gtGdsMipA_Clear(2);
@@ -370,7 +352,7 @@ namespace MS
             Cde.GdsMipAWrite.GcGlgGdsKey = cGdsKey;
             Cde.GdsMipAWrite.GsGlgDate = Com.GsNowDate;
             Cde.GdsMipAWrite.GcGlgPrice = cGdsGum;
-            if (num2 == 0)
+            if (iGetCnt == 0)
             {
                 Cde.GdsMipAWrite.GcGlgOldPrice = cGdsOld;
                 fStrSQL = Cde.gsGdsMipAInsert();
@@ -381,10 +363,10 @@ namespace MS
             {
                 // Keeps the day's first old price so the row shows the net change since the start
                 // of the day.
-                Cde.GdsMipAWrite.GcGlgOldPrice = num;
+                Cde.GdsMipAWrite.GcGlgOldPrice = cOldPrice;
                 // For example, a stored old price of 800 and a new price of 800 deletes the row,
                 // while a new price of 900 updates it.
-                if (cGdsGum != num)
+                if (cGdsGum != cOldPrice)
                 {
                     fStrSQL = Cde.gsGdsMipAUpdate();
                 }
@@ -397,8 +379,7 @@ namespace MS
             }
             // Logged on every call with the caller's old price, whichever of insert, update or
             // delete ran above.
-            str = fsGdsMipAsInsert(cGdsKey, cGdsGum, cGdsOld);
-            return str;
+            return fsGdsMipAsInsert(cGdsKey, cGdsGum, cGdsOld);
         }
 
         /// <summary>
@@ -406,16 +387,14 @@ namespace MS
         /// </summary>
         public static string gsGdsMipBInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            string str;
-            decimal num = 0M;
-            int num2 = 0;
-            string[] textArray1 = new string[] { " Select  *  from    GdsMipB  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " };
-            fStrSQL = string.Concat(textArray1);
+            decimal cOldPrice = 0M;
+            int iGetCnt = 0;
+            fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMipB  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " });
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            num2 = Ado.GAdoRst.RecordCount;
-            if (num2 >= 1)
+            iGetCnt = Ado.GAdoRst.RecordCount;
+            if (iGetCnt >= 1)
             {
-                num = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
+                cOldPrice = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
             }
             Ado.GAdoRst.Close();
             Cde.gtGdsMipB_Clear(2);
@@ -428,7 +407,7 @@ namespace MS
             Cde.GdsMipBWrite.GcGlgGdsKey = cGdsKey;
             Cde.GdsMipBWrite.GsGlgDate = Com.GsNowDate;
             Cde.GdsMipBWrite.GcGlgPrice = cGdsGum;
-            if (num2 == 0)
+            if (iGetCnt == 0)
             {
                 Cde.GdsMipBWrite.GcGlgOldPrice = cGdsOld;
                 fStrSQL = Cde.gsGdsMipBInsert();
@@ -437,9 +416,9 @@ namespace MS
             }
             else
             {
-                Cde.GdsMipBWrite.GcGlgOldPrice = num;
+                Cde.GdsMipBWrite.GcGlgOldPrice = cOldPrice;
                 // A price that returns to the day's starting price removes the day row.
-                if (cGdsGum != num)
+                if (cGdsGum != cOldPrice)
                 {
                     fStrSQL = Cde.gsGdsMipBUpdate();
                 }
@@ -450,8 +429,7 @@ namespace MS
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            str = "";
-            return str;
+            return "";
         }
 
         /// <summary>
@@ -459,16 +437,14 @@ namespace MS
         /// </summary>
         public static string gsGdsMipCInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            string str;
-            decimal num = 0M;
-            int num2 = 0;
-            string[] textArray1 = new string[] { " Select  *  from    GdsMipC  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " };
-            fStrSQL = string.Concat(textArray1);
+            decimal cOldPrice = 0M;
+            int iGetCnt = 0;
+            fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMipC  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "' " });
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            num2 = Ado.GAdoRst.RecordCount;
-            if (num2 >= 1)
+            iGetCnt = Ado.GAdoRst.RecordCount;
+            if (iGetCnt >= 1)
             {
-                num = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
+                cOldPrice = Str.gcGetNullValue(Ado.GAdoRst.Fields["GlgOldPrice"].Value.ToString());
             }
             Ado.GAdoRst.Close();
             Cde.gtGdsMipC_Clear(2);
@@ -481,7 +457,7 @@ namespace MS
             Cde.GdsMipCWrite.GcGlgGdsKey = cGdsKey;
             Cde.GdsMipCWrite.GsGlgDate = Com.GsNowDate;
             Cde.GdsMipCWrite.GcGlgPrice = cGdsGum;
-            if (num2 == 0)
+            if (iGetCnt == 0)
             {
                 Cde.GdsMipCWrite.GcGlgOldPrice = cGdsOld;
                 fStrSQL = Cde.gsGdsMipCInsert();
@@ -490,9 +466,9 @@ namespace MS
             }
             else
             {
-                Cde.GdsMipCWrite.GcGlgOldPrice = num;
+                Cde.GdsMipCWrite.GcGlgOldPrice = cOldPrice;
                 // A price that returns to the day's starting price removes the day row.
-                if (cGdsGum != num)
+                if (cGdsGum != cOldPrice)
                 {
                     fStrSQL = Cde.gsGdsMipCUpdate();
                 }
@@ -503,8 +479,7 @@ namespace MS
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
-            str = "";
-            return str;
+            return "";
         }
 
         /// <summary>
@@ -513,17 +488,16 @@ namespace MS
         /// </summary>
         private static string fsGdsMipAsInsert(decimal cGdsKey, decimal cGdsGum, decimal cGdsOld)
         {
-            int num = 1;
+            int iSeq = 1;
             while (true)
             {
-                string[] textArray1 = new string[] { " Select  *  from    GdsMipAs  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "'    And   GlgSeq=", num.ToString(), " " };
-                fStrSQL = string.Concat(textArray1);
+                fStrSQL = string.Concat(new string[] { " Select  *  from    GdsMipAs  Where   GlgGdsKey=", cGdsKey.ToString(), "    And   GlgDate='", Com.GsNowDate, "'    And   GlgSeq=", iSeq.ToString(), " " });
                 Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-                int recordCount = Ado.GAdoRst.RecordCount;
+                int iGetCnt = Ado.GAdoRst.RecordCount;
                 // The recordset is closed before each further probe or the insert, since they
                 // share it.
                 Ado.GAdoRst.Close();
-                if (recordCount == 0)
+                if (iGetCnt == 0)
                 {
                     Cde.gtGdsMipAs_Clear(2);
                     Cde.GdsMipAsWrite.GsGlgWrtID = Com.GsUserID;
@@ -534,7 +508,7 @@ namespace MS
                     Cde.GdsMipAsWrite.GsGlgWrtPsn = Com.GsUserName;
                     Cde.GdsMipAsWrite.GcGlgGdsKey = cGdsKey;
                     Cde.GdsMipAsWrite.GsGlgDate = Com.GsNowDate;
-                    Cde.GdsMipAsWrite.GiGlgSeq = num;
+                    Cde.GdsMipAsWrite.GiGlgSeq = iSeq;
                     Cde.GdsMipAsWrite.GcGlgPrice = cGdsGum;
                     Cde.GdsMipAsWrite.GcGlgOldPrice = cGdsOld;
                     fStrSQL = Cde.gsGdsMipAsInsert();
@@ -543,7 +517,7 @@ namespace MS
                     // Returns only after a row has been inserted under an unused sequence number.
                     return "";
                 }
-                num++;
+                iSeq++;
             }
         }
     }
