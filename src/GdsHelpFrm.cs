@@ -688,12 +688,10 @@ namespace MS
 			SetFocusBtn.Focus();
 			MdoEnterBtn.Enabled = false;
 			Mnu.GsGdsHelpString = "";
-			int num;
 			if (vaSpread1.MaxRows >= 1)
 			{
-				num = 1;
 				int maxRows = vaSpread1.MaxRows;
-				for (int i = num; i <= maxRows; i++)
+				for (int i = 1; i <= maxRows; i++)
 				{
 					vaSpread1.Row = i;
 					vaSpread1.Col = 2;
@@ -703,14 +701,14 @@ namespace MS
 						if (Str.gsRight(Str.gsGetNullTrim(vaSpread1.Value), 4) != "0000")
 						{
 							vaSpread1.Col = 28;
-							string text = Str.gsGetNullTrim(vaSpread1.Value);
+							string sGdsKey = Str.gsGetNullTrim(vaSpread1.Value);
 							if (Mnu.GsGdsHelpString == "")
 							{
-								Mnu.GsGdsHelpString = text;
+								Mnu.GsGdsHelpString = sGdsKey;
 							}
 							else
 							{
-								Mnu.GsGdsHelpString = Mnu.GsGdsHelpString + "," + text;
+								Mnu.GsGdsHelpString = Mnu.GsGdsHelpString + "," + sGdsKey;
 							}
 						}
 					}
@@ -835,10 +833,10 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				int num = 1;
-				int num2 = 1;
-				vaSpread1.Row = num;
-				vaSpread1.Col = num2;
+				int iRow = 1;
+				int iCol = 1;
+				vaSpread1.Row = iRow;
+				vaSpread1.Col = iCol;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			vaSpread1.Focus();
@@ -848,16 +846,16 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				int num = vaSpread1.ActiveRow;
-				int activeCol = vaSpread1.ActiveCol;
-				num -= 25;
-				if (num < 1)
+				int iRow = vaSpread1.ActiveRow;
+				int iCol = vaSpread1.ActiveCol;
+				iRow -= 25;
+				if (iRow < 1)
 				{
-					num = 1;
+					iRow = 1;
 				}
-				activeCol = 1;
-				vaSpread1.Row = num;
-				vaSpread1.Col = activeCol;
+				iCol = 1;
+				vaSpread1.Row = iRow;
+				vaSpread1.Col = iCol;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			vaSpread1.Focus();
@@ -867,16 +865,16 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				int num = vaSpread1.ActiveRow;
-				int activeCol = vaSpread1.ActiveCol;
-				num--;
-				if (num < 1)
+				int iRow = vaSpread1.ActiveRow;
+				int iCol = vaSpread1.ActiveCol;
+				iRow--;
+				if (iRow < 1)
 				{
-					num = 1;
+					iRow = 1;
 				}
-				activeCol = 1;
-				vaSpread1.Row = num;
-				vaSpread1.Col = activeCol;
+				iCol = 1;
+				vaSpread1.Row = iRow;
+				vaSpread1.Col = iCol;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			vaSpread1.Focus();
@@ -886,16 +884,16 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				int num = vaSpread1.ActiveRow;
-				int activeCol = vaSpread1.ActiveCol;
-				num++;
-				if (num > vaSpread1.MaxRows)
+				int iRow = vaSpread1.ActiveRow;
+				int iCol = vaSpread1.ActiveCol;
+				iRow++;
+				if (iRow > vaSpread1.MaxRows)
 				{
-					num = vaSpread1.MaxRows;
+					iRow = vaSpread1.MaxRows;
 				}
-				activeCol = 1;
-				vaSpread1.Row = num;
-				vaSpread1.Col = activeCol;
+				iCol = 1;
+				vaSpread1.Row = iRow;
+				vaSpread1.Col = iCol;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			vaSpread1.Focus();
@@ -905,16 +903,16 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				int num = vaSpread1.ActiveRow;
-				int activeCol = vaSpread1.ActiveCol;
-				num += 25;
-				if (num > vaSpread1.MaxRows)
+				int iRow = vaSpread1.ActiveRow;
+				int iCol = vaSpread1.ActiveCol;
+				iRow += 25;
+				if (iRow > vaSpread1.MaxRows)
 				{
-					num = vaSpread1.MaxRows;
+					iRow = vaSpread1.MaxRows;
 				}
-				activeCol = 1;
-				vaSpread1.Row = num;
-				vaSpread1.Col = activeCol;
+				iCol = 1;
+				vaSpread1.Row = iRow;
+				vaSpread1.Col = iCol;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			vaSpread1.Focus();
@@ -929,10 +927,10 @@ namespace MS
 		{
 			if (vaSpread1.MaxRows >= 1)
 			{
-				int maxRows = vaSpread1.MaxRows;
-				int num = 1;
-				vaSpread1.Row = maxRows;
-				vaSpread1.Col = num;
+				int iRow = vaSpread1.MaxRows;
+				int iCol = 1;
+				vaSpread1.Row = iRow;
+				vaSpread1.Col = iCol;
 				vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			vaSpread1.Focus();
@@ -979,16 +977,16 @@ namespace MS
 
 		private void ftMdoSort0Rtn()
 		{
-			int[] array = new int[2];
-			int[] array2 = new int[2];
+			int[] aKeys = new int[2];
+			int[] aOrders = new int[2];
 			Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			array[0] = 1;
-			array2[0] = 1;
-			array[1] = 3;
-			array2[1] = 1;
-			object key = array;
-			object sortOrder = array2;
+			aKeys[0] = 1;
+			aOrders[0] = 1;
+			aKeys[1] = 3;
+			aOrders[1] = 1;
+			object key = aKeys;
+			object sortOrder = aOrders;
 			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref key, ref sortOrder);
 			Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -998,18 +996,18 @@ namespace MS
 
 		private void ftMdoSort1Rtn()
 		{
-			int[] array = new int[3];
-			int[] array2 = new int[3];
+			int[] aKeys = new int[3];
+			int[] aOrders = new int[3];
 			Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			array[0] = 3;
-			array2[0] = 1;
-			array[1] = 4;
-			array2[1] = 1;
-			array[2] = 1;
-			array2[2] = 1;
-			object key = array;
-			object sortOrder = array2;
+			aKeys[0] = 3;
+			aOrders[0] = 1;
+			aKeys[1] = 4;
+			aOrders[1] = 1;
+			aKeys[2] = 1;
+			aOrders[2] = 1;
+			object key = aKeys;
+			object sortOrder = aOrders;
 			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref key, ref sortOrder);
 			Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -1019,16 +1017,16 @@ namespace MS
 
 		private void ftMdoSort2Rtn()
 		{
-			int[] array = new int[2];
-			int[] array2 = new int[2];
+			int[] aKeys = new int[2];
+			int[] aOrders = new int[2];
 			Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			array[0] = 5;
-			array2[0] = 1;
-			array[1] = 1;
-			array2[1] = 1;
-			object key = array;
-			object sortOrder = array2;
+			aKeys[0] = 5;
+			aOrders[0] = 1;
+			aKeys[1] = 1;
+			aOrders[1] = 1;
+			object key = aKeys;
+			object sortOrder = aOrders;
 			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref key, ref sortOrder);
 			Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -1060,11 +1058,11 @@ namespace MS
 				if (vaSpread1.Row >= 1)
 				{
 					vaSpread1.Col = 1;
-					int num = Str.giValue(Str.gsRight(Str.gsGetNullTrim(vaSpread1.Value), 4));
+					int iItemNo = Str.giValue(Str.gsRight(Str.gsGetNullTrim(vaSpread1.Value), 4));
 					vaSpread1.Col = 2;
 					if (Str.gsGetNullTrim(vaSpread1.Value) == "")
 					{
-						if (num > 0)
+						if (iItemNo > 0)
 						{
 							vaSpread1.Value = "√";
 						}
@@ -1084,18 +1082,16 @@ namespace MS
 			if (fiMdoEnterExecute == 0)
 			{
 				fiMdoEnterExecute = 1;
-				int num;
 				if (vaSpread1.MaxRows >= 1)
 				{
-					num = 1;
 					int maxRows = vaSpread1.MaxRows;
-					for (int i = num; i <= maxRows; i++)
+					for (int i = 1; i <= maxRows; i++)
 					{
 						vaSpread1.Row = i;
 						vaSpread1.Col = 1;
-						int num2 = Str.giValue(Str.gsRight(Str.gsGetNullTrim(vaSpread1.Value), 4));
+						int iItemNo = Str.giValue(Str.gsRight(Str.gsGetNullTrim(vaSpread1.Value), 4));
 						vaSpread1.Col = 2;
-						if (num2 > 0)
+						if (iItemNo > 0)
 						{
 							vaSpread1.Value = "√";
 						}
@@ -1111,12 +1107,10 @@ namespace MS
 			if (fiMdoEnterExecute == 0)
 			{
 				fiMdoEnterExecute = 1;
-				int num;
 				if (vaSpread1.MaxRows >= 1)
 				{
-					num = 1;
 					int maxRows = vaSpread1.MaxRows;
-					for (int i = num; i <= maxRows; i++)
+					for (int i = 1; i <= maxRows; i++)
 					{
 						vaSpread1.Row = i;
 						vaSpread1.Col = 2;
@@ -1200,46 +1194,44 @@ namespace MS
 			{
 				sSeek = sSeek.Replace("'", "''");
 			}
-			string str = " (A.GcdNo>0) ";
-			int num = 0;
+			string sWhere = " (A.GcdNo>0) ";
+			int iSplitCnt = 0;
 			if (MdoMultiChk.Checked)
 			{
-				num = Str.giSplitString(sSeek, " ", 1);
+				iSplitCnt = Str.giSplitString(sSeek, " ", 1);
 			}
 			if (sSeek != "")
 			{
-				if (num == 0)
+				if (iSplitCnt == 0)
 				{
-					string str2 = "   And   ( (A.GcdName Like '%" + sSeek + "%') Or (Replace(A.GcdName,' ','') Like '%" + sSeek + "%')         Or (A.GcdKyg Like '%" + sSeek + "%') Or (Replace(A.GcdKyg,' ','') Like '%" + sSeek + "%')         Or (A.GcdCompNo Like '%" + sSeek + "%') Or (Replace(A.GcdCompNo,' ','') Like '%" + sSeek + "%')         Or (A.GcdBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdBarcode,' ','') Like '%" + sSeek + "%')         Or (A.GcdBoxBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdBoxBarcode,' ','') Like '%" + sSeek + "%')         Or (A.GcdMBoxBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdMBoxBarcode,' ','') Like '%" + sSeek + "%')         Or (A.GcdBBoxBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdBBoxBarcode,' ','') Like '%" + sSeek + "%')          ) ";
+					string sWhere1 = "   And   ( (A.GcdName Like '%" + sSeek + "%') Or (Replace(A.GcdName,' ','') Like '%" + sSeek + "%')         Or (A.GcdKyg Like '%" + sSeek + "%') Or (Replace(A.GcdKyg,' ','') Like '%" + sSeek + "%')         Or (A.GcdCompNo Like '%" + sSeek + "%') Or (Replace(A.GcdCompNo,' ','') Like '%" + sSeek + "%')         Or (A.GcdBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdBarcode,' ','') Like '%" + sSeek + "%')         Or (A.GcdBoxBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdBoxBarcode,' ','') Like '%" + sSeek + "%')         Or (A.GcdMBoxBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdMBoxBarcode,' ','') Like '%" + sSeek + "%')         Or (A.GcdBBoxBarcode Like '%" + sSeek + "%') Or (Replace(A.GcdBBoxBarcode,' ','') Like '%" + sSeek + "%')          ) ";
 					if (Str.gsTrim(sSeek) != "")
 					{
-						str += str2;
+						sWhere += sWhere1;
 					}
 				}
 				else
 				{
-					string str3 = "   And   ( (A.GcdName Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdName,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdKyg Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdKyg,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdCompNo Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdCompNo,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdBoxBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdMBoxBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdMBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdBBoxBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdBBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')          ) ";
+					string sWhere1 = "   And   ( (A.GcdName Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdName,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdKyg Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdKyg,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdCompNo Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdCompNo,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdBoxBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdMBoxBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdMBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')         Or (A.GcdBBoxBarcode Like '%" + Str.GsSplitStr1[1] + "%') Or (Replace(A.GcdBBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[1] + "%')          ) ";
 					if (Str.gsTrim(Str.GsSplitStr1[1]) != "")
 					{
-						str += str3;
+						sWhere += sWhere1;
 					}
-					int num2 = 2;
-					int num3 = num;
-					for (int i = num2; i <= num3; i++)
+					for (int i = 2; i <= iSplitCnt; i++)
 					{
-						string str4 = "   And   ( (A.GcdName Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdName,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdKyg Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdKyg,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdCompNo Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdCompNo,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdBoxBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdMBoxBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdMBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdBBoxBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdBBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')          ) ";
+						string sWhere2 = "   And   ( (A.GcdName Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdName,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdKyg Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdKyg,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdCompNo Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdCompNo,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdBoxBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdMBoxBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdMBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')         Or (A.GcdBBoxBarcode Like '%" + Str.GsSplitStr1[i] + "%') Or (Replace(A.GcdBBoxBarcode,' ','') Like '%" + Str.GsSplitStr1[i] + "%')          ) ";
 						if (Str.gsTrim(Str.GsSplitStr1[i]) != "")
 						{
-							str += str4;
+							sWhere += sWhere2;
 						}
 					}
 				}
 			}
 			if (MdoStatusChk.Checked)
 			{
-				str += " And (A.GcdStatus=0) ";
+				sWhere += " And (A.GcdStatus=0) ";
 			}
-			fStrSQL = " Select  " + Com.gsTopHelp() + "          A.GcdKey, A.GcdNo, A.GcdName, A.GcdKyg, A.GcdTax, A.GcdDanwi, A.GcdBoxSu, A.GcdAbc,          A.GcdBarcode, A.GcdBarcodeChk, A.GcdCompNo, A.GcdDanga, A.GcdDanga2,          A.GcdMech, A.GcdMech2, A.GcdMech3, A.GcdSpMech, A.GcdSpMech2, A.GcdSpMech3,          A.GcdLastIn, A.GcdLastOut, A.GcdLastInPrice, A.GcdLastOutPrice,          A.GcdSome, A.GcdSel1, A.GcdSpecial, A.GcdStatus,          B1.BoxNo2, B2.BoxNo As Box2No,          B.TcdName,          C.GmjDanga2, C.GmjDanga3, C.GmjMech2, C.GmjMech3,          P.TpsMeip1, P.TpsMech1,          Li.LmiDate, Li.LmiDanga, Lo.LmcDate, Lo.LmcDanga  from    GdsCode A          Left Outer Join BoxCode B1 On A.GcdKey=B1.BoxNo          Left Outer Join BoxCode B2 On A.GcdKey=B2.BoxNo2          Left Outer Join TrsCode B On A.GcdMeipKey=B.TcdKey          Left Outer Join GdsMejg C On A.GcdKey=C.GmjKey And C.GmjIDX=" + fiCompNo + "          Left Outer Join TrsPris P On A.GcdKey=P.TpsGdsKey And P.TpsTrsKey=" + Mnu.GcGdsHelpTrsKey + " And P.TpsIDX=" + fiCompNo + "          Left Outer Join GdsLmip Li On A.GcdKey=Li.LmiGdsKey And Li.LmiIDX=" + fiCompNo + " And Li.LmiTrsKey=" + Mnu.GcGdsHelpTrsKey + "          Left Outer Join GdsLmch Lo On A.GcdKey=Lo.LmcGdsKey And Lo.LmcIDX=" + fiCompNo + " And Lo.LmcTrsKey=" + Mnu.GcGdsHelpTrsKey + "  Where   " + str + "  Order by ";
+			fStrSQL = " Select  " + Com.gsTopHelp() + "          A.GcdKey, A.GcdNo, A.GcdName, A.GcdKyg, A.GcdTax, A.GcdDanwi, A.GcdBoxSu, A.GcdAbc,          A.GcdBarcode, A.GcdBarcodeChk, A.GcdCompNo, A.GcdDanga, A.GcdDanga2,          A.GcdMech, A.GcdMech2, A.GcdMech3, A.GcdSpMech, A.GcdSpMech2, A.GcdSpMech3,          A.GcdLastIn, A.GcdLastOut, A.GcdLastInPrice, A.GcdLastOutPrice,          A.GcdSome, A.GcdSel1, A.GcdSpecial, A.GcdStatus,          B1.BoxNo2, B2.BoxNo As Box2No,          B.TcdName,          C.GmjDanga2, C.GmjDanga3, C.GmjMech2, C.GmjMech3,          P.TpsMeip1, P.TpsMech1,          Li.LmiDate, Li.LmiDanga, Lo.LmcDate, Lo.LmcDanga  from    GdsCode A          Left Outer Join BoxCode B1 On A.GcdKey=B1.BoxNo          Left Outer Join BoxCode B2 On A.GcdKey=B2.BoxNo2          Left Outer Join TrsCode B On A.GcdMeipKey=B.TcdKey          Left Outer Join GdsMejg C On A.GcdKey=C.GmjKey And C.GmjIDX=" + fiCompNo + "          Left Outer Join TrsPris P On A.GcdKey=P.TpsGdsKey And P.TpsTrsKey=" + Mnu.GcGdsHelpTrsKey + " And P.TpsIDX=" + fiCompNo + "          Left Outer Join GdsLmip Li On A.GcdKey=Li.LmiGdsKey And Li.LmiIDX=" + fiCompNo + " And Li.LmiTrsKey=" + Mnu.GcGdsHelpTrsKey + "          Left Outer Join GdsLmch Lo On A.GcdKey=Lo.LmcGdsKey And Lo.LmcIDX=" + fiCompNo + " And Lo.LmcTrsKey=" + Mnu.GcGdsHelpTrsKey + "  Where   " + sWhere + "  Order by ";
 			if (MdoSort0Opt.Checked)
 			{
 				fStrSQL += " A.GcdNo ";
@@ -1258,26 +1250,26 @@ namespace MS
 			{
 				vaSpread1.MaxRows = recordCount;
 				vaSpread1.ReDraw = false;
-				int num2 = 0;
+				int iRow = 0;
 				while (!Ado.GAdoRst.EOF)
 				{
-					num2++;
-					vaSpread1.Row = num2;
-					string text = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString()));
-					int num4 = Str.giGetNullValue(Ado.GAdoRst.Fields["GcdTax"].Value.ToString());
-					int num5 = Str.giGetNullValue(Ado.GAdoRst.Fields["GcdSpecial"].Value.ToString());
+					iRow++;
+					vaSpread1.Row = iRow;
+					string sGdsNo = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString()));
+					int iGcdTax = Str.giGetNullValue(Ado.GAdoRst.Fields["GcdTax"].Value.ToString());
+					int iGcdSpecial = Str.giGetNullValue(Ado.GAdoRst.Fields["GcdSpecial"].Value.ToString());
 					fcGcdLastInPrice = 0.0m;
 					fcGcdLastOutPrice = 0.0m;
 					fcTpsMeip1 = 0.0m;
 					fcTpsMech1 = 0.0m;
 					vaSpread1.Col = 1;
-					vaSpread1.Value = text;
+					vaSpread1.Value = sGdsNo;
 					vaSpread1.ForeColor = Color.Black;
-					if (num4 == 1)
+					if (iGcdTax == 1)
 					{
 						vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 					}
-					if (num4 == 2)
+					if (iGcdTax == 2)
 					{
 						vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711680);
 					}
@@ -1294,7 +1286,7 @@ namespace MS
 					vaSpread1.ForeColor = Color.Red;
 					vaSpread1.Col = 3;
 					vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["GcdName"].Value.ToString());
-					if (num5 == 1)
+					if (iGcdSpecial == 1)
 					{
 						vaSpread1.FontBold = true;
 					}
@@ -1311,7 +1303,7 @@ namespace MS
 						vaSpread1.ForeColor = Clr.GcnClrFromArgb(8421376);
 					}
 					vaSpread1.Col = 6;
-					vaSpread1.Value = Cde.gsGetTaxSeltName(num4);
+					vaSpread1.Value = Cde.gsGetTaxSeltName(iGcdTax);
 					vaSpread1.Col = 7;
 					vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["GcdDanwi"].Value.ToString());
 					vaSpread1.Col = 8;
@@ -1325,7 +1317,7 @@ namespace MS
 					vaSpread1.Col = 12;
 					vaSpread1.Value = Vlu.gsCurToStr140(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdSome"].Value.ToString()), 1);
 					vaSpread1.Col = 13;
-					vaSpread1.Value = ((num5 == 1) ? "*" : "");
+					vaSpread1.Value = ((iGcdSpecial == 1) ? "*" : "");
 					vaSpread1.Col = 14;
 					vaSpread1.Value = "";
 					vaSpread1.Col = 15;
@@ -1428,7 +1420,7 @@ namespace MS
 							vaSpread1.ForeColor = Clr.GcnClrFromArgb(16711935);
 						}
 					}
-					if (Str.gsRight(text, 7) == "0000000")
+					if (Str.gsRight(sGdsNo, 7) == "0000000")
 					{
 						for (int i = 1; i <= vaSpread1.MaxCols; i++)
 						{
@@ -1437,7 +1429,7 @@ namespace MS
 							vaSpread1.BackColor = Clr.GcnClrFromArgb(11579568);
 						}
 					}
-					else if (Str.gsRight(text, 4) == "0000")
+					else if (Str.gsRight(sGdsNo, 4) == "0000")
 					{
 						for (int i = 1; i <= vaSpread1.MaxCols; i++)
 						{
