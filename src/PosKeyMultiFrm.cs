@@ -845,16 +845,16 @@ namespace MS
 			this.MdoBottom2Lbl.Text = this.Name;
 			if (Com.GiFormExitLock == 1)
 			{
-				this.MdoExitBtn.Enabled = Conversions.ToBoolean("0");
+				this.MdoExitBtn.Enabled = false;
 			}
-			Com.GiViewStop = Conversions.ToInteger("0");
-			this.Timer1.Enabled = Conversions.ToBoolean("0");
+			Com.GiViewStop = 0;
+			this.Timer1.Enabled = false;
 			this.fiCompNo = Com.GiCompNo;
 			this.fiMnuAll = Mnu.GiMnuAll;
 			this.fiMnuView = Mnu.GiMnuView;
 			this.fiMnuKyolJe = Mnu.GiMnuKyolJe;
 			this.fiMnuPrintNot = Mnu.GiMnuPrintNot;
-			this.MdoSetsGbx.Visible = Conversions.ToBoolean("0");
+			this.MdoSetsGbx.Visible = false;
 			this.MdoSetsGbx.BringToFront();
 			this.MdoSetsGbx.Width = 700;
 			this.MdoSetsGbx.Left = 285;
@@ -880,8 +880,7 @@ namespace MS
 			// Only the first 100 columns are recorded, leaving the rest of the 201-slot arrays at
 			// zero. Columns beyond MaxCols get width 0, but they are never restored because the
 			// reset loops stop at MaxCols.
-			int num = 100;
-			for (int index = 1; index <= num; index++)
+			for (int index = 1; index <= 100; index++)
 			{
 				if (index <= this.vaSpread1.MaxCols)
 				{
@@ -931,47 +930,47 @@ namespace MS
 				// with an empty name stays disabled and cannot be picked.
 				if (this.fiCompNo == 0)
 				{
-					this.MdoComp00Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp00Opt.Checked = true;
 				}
 				if (Com.GsCompRunName[1] == "")
 				{
-					this.MdoComp01Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp01Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[2] == "")
 				{
-					this.MdoComp02Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp02Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[3] == "")
 				{
-					this.MdoComp03Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp03Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[4] == "")
 				{
-					this.MdoComp04Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp04Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[5] == "")
 				{
-					this.MdoComp05Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp05Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[6] == "")
 				{
-					this.MdoComp06Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp06Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[7] == "")
 				{
-					this.MdoComp07Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp07Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[8] == "")
 				{
-					this.MdoComp08Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp08Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[9] == "")
 				{
-					this.MdoComp09Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp09Opt.Enabled = false;
 				}
 				if (Com.GsCompRunName[10] == "")
 				{
-					this.MdoComp10Opt.Enabled = Conversions.ToBoolean("0");
+					this.MdoComp10Opt.Enabled = false;
 				}
 				if (Com.GiCompNo == 0)
 				{
@@ -1018,48 +1017,48 @@ namespace MS
 				}
 				if (this.fiCompNo == 1)
 				{
-					this.MdoComp01Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp01Opt.Checked = true;
 				}
 				if (this.fiCompNo == 2)
 				{
-					this.MdoComp02Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp02Opt.Checked = true;
 				}
 				if (this.fiCompNo == 3)
 				{
-					this.MdoComp03Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp03Opt.Checked = true;
 				}
 				if (this.fiCompNo == 4)
 				{
-					this.MdoComp04Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp04Opt.Checked = true;
 				}
 				if (this.fiCompNo == 5)
 				{
-					this.MdoComp05Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp05Opt.Checked = true;
 				}
 				if (this.fiCompNo == 6)
 				{
-					this.MdoComp06Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp06Opt.Checked = true;
 				}
 				if (this.fiCompNo == 7)
 				{
-					this.MdoComp07Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp07Opt.Checked = true;
 				}
 				if (this.fiCompNo == 8)
 				{
-					this.MdoComp08Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp08Opt.Checked = true;
 				}
 				if (this.fiCompNo == 9)
 				{
-					this.MdoComp09Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp09Opt.Checked = true;
 				}
 				if (this.fiCompNo == 10)
 				{
-					this.MdoComp10Opt.Checked = Conversions.ToBoolean("1");
+					this.MdoComp10Opt.Checked = true;
 				}
 				// The timer starts only after the store option is checked. Its CheckedChanged
 				// handler clears both grids, so the first tick sees empty lists.
 				this.Timer1.Interval = 1000;
-				this.Timer1.Enabled = Conversions.ToBoolean("1");
+				this.Timer1.Enabled = true;
 			}
 		}
 
@@ -1069,16 +1068,16 @@ namespace MS
 		/// </summary>
 		private void PosKeyMultiFrm_Resize(object sender, EventArgs e)
 		{
-			int num = 670;
+			int iSpread2Width = 670;
 			int width = base.Width;
 			if (width > 1294)
 			{
-				int num2 = width - 1294;
-				this.vaSpread2.Width = num + num2;
+				int iAddWidth = width - 1294;
+				this.vaSpread2.Width = iSpread2Width + iAddWidth;
 			}
 			else
 			{
-				this.vaSpread2.Width = num;
+				this.vaSpread2.Width = iSpread2Width;
 			}
 		}
 
@@ -1140,17 +1139,17 @@ namespace MS
 		{
 			if (this.MdoExitBtn.Enabled)
 			{
-				this.MdoExitBtn.Enabled = Conversions.ToBoolean("0");
+				this.MdoExitBtn.Enabled = false;
 			}
 			else
 			{
-				this.MdoExitBtn.Enabled = Conversions.ToBoolean("1");
+				this.MdoExitBtn.Enabled = true;
 			}
 		}
 
 		private void MdoExitBtn_Click(object sender, EventArgs e)
 		{
-			this.Timer1.Enabled = Conversions.ToBoolean("0");
+			this.Timer1.Enabled = false;
 			try
 			{
 				base.Close();
@@ -1267,13 +1266,13 @@ namespace MS
 			{
 				this.fiCompNo = 10;
 			}
-			this.MdoSetsGbx.Visible = Conversions.ToBoolean("0");
-			this.vaSpread1.ReDraw = Conversions.ToBoolean("0");
+			this.MdoSetsGbx.Visible = false;
+			this.vaSpread1.ReDraw = false;
 			// Dropping to zero rows and back discards every cell value; the list stays empty until
 			// it is reloaded.
 			this.vaSpread1.MaxRows = 0;
 			this.vaSpread1.MaxRows = 500;
-			this.vaSpread1.ReDraw = Conversions.ToBoolean("1");
+			this.vaSpread1.ReDraw = true;
 			this.ftSelectCdeNosClear();
 		}
 
@@ -1286,10 +1285,10 @@ namespace MS
 			this.fiCodeSeltNos = 0;
 			this.fcCodeSeltKey = new decimal(0);
 			this.ftSelectCdeNos_Disp();
-			this.vaSpread2.ReDraw = Conversions.ToBoolean("0");
+			this.vaSpread2.ReDraw = false;
 			this.vaSpread2.MaxRows = 0;
 			this.vaSpread2.MaxRows = 500;
-			this.vaSpread2.ReDraw = Conversions.ToBoolean("1");
+			this.vaSpread2.ReDraw = true;
 		}
 
 		private void ftSelectCdeNos_Disp()
@@ -1316,19 +1315,19 @@ namespace MS
 			{
 				if (this.vaSpread1.MaxRows >= 1)
 				{
-					int rowIndex = 1;
-					int colIndex = 1;
-					this.vaSpread1.Row = rowIndex;
-					this.vaSpread1.Col = colIndex;
+					int iRow = 1;
+					int iCol = 1;
+					this.vaSpread1.Row = iRow;
+					this.vaSpread1.Col = iCol;
 					this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (this.vaSpread2.MaxRows >= 1)
 			{
-				int rowIndex2 = 1;
-				int colIndex2 = 1;
-				this.vaSpread2.Row = rowIndex2;
-				this.vaSpread2.Col = colIndex2;
+				int iRow = 1;
+				int iCol = 1;
+				this.vaSpread2.Row = iRow;
+				this.vaSpread2.Col = iCol;
 				this.vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (this.fiCodeSeltFocus == 0)
@@ -1347,33 +1346,33 @@ namespace MS
 			{
 				if (this.vaSpread1.MaxRows >= 1)
 				{
-					int activeRow = this.vaSpread1.ActiveRow;
-					int ActiveCol = this.vaSpread1.ActiveCol;
+					int iRow = this.vaSpread1.ActiveRow;
+					int iCol = this.vaSpread1.ActiveCol;
 					// Moves a page of 32 rows and clamps at row 1, so paging from the top stays on
 					// the first row.
-					activeRow = activeRow - 32;
-					if (activeRow < 1)
+					iRow = iRow - 32;
+					if (iRow < 1)
 					{
-						activeRow = 1;
+						iRow = 1;
 					}
-					ActiveCol = 1;
-					this.vaSpread1.Row = activeRow;
-					this.vaSpread1.Col = ActiveCol;
+					iCol = 1;
+					this.vaSpread1.Row = iRow;
+					this.vaSpread1.Col = iCol;
 					this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (this.vaSpread2.MaxRows >= 1)
 			{
-				int activeRow2 = this.vaSpread2.ActiveRow;
-				int ActiveCol2 = this.vaSpread2.ActiveCol;
-				activeRow2 = activeRow2 - 32;
-				if (activeRow2 < 1)
+				int iRow = this.vaSpread2.ActiveRow;
+				int iCol = this.vaSpread2.ActiveCol;
+				iRow = iRow - 32;
+				if (iRow < 1)
 				{
-					activeRow2 = 1;
+					iRow = 1;
 				}
-				ActiveCol2 = 1;
-				this.vaSpread2.Row = activeRow2;
-				this.vaSpread2.Col = ActiveCol2;
+				iCol = 1;
+				this.vaSpread2.Row = iRow;
+				this.vaSpread2.Col = iCol;
 				this.vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (this.fiCodeSeltFocus == 0)
@@ -1392,31 +1391,31 @@ namespace MS
 			{
 				if (this.vaSpread1.MaxRows >= 1)
 				{
-					int activeRow = this.vaSpread1.ActiveRow;
-					int ActiveCol = this.vaSpread1.ActiveCol;
-					activeRow = activeRow - 1;
-					if (activeRow < 1)
+					int iRow = this.vaSpread1.ActiveRow;
+					int iCol = this.vaSpread1.ActiveCol;
+					iRow = iRow - 1;
+					if (iRow < 1)
 					{
-						activeRow = 1;
+						iRow = 1;
 					}
-					ActiveCol = 1;
-					this.vaSpread1.Row = activeRow;
-					this.vaSpread1.Col = ActiveCol;
+					iCol = 1;
+					this.vaSpread1.Row = iRow;
+					this.vaSpread1.Col = iCol;
 					this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (this.vaSpread2.MaxRows >= 1)
 			{
-				int activeRow2 = this.vaSpread2.ActiveRow;
-				int ActiveCol2 = this.vaSpread2.ActiveCol;
-				activeRow2 = activeRow2 - 1;
-				if (activeRow2 < 1)
+				int iRow = this.vaSpread2.ActiveRow;
+				int iCol = this.vaSpread2.ActiveCol;
+				iRow = iRow - 1;
+				if (iRow < 1)
 				{
-					activeRow2 = 1;
+					iRow = 1;
 				}
-				ActiveCol2 = 1;
-				this.vaSpread2.Row = activeRow2;
-				this.vaSpread2.Col = ActiveCol2;
+				iCol = 1;
+				this.vaSpread2.Row = iRow;
+				this.vaSpread2.Col = iCol;
 				this.vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (this.fiCodeSeltFocus == 0)
@@ -1435,31 +1434,31 @@ namespace MS
 			{
 				if (this.vaSpread1.MaxRows >= 1)
 				{
-					int activeRow = this.vaSpread1.ActiveRow;
-					int num = this.vaSpread1.ActiveCol;
-					activeRow = activeRow + 1;
-					if (activeRow > this.vaSpread1.MaxRows)
+					int iRow = this.vaSpread1.ActiveRow;
+					int iCol = this.vaSpread1.ActiveCol;
+					iRow = iRow + 1;
+					if (iRow > this.vaSpread1.MaxRows)
 					{
-						activeRow = this.vaSpread1.MaxRows;
+						iRow = this.vaSpread1.MaxRows;
 					}
-					num = 1;
-					this.vaSpread1.Row = activeRow;
-					this.vaSpread1.Col = num;
+					iCol = 1;
+					this.vaSpread1.Row = iRow;
+					this.vaSpread1.Col = iCol;
 					this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (this.vaSpread2.MaxRows >= 1)
 			{
-				int activeRow2 = this.vaSpread2.ActiveRow;
-				int num2 = this.vaSpread2.ActiveCol;
-				activeRow2 = activeRow2 + 1;
-				if (activeRow2 > this.vaSpread2.MaxRows)
+				int iRow = this.vaSpread2.ActiveRow;
+				int iCol = this.vaSpread2.ActiveCol;
+				iRow = iRow + 1;
+				if (iRow > this.vaSpread2.MaxRows)
 				{
-					activeRow2 = this.vaSpread2.MaxRows;
+					iRow = this.vaSpread2.MaxRows;
 				}
-				num2 = 1;
-				this.vaSpread2.Row = activeRow2;
-				this.vaSpread2.Col = num2;
+				iCol = 1;
+				this.vaSpread2.Row = iRow;
+				this.vaSpread2.Col = iCol;
 				this.vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (this.fiCodeSeltFocus == 0)
@@ -1478,33 +1477,33 @@ namespace MS
 			{
 				if (this.vaSpread1.MaxRows >= 1)
 				{
-					int activeRow = this.vaSpread1.ActiveRow;
-					int num = this.vaSpread1.ActiveCol;
+					int iRow = this.vaSpread1.ActiveRow;
+					int iCol = this.vaSpread1.ActiveCol;
 					// Moves a page of 32 rows and clamps at the last row. The cursor always lands
 					// in column 1.
-					activeRow = activeRow + 32;
-					if (activeRow > this.vaSpread1.MaxRows)
+					iRow = iRow + 32;
+					if (iRow > this.vaSpread1.MaxRows)
 					{
-						activeRow = this.vaSpread1.MaxRows;
+						iRow = this.vaSpread1.MaxRows;
 					}
-					num = 1;
-					this.vaSpread1.Row = activeRow;
-					this.vaSpread1.Col = num;
+					iCol = 1;
+					this.vaSpread1.Row = iRow;
+					this.vaSpread1.Col = iCol;
 					this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (this.vaSpread2.MaxRows >= 1)
 			{
-				int activeRow2 = this.vaSpread2.ActiveRow;
-				int num2 = this.vaSpread2.ActiveCol;
-				activeRow2 = activeRow2 + 32;
-				if (activeRow2 > this.vaSpread2.MaxRows)
+				int iRow = this.vaSpread2.ActiveRow;
+				int iCol = this.vaSpread2.ActiveCol;
+				iRow = iRow + 32;
+				if (iRow > this.vaSpread2.MaxRows)
 				{
-					activeRow2 = this.vaSpread2.MaxRows;
+					iRow = this.vaSpread2.MaxRows;
 				}
-				num2 = 1;
-				this.vaSpread2.Row = activeRow2;
-				this.vaSpread2.Col = num2;
+				iCol = 1;
+				this.vaSpread2.Row = iRow;
+				this.vaSpread2.Col = iCol;
 				this.vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (this.fiCodeSeltFocus == 0)
@@ -1528,19 +1527,19 @@ namespace MS
 			{
 				if (this.vaSpread1.MaxRows >= 1)
 				{
-					int maxRows = this.vaSpread1.MaxRows;
-					int colIndex = 1;
-					this.vaSpread1.Row = maxRows;
-					this.vaSpread1.Col = colIndex;
+					int iRow = this.vaSpread1.MaxRows;
+					int iCol = 1;
+					this.vaSpread1.Row = iRow;
+					this.vaSpread1.Col = iCol;
 					this.vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
 				}
 			}
 			else if (this.vaSpread2.MaxRows >= 1)
 			{
-				int maxRows2 = this.vaSpread2.MaxRows;
-				int colIndex2 = 1;
-				this.vaSpread2.Row = maxRows2;
-				this.vaSpread2.Col = colIndex2;
+				int iRow = this.vaSpread2.MaxRows;
+				int iCol = 1;
+				this.vaSpread2.Row = iRow;
+				this.vaSpread2.Col = iCol;
 				this.vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
 			}
 			if (this.fiCodeSeltFocus == 0)
@@ -1701,8 +1700,8 @@ namespace MS
 		/// </summary>
 		private void ftCdeNoChg006()
 		{
-			int num = (int)Mnu.GcCdeNoChg006Nos;
-			if (num >= 2 && num <= 60)
+			int iMveNo = (int)Mnu.GcCdeNoChg006Nos;
+			if (iMveNo >= 2 && iMveNo <= 60)
 			{
 				for (int rowIndex = 1; rowIndex <= this.vaSpread2.MaxRows; rowIndex++)
 				{
@@ -1711,8 +1710,8 @@ namespace MS
 					if (Str.gsGetNullTrim(this.vaSpread2.Value) != "")
 					{
 						this.vaSpread2.Col = 1;
-						int num2 = Str.giGetNullValue(this.vaSpread2.Value);
-						if (num2 != 0)
+						int iOrgNo = Str.giGetNullValue(this.vaSpread2.Value);
+						if (iOrgNo != 0)
 						{
 							this.vaSpread2.Col = 9;
 							this.fcCodeEditKey = Str.gcGetNullValue(this.vaSpread2.Value);
@@ -1721,8 +1720,8 @@ namespace MS
 								// The call returns the number to use for the next ticked row, and
 								// 0 when renumbering cannot continue. A zero stops the whole loop,
 								// so the rows after it keep their ticks.
-								num = Cdw.giPosMKeyNo006Chg(this.fiCompNo, this.fiCodeSeltNos, num2, num);
-								if (num == 0)
+								iMveNo = Cdw.giPosMKeyNo006Chg(this.fiCompNo, this.fiCodeSeltNos, iOrgNo, iMveNo);
+								if (iMveNo == 0)
 								{
 									break;
 								}
@@ -1730,7 +1729,7 @@ namespace MS
 								// still ticked afterwards show which ones were not moved.
 								this.vaSpread2.Col = 2;
 								this.vaSpread2.Value = "";
-								this.ftMoveSpread2Rtn(num2, num);
+								this.ftMoveSpread2Rtn(iOrgNo, iMveNo);
 							}
 						}
 					}
@@ -1749,10 +1748,10 @@ namespace MS
 			{
 				this.vaSpread2.Col = col;
 				this.vaSpread2.Row = iOrgNo - 1;
-				string text = Str.gsGetNullTrim(this.vaSpread2.Value);
+				string sData = Str.gsGetNullTrim(this.vaSpread2.Value);
 				this.vaSpread2.Row = iMveNo - 1;
 				this.vaSpread2.ForeColor = Color.Black;
-				this.vaSpread2.Value = text;
+				this.vaSpread2.Value = sData;
 				this.vaSpread2.Row = iOrgNo - 1;
 				this.vaSpread2.ForeColor = Color.Black;
 				this.vaSpread2.Value = "";
@@ -1812,19 +1811,19 @@ namespace MS
 			{
 				this.vaSpread1.Row = this.vaSpread1.ActiveRow;
 				this.vaSpread1.Col = 1;
-				int num = Str.giGetNullValue(this.vaSpread1.Value);
+				int iSeltNos = Str.giGetNullValue(this.vaSpread1.Value);
 				this.vaSpread1.Col = 9;
-				decimal num2 = Str.gcGetNullValue(this.vaSpread1.Value);
+				decimal cSeltKey = Str.gcGetNullValue(this.vaSpread1.Value);
 				// A row with no slot number clears the keys list only if one was shown. When
 				// nothing was selected, the first condition already fails and nothing is done.
-				if (num == 0 && num != this.fiCodeSeltNos)
+				if (iSeltNos == 0 && iSeltNos != this.fiCodeSeltNos)
 				{
 					this.ftSelectCdeNosClear();
 				}
-				if (num != 0 && num != this.fiCodeSeltNos)
+				if (iSeltNos != 0 && iSeltNos != this.fiCodeSeltNos)
 				{
-					this.fiCodeSeltNos = num;
-					this.fcCodeSeltKey = num2;
+					this.fiCodeSeltNos = iSeltNos;
+					this.fcCodeSeltKey = cSeltKey;
 					this.ftSelectCdeNos_Disp();
 					this.ftDisplayData2Rtn();
 				}
@@ -1965,7 +1964,7 @@ namespace MS
 		/// </summary>
 		private void MdoListBtn_Click(object sender, EventArgs e)
 		{
-			this.Timer1.Enabled = Conversions.ToBoolean("0");
+			this.Timer1.Enabled = false;
 			if (this.fiCodeSeltFocus == 0 || this.fiCodeSeltNos == 0)
 			{
 				this.ft_AllButton_Disable();
@@ -1978,12 +1977,12 @@ namespace MS
 				this.ftDisplayData2Rtn();
 				this.ft_AllButton_Enable();
 			}
-			this.Timer1.Enabled = Conversions.ToBoolean("1");
+			this.Timer1.Enabled = true;
 		}
 
 		private void MdoCancelBtn_Click(object sender, EventArgs e)
 		{
-			Com.GiViewStop = Conversions.ToInteger("1");
+			Com.GiViewStop = 1;
 		}
 
 		private void MdoUpdateBtn_Click(object sender, EventArgs e)
@@ -2192,18 +2191,18 @@ namespace MS
 		{
 			if (!this.MdoSetsGbx.Visible)
 			{
-				this.MdoSetsGbx.Visible = Conversions.ToBoolean("1");
+				this.MdoSetsGbx.Visible = true;
 				this.MdoSetsExitBtn.Focus();
 			}
 			else
 			{
-				this.MdoSetsGbx.Visible = Conversions.ToBoolean("0");
+				this.MdoSetsGbx.Visible = false;
 			}
 		}
 
 		private void MdoSetsExitBtn_Click(object sender, EventArgs e)
 		{
-			this.MdoSetsGbx.Visible = Conversions.ToBoolean("0");
+			this.MdoSetsGbx.Visible = false;
 		}
 
 		/// <summary>
@@ -2217,16 +2216,15 @@ namespace MS
 				return;
 			}
 			this.fiMdoEnterExecute = 1;
-			Com.GiViewStop = Conversions.ToInteger("0");
-			this.DataLoadLbl.Visible = Conversions.ToBoolean("1");
+			Com.GiViewStop = 0;
+			this.DataLoadLbl.Visible = true;
 			this.ftSelectCdeNosClear();
 			this.Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			this.vaSpread1.ReDraw = Conversions.ToBoolean("0");
+			this.vaSpread1.ReDraw = false;
 			this.vaSpread1.MaxRows = 0;
 			this.vaSpread1.MaxRows = 999;
-			int num = 999;
-			for (int index = 1; index <= num; index++)
+			for (int index = 1; index <= 999; index++)
 			{
 				this.vaSpread1.Row = index;
 				this.vaSpread1.Col = 1;
@@ -2238,12 +2236,12 @@ namespace MS
 				}
 			}
 			this.ftDisplayDataSub("");
-			this.vaSpread1.ReDraw = Conversions.ToBoolean("1");
+			this.vaSpread1.ReDraw = true;
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
 			this.ftMdoHomeBtn_Click();
 			this.vaSpread1.Focus();
-			this.DataLoadLbl.Visible = Conversions.ToBoolean("0");
+			this.DataLoadLbl.Visible = false;
 			this.fiMdoEnterExecute = 0;
 		}
 
@@ -2263,12 +2261,12 @@ namespace MS
 			{
 				while (!Ado.GAdoRst.EOF)
 				{
-					int num = Str.giGetNullValue(Ado.GAdoRst.Fields["KeyNo"].Value.ToString());
+					int iKeyNo = Str.giGetNullValue(Ado.GAdoRst.Fields["KeyNo"].Value.ToString());
 					// Only KeyNo 1..999 has a row. Other values are skipped rather than creating
 					// rows.
-					if (num >= 1 && num <= 999)
+					if (iKeyNo >= 1 && iKeyNo <= 999)
 					{
-						this.vaSpread1.Row = num;
+						this.vaSpread1.Row = iKeyNo;
 						this.vaSpread1.Col = 2;
 						this.vaSpread1.Value = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString()));
 						this.vaSpread1.Col = 3;
@@ -2317,9 +2315,9 @@ namespace MS
 		{
 			if (iDel == 0)
 			{
-				decimal num = Cdf.gcGdsKeyToGdsNo(Mnu.GcPosKeyMultiEditKey);
+				decimal cGdsNo = Cdf.gcGdsKeyToGdsNo(Mnu.GcPosKeyMultiEditKey);
 				this.vaSpread1.Col = 2;
-				this.vaSpread1.Value = Vlu.gsNos10c(num);
+				this.vaSpread1.Value = Vlu.gsNos10c(cGdsNo);
 				this.vaSpread1.Col = 3;
 				this.vaSpread1.Value = Mnu.GiPosKeyMultiEditMulti == 1 ? "○" : "";
 				this.vaSpread1.Col = 4;
@@ -2358,19 +2356,18 @@ namespace MS
 
 		private void ftDisplayData2Rtn()
 		{
-			Com.GiViewStop = Conversions.ToInteger("0");
-			this.DataLoadLbl.Visible = Conversions.ToBoolean("1");
+			Com.GiViewStop = 0;
+			this.DataLoadLbl.Visible = true;
 			this.Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			this.vaSpread2.ReDraw = Conversions.ToBoolean("0");
+			this.vaSpread2.ReDraw = false;
 			this.vaSpread2.MaxRows = 0;
 			// A slot with no goods key shows an empty keys list, with zero rows.
 			if (this.fcCodeSeltKey != new decimal(0))
 			{
 				// 59 rows cover Key2Seq 2..60.
 				this.vaSpread2.MaxRows = 59;
-				int num = 59;
-				for (int index = 1; index <= num; index++)
+				for (int index = 1; index <= 59; index++)
 				{
 					this.vaSpread2.Row = index;
 					this.vaSpread2.Col = 1;
@@ -2389,32 +2386,31 @@ namespace MS
 				}
 				this.ftDisplayData2Sub("");
 			}
-			this.vaSpread2.ReDraw = Conversions.ToBoolean("1");
+			this.vaSpread2.ReDraw = true;
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
-			this.DataLoadLbl.Visible = Conversions.ToBoolean("0");
+			this.DataLoadLbl.Visible = false;
 		}
 
 		private void ftDisplayData2Sub(string sSeek)
 		{
 			// The keys list is always filtered by the selected store and key number, so it must
 			// only be loaded once fiCodeSeltNos is set.
-			string[] strings = new string[] { " Select ", " A.Key2Seq,          G.GcdKey, G.GcdNo, G.GcdBarcode, G.GcdBarcodeChk, G.GcdName, G.GcdKyg, G.GcdMech, G.GcdMech2 ", " from ", "   KeyCode2 A " + "         Left Outer Join GdsCode G On A.Key2GcdKey=G.GcdKey", "  Where ", "  Key2IDX=", Conversions.ToString(this.fiCompNo), "    And   Key2No=", Conversions.ToString(this.fiCodeSeltNos), "  Order by A.Key2Seq " };
-			this.fStrSQL = string.Concat(strings);
+			this.fStrSQL = string.Concat(new string[] { " Select ", " A.Key2Seq,          G.GcdKey, G.GcdNo, G.GcdBarcode, G.GcdBarcodeChk, G.GcdName, G.GcdKyg, G.GcdMech, G.GcdMech2 ", " from ", "   KeyCode2 A " + "         Left Outer Join GdsCode G On A.Key2GcdKey=G.GcdKey", "  Where ", "  Key2IDX=", Conversions.ToString(this.fiCompNo), "    And   Key2No=", Conversions.ToString(this.fiCodeSeltNos), "  Order by A.Key2Seq " });
 			Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL), Ado.GAdoConRo, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
 			int recordCount = Ado.GAdoRst.RecordCount;
 			if (recordCount >= 1)
 			{
-				this.vaSpread2.ReDraw = Conversions.ToBoolean("0");
+				this.vaSpread2.ReDraw = false;
 				while (!Ado.GAdoRst.EOF)
 				{
-					int num = Str.giGetNullValue(Ado.GAdoRst.Fields["Key2Seq"].Value.ToString());
+					int iKey2Seq = Str.giGetNullValue(Ado.GAdoRst.Fields["Key2Seq"].Value.ToString());
 					// Key2Seq runs from 2 to 60 and lands on row Key2Seq - 1, so seq 2 goes to row
 					// 1 and seq 60 to row 59, matching the 59 rows prepared in ftDisplayData2Rtn.
 					// Sequences outside that range are skipped rather than written past the grid.
-					if (num >= 2 && num <= 60)
+					if (iKey2Seq >= 2 && iKey2Seq <= 60)
 					{
-						this.vaSpread2.Row = num - 1;
+						this.vaSpread2.Row = iKey2Seq - 1;
 						this.vaSpread2.Col = 3;
 						this.vaSpread2.Value = Vlu.gsNos10c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdNo"].Value.ToString()));
 						this.vaSpread2.Col = 4;
@@ -2440,7 +2436,7 @@ namespace MS
 					}
 					Ado.GAdoRst.MoveNext();
 				}
-				this.vaSpread2.ReDraw = Conversions.ToBoolean("1");
+				this.vaSpread2.ReDraw = true;
 			}
 			Ado.GAdoRst.Close();
 		}
@@ -2458,9 +2454,9 @@ namespace MS
 		{
 			if (iDel == 0)
 			{
-				decimal num = Cdf.gcGdsKeyToGdsNo(Mnu.GcPosKeyMultiInstKey);
+				decimal cGdsNo = Cdf.gcGdsKeyToGdsNo(Mnu.GcPosKeyMultiInstKey);
 				this.vaSpread2.Col = 3;
-				this.vaSpread2.Value = Vlu.gsNos10c(num);
+				this.vaSpread2.Value = Vlu.gsNos10c(cGdsNo);
 				this.vaSpread2.Col = 4;
 				this.vaSpread2.ForeColor = Color.Black;
 				this.vaSpread2.Value = Cdf.GsCdeGdsBar;
@@ -2505,7 +2501,7 @@ namespace MS
 		private void ft_AllButton_Disable()
 		{
 			this.SetFocusBtn.Focus();
-			this.MdoSetsGbx.Visible = Conversions.ToBoolean("0");
+			this.MdoSetsGbx.Visible = false;
 			Com.Gb_MdoViewBtn = this.MdoViewBtn.Enabled;
 			Com.Gb_MdoWriteBtn = this.MdoWriteBtn.Enabled;
 			Com.Gb_MdoListBtn = this.MdoListBtn.Enabled;
@@ -2525,24 +2521,24 @@ namespace MS
 			Com.Gb_vaSpread1 = this.vaSpread1.Enabled;
 			Com.Gb_InitCol2Btn = this.InitCol2Btn.Enabled;
 			Com.Gb_vaSpread2 = this.vaSpread2.Enabled;
-			this.MdoViewBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoWriteBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoListBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoUpdateBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoInputBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoDeleteBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoSelectBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoPrintBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoSetsBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoExitBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoHelpBtn.Enabled = Conversions.ToBoolean("0");
-			this.MdoCompGbx.Enabled = Conversions.ToBoolean("0");
-			this.MdoWorkGbx.Enabled = Conversions.ToBoolean("0");
-			this.MdoSetsGbx.Enabled = Conversions.ToBoolean("0");
-			this.InitColsBtn.Enabled = Conversions.ToBoolean("0");
-			this.vaSpread1.Enabled = Conversions.ToBoolean("0");
-			this.InitCol2Btn.Enabled = Conversions.ToBoolean("0");
-			this.vaSpread2.Enabled = Conversions.ToBoolean("0");
+			this.MdoViewBtn.Enabled = false;
+			this.MdoWriteBtn.Enabled = false;
+			this.MdoListBtn.Enabled = false;
+			this.MdoUpdateBtn.Enabled = false;
+			this.MdoInputBtn.Enabled = false;
+			this.MdoDeleteBtn.Enabled = false;
+			this.MdoSelectBtn.Enabled = false;
+			this.MdoPrintBtn.Enabled = false;
+			this.MdoSetsBtn.Enabled = false;
+			this.MdoExitBtn.Enabled = false;
+			this.MdoHelpBtn.Enabled = false;
+			this.MdoCompGbx.Enabled = false;
+			this.MdoWorkGbx.Enabled = false;
+			this.MdoSetsGbx.Enabled = false;
+			this.InitColsBtn.Enabled = false;
+			this.vaSpread1.Enabled = false;
+			this.InitCol2Btn.Enabled = false;
+			this.vaSpread2.Enabled = false;
 		}
 
 		private void ft_AllButton_Enable()
