@@ -183,15 +183,15 @@ namespace MS
 				// Every control property setter follows this pattern. It detaches the handler from
 				// the old control before attaching it to the new one, so replacing a control never
 				// leaves it wired twice or keeps the old one firing.
-				EventHandler value2 = new EventHandler(this.OptionZ_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionZ_Click);
 				if (this._OptionZ != null)
 				{
-					this._OptionZ.Click -= value2;
+					this._OptionZ.Click -= clickHandler;
 				}
 				this._OptionZ = value;
 				if (this._OptionZ != null)
 				{
-					this._OptionZ.Click += value2;
+					this._OptionZ.Click += clickHandler;
 				}
 			}
 		}
@@ -206,15 +206,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionY_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionY_Click);
 				if (this._OptionY != null)
 				{
-					this._OptionY.Click -= value2;
+					this._OptionY.Click -= clickHandler;
 				}
 				this._OptionY = value;
 				if (this._OptionY != null)
 				{
-					this._OptionY.Click += value2;
+					this._OptionY.Click += clickHandler;
 				}
 			}
 		}
@@ -229,15 +229,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionX_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionX_Click);
 				if (this._OptionX != null)
 				{
-					this._OptionX.Click -= value2;
+					this._OptionX.Click -= clickHandler;
 				}
 				this._OptionX = value;
 				if (this._OptionX != null)
 				{
-					this._OptionX.Click += value2;
+					this._OptionX.Click += clickHandler;
 				}
 			}
 		}
@@ -252,15 +252,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionW_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionW_Click);
 				if (this._OptionW != null)
 				{
-					this._OptionW.Click -= value2;
+					this._OptionW.Click -= clickHandler;
 				}
 				this._OptionW = value;
 				if (this._OptionW != null)
 				{
-					this._OptionW.Click += value2;
+					this._OptionW.Click += clickHandler;
 				}
 			}
 		}
@@ -275,15 +275,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionV_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionV_Click);
 				if (this._OptionV != null)
 				{
-					this._OptionV.Click -= value2;
+					this._OptionV.Click -= clickHandler;
 				}
 				this._OptionV = value;
 				if (this._OptionV != null)
 				{
-					this._OptionV.Click += value2;
+					this._OptionV.Click += clickHandler;
 				}
 			}
 		}
@@ -298,15 +298,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionU_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionU_Click);
 				if (this._OptionU != null)
 				{
-					this._OptionU.Click -= value2;
+					this._OptionU.Click -= clickHandler;
 				}
 				this._OptionU = value;
 				if (this._OptionU != null)
 				{
-					this._OptionU.Click += value2;
+					this._OptionU.Click += clickHandler;
 				}
 			}
 		}
@@ -321,15 +321,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionT_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionT_Click);
 				if (this._OptionT != null)
 				{
-					this._OptionT.Click -= value2;
+					this._OptionT.Click -= clickHandler;
 				}
 				this._OptionT = value;
 				if (this._OptionT != null)
 				{
-					this._OptionT.Click += value2;
+					this._OptionT.Click += clickHandler;
 				}
 			}
 		}
@@ -344,15 +344,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionS_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionS_Click);
 				if (this._OptionS != null)
 				{
-					this._OptionS.Click -= value2;
+					this._OptionS.Click -= clickHandler;
 				}
 				this._OptionS = value;
 				if (this._OptionS != null)
 				{
-					this._OptionS.Click += value2;
+					this._OptionS.Click += clickHandler;
 				}
 			}
 		}
@@ -367,15 +367,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionR_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionR_Click);
 				if (this._OptionR != null)
 				{
-					this._OptionR.Click -= value2;
+					this._OptionR.Click -= clickHandler;
 				}
 				this._OptionR = value;
 				if (this._OptionR != null)
 				{
-					this._OptionR.Click += value2;
+					this._OptionR.Click += clickHandler;
 				}
 			}
 		}
@@ -390,15 +390,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionQ_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionQ_Click);
 				if (this._OptionQ != null)
 				{
-					this._OptionQ.Click -= value2;
+					this._OptionQ.Click -= clickHandler;
 				}
 				this._OptionQ = value;
 				if (this._OptionQ != null)
 				{
-					this._OptionQ.Click += value2;
+					this._OptionQ.Click += clickHandler;
 				}
 			}
 		}
@@ -413,15 +413,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionP_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionP_Click);
 				if (this._OptionP != null)
 				{
-					this._OptionP.Click -= value2;
+					this._OptionP.Click -= clickHandler;
 				}
 				this._OptionP = value;
 				if (this._OptionP != null)
 				{
-					this._OptionP.Click += value2;
+					this._OptionP.Click += clickHandler;
 				}
 			}
 		}
@@ -436,15 +436,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionO_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionO_Click);
 				if (this._OptionO != null)
 				{
-					this._OptionO.Click -= value2;
+					this._OptionO.Click -= clickHandler;
 				}
 				this._OptionO = value;
 				if (this._OptionO != null)
 				{
-					this._OptionO.Click += value2;
+					this._OptionO.Click += clickHandler;
 				}
 			}
 		}
@@ -459,18 +459,18 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.MdoExitBtn_Click);
-				KeyEventHandler value3 = new KeyEventHandler(this.MdoExitBtn_KeyDown);
+				EventHandler clickHandler = new EventHandler(this.MdoExitBtn_Click);
+				KeyEventHandler keyDownHandler = new KeyEventHandler(this.MdoExitBtn_KeyDown);
 				if (this._MdoExitBtn != null)
 				{
-					this._MdoExitBtn.Click -= value2;
-					this._MdoExitBtn.KeyDown -= value3;
+					this._MdoExitBtn.Click -= clickHandler;
+					this._MdoExitBtn.KeyDown -= keyDownHandler;
 				}
 				this._MdoExitBtn = value;
 				if (this._MdoExitBtn != null)
 				{
-					this._MdoExitBtn.Click += value2;
-					this._MdoExitBtn.KeyDown += value3;
+					this._MdoExitBtn.Click += clickHandler;
+					this._MdoExitBtn.KeyDown += keyDownHandler;
 				}
 			}
 		}
@@ -485,15 +485,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionN_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionN_Click);
 				if (this._OptionN != null)
 				{
-					this._OptionN.Click -= value2;
+					this._OptionN.Click -= clickHandler;
 				}
 				this._OptionN = value;
 				if (this._OptionN != null)
 				{
-					this._OptionN.Click += value2;
+					this._OptionN.Click += clickHandler;
 				}
 			}
 		}
@@ -508,15 +508,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionM_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionM_Click);
 				if (this._OptionM != null)
 				{
-					this._OptionM.Click -= value2;
+					this._OptionM.Click -= clickHandler;
 				}
 				this._OptionM = value;
 				if (this._OptionM != null)
 				{
-					this._OptionM.Click += value2;
+					this._OptionM.Click += clickHandler;
 				}
 			}
 		}
@@ -531,15 +531,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionL_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionL_Click);
 				if (this._OptionL != null)
 				{
-					this._OptionL.Click -= value2;
+					this._OptionL.Click -= clickHandler;
 				}
 				this._OptionL = value;
 				if (this._OptionL != null)
 				{
-					this._OptionL.Click += value2;
+					this._OptionL.Click += clickHandler;
 				}
 			}
 		}
@@ -554,15 +554,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionK_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionK_Click);
 				if (this._OptionK != null)
 				{
-					this._OptionK.Click -= value2;
+					this._OptionK.Click -= clickHandler;
 				}
 				this._OptionK = value;
 				if (this._OptionK != null)
 				{
-					this._OptionK.Click += value2;
+					this._OptionK.Click += clickHandler;
 				}
 			}
 		}
@@ -577,15 +577,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionJ_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionJ_Click);
 				if (this._OptionJ != null)
 				{
-					this._OptionJ.Click -= value2;
+					this._OptionJ.Click -= clickHandler;
 				}
 				this._OptionJ = value;
 				if (this._OptionJ != null)
 				{
-					this._OptionJ.Click += value2;
+					this._OptionJ.Click += clickHandler;
 				}
 			}
 		}
@@ -600,15 +600,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionI_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionI_Click);
 				if (this._OptionI != null)
 				{
-					this._OptionI.Click -= value2;
+					this._OptionI.Click -= clickHandler;
 				}
 				this._OptionI = value;
 				if (this._OptionI != null)
 				{
-					this._OptionI.Click += value2;
+					this._OptionI.Click += clickHandler;
 				}
 			}
 		}
@@ -623,15 +623,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionH_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionH_Click);
 				if (this._OptionH != null)
 				{
-					this._OptionH.Click -= value2;
+					this._OptionH.Click -= clickHandler;
 				}
 				this._OptionH = value;
 				if (this._OptionH != null)
 				{
-					this._OptionH.Click += value2;
+					this._OptionH.Click += clickHandler;
 				}
 			}
 		}
@@ -646,15 +646,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionG_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionG_Click);
 				if (this._OptionG != null)
 				{
-					this._OptionG.Click -= value2;
+					this._OptionG.Click -= clickHandler;
 				}
 				this._OptionG = value;
 				if (this._OptionG != null)
 				{
-					this._OptionG.Click += value2;
+					this._OptionG.Click += clickHandler;
 				}
 			}
 		}
@@ -683,15 +683,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionF_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionF_Click);
 				if (this._OptionF != null)
 				{
-					this._OptionF.Click -= value2;
+					this._OptionF.Click -= clickHandler;
 				}
 				this._OptionF = value;
 				if (this._OptionF != null)
 				{
-					this._OptionF.Click += value2;
+					this._OptionF.Click += clickHandler;
 				}
 			}
 		}
@@ -706,15 +706,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionE_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionE_Click);
 				if (this._OptionE != null)
 				{
-					this._OptionE.Click -= value2;
+					this._OptionE.Click -= clickHandler;
 				}
 				this._OptionE = value;
 				if (this._OptionE != null)
 				{
-					this._OptionE.Click += value2;
+					this._OptionE.Click += clickHandler;
 				}
 			}
 		}
@@ -757,15 +757,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionD_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionD_Click);
 				if (this._OptionD != null)
 				{
-					this._OptionD.Click -= value2;
+					this._OptionD.Click -= clickHandler;
 				}
 				this._OptionD = value;
 				if (this._OptionD != null)
 				{
-					this._OptionD.Click += value2;
+					this._OptionD.Click += clickHandler;
 				}
 			}
 		}
@@ -780,15 +780,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionC_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionC_Click);
 				if (this._OptionC != null)
 				{
-					this._OptionC.Click -= value2;
+					this._OptionC.Click -= clickHandler;
 				}
 				this._OptionC = value;
 				if (this._OptionC != null)
 				{
-					this._OptionC.Click += value2;
+					this._OptionC.Click += clickHandler;
 				}
 			}
 		}
@@ -803,15 +803,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionB_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionB_Click);
 				if (this._OptionB != null)
 				{
-					this._OptionB.Click -= value2;
+					this._OptionB.Click -= clickHandler;
 				}
 				this._OptionB = value;
 				if (this._OptionB != null)
 				{
-					this._OptionB.Click += value2;
+					this._OptionB.Click += clickHandler;
 				}
 			}
 		}
@@ -826,15 +826,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.OptionA_Click);
+				EventHandler clickHandler = new EventHandler(this.OptionA_Click);
 				if (this._OptionA != null)
 				{
-					this._OptionA.Click -= value2;
+					this._OptionA.Click -= clickHandler;
 				}
 				this._OptionA = value;
 				if (this._OptionA != null)
 				{
-					this._OptionA.Click += value2;
+					this._OptionA.Click += clickHandler;
 				}
 			}
 		}
@@ -891,18 +891,18 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.MdoEnterBtn_Click);
-				KeyEventHandler value3 = new KeyEventHandler(this.MdoEnterBtn_KeyDown);
+				EventHandler clickHandler = new EventHandler(this.MdoEnterBtn_Click);
+				KeyEventHandler keyDownHandler = new KeyEventHandler(this.MdoEnterBtn_KeyDown);
 				if (this._MdoEnterBtn != null)
 				{
-					this._MdoEnterBtn.Click -= value2;
-					this._MdoEnterBtn.KeyDown -= value3;
+					this._MdoEnterBtn.Click -= clickHandler;
+					this._MdoEnterBtn.KeyDown -= keyDownHandler;
 				}
 				this._MdoEnterBtn = value;
 				if (this._MdoEnterBtn != null)
 				{
-					this._MdoEnterBtn.Click += value2;
-					this._MdoEnterBtn.KeyDown += value3;
+					this._MdoEnterBtn.Click += clickHandler;
+					this._MdoEnterBtn.KeyDown += keyDownHandler;
 				}
 			}
 		}
@@ -959,15 +959,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.ChgDriveBtn_Click);
+				EventHandler clickHandler = new EventHandler(this.ChgDriveBtn_Click);
 				if (this._ChgDriveBtn != null)
 				{
-					this._ChgDriveBtn.Click -= value2;
+					this._ChgDriveBtn.Click -= clickHandler;
 				}
 				this._ChgDriveBtn = value;
 				if (this._ChgDriveBtn != null)
 				{
-					this._ChgDriveBtn.Click += value2;
+					this._ChgDriveBtn.Click += clickHandler;
 				}
 			}
 		}
@@ -1038,15 +1038,15 @@ namespace MS
 			[MethodImpl(MethodImplOptions.Synchronized), DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.BakLogBtn_Click);
+				EventHandler clickHandler = new EventHandler(this.BakLogBtn_Click);
 				if (this._BakLogBtn != null)
 				{
-					this._BakLogBtn.Click -= value2;
+					this._BakLogBtn.Click -= clickHandler;
 				}
 				this._BakLogBtn = value;
 				if (this._BakLogBtn != null)
 				{
-					this._BakLogBtn.Click += value2;
+					this._BakLogBtn.Click += clickHandler;
 				}
 			}
 		}
@@ -1075,15 +1075,15 @@ namespace MS
 			[DebuggerNonUserCode, MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = new EventHandler(this.timer1_Tick);
+				EventHandler tickHandler = new EventHandler(this.timer1_Tick);
 				if (this._timer1 != null)
 				{
-					this._timer1.Tick -= value2;
+					this._timer1.Tick -= tickHandler;
 				}
 				this._timer1 = value;
 				if (this._timer1 != null)
 				{
-					this._timer1.Tick += value2;
+					this._timer1.Tick += tickHandler;
 				}
 			}
 		}
@@ -1161,138 +1161,138 @@ namespace MS
 			{
 				Dbk.GiSetDbBackDriv = 4;
 			}
-			string text = "";
+			string sDrv = "";
 			if (Dbk.GiSetDbBackDriv == 1)
 			{
 				this.OptionA.Checked = true;
-				text = "A";
+				sDrv = "A";
 			}
 			if (Dbk.GiSetDbBackDriv == 2)
 			{
 				this.OptionB.Checked = true;
-				text = "B";
+				sDrv = "B";
 			}
 			if (Dbk.GiSetDbBackDriv == 3)
 			{
 				this.OptionC.Checked = true;
-				text = "C";
+				sDrv = "C";
 			}
 			if (Dbk.GiSetDbBackDriv == 4)
 			{
 				this.OptionD.Checked = true;
-				text = "D";
+				sDrv = "D";
 			}
 			if (Dbk.GiSetDbBackDriv == 5)
 			{
 				this.OptionE.Checked = true;
-				text = "E";
+				sDrv = "E";
 			}
 			if (Dbk.GiSetDbBackDriv == 6)
 			{
 				this.OptionF.Checked = true;
-				text = "F";
+				sDrv = "F";
 			}
 			if (Dbk.GiSetDbBackDriv == 7)
 			{
 				this.OptionG.Checked = true;
-				text = "G";
+				sDrv = "G";
 			}
 			if (Dbk.GiSetDbBackDriv == 8)
 			{
 				this.OptionH.Checked = true;
-				text = "H";
+				sDrv = "H";
 			}
 			if (Dbk.GiSetDbBackDriv == 9)
 			{
 				this.OptionI.Checked = true;
-				text = "I";
+				sDrv = "I";
 			}
 			if (Dbk.GiSetDbBackDriv == 10)
 			{
 				this.OptionJ.Checked = true;
-				text = "J";
+				sDrv = "J";
 			}
 			if (Dbk.GiSetDbBackDriv == 11)
 			{
 				this.OptionK.Checked = true;
-				text = "K";
+				sDrv = "K";
 			}
 			if (Dbk.GiSetDbBackDriv == 12)
 			{
 				this.OptionL.Checked = true;
-				text = "L";
+				sDrv = "L";
 			}
 			if (Dbk.GiSetDbBackDriv == 13)
 			{
 				this.OptionM.Checked = true;
-				text = "M";
+				sDrv = "M";
 			}
 			if (Dbk.GiSetDbBackDriv == 14)
 			{
 				this.OptionN.Checked = true;
-				text = "N";
+				sDrv = "N";
 			}
 			if (Dbk.GiSetDbBackDriv == 15)
 			{
 				this.OptionO.Checked = true;
-				text = "O";
+				sDrv = "O";
 			}
 			if (Dbk.GiSetDbBackDriv == 16)
 			{
 				this.OptionP.Checked = true;
-				text = "P";
+				sDrv = "P";
 			}
 			if (Dbk.GiSetDbBackDriv == 17)
 			{
 				this.OptionQ.Checked = true;
-				text = "Q";
+				sDrv = "Q";
 			}
 			if (Dbk.GiSetDbBackDriv == 18)
 			{
 				this.OptionR.Checked = true;
-				text = "R";
+				sDrv = "R";
 			}
 			if (Dbk.GiSetDbBackDriv == 19)
 			{
 				this.OptionS.Checked = true;
-				text = "S";
+				sDrv = "S";
 			}
 			if (Dbk.GiSetDbBackDriv == 20)
 			{
 				this.OptionT.Checked = true;
-				text = "T";
+				sDrv = "T";
 			}
 			if (Dbk.GiSetDbBackDriv == 21)
 			{
 				this.OptionU.Checked = true;
-				text = "U";
+				sDrv = "U";
 			}
 			if (Dbk.GiSetDbBackDriv == 22)
 			{
 				this.OptionV.Checked = true;
-				text = "V";
+				sDrv = "V";
 			}
 			if (Dbk.GiSetDbBackDriv == 23)
 			{
 				this.OptionW.Checked = true;
-				text = "W";
+				sDrv = "W";
 			}
 			if (Dbk.GiSetDbBackDriv == 24)
 			{
 				this.OptionX.Checked = true;
-				text = "X";
+				sDrv = "X";
 			}
 			if (Dbk.GiSetDbBackDriv == 25)
 			{
 				this.OptionY.Checked = true;
-				text = "Y";
+				sDrv = "Y";
 			}
 			if (Dbk.GiSetDbBackDriv == 26)
 			{
 				this.OptionZ.Checked = true;
-				text = "Z";
+				sDrv = "Z";
 			}
-			this.ftDisplayDriveName(text);
+			this.ftDisplayDriveName(sDrv);
 		}
 
 		/// <summary>
@@ -1343,11 +1343,11 @@ namespace MS
 					// The timestamp is built once per run, so every month copied in this run
 					// shares the same date and time stamp for the separate copy.
 					Dbk.GsSetDbBackNows_Date_Time = Com.gsGetNowDate8() + "-" + Com.gsGetNowTime6();
-					int giValue = Str.giValue(Str.gsMid(this.fsStDate, 1, 4));
-					int giValue2 = Str.giValue(Str.gsMid(this.fsStDate, 5, 2));
-					int giValue3 = Str.giValue(Str.gsMid(this.fsEdDate, 1, 4));
-					int giValue4 = Str.giValue(Str.gsMid(this.fsEdDate, 5, 2));
-					Dbk.GsDataBackupWorkSt = Com.gsYyMm(giValue, giValue2);
+					int iStYear = Str.giValue(Str.gsMid(this.fsStDate, 1, 4));
+					int iStMon = Str.giValue(Str.gsMid(this.fsStDate, 5, 2));
+					int iEdYear = Str.giValue(Str.gsMid(this.fsEdDate, 1, 4));
+					int iEdMon = Str.giValue(Str.gsMid(this.fsEdDate, 5, 2));
+					Dbk.GsDataBackupWorkSt = Com.gsYyMm(iStYear, iStMon);
 					// Focus moves to the 1x1 button so it leaves the start and exit buttons before
 					// they are disabled.
 					this.SetFocusBtn.Focus();
@@ -1358,8 +1358,8 @@ namespace MS
 					this.ResultLst.Items.Add("복사준비 ...... ");
 					this.ResultLst.SetSelected(this.ResultLst.Items.Count - 1, true);
 					System.Windows.Forms.Application.DoEvents();
-					int num = giValue;
-					int num2 = giValue2;
+					int iYear = iStYear;
+					int iMon = iStMon;
 					// The loop walks month by month from the start month to the end month, taking
 					// both as yyyymm: the first four characters are the year and the next two the
 					// month. For 202311 to 202402 it copies 11, 12, 1 and 2, rolling the year over
@@ -1370,22 +1370,22 @@ namespace MS
 						// last month and -1 for any month in between. When the start and end
 						// months are the same, the second check overwrites the first, so a
 						// single-month run passes only 1.
-						int num3 = -1;
-						if (num == giValue && num2 == giValue2)
+						int iLt = -1;
+						if (iYear == iStYear && iMon == iStMon)
 						{
-							num3 = 0;
+							iLt = 0;
 						}
-						if (num == giValue3 && num2 == giValue4)
+						if (iYear == iEdYear && iMon == iEdMon)
 						{
-							num3 = 1;
+							iLt = 1;
 						}
 						// The end picker is reused as a progress display, set to day 28 of the
 						// month being copied. Day 28 exists in every month, so the date is valid
 						// for February too. After the run the picker shows the last month copied,
 						// not the date the user entered.
-						this.DateTimePicker.Value = Com.gdtEncodeDate(Com.gsGetDate_Fm(num, num2, 28));
+						this.DateTimePicker.Value = Com.gdtEncodeDate(Com.gsGetDate_Fm(iYear, iMon, 28));
 						System.Windows.Forms.Application.DoEvents();
-						this.ResultLst.Items.Add("날짜" + Vlu.gsNos02i(num) + Vlu.gsNos02i(num2) + " ...... ");
+						this.ResultLst.Items.Add("날짜" + Vlu.gsNos02i(iYear) + Vlu.gsNos02i(iMon) + " ...... ");
 						this.ResultLst.SetSelected(this.ResultLst.Items.Count - 1, true);
 						System.Windows.Forms.Application.DoEvents();
 						this.ResultLst.Items.Add("자료복사 ...... ");
@@ -1393,19 +1393,19 @@ namespace MS
 						System.Windows.Forms.Application.DoEvents();
 						// The drive letter passed here is the one last shown on the drive button.
 						// It is set at load and on every radio click.
-						Dbk.gtDataMon_Backup(num, num2, num3, this.fsDrv, 0);
+						Dbk.gtDataMon_Backup(iYear, iMon, iLt, this.fsDrv, 0);
 						// The loop ends only after the month flagged as last has been copied. The
 						// start-not-after-end check above is what guarantees that month is
 						// reached.
-						if (num3 == 1)
+						if (iLt == 1)
 						{
 							break;
 						}
-						num2++;
-						if (num2 > 12)
+						iMon++;
+						if (iMon > 12)
 						{
-							num++;
-							num2 = 1;
+							iYear++;
+							iMon = 1;
 						}
 					}
 					this.ResultLst.Items.Add("복사완료 ...... ");
@@ -1505,138 +1505,138 @@ namespace MS
 		{
 			this.ChgDriveGbx.Visible = false;
 			Dbk.GiSetDbBackDriv = 0;
-			string text = "";
+			string sDrv = "";
 			if (this.OptionA.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 1;
-				text = "A";
+				sDrv = "A";
 			}
 			if (this.OptionB.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 2;
-				text = "B";
+				sDrv = "B";
 			}
 			if (this.OptionC.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 3;
-				text = "C";
+				sDrv = "C";
 			}
 			if (this.OptionD.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 4;
-				text = "D";
+				sDrv = "D";
 			}
 			if (this.OptionE.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 5;
-				text = "E";
+				sDrv = "E";
 			}
 			if (this.OptionF.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 6;
-				text = "F";
+				sDrv = "F";
 			}
 			if (this.OptionG.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 7;
-				text = "G";
+				sDrv = "G";
 			}
 			if (this.OptionH.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 8;
-				text = "H";
+				sDrv = "H";
 			}
 			if (this.OptionI.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 9;
-				text = "I";
+				sDrv = "I";
 			}
 			if (this.OptionJ.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 10;
-				text = "J";
+				sDrv = "J";
 			}
 			if (this.OptionK.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 11;
-				text = "K";
+				sDrv = "K";
 			}
 			if (this.OptionL.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 12;
-				text = "L";
+				sDrv = "L";
 			}
 			if (this.OptionM.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 13;
-				text = "M";
+				sDrv = "M";
 			}
 			if (this.OptionN.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 14;
-				text = "N";
+				sDrv = "N";
 			}
 			if (this.OptionO.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 15;
-				text = "O";
+				sDrv = "O";
 			}
 			if (this.OptionP.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 16;
-				text = "P";
+				sDrv = "P";
 			}
 			if (this.OptionQ.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 17;
-				text = "Q";
+				sDrv = "Q";
 			}
 			if (this.OptionR.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 18;
-				text = "R";
+				sDrv = "R";
 			}
 			if (this.OptionS.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 19;
-				text = "S";
+				sDrv = "S";
 			}
 			if (this.OptionT.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 20;
-				text = "T";
+				sDrv = "T";
 			}
 			if (this.OptionU.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 21;
-				text = "U";
+				sDrv = "U";
 			}
 			if (this.OptionV.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 22;
-				text = "V";
+				sDrv = "V";
 			}
 			if (this.OptionW.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 23;
-				text = "W";
+				sDrv = "W";
 			}
 			if (this.OptionX.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 24;
-				text = "X";
+				sDrv = "X";
 			}
 			if (this.OptionY.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 25;
-				text = "Y";
+				sDrv = "Y";
 			}
 			if (this.OptionZ.Checked)
 			{
 				Dbk.GiSetDbBackDriv = 26;
-				text = "Z";
+				sDrv = "Z";
 			}
-			this.ftDisplayDriveName(text);
+			this.ftDisplayDriveName(sDrv);
 		}
 
 		/// <summary>
