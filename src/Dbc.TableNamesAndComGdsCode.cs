@@ -13,13 +13,10 @@ namespace MS
 		/// </summary>
 		public static int giGetTableName(string sTbName, string sStDate, string sEdDate)
 		{
-	            int giGetTableName = default(int);
-	            short iCunt = default(short);
+	            short iCnt = default(short);
 	            string sStDtE, sEdDtE;
 	            string sTemp, sYyMm;
 	            int iStDtM;
-
-	            giGetTableName = 0;
 
 	            // 초기화
 	            GsTableY1 = "";
@@ -132,7 +129,7 @@ namespace MS
 												// giGetUnionTableName rebuilds the wrong names.
 												if (bAdd)
 												{
-													iCunt++;
+													iCnt++;
 													GsTableY1 += Str.gsMid(sYyMm, 1, 1);
 													GsTableY2 += Str.gsMid(sYyMm, 2, 1);
 													GsTableM1 += Str.gsMid(sYyMm, 3, 1);
@@ -153,8 +150,7 @@ namespace MS
 					Ado.GAdoRst.Close();
 				}
 
-	            giGetTableName = iCunt;
-	            return giGetTableName;
+	            return iCnt;
 		}
 		
 		/// <summary>
@@ -167,21 +163,20 @@ namespace MS
 		/// </summary>
 		public static int giGetUnionTableName(string sTbName, string sStDate, string sEdDate)
 		{
-	            int giGetUnionTableName = default(int);
-	            int iCunt;
+	            int iCnt;
 				
 				string sTemp = "";
 
-	            iCunt = Dbc.giGetTableName(sTbName, sStDate, sEdDate);
+	            iCnt = Dbc.giGetTableName(sTbName, sStDate, sEdDate);
 
-				if (iCunt > 0)
+				if (iCnt > 0)
 				{
 					sTemp += "(";
 	                int i;
-					for (i = 1; i <= iCunt; i++)
+					for (i = 1; i <= iCnt; i++)
 					{
 	                    if (i > 1) sTemp += " Union All ";
-	                    // gsMid is 1-based, matching i running from 1 to iCunt. sTbName is
+	                    // gsMid is 1-based, matching i running from 1 to iCnt. sTbName is
 	                    // inserted without quoting, as given.
 	                    sTemp += " Select * from " + sTbName + Str.gsMid(GsTableY1, i, 1) + Str.gsMid(GsTableY2, i, 1) + Str.gsMid(GsTableM1, i, 1) + Str.gsMid(GsTableM2, i, 1) + " ";
 					}
@@ -189,8 +184,7 @@ namespace MS
 				}
 
 	            GsGetUnionTableName = sTemp;
-	            giGetUnionTableName = iCunt;
-	            return giGetUnionTableName;
+	            return iCnt;
 		}
 		
 		/// <summary>
@@ -200,46 +194,46 @@ namespace MS
 		/// </summary>
 		public static string gsReplaceMySQL(string sSQL)
 		{
-			string gsReplaceMySQL = default(string);
+			string sRet = default(string);
 			if (Sts.GiSetMainMySQL == 0)  // MS SQL Server 로 운영됨
 			{
-				gsReplaceMySQL = sSQL;
+				sRet = sSQL;
 			}
 			else
 			{
-				gsReplaceMySQL = sSQL;
+				sRet = sSQL;
 
-				if (Str.gsLeft(gsReplaceMySQL, 12) == "CREATE TABLE")
+				if (Str.gsLeft(sRet, 12) == "CREATE TABLE")
 				{
                     // The collation clause must be removed before brackets are stripped, since it
                     // is matched as the full text of GcnCollateKOR.
-                    gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, GcnCollateKOR, ""); // CREATE TABLE 만 필요
+                    sRet = Str.gsReplace(sRet, GcnCollateKOR, ""); // CREATE TABLE 만 필요
 
                     // "[dbo]." must go before the bracket strip, or "dbo." would remain as a
                     // schema prefix.
-                    gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "[dbo].", ""); // CREATE TABLE 만 필요
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "ON [PRIMARY]", "");
+                    sRet = Str.gsReplace(sRet, "[dbo].", ""); // CREATE TABLE 만 필요
+					sRet = Str.gsReplace(sRet, "ON [PRIMARY]", "");
 
 					// The type renames below depend on brackets already being gone. "[GcdJung]
 					// [Money] Not NULL" becomes "GcdJung Money Not NULL", and only then does "
 					// Money " with spaces on both sides match. The spaces keep column names that
 					// contain these words from being changed.
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "[", "");
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "]", "");
+					sRet = Str.gsReplace(sRet, "[", "");
+					sRet = Str.gsReplace(sRet, "]", "");
 
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, " bit ", " boolean ");
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, " money ", " numeric (19, 4) ");
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, " smallmoney ", " numeric (9, 4) ");
+					sRet = Str.gsReplace(sRet, " bit ", " boolean ");
+					sRet = Str.gsReplace(sRet, " money ", " numeric (19, 4) ");
+					sRet = Str.gsReplace(sRet, " smallmoney ", " numeric (9, 4) ");
 
 					// The replacement is case-sensitive, so the mixed-case spellings used in the
 					// table builders need their own lines. Decimal, Char and int pass through
 					// unchanged because both servers accept them.
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, " Bit ", " boolean ");
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, " Money ", " numeric (19, 4) ");
-					gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, " SmallMoney ", " numeric (9, 4) ");
+					sRet = Str.gsReplace(sRet, " Bit ", " boolean ");
+					sRet = Str.gsReplace(sRet, " Money ", " numeric (19, 4) ");
+					sRet = Str.gsReplace(sRet, " SmallMoney ", " numeric (9, 4) ");
 				}
 
-				if (Str.gsLeft(gsReplaceMySQL, 11) == "ALTER TABLE")
+				if (Str.gsLeft(sRet, 11) == "ALTER TABLE")
 				{
 					// PostgreSQL gets a unique index in place of the clustered primary key. "ALTER
 					// TABLE [dbo].[WrtLock] WITH NOCHECK ADD CONSTRAINT [PK_WrtLock] PRIMARY KEY
@@ -247,38 +241,38 @@ namespace MS
 					// PK_WrtLock ON WrtLock (LokIDX,LokName) ". This only works when the
 					// constraint is named "PK_" plus the table name, because the table name is
 					// reused after "PK_".
-					if (Str.giPos(gsReplaceMySQL, "PRIMARY KEY CLUSTERED") >= 1)
+					if (Str.giPos(sRet, "PRIMARY KEY CLUSTERED") >= 1)
 					{
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "ALTER TABLE [dbo].[", "CREATE UNIQUE INDEX PK_");
+						sRet = Str.gsReplace(sRet, "ALTER TABLE [dbo].[", "CREATE UNIQUE INDEX PK_");
 						// This must run after the first replacement. It cuts out the text between
 						// the table name and the repeated name in the constraint, leaving the
 						// second copy as the ON target.
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "] WITH NOCHECK ADD CONSTRAINT [PK_", " ON ");
+						sRet = Str.gsReplace(sRet, "] WITH NOCHECK ADD CONSTRAINT [PK_", " ON ");
 
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "] PRIMARY KEY CLUSTERED", "");
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "ON [PRIMARY]", "");
+						sRet = Str.gsReplace(sRet, "] PRIMARY KEY CLUSTERED", "");
+						sRet = Str.gsReplace(sRet, "ON [PRIMARY]", "");
 
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "[", "");
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "]", "");
+						sRet = Str.gsReplace(sRet, "[", "");
+						sRet = Str.gsReplace(sRet, "]", "");
 					}
 					
 					// Same rewrite for unique nonclustered constraints, with the "IX_" prefix. The
 					// constraint must again be named "IX_" plus the table name.
-					if (Str.giPos(gsReplaceMySQL, "UNIQUE NONCLUSTERED") >= 1)
+					if (Str.giPos(sRet, "UNIQUE NONCLUSTERED") >= 1)
 					{
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "ALTER TABLE [dbo].[", "CREATE UNIQUE INDEX IX_");
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "] WITH NOCHECK ADD CONSTRAINT [IX_", " ON ");
+						sRet = Str.gsReplace(sRet, "ALTER TABLE [dbo].[", "CREATE UNIQUE INDEX IX_");
+						sRet = Str.gsReplace(sRet, "] WITH NOCHECK ADD CONSTRAINT [IX_", " ON ");
 
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "] UNIQUE NONCLUSTERED", "");
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "ON [PRIMARY]", "");
+						sRet = Str.gsReplace(sRet, "] UNIQUE NONCLUSTERED", "");
+						sRet = Str.gsReplace(sRet, "ON [PRIMARY]", "");
 						
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "[", "");
-						gsReplaceMySQL = Str.gsReplace(gsReplaceMySQL, "]", "");
+						sRet = Str.gsReplace(sRet, "[", "");
+						sRet = Str.gsReplace(sRet, "]", "");
 					}
 				}
 			}
 			
-			return gsReplaceMySQL;
+			return sRet;
 		}
 		
 		public static void gtCreateWrtLock()
