@@ -241,7 +241,7 @@ namespace MS
 								{
 									Cde.GdsLmipRead.GiLmiIDX = Cht.MipGodsWrite[i].GiMcgIDX;
 									Cde.GdsLmipRead.GcLmiGdsKey = Cht.MipGodsWrite[i].GcMcgGdsKey;
-									Cde.GdsLmipRead.GcLmiTrsKey = Conversions.ToDecimal("0");
+									Cde.GdsLmipRead.GcLmiTrsKey = 0;
 								}
 								Cde.GdsLmipWrite = Cde.GdsLmipRead;
 								if (Str.gbStrCompLtEQ(Cde.GdsLmipWrite.GsLmiDate, Cht.MipGodsWrite[i].GsMcgDate))
@@ -310,7 +310,7 @@ namespace MS
 								{
 									Cde.GdsLmchRead.GiLmcIDX = Cht.MipGodsWrite[i].GiMcgIDX;
 									Cde.GdsLmchRead.GcLmcGdsKey = Cht.MipGodsWrite[i].GcMcgGdsKey;
-									Cde.GdsLmchRead.GcLmcTrsKey = Conversions.ToDecimal("0");
+									Cde.GdsLmchRead.GcLmcTrsKey = 0;
 								}
 								Cde.GdsLmchWrite = Cde.GdsLmchRead;
 								if (Str.gbStrCompLtEQ(Cde.GdsLmchWrite.GsLmcDate, Cht.MipGodsWrite[i].GsMcgDate))

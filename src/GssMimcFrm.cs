@@ -470,7 +470,7 @@ namespace MS
 			// 1356.
 			if (width > 1294)
 			{
-				int extra = checked(width - 1294);
+				int extra = width - 1294;
 				vaSpread1.Width = 1250 + extra;
 			}
 			else

@@ -492,7 +492,7 @@ namespace MS
 									ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
 								}
 							}
-							i = unchecked(i + 1);
+							i++;
 						}
 					}
 				}

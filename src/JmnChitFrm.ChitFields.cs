@@ -30,7 +30,7 @@ namespace MS
             }
             // The flag is set before any focus change or swap, and it is cleared only at the end.
             // Adding an early return after this point would leave every later move click ignored.
-            this.fiMdoSeltExecute = Conversions.ToInteger("1");
+            this.fiMdoSeltExecute = 1;
 
             //  明細入力ボタンへフォ−カスを移動する。
             this.SetFocusBtn.Focus();
@@ -61,7 +61,7 @@ namespace MS
 
             // The guard is released here on every path that set it, including when no row
             // qualified for the move.
-            this.fiMdoSeltExecute = Conversions.ToInteger("0");
+            this.fiMdoSeltExecute = 0;
             return;
         }
 
@@ -90,7 +90,7 @@ namespace MS
             {
                 return;
             }
-            this.fiMdoSeltExecute = Conversions.ToInteger("1");
+            this.fiMdoSeltExecute = 1;
 
             //  明細入力ボタンへフォ−カスを移動する。
             this.SetFocusBtn.Focus();
@@ -129,7 +129,7 @@ namespace MS
             //  明細部先頭列アクティブセルへフォ−カスを移動する。
             ((Control)this.vaSpread1).Focus();
 
-            this.fiMdoSeltExecute = Conversions.ToInteger("0");
+            this.fiMdoSeltExecute = 0;
             return;
         }
 
@@ -295,7 +295,7 @@ namespace MS
             {
                 return;
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("1");
+            this.fiMdoHelpExecute = 1;
 
             //  担当者ヘルプ編集
             Mnu.GiPsnHelpIDX = this.fiCompNo;
@@ -325,7 +325,7 @@ namespace MS
                 this.ChtPsnTxt.Focus();
             }
             // The guard is cleared on both the selected path and the cancelled path.
-            this.fiMdoHelpExecute = Conversions.ToInteger("0");
+            this.fiMdoHelpExecute = 0;
         }
 
         /// <summary>
@@ -480,7 +480,7 @@ namespace MS
             {
                 return;
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("1");
+            this.fiMdoHelpExecute = 1;
 
             //  取引先ヘルプ編集
             Mnu.GiTrsHelpIDX = this.fiCompNo;
@@ -525,7 +525,7 @@ namespace MS
                 //  データ無いとき、変化無しのとき。
                 this.ChtTrsTxt.Focus();
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("0");
+            this.fiMdoHelpExecute = 0;
         }
 
         private void TrsViewBtn_Click(object sender, EventArgs e)
@@ -663,11 +663,11 @@ namespace MS
             {
                 return;
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("1");
+            this.fiMdoHelpExecute = 1;
 
             //  銀行ヘルプ編集実行区分
             Mnu.GiExtHelpIDX = this.fiCompNo;
-            Mnu.GiExtHelpIO = Conversions.ToInteger("107");
+            Mnu.GiExtHelpIO = 107;
             Mnu.GsExtHelpSeek = sSeek;
             Mnu.mnuExtHelp_Run();
 
@@ -692,7 +692,7 @@ namespace MS
                 //  データ無いとき、変化無しのとき。
                 this.ChtBnkTxt.Focus();
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("0");
+            this.fiMdoHelpExecute = 0;
         }
 
         /// <summary>
@@ -803,7 +803,7 @@ namespace MS
             {
                 return;
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("1");
+            this.fiMdoHelpExecute = 1;
 
             //  明細入力ボタンへフォ−カスを移動する。
             this.SetFocusBtn.Focus();
@@ -829,7 +829,7 @@ namespace MS
                 //  データ無いとき、変化無しのとき。
                 this.ChtPsn2Txt.Focus();
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("0");
+            this.fiMdoHelpExecute = 0;
         }
 
         private void ChtPsn2Txt_Enter(object sender, EventArgs e)
@@ -924,14 +924,14 @@ namespace MS
             {
                 return;
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("1");
+            this.fiMdoHelpExecute = 1;
 
             //  明細入力ボタンへフォ−カスを移動する。
             this.SetFocusBtn.Focus();
 
             //  銀行ヘルプ編集実行区分
             Mnu.GiExtHelpIDX = this.fiCompNo;
-            Mnu.GiExtHelpIO = Conversions.ToInteger("107");
+            Mnu.GiExtHelpIO = 107;
             Mnu.GsExtHelpSeek = "";
             Mnu.mnuExtHelp_Run();
 
@@ -952,7 +952,7 @@ namespace MS
                 //  データ無いとき、変化無しのとき。
                 this.ChtBnk2Txt.Focus();
             }
-            this.fiMdoHelpExecute = Conversions.ToInteger("0");
+            this.fiMdoHelpExecute = 0;
         }
 
         private void ChtBnk2Txt_Enter(object sender, EventArgs e)
