@@ -531,9 +531,9 @@ namespace MS
                 Prt.GiPrintExecuteCopies = 0;
 
                 {
-                    var withBlock = new SetPrinterFrm();
-                    withBlock.ShowDialog();
-                    withBlock.Dispose();
+                    SetPrinterFrm printerFrm = new SetPrinterFrm();
+                    printerFrm.ShowDialog();
+                    printerFrm.Dispose();
                 }
 
                 this.Cursor = Cursors.Default;

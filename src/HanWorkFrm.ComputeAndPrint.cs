@@ -324,13 +324,12 @@ namespace MS {
             return cTrsKey;
         }
         private void ftTrsCodeGdsPris(decimal cTrsKey, decimal cGdsKey) {
-            HanWorkFrm objForm = this;
 
             int iRecCount;
             // Left joins keep the product row even when the customer or company has no price
             // entry. The missing prices then come back as nulls, which gcGetNullValue turns into
             // values.
-            objForm.fStrSQL = " Select  G.GcdKey, G.GcdNo,          P.TpsMeip1, P.TpsMech1,          Li.LmiDanga, Lo.LmcDanga " +
+            fStrSQL = " Select  G.GcdKey, G.GcdNo,          P.TpsMeip1, P.TpsMech1,          Li.LmiDanga, Lo.LmcDanga " +
                             "  from    GdsCode G " +
                             "          Left Outer Join TrsPris P On G.GcdKey=P.TpsGdsKey And P.TpsTrsKey=" + cTrsKey + " And P.TpsIDX=" + fiCompNo +
                             "          Left Outer Join GdsLmip Li On G.GcdKey=Li.LmiGdsKey And Li.LmiIDX=" + fiCompNo + " And Li.LmiTrsKey=" + cTrsKey +

@@ -1961,7 +1961,6 @@ public class JmnGlstFrm : System.Windows.Forms.Form
 	{
 
 		decimal iBoxSu = 0; decimal iEaSu = 0;
-		JmnGlstFrm objForm = this;
 		// The inner query groups the chosen month tables' rows with a rollup over GcdNo0, GcdNo1,
 		// GcdNo2, so the recordset holds one detail row per product plus rollup rows where the
 		// lower parts come back null. GdsNo folds the three parts back into one product number,
@@ -2005,7 +2004,7 @@ public class JmnGlstFrm : System.Windows.Forms.Form
 				vaSpread1.Col = 1; vaSpread1.Value = "주문";
 				vaSpread1.Col = 2; vaSpread1.Value = "전체";
 				vaSpread1.Col = 3; vaSpread1.Value = "";
-				objForm.vaSpread1.ForeColor = System.Drawing.Color.Red;
+				vaSpread1.ForeColor = System.Drawing.Color.Red;
 				vaSpread1.Col = 4;    vaSpread1.Value = Vlu.gsNos10coFm(Vlu.gcNos10T3(iN0, iN1, iN2));
 				vaSpread1.Col = 5;    vaSpread1.Value = (fiCompNo != 0 ? Str.gsIStr(fiCompNo) : "");
 				vaSpread1.Col = 6;    vaSpread1.Value = Str.gsGetNullTrim(( (Ado.GAdoRst.Fields["GcdCompNo"].Value)).ToString());

@@ -366,9 +366,9 @@ namespace MS
                 // before the dialog opens.
                 Prt.GiPrintExecuteCopies = 0;
                 {
-                    var withBlock = new SetPrinterFrm();
-                    withBlock.ShowDialog();
-                    withBlock.Dispose();
+                    SetPrinterFrm printerFrm = new SetPrinterFrm();
+                    printerFrm.ShowDialog();
+                    printerFrm.Dispose();
                 }
 
                 this.Cursor = Cursors.Default;
@@ -689,18 +689,17 @@ namespace MS
         private void ftChtGotoRightBtn_Click()
         {
             {
-                var withBlock = vaSpread1;
                 if (this.GdsEditGbx.Visible)
                     return;
 
                 // Movement stops at the spread's MaxRows, not at the constant 210 used elsewhere.
-                if (withBlock.ActiveRow < withBlock.MaxRows)
+                if (vaSpread1.ActiveRow < vaSpread1.MaxRows)
                 {
-                    withBlock.Row = withBlock.ActiveRow + 1;
-                    withBlock.Col = 1;
-                    withBlock.Action = FPSpread.ActionConstants.ActionActiveCell;
+                    vaSpread1.Row = vaSpread1.ActiveRow + 1;
+                    vaSpread1.Col = 1;
+                    vaSpread1.Action = FPSpread.ActionConstants.ActionActiveCell;
                 }
-                withBlock.Focus();
+                vaSpread1.Focus();
             }
         }
 
@@ -1021,25 +1020,24 @@ namespace MS
         {
 
             {
-                var withBlock = this;
 
                 // The first and last line-jump buttons take a different colour from the thirteen
                 // middle ones.
-                withBlock.ChtGoto01Btn.BackColor = Clr.GcnClrFromArgb(12632256);
-                withBlock.ChtGoto02Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto03Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto04Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto05Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto06Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto07Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto08Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto09Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto10Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto11Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto12Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto13Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto14Btn.BackColor = Clr.GcnClrFromArgb(14737632);
-                withBlock.ChtGoto15Btn.BackColor = Clr.GcnClrFromArgb(12632256);
+                ChtGoto01Btn.BackColor = Clr.GcnClrFromArgb(12632256);
+                ChtGoto02Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto03Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto04Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto05Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto06Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto07Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto08Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto09Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto10Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto11Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto12Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto13Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto14Btn.BackColor = Clr.GcnClrFromArgb(14737632);
+                ChtGoto15Btn.BackColor = Clr.GcnClrFromArgb(12632256);
             }
 
         }

@@ -370,9 +370,9 @@ namespace MS
 					
 					// The printer dialog performs the print from the Prt and Tax globals set
 					// above, so all of them must be assigned before it opens.
-					SetPrinterFrm SetPrinterFrm_Renamed = new SetPrinterFrm();
-					SetPrinterFrm_Renamed.ShowDialog();
-					SetPrinterFrm_Renamed.Dispose();
+					SetPrinterFrm printerFrm = new SetPrinterFrm();
+					printerFrm.ShowDialog();
+					printerFrm.Dispose();
 					if (Prt.GiPrintExecuteView == 1)
 					{
 						break;
@@ -401,9 +401,9 @@ namespace MS
 					Prt.GiPrintExecuteTax = fiTrsTax;
 					Prt.GiPrintExecutePlus = 0;
 					
-					SetPrinterFrm SetPrinterFrm_Renamed = new SetPrinterFrm();
-					SetPrinterFrm_Renamed.ShowDialog();
-					SetPrinterFrm_Renamed.Dispose();
+					SetPrinterFrm printerFrm = new SetPrinterFrm();
+					printerFrm.ShowDialog();
+					printerFrm.Dispose();
 				}
 			}
 			
@@ -459,9 +459,9 @@ namespace MS
 					Prt.GiPrintExecuteIO = fiTrsIO;
 					Prt.GiPrintExecutePlus = 0;
 					
-					SetPrinterFrm SetPrinterFrm_Renamed = new SetPrinterFrm();
-					SetPrinterFrm_Renamed.ShowDialog();
-					SetPrinterFrm_Renamed.Dispose();
+					SetPrinterFrm printerFrm = new SetPrinterFrm();
+					printerFrm.ShowDialog();
+					printerFrm.Dispose();
 				}
 			}
 			
