@@ -231,7 +231,7 @@ namespace MS
 		public static int giAccMastWrite(int iWrt)
 		{
 			int giAccMastWriteRet = 0;
-			bool flag = true;
+			bool bOk = true;
 			Com.GsErrMessage = "";
 			Ado.GAdoCon.BeginTrans();
 			try
@@ -243,7 +243,7 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected == 0)
 					{
-						flag = false;
+						bOk = false;
 					}
 				}
 				if (iWrt == 2)
@@ -253,7 +253,7 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected == 0)
 					{
-						flag = false;
+						bOk = false;
 					}
 				}
 				if (iWrt == 3)
@@ -263,7 +263,7 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected == 0)
 					{
-						flag = false;
+						bOk = false;
 					}
 				}
 			}
@@ -272,7 +272,7 @@ namespace MS
 				Ado.GAdoCon.RollbackTrans();
 				throw;
 			}
-			if (flag)
+			if (bOk)
 			{
 				giAccMastWriteRet = 1;
 				Ado.GAdoCon.CommitTrans();
@@ -320,7 +320,7 @@ namespace MS
 		public static int giAtsMastWrite(int iWrt)
 		{
 			int giAtsMastWriteRet = 0;
-			bool flag = true;
+			bool bOk = true;
 			Com.GsErrMessage = "";
 			Ado.GAdoCon.BeginTrans();
 			try
@@ -332,7 +332,7 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected == 0)
 					{
-						flag = false;
+						bOk = false;
 					}
 				}
 				if (iWrt == 2)
@@ -342,7 +342,7 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected == 0)
 					{
-						flag = false;
+						bOk = false;
 					}
 				}
 				if (iWrt == 3)
@@ -352,7 +352,7 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected == 0)
 					{
-						flag = false;
+						bOk = false;
 					}
 				}
 			}
@@ -361,7 +361,7 @@ namespace MS
 				Ado.GAdoCon.RollbackTrans();
 				throw;
 			}
-			if (flag)
+			if (bOk)
 			{
 				giAtsMastWriteRet = 1;
 				Ado.GAdoCon.CommitTrans();
@@ -422,27 +422,27 @@ namespace MS
 				Acc.AccChitWrite.GiActWrtCom = Com.GiComputerNo;
 				Acc.AccChitWrite.GiActWrtLog = Com.GiCompNo;
 				Acc.AccChitWrite.GsActWrtPsn = Com.GsUserName;
-				bool flag;
+				bool bOk;
 				Ado.GAdoCon.BeginTrans();
 				try
 				{
 					// The write lock is taken inside the transaction before numbering, so concurrent
 					// writers on the same IDX queue on the WrtLock row until this commit or rollback;
 					// number lookup and insert then see a stable table.
-					flag = Acw.giAccChitLock_Sets(Acc.AccChitWrite.GiActIDX) != 0;
-					if (flag && iWrt == 1)
+					bOk = Acw.giAccChitLock_Sets(Acc.AccChitWrite.GiActIDX) != 0;
+					if (bOk && iWrt == 1)
 					{
 						// The requested voucher number is only a starting point: the first free number
 						// at or above it for this IDX and date is used, and 0 means none was free up
 						// to 999999.
-						int num2 = Acw.giFindAccChit_No(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo);
-						if (num2 == 0)
+						int iChtNo = Acw.giFindAccChit_No(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo);
+						if (iChtNo == 0)
 						{
-							flag = false;
+							bOk = false;
 						}
 						else
 						{
-							Acc.AccChitWrite.GiActChtNo = num2;
+							Acc.AccChitWrite.GiActChtNo = iChtNo;
 							Acw.fStrSQL = Acc.gsAccChitInsert();
 							Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
 							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
@@ -451,15 +451,15 @@ namespace MS
 							// vouchers.
 							if (Ado.GiRecAffected == 0 || Acw.giAccChitInsert_Wrk(1) == 0 || Chw.giAccChitWrite_Log(1, 0) == 0)
 							{
-								flag = false;
+								bOk = false;
 							}
 						}
 					}
-					if (flag && iWrt == 2)
+					if (bOk && iWrt == 2)
 					{
 						if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
 						{
-							flag = false;
+							bOk = false;
 						}
 						else
 						{
@@ -477,15 +477,15 @@ namespace MS
 							// leaves 11 at -100 and 12 at +100 relative to before.
 							if (Ado.GiRecAffected == 0 || Acw.giAccChitDelete_Wrk(1) == 0 || Acw.giAccChitInsert_Wrk(1) == 0 || Chw.giAccChitWrite_Log(2, 0) == 0)
 							{
-								flag = false;
+								bOk = false;
 							}
 						}
 					}
-					if (flag && iWrt == 3)
+					if (bOk && iWrt == 3)
 					{
 						if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
 						{
-							flag = false;
+							bOk = false;
 						}
 						else
 						{
@@ -496,7 +496,7 @@ namespace MS
 							Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 							if (Ado.GiRecAffected == 0 || Acw.giAccChitDelete_Wrk(1) == 0 || Chw.giAccChitWrite_Log(3, 0) == 0)
 							{
-								flag = false;
+								bOk = false;
 							}
 						}
 					}
@@ -506,7 +506,7 @@ namespace MS
 					Ado.GAdoCon.RollbackTrans();
 					throw;
 				}
-				if (flag)
+				if (bOk)
 				{
 					giAccChitWriteRet = 1;
 					Ado.GAdoCon.CommitTrans();
@@ -529,8 +529,8 @@ namespace MS
 		public static int giAccChitInsert_Wrk(int iCht)
 		{
 			int giAccChitInsert_WrkRet = 0;
-			int num2 = Acw.giAccMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, (int)Acc.AccChitWrite.GcActDrAcc);
-			if (num2 == 0)
+			int iGetCnt = Acw.giAccMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, (int)Acc.AccChitWrite.GcActDrAcc);
+			if (iGetCnt == 0)
 			{
 				Acc.AccMastRead.GiMacIDX = Acc.AccChitWrite.GiActIDX;
 				Acc.AccMastRead.GsMacDate = Acc.AccChitWrite.GsActDate;
@@ -541,7 +541,7 @@ namespace MS
 			// amount fields, and only the key fields are set here before the new row is inserted.
 			Acc.AccMastWrite = Acc.AccMastRead;
 			Acc.AccMastWrite.GcMacDrGum = Acc.AccMastWrite.GcMacDrGum + Acc.AccChitWrite.GcActDrGum;
-			if (num2 == 0)
+			if (iGetCnt == 0)
 			{
 				Acw.fStrSQL = Acc.gsAccMastInsert();
 			}
@@ -553,8 +553,8 @@ namespace MS
 			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			if (Ado.GiRecAffected != 0)
 			{
-				num2 = Acw.giAccMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, (int)Acc.AccChitWrite.GcActCrAcc);
-				if (num2 == 0)
+				iGetCnt = Acw.giAccMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, (int)Acc.AccChitWrite.GcActCrAcc);
+				if (iGetCnt == 0)
 				{
 					Acc.AccMastRead.GiMacIDX = Acc.AccChitWrite.GiActIDX;
 					Acc.AccMastRead.GsMacDate = Acc.AccChitWrite.GsActDate;
@@ -566,7 +566,7 @@ namespace MS
 				// accounts are the same, the second read sees the row just updated, so both sides
 				// accumulate on one row.
 				Acc.AccMastWrite.GcMacCrGum = Acc.AccMastWrite.GcMacCrGum + Acc.AccChitWrite.GcActCrGum;
-				if (num2 == 0)
+				if (iGetCnt == 0)
 				{
 					Acw.fStrSQL = Acc.gsAccMastInsert();
 				}
@@ -578,8 +578,8 @@ namespace MS
 				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 				if (Ado.GiRecAffected != 0)
 				{
-					num2 = Acw.giAtsMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GcActDrTrs);
-					if (num2 == 0)
+					iGetCnt = Acw.giAtsMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GcActDrTrs);
+					if (iGetCnt == 0)
 					{
 						Acc.AtsMastRead.GiMatIDX = Acc.AccChitWrite.GiActIDX;
 						Acc.AtsMastRead.GsMatDate = Acc.AccChitWrite.GsActDate;
@@ -588,7 +588,7 @@ namespace MS
 					}
 					Acc.AtsMastWrite = Acc.AtsMastRead;
 					Acc.AtsMastWrite.GcMatDrGum = Acc.AtsMastWrite.GcMatDrGum + Acc.AccChitWrite.GcActDrGum;
-					if (num2 == 0)
+					if (iGetCnt == 0)
 					{
 						Acw.fStrSQL = Acc.gsAtsMastInsert();
 					}
@@ -600,8 +600,8 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected != 0)
 					{
-						num2 = Acw.giAtsMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GcActCrTrs);
-						if (num2 == 0)
+						iGetCnt = Acw.giAtsMastRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GcActCrTrs);
+						if (iGetCnt == 0)
 						{
 							Acc.AtsMastRead.GiMatIDX = Acc.AccChitWrite.GiActIDX;
 							Acc.AtsMastRead.GsMatDate = Acc.AccChitWrite.GsActDate;
@@ -610,7 +610,7 @@ namespace MS
 						}
 						Acc.AtsMastWrite = Acc.AtsMastRead;
 						Acc.AtsMastWrite.GcMatCrGum = Acc.AtsMastWrite.GcMatCrGum + Acc.AccChitWrite.GcActCrGum;
-						if (num2 == 0)
+						if (iGetCnt == 0)
 						{
 							Acw.fStrSQL = Acc.gsAtsMastInsert();
 						}
@@ -638,8 +638,8 @@ namespace MS
 		public static int giAccChitDelete_Wrk(int iCht)
 		{
 			int giAccChitDelete_WrkRet = 0;
-			int num2 = Acw.giAccMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, (int)Acc.AccChitWrtOrg.GcActDrAcc);
-			if (num2 == 0)
+			int iGetCnt = Acw.giAccMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, (int)Acc.AccChitWrtOrg.GcActDrAcc);
+			if (iGetCnt == 0)
 			{
 				Acc.AccMastRead.GiMacIDX = Acc.AccChitWrtOrg.GiActIDX;
 				Acc.AccMastRead.GsMacDate = Acc.AccChitWrtOrg.GsActDate;
@@ -648,7 +648,7 @@ namespace MS
 			}
 			Acc.AccMastWrite = Acc.AccMastRead;
 			Acc.AccMastWrite.GcMacDrGum = Acc.AccMastWrite.GcMacDrGum - Acc.AccChitWrtOrg.GcActDrGum;
-			if (num2 == 0)
+			if (iGetCnt == 0)
 			{
 				Acw.fStrSQL = Acc.gsAccMastInsert();
 			}
@@ -660,8 +660,8 @@ namespace MS
 			Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 			if (Ado.GiRecAffected != 0)
 			{
-				num2 = Acw.giAccMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, (int)Acc.AccChitWrtOrg.GcActCrAcc);
-				if (num2 == 0)
+				iGetCnt = Acw.giAccMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, (int)Acc.AccChitWrtOrg.GcActCrAcc);
+				if (iGetCnt == 0)
 				{
 					Acc.AccMastRead.GiMacIDX = Acc.AccChitWrtOrg.GiActIDX;
 					Acc.AccMastRead.GsMacDate = Acc.AccChitWrtOrg.GsActDate;
@@ -670,7 +670,7 @@ namespace MS
 				}
 				Acc.AccMastWrite = Acc.AccMastRead;
 				Acc.AccMastWrite.GcMacCrGum = Acc.AccMastWrite.GcMacCrGum - Acc.AccChitWrtOrg.GcActCrGum;
-				if (num2 == 0)
+				if (iGetCnt == 0)
 				{
 					Acw.fStrSQL = Acc.gsAccMastInsert();
 				}
@@ -682,8 +682,8 @@ namespace MS
 				Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 				if (Ado.GiRecAffected != 0)
 				{
-					num2 = Acw.giAtsMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, Acc.AccChitWrtOrg.GcActDrTrs);
-					if (num2 == 0)
+					iGetCnt = Acw.giAtsMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, Acc.AccChitWrtOrg.GcActDrTrs);
+					if (iGetCnt == 0)
 					{
 						Acc.AtsMastRead.GiMatIDX = Acc.AccChitWrtOrg.GiActIDX;
 						Acc.AtsMastRead.GsMatDate = Acc.AccChitWrtOrg.GsActDate;
@@ -692,7 +692,7 @@ namespace MS
 					}
 					Acc.AtsMastWrite = Acc.AtsMastRead;
 					Acc.AtsMastWrite.GcMatDrGum = Acc.AtsMastWrite.GcMatDrGum - Acc.AccChitWrtOrg.GcActDrGum;
-					if (num2 == 0)
+					if (iGetCnt == 0)
 					{
 						Acw.fStrSQL = Acc.gsAtsMastInsert();
 					}
@@ -704,8 +704,8 @@ namespace MS
 					Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 					if (Ado.GiRecAffected != 0)
 					{
-						num2 = Acw.giAtsMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, Acc.AccChitWrtOrg.GcActCrTrs);
-						if (num2 == 0)
+						iGetCnt = Acw.giAtsMastRead(Acc.AccChitWrtOrg.GiActIDX, Acc.AccChitWrtOrg.GsActDate, Acc.AccChitWrtOrg.GcActCrTrs);
+						if (iGetCnt == 0)
 						{
 							Acc.AtsMastRead.GiMatIDX = Acc.AccChitWrtOrg.GiActIDX;
 							Acc.AtsMastRead.GsMatDate = Acc.AccChitWrtOrg.GsActDate;
@@ -714,7 +714,7 @@ namespace MS
 						}
 						Acc.AtsMastWrite = Acc.AtsMastRead;
 						Acc.AtsMastWrite.GcMatCrGum = Acc.AtsMastWrite.GcMatCrGum - Acc.AccChitWrtOrg.GcActCrGum;
-						if (num2 == 0)
+						if (iGetCnt == 0)
 						{
 							Acw.fStrSQL = Acc.gsAtsMastInsert();
 						}
