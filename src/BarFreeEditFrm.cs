@@ -266,7 +266,7 @@ namespace MS
 
         Cde.BfnCodeWrite = WrkBfnCode;
 
-        if (Cdw.giBfnCodeWrite(1) != 1)
+        if (Cdw.giBfnCodeWrite(Com.cINSERT) != 1)
         {
           MessageBox.Show(Com.GsErrMessage, "확인");
           return;
@@ -279,7 +279,7 @@ namespace MS
       {
         Cde.BfnCodeWrite = WrkBfnCode;
 
-        if (Cdw.giBfnCodeWrite(2) != 1)
+        if (Cdw.giBfnCodeWrite(Com.cUPDATE) != 1)
         {
           MessageBox.Show(Com.GsErrMessage, "확인");
           return;
@@ -375,7 +375,7 @@ namespace MS
     {
       Cde.BfnCodeWrite = WrkBfnCode;
       // Mode 3 deletes the loaded entry. The flag is set to 3 only when the call returns 1.
-      if (Cdw.giBfnCodeWrite(3) != 1)
+      if (Cdw.giBfnCodeWrite(Com.cDELETE) != 1)
       {
         MessageBox.Show(Com.GsErrMessage, "확인");
         return;

@@ -1692,10 +1692,10 @@ namespace MS
             // sequence (mode 3). The grid shows the new number only if both writes return 1. If
             // the second write fails, the grid keeps the old number.
             Cde.BfsCodeWrite.GiBfsSeq = (int)Mnu.GcCdeNoChg006Nos;
-            if (Cdw.giBfsCodeWrite(1) == 1)
+            if (Cdw.giBfsCodeWrite(Com.cINSERT) == 1)
             {
                 Cde.BfsCodeWrite.GiBfsSeq = fiCodeInstNos;
-                if (Cdw.giBfsCodeWrite(3) == 1)
+                if (Cdw.giBfsCodeWrite(Com.cDELETE) == 1)
                 {
                     vaSpread2.Col = 1;
                     vaSpread2.Value = Vlu.gsNos06c(Mnu.GcCdeNoChg006Nos);

@@ -943,7 +943,7 @@ namespace MS
                 WrkBfsCode.GiBfsNo = fiSeltSno; 
                 WrkBfsCode.GiBfsSeq = fiTxtSeq;
                 Cde.BfsCodeWrite = WrkBfsCode;
-                if (Cdw.giBfsCodeWrite(1) != 1)
+                if (Cdw.giBfsCodeWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -958,7 +958,7 @@ namespace MS
             if (fiEditState == 3)
             {
                 Cde.BfsCodeWrite = WrkBfsCode;
-                if (Cdw.giBfsCodeWrite(2) != 1)
+                if (Cdw.giBfsCodeWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -1041,7 +1041,7 @@ namespace MS
         private void ftMdoDeleteBtn_Execute()
         {
             Cde.BfsCodeWrite = WrkBfsCode;
-            if (Cdw.giBfsCodeWrite(3) != 1)
+            if (Cdw.giBfsCodeWrite(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;

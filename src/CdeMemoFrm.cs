@@ -163,16 +163,16 @@ namespace MS
 			{
 				if (sTitle != "" || sText1 != "")
 				{
-					iRet = Cdw.giCdeMemoWrite(1);
+					iRet = Cdw.giCdeMemoWrite(Com.cINSERT);
 				}
 			}
 			else if (sTitle != "" || sText1 != "")
 			{
-				iRet = Cdw.giCdeMemoWrite(2);
+				iRet = Cdw.giCdeMemoWrite(Com.cUPDATE);
 			}
 			else
 			{
-				iRet = Cdw.giCdeMemoWrite(3);
+				iRet = Cdw.giCdeMemoWrite(Com.cDELETE);
 			}
 			Cursor = Cursors.Default;
 			Application.DoEvents();

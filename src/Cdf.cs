@@ -1244,7 +1244,7 @@ namespace MS
 						Cde.BfsCodeWrite.GiBfsIDX = IDX2;
 						Cde.BfsCodeWrite.GiBfsNo = iNo2;
 						Cde.BfsCodeWrite.GiBfsSeq = iSeq;
-						if( Cdw.giBfsCodeWrite(1, 1) != 1 )
+						if( Cdw.giBfsCodeWrite(Com.cINSERT, 1) != 1 )
 						{
 							// Rollback and close happen before the return, because the normal path's
 							// Close below is skipped.

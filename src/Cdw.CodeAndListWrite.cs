@@ -19,7 +19,7 @@ namespace MS
 
             // 직원코드
 
-            if (iWrt == 1)
+            if (iWrt == Com.cINSERT)
             {
                 if (Cde.JikCodeWrite.GcPcdKey == 0)
                 {
@@ -65,9 +65,9 @@ namespace MS
             {
                 // iWrt is 1 for insert, 2 for update and 3 for delete. Any other value leaves the
                 // previous SQL text in the shared field and runs it again.
-                if (iWrt == 1) { fStrSQL = Cde.gsJikCodeInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsJikCodeUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsJikCodeDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsJikCodeInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsJikCodeUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsJikCodeDelete(); }
                 // Affected rows come back through an out object and are read as text, so a missing row
                 // for update or delete counts as a failure, not an exception.
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
@@ -157,7 +157,7 @@ namespace MS
 
             // 거래처코드
 
-            if (iWrt == 1)
+            if (iWrt == Com.cINSERT)
             {
                 if (Cde.TelCodeWrite.GcTcdKey == 0)
                 {
@@ -190,9 +190,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsTelCodeInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsTelCodeUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsTelCodeDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsTelCodeInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsTelCodeUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsTelCodeDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
@@ -250,7 +250,7 @@ namespace MS
 
             // 기타코드
             
-            if (iWrt == 1)
+            if (iWrt == Com.cINSERT)
             {
                 if (Cde.ExtCodeWrite.GcEcdKey == 0)
                 {
@@ -290,9 +290,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsExtCodeInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsExtCodeUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsExtCodeDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsExtCodeInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsExtCodeUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsExtCodeDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
@@ -362,7 +362,7 @@ namespace MS
 
             // 고객코드
 
-            if (iWrt == 1)
+            if (iWrt == Com.cINSERT)
             {
                 if (Cde.CstCodeWrite.GcCcdKey == 0)
                 {
@@ -394,9 +394,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsCstCodeInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsCstCodeUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsCstCodeDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsCstCodeInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsCstCodeUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsCstCodeDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
                 if (Ado.GiRecAffected == 0)
@@ -409,7 +409,7 @@ namespace MS
                     // rollback.
                     bool bLogErr = false;
 
-                    if (iWrt == 1)
+                    if (iWrt == Com.cINSERT)
                     {
                         // A new customer is logged only when it starts with some nonzero count, sales
                         // or point total; a row created with all totals zero leaves no log entry.
@@ -432,7 +432,7 @@ namespace MS
                     // Updates are compared against the values captured when the record was loaded.
                     // Only a change in one of the eight totals writes a log entry; name or memo edits
                     // write none.
-                    if (!bLogErr && iWrt == 2)
+                    if (!bLogErr && iWrt == Com.cUPDATE)
                     {
                         // Each total is compared separately, so a change in any single field triggers
                         // the log, even if the others cancel out.
@@ -517,9 +517,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsCdeMemoInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsCdeMemoUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsCdeMemoDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsCdeMemoInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsCdeMemoUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsCdeMemoDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
@@ -583,9 +583,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsMmoListInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsMmoListUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsMmoListDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsMmoListInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsMmoListUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsMmoListDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
@@ -651,9 +651,9 @@ namespace MS
             {
                 // The same iIO choice of table is passed to the SQL builders, so reads and writes must
                 // use the same value.
-                if (iWrt == 1) { fStrSQL = Cde.gsDwkListInsert(iIO); }
-                if (iWrt == 2) { fStrSQL = Cde.gsDwkListUpdate(iIO); }
-                if (iWrt == 3) { fStrSQL = Cde.gsDwkListDelete(iIO); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsDwkListInsert(iIO); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsDwkListUpdate(iIO); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsDwkListDelete(iIO); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
@@ -716,9 +716,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsTexListInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsTexListUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsTexListDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsTexListInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsTexListUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsTexListDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }
@@ -786,9 +786,9 @@ namespace MS
             Ado.GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) { fStrSQL = Cde.gsMdoProgInsert(); }
-                if (iWrt == 2) { fStrSQL = Cde.gsMdoProgUpdate(); }
-                if (iWrt == 3) { fStrSQL = Cde.gsMdoProgDelete(); }
+                if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsMdoProgInsert(); }
+                if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsMdoProgUpdate(); }
+                if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsMdoProgDelete(); }
                 Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             }

@@ -35,13 +35,13 @@ namespace MS
 			{
 				switch (iWrt)
 				{
-					case 1:
+					case Com.cINSERT:
 						fStrSQL = Cde.gsKeyCode2Insert();
 						break;
-					case 2:
+					case Com.cUPDATE:
 						fStrSQL = Cde.gsKeyCode2Update();
 						break;
-					case 3:
+					case Com.cDELETE:
 						fStrSQL = Cde.gsKeyCode2Delete();
 						break;
 				}
@@ -116,13 +116,13 @@ namespace MS
 			{
 				switch (iWrt)
 				{
-					case 1:
+					case Com.cINSERT:
 						fStrSQL = Cde.gsBfnCodeInsert();
 						break;
-					case 2:
+					case Com.cUPDATE:
 						fStrSQL = Cde.gsBfnCodeUpdate();
 						break;
-					case 3:
+					case Com.cDELETE:
 						fStrSQL = Cde.gsBfnCodeDelete();
 						break;
 				}
@@ -139,7 +139,7 @@ namespace MS
 
 				// Deleting a barcode also removes its BfsCode rows inside the same transaction. A
 				// count of zero here is not checked, because a barcode may have no detail rows.
-				if (iWrt == 3)
+				if (iWrt == Com.cDELETE)
 				{
 					Cde.BfsCodeWrite.GiBfsIDX = Cde.BfnCodeWrite.GiBfnIDX;
 					Cde.BfsCodeWrite.GiBfsNo = Cde.BfnCodeWrite.GiBfnNo;
@@ -220,13 +220,13 @@ namespace MS
 			{
 				switch (iWrt)
 				{
-					case 1:
+					case Com.cINSERT:
 						fStrSQL = Cde.gsBfsCodeInsert();
 						break;
-					case 2:
+					case Com.cUPDATE:
 						fStrSQL = Cde.gsBfsCodeUpdate();
 						break;
-					case 3:
+					case Com.cDELETE:
 						fStrSQL = Cde.gsBfsCodeDelete();
 						break;
 				}
@@ -337,13 +337,13 @@ namespace MS
 			{
 				switch (iWrt)
 				{
-					case 1:
+					case Com.cINSERT:
 						fStrSQL = Cde.gsLogOnInsert();
 						break;
-					case 2:
+					case Com.cUPDATE:
 						fStrSQL = Cde.gsLogOnUpdate();
 						break;
-					case 3:
+					case Com.cDELETE:
 						fStrSQL = Cde.gsLogOnDelete();
 						break;
 				}
@@ -490,13 +490,13 @@ namespace MS
 			{
 				switch (iWrt)
 				{
-					case 1:
+					case Com.cINSERT:
 						fStrSQL = Cde.gsMdoMenuInsert();
 						break;
-					case 2:
+					case Com.cUPDATE:
 						fStrSQL = Cde.gsMdoMenuUpdate();
 						break;
-					case 3:
+					case Com.cDELETE:
 						fStrSQL = Cde.gsMdoMenuDelete();
 						break;
 				}

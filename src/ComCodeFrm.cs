@@ -362,11 +362,11 @@ namespace MS
                 // Insert when no record was found on the last read, otherwise update.
                 if (fiComCodeExist == 0)
                 {
-                    iRc = Cdw.giComCodeWrite(1);                  // 상호 코드 INSERT
+                    iRc = Cdw.giComCodeWrite(Com.cINSERT);        // 상호 코드 INSERT
                 }
                 else
                 {
-                    iRc = Cdw.giComCodeWrite(2);                  // 상호 코드 UPDATE
+                    iRc = Cdw.giComCodeWrite(Com.cUPDATE);        // 상호 코드 UPDATE
                 }
                 // Any result other than 1 shows the error text left in Com.GsErrMessage. The
                 // record is reloaded either way, so edits that failed to save are discarded from
@@ -438,7 +438,7 @@ namespace MS
                         Cde.ComCodeWrite.GiComIDX = fiCompNo;
                         int iRc;
                         // Mode 3 deletes the record. Modes 1 and 2 are insert and update.
-                        iRc = Cdw.giComCodeWrite(3);             // 상호 코드 DELETE
+                        iRc = Cdw.giComCodeWrite(Com.cDELETE);   // 상호 코드 DELETE
                         if (iRc != 1)
                         {
                             MessageBox.Show(Com.GsErrMessage, "확인");      // 오류발생 시

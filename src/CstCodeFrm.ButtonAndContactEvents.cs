@@ -97,7 +97,7 @@ namespace MS
             {
                 Cde.CstCodeWrite = WrkCstCode;
                 Cde.CstCodeWrtOrg = OrgCstCode;
-                if (Cdw.giCstCodeWrite(3) != 1)
+                if (Cdw.giCstCodeWrite(Com.cDELETE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;

@@ -1009,7 +1009,7 @@ namespace MS
 
                 Cde.CstCodeWrite = this.WrkCstCode;
 
-                if (Cdw.giCstCodeWrite(1) != 1)
+                if (Cdw.giCstCodeWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");    // 확인.
 
@@ -1028,7 +1028,7 @@ namespace MS
                 Cde.CstCodeWrite    = this.WrkCstCode;
                 Cde.CstCodeWrtOrg   = this.OrgCstCode;
 
-                if (Cdw.giCstCodeWrite(2) != 1)
+                if (Cdw.giCstCodeWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");    // 확인.
 

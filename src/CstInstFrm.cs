@@ -33,7 +33,7 @@ namespace MS
             Cde.CstCodeWrite.GsCcdTele = Str.gsGetNullTrim(CstTeleTxt.Text);
             Cde.CstCodeWrite.GsCcdJuso1 = Str.gsGetNullTrim(CstJusoTxt.Text);
             Cde.CstCodeWrite.GsCcdBirth = Str.gsGetNumber(CstBirthTxt.Text, 8);
-            if (Cdw.giCstCodeWrite(1) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
+            if (Cdw.giCstCodeWrite(Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
 
             NewCodeLbl.Text = "* 고객번호 " + Vlu.gsNos06c(Cde.CstCodeWrite.GcCcdNo) + " 로 등록되었습니다.";
             CstNameTxt.Text = ""; CstHpTxt.Text = ""; CstTeleTxt.Text = ""; CstJusoTxt.Text = ""; CstBirthTxt.Text = "";

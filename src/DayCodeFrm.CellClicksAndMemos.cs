@@ -1048,7 +1048,7 @@ namespace MS
 		private void ftDeleteMmoList()
 		{
 			ftSetMmoListKey();
-			Cdw.giMmoListWrite(3);
+			Cdw.giMmoListWrite(Com.cDELETE);
 		}
 
 		/// <summary>
@@ -1060,7 +1060,7 @@ namespace MS
 			Cde.MmoListWrite.GsMltTitle = Str.gsGetTrim(MmoTitleTxt.Text, 100);
 			Cde.MmoListWrite.GsMltWeather = Str.gsGetTrim(MmoWeatherTxt.Text, 30);
 			Cde.MmoListWrite.GsMltText = Str.gsReplace(MmoTextTxt.Text, Str.vbCrLf(), "<BR>");
-			if (Cdw.giMmoListWrite(1) != 1)
+			if (Cdw.giMmoListWrite(Com.cINSERT) != 1)
 				MessageBox.Show(Com.GsErrMessage, "확인");
 		}
 

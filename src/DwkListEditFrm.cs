@@ -246,7 +246,7 @@ namespace MS
 				Cde.DwkListWrite.GsDwkText3 = Str.gsReplace(Cde.DwkListWrite.GsDwkText3, Str.vbCrLf(), "<BR>");
 				Cde.DwkListWrite.GsDwkText4 = Str.gsReplace(Cde.DwkListWrite.GsDwkText4, Str.vbCrLf(), "<BR>");
 				Cde.DwkListWrite.GsDwkText5 = Str.gsReplace(Cde.DwkListWrite.GsDwkText5, Str.vbCrLf(), "<BR>");
-				if (Cdw.giDwkListWrite(this.fiIO, 1) != 1)
+				if (Cdw.giDwkListWrite(this.fiIO, Com.cINSERT) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -261,7 +261,7 @@ namespace MS
 				Cde.DwkListWrite.GsDwkText3 = Str.gsReplace(Cde.DwkListWrite.GsDwkText3, Str.vbCrLf(), "<BR>");
 				Cde.DwkListWrite.GsDwkText4 = Str.gsReplace(Cde.DwkListWrite.GsDwkText4, Str.vbCrLf(), "<BR>");
 				Cde.DwkListWrite.GsDwkText5 = Str.gsReplace(Cde.DwkListWrite.GsDwkText5, Str.vbCrLf(), "<BR>");
-				if (Cdw.giDwkListWrite(this.fiIO, 2) != 1)
+				if (Cdw.giDwkListWrite(this.fiIO, Com.cUPDATE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -329,7 +329,7 @@ namespace MS
 		private void ftMdoDeleteBtn_Execute()
 		{
 			Cde.DwkListWrite = WrkDwkList;
-			if (Cdw.giDwkListWrite(this.fiIO, 3) != 1)
+			if (Cdw.giDwkListWrite(this.fiIO, Com.cDELETE) != 1)
 			{
 				MessageBox.Show(Com.GsErrMessage, "확인");
 				return;

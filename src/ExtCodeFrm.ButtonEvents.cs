@@ -36,7 +36,7 @@ namespace MS
 
 				Cde.ExtCodeWrite = WrkExtCode;
 				    
-			    if(Cdw.giExtCodeWrite(1) != 1)
+			    if(Cdw.giExtCodeWrite(Com.cINSERT) != 1)
 			    {
 				    System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 			    }
@@ -54,7 +54,7 @@ namespace MS
 				Cde.ExtCodeWrite = WrkExtCode;
 				Cde.ExtCodeWrtOrg = OrgExtCode;
 				    
-			    if(Cdw.giExtCodeWrite(2) != 1)
+			    if(Cdw.giExtCodeWrite(Com.cUPDATE) != 1)
 			    {
 				    System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 				    return;
@@ -165,7 +165,7 @@ namespace MS
 	       Cde.ExtCodeWrite = WrkExtCode;
 	       Cde.ExtCodeWrtOrg = OrgExtCode;
 	        
-		   if(Cdw.giExtCodeWrite(3) != 1)
+		   if(Cdw.giExtCodeWrite(Com.cDELETE) != 1)
 		   {
 			   System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 		       return;

@@ -530,7 +530,7 @@ namespace MS
 
                 // On failure the writer's message is shown and the flag stays unset. The form
                 // therefore stays in edit state with the user's input intact.
-                if (Cdw.giGdsCodeWrite(fiCompNo, 1) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
+                if (Cdw.giGdsCodeWrite(fiCompNo, Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
                 Mnu.GiGdsCodeEditFlg = 1;
             }
 
@@ -542,7 +542,7 @@ namespace MS
                 // only the new record.
                 Cde.GdsCodeWrtOrg = OrgGdsCode;
 
-                if (Cdw.giGdsCodeWrite(fiCompNo, 2) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
+                if (Cdw.giGdsCodeWrite(fiCompNo, Com.cUPDATE) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
                 Mnu.GiGdsCodeEditFlg = 2;
             }
         }
@@ -650,7 +650,7 @@ namespace MS
                 Cde.GdsCodeWrite = WrkGdsCode;
                 Cde.GdsCodeWrtOrg = OrgGdsCode;
 
-                if (Cdw.giGdsCodeWrite(fiCompNo, 3) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
+                if (Cdw.giGdsCodeWrite(fiCompNo, Com.cDELETE) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; }
                 Mnu.GiGdsCodeEditFlg = 3;
             }
         }

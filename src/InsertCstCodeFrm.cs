@@ -1861,7 +1861,7 @@ namespace MS
 		private void ftInsertCodeWrite()
 		{
 			Cde.CstCodeWrite = WrkCstCode;
-			Cdw.giCstCodeWrite(1);
+			Cdw.giCstCodeWrite(Com.cINSERT);
 
 			WrkCstCode.GcCcdNo=Cde.CstCodeWrite.GcCcdNo;
 			WrkCstCode.GcCcdKey=Cde.CstCodeWrite.GcCcdKey;

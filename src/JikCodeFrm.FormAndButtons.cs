@@ -414,7 +414,7 @@ int yyyi = fiEditState ;
 				WrkJikCode.GcPcdNo = fiPsnNos;
 
 				Cde.JikCodeWrite = WrkJikCode;
-				int result = Cdw.giJikCodeWrite(1);
+				int result = Cdw.giJikCodeWrite(Com.cINSERT);
 				if (result != 1)		//result  0:변경사항없음 1:성공 2:사번또는명칭이미존재 3:오류
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
@@ -427,7 +427,7 @@ int yyyi = fiEditState ;
 				// Mode 2 needs both the edited and the original record.
 				Cde.JikCodeWrite = WrkJikCode;
 				Cde.JikCodeWrtOrg = OrgJikCode;
-				int result = Cdw.giJikCodeWrite(2);
+				int result = Cdw.giJikCodeWrite(Com.cUPDATE);
 				if (result != 1)		//result  0:변경사항없음 1:성공 2:사번또는명칭이미존재 3:오류
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
@@ -510,7 +510,7 @@ int yyyi = fiEditState ;
             {
 				Cde.JikCodeWrite = WrkJikCode;
 				Cde.JikCodeWrtOrg = OrgJikCode;
-				int result = Cdw.giJikCodeWrite(3);
+				int result = Cdw.giJikCodeWrite(Com.cDELETE);
 				if (result != 1)		//result  0:변경사항없음 1:성공 2:코드삭제중 3:오류
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");

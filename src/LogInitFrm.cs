@@ -1893,7 +1893,7 @@ namespace MS
                         }
                         Cde.LogOnWrite.GiLogPsnGrb = Mnu.GiLogInitEdtPsnGrb;
 
-                        wbFlag = Cdw.giLogOnWrite(1);
+                        wbFlag = Cdw.giLogOnWrite(Com.cINSERT);
                     }
                     else if (Cdw.giLogOnRead(Mnu.GiLogInitEdtIDX, Mnu.GcLogInitEdtPsnKey) == 0)
                     {
@@ -1916,7 +1916,7 @@ namespace MS
                         }
                         Cde.LogOnWrite.GiLogPsnGrb = Mnu.GiLogInitEdtPsnGrb;
 
-                        wbFlag = Cdw.giLogOnWrite(2);
+                        wbFlag = Cdw.giLogOnWrite(Com.cUPDATE);
                     }
 
                     if (bReadOk)
@@ -2039,7 +2039,7 @@ namespace MS
                     {
                         Cde.LogOnWrite.GiLogIDX = Mnu.GiLogInitEdtIDX;
                         Cde.LogOnWrite.GsLogID = Mnu.GsLogInitEdtPID;
-                        int wbFlag = Cdw.giLogOnWrite(3);
+                        int wbFlag = Cdw.giLogOnWrite(Com.cDELETE);
                         if (wbFlag == 1)
                         {
                             vaSpread1.Col = 6;

@@ -537,7 +537,7 @@ namespace MS
           Cde.MdoMenuWrite.GsMnuMenuName = Mnu.GsMnuSetsName;
           Cde.MdoMenuWrite.GsMnuMenuTitle = Mnu.GsMnuSetsTitle;
           Cde.MdoMenuWrite.GiMnuMenuColor = Mnu.GiMnuSetsColor;
-          iRetVal = Cdw.giMdoMenuWrite(1);
+          iRetVal = Cdw.giMdoMenuWrite(Com.cINSERT);
         }
         else
         {
@@ -548,7 +548,7 @@ namespace MS
           Cde.MdoMenuWrite.GsMnuMenuName = Mnu.GsMnuSetsName;
           Cde.MdoMenuWrite.GsMnuMenuTitle = Mnu.GsMnuSetsTitle;
           Cde.MdoMenuWrite.GiMnuMenuColor = Mnu.GiMnuSetsColor;
-          iRetVal = Cdw.giMdoMenuWrite(2);
+          iRetVal = Cdw.giMdoMenuWrite(Com.cUPDATE);
         }
       }
       else if (Mnu.GiMnuSetsFlg == 2)
@@ -557,7 +557,7 @@ namespace MS
         Cde.MdoMenuWrite.GiMnuIDX = Com.GiCompNo;
         Cde.MdoMenuWrite.GsMnuID = Com.GsUserID;
         Cde.MdoMenuWrite.GiMnuNo = iNo;
-        iRetVal = Cdw.giMdoMenuWrite(3);
+        iRetVal = Cdw.giMdoMenuWrite(Com.cDELETE);
       }
       else
         return;

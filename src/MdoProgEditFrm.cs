@@ -708,7 +708,7 @@ namespace MS
 				Cde.MdoProgWrite.GsMdoText3 = Str.gsReplace(Cde.MdoProgWrite.GsMdoText3, Str.vbCrLf(), "<BR>");
 				Cde.MdoProgWrite.GsMdoText4 = Str.gsReplace(Cde.MdoProgWrite.GsMdoText4, Str.vbCrLf(), "<BR>");
 				Cde.MdoProgWrite.GsMdoText5 = Str.gsReplace(Cde.MdoProgWrite.GsMdoText5, Str.vbCrLf(), "<BR>");
-				if (Cdw.giMdoProgWrite(1) != 1)
+				if (Cdw.giMdoProgWrite(Com.cINSERT) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}
@@ -725,7 +725,7 @@ namespace MS
 				Cde.MdoProgWrite.GsMdoText3 = Str.gsReplace(Cde.MdoProgWrite.GsMdoText3, Str.vbCrLf(), "<BR>");
 				Cde.MdoProgWrite.GsMdoText4 = Str.gsReplace(Cde.MdoProgWrite.GsMdoText4, Str.vbCrLf(), "<BR>");
 				Cde.MdoProgWrite.GsMdoText5 = Str.gsReplace(Cde.MdoProgWrite.GsMdoText5, Str.vbCrLf(), "<BR>");
-				if (Cdw.giMdoProgWrite(2) != 1)
+				if (Cdw.giMdoProgWrite(Com.cUPDATE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}
@@ -801,7 +801,7 @@ namespace MS
 		private void ftMdoDeleteBtn_Execute()
 		{
 			Cde.MdoProgWrite = this.WrkMdoProg;
-			if (Cdw.giMdoProgWrite(3) != 1)
+			if (Cdw.giMdoProgWrite(Com.cDELETE) != 1)
 			{
 				MessageBox.Show(Com.GsErrMessage, "확인");
 				return;

@@ -138,9 +138,9 @@ namespace MS
 		/// </summary>
 		private int ftMmoCodeWrite(int iWrt)
 		{
-			if (iWrt == 1) { fStrSQL = Cde.gsMmoCodeInsert(); }
-			if (iWrt == 2) { fStrSQL = Cde.gsMmoCodeUpdate(); }
-			if (iWrt == 3) { fStrSQL = Cde.gsMmoCodeDelete(); }
+			if (iWrt == Com.cINSERT) { fStrSQL = Cde.gsMmoCodeInsert(); }
+			if (iWrt == Com.cUPDATE) { fStrSQL = Cde.gsMmoCodeUpdate(); }
+			if (iWrt == Com.cDELETE) { fStrSQL = Cde.gsMmoCodeDelete(); }
 			Ado.GAdoCon.BeginTrans();
 			try
 			{
@@ -189,11 +189,11 @@ namespace MS
 			if (fcMmoKey == 0)
 			{
 				Cde.MmoCodeWrite.GcMmoKey = Cdw.giFindMmoCode_No();
-				iRtn = ftMmoCodeWrite(1);
+				iRtn = ftMmoCodeWrite(Com.cINSERT);
 			}
 			else if (fiMmoIO == Cde.MmoCodeWrite.GiMmoIO)
 			{
-				iRtn = ftMmoCodeWrite(2);
+				iRtn = ftMmoCodeWrite(Com.cUPDATE);
 			}
 			else
 			{
@@ -201,9 +201,9 @@ namespace MS
 				// written under the same key.
 				int iNewIO = Cde.MmoCodeWrite.GiMmoIO;
 				Cde.MmoCodeWrite.GiMmoIO = fiMmoIO;
-				ftMmoCodeWrite(3);
+				ftMmoCodeWrite(Com.cDELETE);
 				Cde.MmoCodeWrite.GiMmoIO = iNewIO;
-				iRtn = ftMmoCodeWrite(1);
+				iRtn = ftMmoCodeWrite(Com.cINSERT);
 			}
 			if (iRtn == 0)
 			{
@@ -223,7 +223,7 @@ namespace MS
 			Cde.gtMmoCode_Clear(2);
 			Cde.MmoCodeWrite.GcMmoKey = fcMmoKey;
 			Cde.MmoCodeWrite.GiMmoIO = fiMmoIO;
-			if (ftMmoCodeWrite(3) == 1) Mnu.GiMmoCodeFlg = 1;
+			if (ftMmoCodeWrite(Com.cDELETE) == 1) Mnu.GiMmoCodeFlg = 1;
 			ftReadMmoCode();
 			ftClearEdit();
 		}

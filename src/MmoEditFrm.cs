@@ -641,7 +641,7 @@ namespace MS
 			{
 				Cde.MmoListWrite = WrkMmoList;
 				Cde.MmoListWrite.GsMltText = Str.gsReplace(Cde.MmoListWrite.GsMltText, Str.vbCrLf(), "<BR>");
-				if(Cdw.giMmoListWrite(1) != 1)
+				if(Cdw.giMmoListWrite(Com.cINSERT) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -653,7 +653,7 @@ namespace MS
 			{
 				Cde.MmoListWrite = WrkMmoList;
 				Cde.MmoListWrite.GsMltText = Str.gsReplace(Cde.MmoListWrite.GsMltText, Str.vbCrLf(), "<BR>");
-				if(Cdw.giMmoListWrite(2) != 1)
+				if(Cdw.giMmoListWrite(Com.cUPDATE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -731,7 +731,7 @@ namespace MS
 		private void ftMdoDeleteBtn_Execute()
 		{
 			Cde.MmoListWrite = WrkMmoList;
-			if(Cdw.giMmoListWrite(3) != 1)
+			if(Cdw.giMmoListWrite(Com.cDELETE) != 1)
 			{
 				MessageBox.Show(Com.GsErrMessage, "확인");
 				return;

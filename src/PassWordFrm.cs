@@ -306,12 +306,12 @@ namespace MS
                     if (Com.GiUserEcrypt == 0)
                     {
                         Cde.LogOnWrite.GsLogPwd = fsNewPass;
-                        iRtnCd = Cdw.giLogOnWrite(2);
+                        iRtnCd = Cdw.giLogOnWrite(Com.cUPDATE);
                     }
                     else
                     {
                         Cde.LogOnWrite.GsLogPwd2 = Com.gsEncodingRtn(fsNewPass);
-                        iRtnCd = Cdw.giLogOnWrite(2);
+                        iRtnCd = Cdw.giLogOnWrite(Com.cUPDATE);
                     }
                 }
 

@@ -590,7 +590,7 @@ namespace MS
 
             if (Mnu.GcPosKeyMultiInstKeyOrg == 0)
             {
-                if (Cdw.giKeyCode2Write((int)1) != 1)
+                if (Cdw.giKeyCode2Write(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -600,7 +600,7 @@ namespace MS
             }
             else
             {
-                if (Cdw.giKeyCode2Write((int)2) != 1)
+                if (Cdw.giKeyCode2Write(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -711,7 +711,7 @@ namespace MS
             Cde.KeyCode2Write.GiKey2No = fiSeltSno;
             Cde.KeyCode2Write.GiKey2Seq = fiSeltNo;
 
-            if (Cdw.giKeyCode2Write((int)3) != 1)
+            if (Cdw.giKeyCode2Write(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;

@@ -83,7 +83,7 @@ namespace MS
 				Cde.PsnCodeWrtOrg = OrgPsnCode;
 				// Any result other than 1 is a failure. The shared error text is shown, and the
 				// edit flag stays 0, so the caller neither closes nor resets the form.
-				if (Cdw.giPsnCodeWrite(3) != 1) {
+				if (Cdw.giPsnCodeWrite(Com.cDELETE) != 1) {
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
 				}

@@ -784,7 +784,7 @@ namespace MS
             {
                 WrkPsnCode.GcPcdNo=fiPsnNos;
                 Cde.PsnCodeWrite=WrkPsnCode;
-                if (Cdw.giPsnCodeWrite(1)!=1)
+                if (Cdw.giPsnCodeWrite(Com.cINSERT)!=1)
                 {
                     MessageBox.Show(Com.GsErrMessage,"확인");
                 }
@@ -797,7 +797,7 @@ namespace MS
             {
                 Cde.PsnCodeWrite=WrkPsnCode;
                 Cde.PsnCodeWrtOrg=OrgPsnCode;
-                if (Cdw.giPsnCodeWrite(2)!=1)
+                if (Cdw.giPsnCodeWrite(Com.cUPDATE)!=1)
                 {
                     MessageBox.Show(Com.GsErrMessage,"확인");
                 }

@@ -281,7 +281,7 @@ namespace MS
                 Cde.GdsCodeWrite.GcGcdNo = 9999990001;
                 Cde.GdsCodeWrite.GsGcdName = "과세상품";
                 Cde.GdsCodeWrite.GiGcdTax = 0;
-                Cdw.giGdsCodeWrite(0, 1);
+                Cdw.giGdsCodeWrite(0, Com.cINSERT);
             }
 
             fStrSQL = " Select * from GdsCode Where GcdKey=8800000001 ";
@@ -296,7 +296,7 @@ namespace MS
                 Cde.GdsCodeWrite.GcGcdNo  = 9999990002;
                 Cde.GdsCodeWrite.GsGcdName = "면세상품";
                 Cde.GdsCodeWrite.GiGcdTax = 1;
-                Cdw.giGdsCodeWrite(0, 1);
+                Cdw.giGdsCodeWrite(0, Com.cINSERT);
             }
 
             fStrSQL = " Select * from GdsCode Where GcdKey=8800000002 ";
@@ -311,7 +311,7 @@ namespace MS
                 Cde.GdsCodeWrite.GcGcdNo = 9999990003;
                 Cde.GdsCodeWrite.GsGcdName = "영세상품";
                 Cde.GdsCodeWrite.GiGcdTax = 2;
-                Cdw.giGdsCodeWrite(0, 1);
+                Cdw.giGdsCodeWrite(0, Com.cINSERT);
             }
         }
 
@@ -331,7 +331,7 @@ namespace MS
                 Cde.PsnCodeWrite.GcPcdNo = 88000;
                 Cde.PsnCodeWrite.GiPcdIdx = 0;
                 Cde.PsnCodeWrite.GsPcdName = "관 리 자";
-                Cdw.giPsnCodeWrite(1);
+                Cdw.giPsnCodeWrite(Com.cINSERT);
             }
 
         }
@@ -353,7 +353,7 @@ namespace MS
                 Cde.TrsCodeWrite.GiTcdIO = 1;
                 Cde.TrsCodeWrite.GcTcdNo = 88000;
                 Cde.TrsCodeWrite.GsTcdName = "매장판매(소매)";
-                Cdw.giTrsCodeWrite(1);
+                Cdw.giTrsCodeWrite(Com.cINSERT);
             }
         }
 
@@ -374,7 +374,7 @@ namespace MS
                 Cde.ExtCodeWrite.GcEcdKey = 8800000000;
                 Cde.ExtCodeWrite.GcEcdNo = 1;
                 Cde.ExtCodeWrite.GsEcdName = "기본창고";
-                Cdw.giExtCodeWrite(1);
+                Cdw.giExtCodeWrite(Com.cINSERT);
             }
         }
 
@@ -403,7 +403,7 @@ namespace MS
                 // so that seed has to run first.
                 Cde.LogOnWrite.GcLogPsnKey = 8800000000;       //220829
                 Cde.LogOnWrite.GiLogEcrypt = 0;                //220829
-                Cdw.giLogOnWrite(1);
+                Cdw.giLogOnWrite(Com.cINSERT);
 
                 //-----------------------------------
                 for (int k2 = 1; k2<=Str.giLenH(Mnu.GsMnuID)/9; k2++)

@@ -448,7 +448,7 @@ namespace MS
 				// OrgTelCode, alongside it.
 				WrkTelCode.GcTcdNo = fiTrsNos;
 				Cde.TelCodeWrite = WrkTelCode;
-				if (Cdw.giTelCodeWrite(1) != 1)
+				if (Cdw.giTelCodeWrite(Com.cINSERT) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}
@@ -463,7 +463,7 @@ namespace MS
 				Cde.TelCodeWrtOrg   = OrgTelCode;
 				// Write mode 1 inserts, 2 updates and 3 deletes. Any return value other than 1 is
 				// a failure, and the error text is read from Com.GsErrMessage.
-				if (Cdw.giTelCodeWrite(2) != 1)
+				if (Cdw.giTelCodeWrite(Com.cUPDATE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -528,7 +528,7 @@ namespace MS
 			{
 				Cde.TelCodeWrite  = WrkTelCode;
 				Cde.TelCodeWrtOrg = OrgTelCode;
-				if (Cdw.giTelCodeWrite(3) != 1)
+				if (Cdw.giTelCodeWrite(Com.cDELETE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 					return;

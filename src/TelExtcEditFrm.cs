@@ -767,7 +767,7 @@ namespace MS
 				Cde.TexListWrite = WrkTexList;
 
 				//////////////////////////////////////
-				iRetCode = Cdw.giTexListWrite(1);
+				iRetCode = Cdw.giTexListWrite(Com.cINSERT);
 				/////////////////////////////////////
 				if (iRetCode != 1) 
 				{
@@ -787,7 +787,7 @@ namespace MS
 				Cde.TexListWrite = WrkTexList;
 				
 				////////////////////////////////////
-				iRetCode = Cdw.giTexListWrite(2);
+				iRetCode = Cdw.giTexListWrite(Com.cUPDATE);
 				////////////////////////////////////
 
 				if (iRetCode != 1) 
@@ -878,7 +878,7 @@ namespace MS
 				Cde.TexListWrite = WrkTexList;
 
 				//////////////////////////////////
-				iRetCode = Cdw.giTexListWrite(3);
+				iRetCode = Cdw.giTexListWrite(Com.cDELETE);
 				/////////////////////////////////
 
 				if (iRetCode != 1) 

@@ -228,7 +228,7 @@ namespace MS
 				
 				// Write mode 1 inserts, 2 updates and 3 deletes. Any result other than 1 shows
 				// Com.GsErrMessage and leaves GiTrsCodeEditFlg at 0.
-				if ( Cdw.giTrsCodeWrite(1) != 1 )
+				if ( Cdw.giTrsCodeWrite(Com.cINSERT) != 1 )
 				{
 					System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -243,7 +243,7 @@ namespace MS
 			{
 				Cde.TrsCodeWrite = WrkTrsCode;
 				Cde.TrsCodeWrtOrg = OrgTrsCode;
-				if ( Cdw.giTrsCodeWrite(2) != 1 )
+				if ( Cdw.giTrsCodeWrite(Com.cUPDATE) != 1 )
 				{
 					System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -312,7 +312,7 @@ namespace MS
 			{
 				Cde.TrsCodeWrite = WrkTrsCode;
 				Cde.TrsCodeWrtOrg = OrgTrsCode;
-				if ( Cdw.giTrsCodeWrite(3) != 1 )
+				if ( Cdw.giTrsCodeWrite(Com.cDELETE) != 1 )
 				{
 					System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
