@@ -27,13 +27,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsSleDateInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsSleDateUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsSleDateDelete();
 				}
 
@@ -187,13 +187,13 @@ namespace MS
 			// runs as the buffer stands.
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsBoxCodeInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsBoxCodeUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsBoxCodeDelete();
 				}
 
@@ -255,13 +255,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsBsnCodeInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsBsnCodeUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsBsnCodeDelete();
 				}
 
@@ -275,7 +275,7 @@ namespace MS
 					// Deleting a bundle also removes its item rows, keyed by the bundle number copied
 					// into the item buffer; the child count is ignored, so an empty bundle still
 					// commits.
-					if (iWrt == 3) {
+					if (iWrt == Com.cDELETE) {
 						Cde.BssCodeWrite.GiBssNo = Cde.BsnCodeWrite.GiBsnNo;
 						fStrSQL = Cde.gsBssCodeDelete(1);
 
@@ -344,13 +344,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsBssCodeInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsBssCodeUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsBssCodeDelete();
 				}
 
@@ -430,7 +430,7 @@ namespace MS
 
 			// Key and number are allocated outside the transaction, so a later rollback leaves the
 			// record's key and number fields already overwritten.
-			if (iWrt == 1) {
+			if (iWrt == Com.cINSERT) {
 				if (Cde.SleCodeWrite.GcSleKey == 0) {
 					// An insert with no preset key seeds one from the current date: characters 3–8
 					// of GsNowDate followed by "0000", so the finder starts from the first slot of
@@ -463,13 +463,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsSleCodeInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsSleCodeUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsSleCodeDelete();
 				}
 
@@ -483,7 +483,7 @@ namespace MS
 					// On delete, the per-barcode rows and the statistics rows keyed by this sale are
 					// removed in the same transaction; their affected counts are read but never
 					// checked, so a sale with no detail rows still commits.
-					if (iWrt == 3) {
+					if (iWrt == Com.cDELETE) {
 						// The child delete statements read their key from their own write buffers, so
 						// the parent key must be copied there before they are built.
 						Cde.SleGodsWrite.GcSlgKey = Cde.SleCodeWrite.GcSleKey;
@@ -546,13 +546,13 @@ namespace MS
 			// The per-barcode writer stamps no audit fields and deletes nothing else.
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsSleGodsInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsSleGodsUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsSleGodsDelete();
 				}
 
@@ -631,7 +631,7 @@ namespace MS
 
 			// A failed key or number assignment returns 0 with the error message set and no
 			// transaction begun.
-			if (iWrt == 1) {
+			if (iWrt == Com.cINSERT) {
 				if (Cde.SlhCodeWrite.GcSlhKey == 0) {
 					// Same date-seeded key scheme as the sale discount: characters 3–8 of
 					// GsNowDate plus "0000".
@@ -659,13 +659,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsSlhCodeInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsSlhCodeUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsSlhCodeDelete();
 				}
 
@@ -678,7 +678,7 @@ namespace MS
 				} else {
 					// Deleting a coupon also deletes its barcode rows inside the same transaction;
 					// zero child rows is not treated as an error.
-					if (iWrt == 3) {
+					if (iWrt == Com.cDELETE) {
 						Cde.SlhGodsWrite.GcShgKey = Cde.SlhCodeWrite.GcSlhKey;
 						fStrSQL = Cde.gsSlhGodsDelete(1);
 
@@ -730,13 +730,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsSlhGodsInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsSlhGodsUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsSlhGodsDelete();
 				}
 
@@ -799,13 +799,13 @@ namespace MS
 
 			Ado.GAdoCon.BeginTrans();
 			try {
-				if (iWrt == 1) {
+				if (iWrt == Com.cINSERT) {
 					fStrSQL = Cde.gsKeyCodeInsert();
 				}
-				if (iWrt == 2) {
+				if (iWrt == Com.cUPDATE) {
 					fStrSQL = Cde.gsKeyCodeUpdate();
 				}
-				if (iWrt == 3) {
+				if (iWrt == Com.cDELETE) {
 					fStrSQL = Cde.gsKeyCodeDelete();
 				}
 
@@ -818,7 +818,7 @@ namespace MS
 				} else {
 					// Deleting a shortcut key also removes its detail rows before commit; the detail
 					// delete reads its key from state set elsewhere, since nothing is copied here.
-					if (iWrt == 3) {
+					if (iWrt == Com.cDELETE) {
 						fStrSQL = Cde.gsKeyCode2Delete(1);
 
 						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);

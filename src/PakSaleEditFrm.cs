@@ -290,7 +290,7 @@ namespace MS
 
                 Cde.BsnCodeWrite = WrkBsnCode;
 
-                if (Cdw.giBsnCodeWrite(1) != 1)
+                if (Cdw.giBsnCodeWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }
@@ -305,7 +305,7 @@ namespace MS
             {
                 Cde.BsnCodeWrite = WrkBsnCode;
 
-                if (Cdw.giBsnCodeWrite(2) != 1)
+                if (Cdw.giBsnCodeWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -397,7 +397,7 @@ namespace MS
 
             // Mode 3 deletes the record passed in Cde.BsnCodeWrite. On failure the shared error
             // text is shown and the flag stays 0.
-            if (Cdw.giBsnCodeWrite(3) != 1)
+            if (Cdw.giBsnCodeWrite(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;

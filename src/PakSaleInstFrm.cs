@@ -170,7 +170,7 @@ namespace MS
 					MessageBox.Show("* 중복 등록시 작업불가 !", "확인"); return;
 				}
 				Cde.BssCodeWrite = WrkBssCode;
-				if (Cdw.giBssCodeWrite( 1) != 1)
+				if (Cdw.giBssCodeWrite( Com.cINSERT) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}
@@ -182,7 +182,7 @@ namespace MS
 			if (fiRunCodeEdit == 1)
 			{
 				Cde.BssCodeWrite = WrkBssCode;
-				if (Cdw.giBssCodeWrite( 2) != 1)
+				if (Cdw.giBssCodeWrite( Com.cUPDATE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인"); return;
 				}
@@ -245,7 +245,7 @@ namespace MS
 		private void ftMdoDeleteBtn_Execute()
 		{
 			Cde.BssCodeWrite = WrkBssCode;
-			if (Cdw.giBssCodeWrite(3) != 1)
+			if (Cdw.giBssCodeWrite(Com.cDELETE) != 1)
 			{
 				MessageBox.Show(Com.GsErrMessage, "확인"); return;
 			}
@@ -473,7 +473,7 @@ namespace MS
 				if ( Cdw.giBssCodeRead(WrkBssCode.GiBssNo, WrkBssCode.GcBssNo2, 1) < 1)
 				{
 					Cde.BssCodeWrite = WrkBssCode;
-					Cdw.giBssCodeWrite( 1);
+					Cdw.giBssCodeWrite( Com.cINSERT);
 				}
 			}
 		}

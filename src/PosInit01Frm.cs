@@ -39,7 +39,7 @@ namespace MS
             Cde.SleDateWrite.GiSldSaleSel = Str.giValue(Str.gsLeft(SldSaleSelCmb.Text, 1));
             Cde.SleDateWrite.GsSldStDate = SldStDateDtp.Value.ToString("yyyyMMdd");
             Cde.SleDateWrite.GsSldEdDate = SldEdDateDtp.Value.ToString("yyyyMMdd");
-            if (Cdw.giSleDateWrite(fiSleDateExist == 0 ? 1 : 2) == 0)
+            if (Cdw.giSleDateWrite(fiSleDateExist == 0 ? Com.cINSERT : Com.cUPDATE) == 0)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 MdoEnterBtn.Enabled = true;

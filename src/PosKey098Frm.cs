@@ -1333,12 +1333,12 @@ namespace MS
 						Cde.KeyCodeWrite.GiKeyIDX = fiCompNo;
 						Cde.KeyCodeWrite.GiKeyNo = fiKeyNo;
 						Cde.KeyCodeWrite.GcKeyGcdKey = fcGdsKey;
-						if (Cdw.giKeyCodeWrite(1) != 1) {
+						if (Cdw.giKeyCodeWrite(Com.cINSERT) != 1) {
 							MessageBox.Show(Com.GsErrMessage, "확인");
 						}
 					} else {
 						Cde.KeyCodeWrite.GcKeyGcdKey = fcGdsKey;
-						if (Cdw.giKeyCodeWrite(2) != 1) {
+						if (Cdw.giKeyCodeWrite(Com.cUPDATE) != 1) {
 							MessageBox.Show(Com.GsErrMessage, "확인");
 						}
 					}
@@ -1385,7 +1385,7 @@ namespace MS
 					// the key untouched.
 					if (sAuthNo.CompareTo("AUTH_CODE_PLACEHOLDER") == 0) {
 						Cde.KeyCodeWrite = WrkKeyCode;
-						if (Cdw.giKeyCodeWrite(3) != 1) {
+						if (Cdw.giKeyCodeWrite(Com.cDELETE) != 1) {
 							MessageBox.Show(Com.GsErrMessage, "확인");
 						}
 						// The key is painted as empty even when the delete call reports a failure;

@@ -132,7 +132,7 @@ namespace MS
             // 1; otherwise mode 2 updates the existing entry.
             if (Mnu.GcPosKeyMultiEditKeyOrg == 0M)
             {
-                if (Cdw.giKeyCodeWrite(1) != 1)
+                if (Cdw.giKeyCodeWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -141,7 +141,7 @@ namespace MS
             }
             else
             {
-                if (Cdw.giKeyCodeWrite(2) != 1)
+                if (Cdw.giKeyCodeWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -218,7 +218,7 @@ namespace MS
             Cde.KeyCodeWrite.GiKeyIDX = fiCompNo;
             Cde.KeyCodeWrite.GiKeyNo = fiSeltNo;
 
-            if (Cdw.giKeyCodeWrite(3) != 1)
+            if (Cdw.giKeyCodeWrite(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;

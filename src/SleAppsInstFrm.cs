@@ -314,7 +314,7 @@ namespace MS
                 Cde.SleGodsWrite.GcSlgPackPanme = fcSlePakPan;
                 Cde.SleGodsWrite.GcSlgAmount = fcSleSu;
 
-                if (Cdw.giSleGodsWrite(1) != 1)
+                if (Cdw.giSleGodsWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -332,7 +332,7 @@ namespace MS
                 Cde.SleGodsWrite.GcSlgPackPanme = fcSlePakPan;
                 Cde.SleGodsWrite.GcSlgAmount = fcSleSu;
 
-                if (Cdw.giSleGodsWrite(2) != 1)
+                if (Cdw.giSleGodsWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -404,7 +404,7 @@ namespace MS
         private void ftMdoDeleteBtn_Execute()
         {
             Cde.SleGodsWrite = WrkSleGods;
-            if (Cdw.giSleGodsWrite(3) != 1)
+            if (Cdw.giSleGodsWrite(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;
@@ -1190,7 +1190,7 @@ namespace MS
                 if (Cdw.giSleGodsRead(WrkSleGods.GcSlgKey, WrkSleGods.GiSlgIdx, WrkSleGods.GcSlgGdsKey) < 1)
                 {
                     Cde.SleGodsWrite = WrkSleGods;
-                    Cdw.giSleGodsWrite(1);
+                    Cdw.giSleGodsWrite(Com.cINSERT);
                 }
             }
         }
@@ -1255,7 +1255,7 @@ namespace MS
 
                             Cde.SleGodsWrite.GcSlgPackPanme = (iSpLen >= 6) ? Vlu.gcStrToCur140(Str.GsSplitStr1[6]) : 0;
 
-                            if (Cdw.giSleGodsWrite(1) != 1)
+                            if (Cdw.giSleGodsWrite(Com.cINSERT) != 1)
                             {
                                 Mnu.GsSleAppsInstMsg = Mnu.GsSleAppsInstMsg + sBarCode + " - 오류!" + Str.vbCrLf();
                             }

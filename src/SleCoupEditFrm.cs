@@ -175,7 +175,7 @@ namespace MS
                 WrkSleCode.GsSleInpTime = Com.GsNowTime;
 
                 Cde.SleCodeWrite = WrkSleCode;
-                if (Cdw.giSleCodeWrite(1) != 1)
+                if (Cdw.giSleCodeWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -186,7 +186,7 @@ namespace MS
             if (fiEditState == 3)
             {
                 Cde.SleCodeWrite = WrkSleCode;
-                if (Cdw.giSleCodeWrite(2) != 1)
+                if (Cdw.giSleCodeWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -222,7 +222,7 @@ namespace MS
                         // 목록은 2 이면 그 행을 비운다
                         Mnu.GiSleCoupEditFlg = 0;
                         Cde.SleCodeWrite = WrkSleCode;
-                        if (Cdw.giSleCodeWrite(3) != 1)
+                        if (Cdw.giSleCodeWrite(Com.cDELETE) != 1)
                         {
                             MessageBox.Show(Com.GsErrMessage, "확인");
                         }

@@ -298,7 +298,7 @@ namespace MS
 
 				Cde.SleGodsWrite = WrkSleGods;
                 Cde.SleGodsWrite.GiSlgOnOff = this.fiSleOnOff;
-                if (Cdw.giSleGodsWrite(1) != 1)
+                if (Cdw.giSleGodsWrite(Com.cINSERT) != 1)
 				{
 					System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -309,7 +309,7 @@ namespace MS
 				Cde.SleGodsWrite = WrkSleGods;
                 Cde.SleGodsWrite.GiSlgOnOff = this.fiSleOnOff;
 
-                if (Cdw.giSleGodsWrite(2) != 1)
+                if (Cdw.giSleGodsWrite(Com.cUPDATE) != 1)
 				{
 					System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 					return;
@@ -375,8 +375,7 @@ namespace MS
 		{
 			Cde.SleGodsWrite = WrkSleGods;
 
-			// Write mode 9 - 6 evaluates to 3 and is used for delete.
-			if(Cdw.giSleGodsWrite(9 - 6) != 1) {
+			if(Cdw.giSleGodsWrite(Com.cDELETE) != 1) {
     			System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인");
 				return;
 			}
@@ -969,7 +968,7 @@ namespace MS
                 if (Cdw.giSleGodsRead(WrkSleGods.GcSlgKey, 0, WrkSleGods.GcSlgGdsKey) < 1)
 				{
 					Cde.SleGodsWrite = WrkSleGods;
-					Cdw.giSleGodsWrite(1);
+					Cdw.giSleGodsWrite(Com.cINSERT);
 				}
 			}
 		}
@@ -1013,7 +1012,7 @@ namespace MS
 							// Imported goods are always stored as applied, whatever the radio
 							// buttons show.
 							Cde.SleGodsWrite.GiSlgOnOff = 0;
-							if (Cdw.giSleGodsWrite(1) != 1)
+							if (Cdw.giSleGodsWrite(Com.cINSERT) != 1)
 							{
 								Mnu.GsSleCoupInstMsg = Mnu.GsSleCoupInstMsg + tsGdsBarcode + " - 오류!" + Str.vbCrLf();
 							}

@@ -281,7 +281,7 @@ namespace MS
                 Cde.SleGodsWrite.GcSlgMjgAmount = fcSleMjgSu;
                 Cde.SleGodsWrite.GcSlgTotAmount = fcSleTotSu;
 
-                if (Cdw.giSleGodsWrite(1) != 1) // 1.INSERT
+                if (Cdw.giSleGodsWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -303,7 +303,7 @@ namespace MS
                 Cde.SleGodsWrite.GcSlgMjgAmount = fcSleMjgSu;
                 Cde.SleGodsWrite.GcSlgTotAmount = fcSleTotSu;
           
-                if (Cdw.giSleGodsWrite(2) != 1) // 2.UPDATE
+                if (Cdw.giSleGodsWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -384,7 +384,7 @@ namespace MS
         private void ftMdoDeleteBtn_Execute() // DELETE
         {
             Cde.SleGodsWrite = WrkSleGods;
-            if (Cdw.giSleGodsWrite(3) != 1)
+            if (Cdw.giSleGodsWrite(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;
@@ -1461,7 +1461,7 @@ namespace MS
                 if (Cdw.giSleGodsRead(WrkSleGods.GcSlgKey, WrkSleGods.GiSlgIdx, WrkSleGods.GcSlgGdsKey) < 1)
                 {
                     Cde.SleGodsWrite = WrkSleGods;
-                    Cdw.giSleGodsWrite(1);
+                    Cdw.giSleGodsWrite(Com.cINSERT);
                 }
             }
         }
@@ -1531,7 +1531,7 @@ namespace MS
                             cVal = 0; if (iCnt1 >= 5) { cVal = Vlu.gcStrToCur140(Str.GsSplitStr1[5]); }; Cde.SleGodsWrite.GcSlgMjgAmount = cVal;
                             cVal = 0; if (iCnt1 >= 6) { cVal = Vlu.gcStrToCur140(Str.GsSplitStr1[6]); }; Cde.SleGodsWrite.GcSlgTotAmount = cVal;
 
-                            if (Cdw.giSleGodsWrite(1) != 1)
+                            if (Cdw.giSleGodsWrite(Com.cINSERT) != 1)
                             {
                                 Mnu.GsSleGodsInstMsg = Mnu.GsSleGodsInstMsg + sGdsBar + " - 오류!" + Str.vbCrLf();
                             }                            

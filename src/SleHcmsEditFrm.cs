@@ -253,7 +253,7 @@ namespace MS
                 // 전송용 변수 셋팅
                 Cde.SlhCodeWrite = WrkSlhCode;
 
-                if (Cdw.giSlhCodeWrite(1) != 1)
+                if (Cdw.giSlhCodeWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }
@@ -271,7 +271,7 @@ namespace MS
                 // 전송용 변수 셋팅
                 Cde.SlhCodeWrite = WrkSlhCode;
 
-                if (Cdw.giSlhCodeWrite(2) != 1)
+                if (Cdw.giSlhCodeWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                     return;
@@ -353,7 +353,7 @@ namespace MS
         {
             Cde.SlhCodeWrite = WrkSlhCode;
 
-            if (Cdw.giSlhCodeWrite(3) != 1)
+            if (Cdw.giSlhCodeWrite(Com.cDELETE) != 1)
             {
                 MessageBox.Show(Com.GsErrMessage, "확인");
                 return;

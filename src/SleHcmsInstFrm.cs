@@ -122,12 +122,12 @@ namespace MS
                 // This check is the only duplicate guard on the single-entry path.
                 if (Cdw.giSlhGodsRead(WrkSlhGods.GcShgKey, WrkSlhGods.GsShgBarcode) >= 1) { MessageBox.Show("* 중복 등록시 작업불가 !", "확인"); return; }
                 Cde.SlhGodsWrite = WrkSlhGods; Cde.SlhGodsWrite.GcShgGdsKey = fcSlhGdsKey; Cde.SlhGodsWrite.GiShgOnOff = fiSlhOnOff; Cde.SlhGodsWrite.GcShgDcHab = fcSlhDcHab;
-                if (Cdw.giSlhGodsWrite(1) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); } else { Mnu.GiSleHcmsInstFlg = 1; }
+                if (Cdw.giSlhGodsWrite(Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); } else { Mnu.GiSleHcmsInstFlg = 1; }
             }
             if (fiRunCodeEdit == 1)
             {
                 Cde.SlhGodsWrite = WrkSlhGods; Cde.SlhGodsWrite.GcShgGdsKey = fcSlhGdsKey; Cde.SlhGodsWrite.GiShgOnOff = fiSlhOnOff; Cde.SlhGodsWrite.GcShgDcHab = fcSlhDcHab;
-                if (Cdw.giSlhGodsWrite(2) != 1) { MessageBox.Show(Com.GsErrMessage, "확인") ; return; } else { Mnu.GiSleHcmsInstFlg = 2; }
+                if (Cdw.giSlhGodsWrite(Com.cUPDATE) != 1) { MessageBox.Show(Com.GsErrMessage, "확인") ; return; } else { Mnu.GiSleHcmsInstFlg = 2; }
             }
         }
 
@@ -167,7 +167,7 @@ namespace MS
         private void ftMdoDeleteBtn_Execute()
         {
             Cde.SlhGodsWrite = WrkSlhGods;
-            if (Cdw.giSlhGodsWrite(3) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; } else { Mnu.GiSleHcmsInstFlg = 3; }
+            if (Cdw.giSlhGodsWrite(Com.cDELETE) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); return; } else { Mnu.GiSleHcmsInstFlg = 3; }
         }
 
         /// <summary>
@@ -515,7 +515,7 @@ namespace MS
                         {
                             Cde.SlhGodsWrite = WrkSlhGods; Cde.SlhGodsWrite.GcShgGdsKey = cGdsKey; Cde.SlhGodsWrite.GiShgOnOff = 0;
                             Cde.SlhGodsWrite.GcShgDcHab = (iVal >= 3) ? Vlu.gcStrToCur140(Str.GsSplitStr1[3]) : 0;
-                            if (Cdw.giSlhGodsWrite(1) != 1) { Mnu.GsSleHcmsInstMsg += sSlhBarcode + " - 오류!" + Str.vbCrLf(); }
+                            if (Cdw.giSlhGodsWrite(Com.cINSERT) != 1) { Mnu.GsSleHcmsInstMsg += sSlhBarcode + " - 오류!" + Str.vbCrLf(); }
                         }
                     }
                 }
