@@ -401,7 +401,7 @@ namespace MS
 		{
 			Acc.AccChitWrite.GcActCrGum = Acc.AccChitWrite.GcActDrGum;
 			// Mode 1 of giAccChitWrite is the one used for posting. ftDeleteAccChit uses mode 3.
-			Acw.giAccChitWrite(1);
+			Acw.giAccChitWrite(Com.cINSERT);
 		}
 
 		/// <summary>
@@ -462,7 +462,7 @@ namespace MS
 						Acc.AccChitWrite.GiActIDX = this.fiCompNo;
 						Acc.AccChitWrite.GsActDate = sDate;
 						Acc.AccChitWrite.GiActChtNo = iChtNo;
-						Acw.giAccChitWrite(3);
+						Acw.giAccChitWrite(Com.cDELETE);
 					}
 					Ado.GAdoRst.MoveNext();
 				}

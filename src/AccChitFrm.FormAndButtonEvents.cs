@@ -467,19 +467,19 @@ namespace MS
 				WrkAccChit.GiActChtNo = fiChtNos;
 				Acc.AccChitWrite = WrkAccChit;
 				Acc.AccChitExWrite = WrkAccChitEx;
-				if (Acw.giAccChitWrite(1) != 1) 
+				if (Acw.giAccChitWrite(Com.cINSERT) != 1) 
 				{ MessageBox.Show(Com.GsErrMessage, "확인"); }
 				else { Mnu.GiAccChitEditFlg = 1; }
 			}
 			// This is a separate if rather than else-if; it does not also run after an insert
-			// because giAccChitWrite(1) does not change fiEditState in the code shown.
+			// because giAccChitWrite(Com.cINSERT) does not change fiEditState in the code shown.
 			if (fiEditState == 3) 
 			{
 				Acc.AccChitWrite = WrkAccChit;
 				Acc.AccChitExWrite = WrkAccChitEx;
 				Acc.AccChitWrtOrg = OrgAccChit;
 				Acc.AccChitExWrtOrg = OrgAccChitEx;
-				if (Acw.giAccChitWrite(2) != 1) 
+				if (Acw.giAccChitWrite(Com.cUPDATE) != 1) 
 				{ MessageBox.Show(Com.GsErrMessage, "확인"); }
 				else { Mnu.GiAccChitEditFlg = 2; }
 			}
@@ -531,7 +531,7 @@ namespace MS
 				Acc.AccChitExWrite = WrkAccChitEx;
 				Acc.AccChitWrtOrg = OrgAccChit;
 				Acc.AccChitExWrtOrg = OrgAccChitEx;
-				if (Acw.giAccChitWrite(3) != 1) 
+				if (Acw.giAccChitWrite(Com.cDELETE) != 1) 
 				{ MessageBox.Show(Com.GsErrMessage, "확인"); }
 				else { Mnu.GiAccChitEditFlg = 3; }
 			}

@@ -207,14 +207,14 @@ namespace MS
             {
                 WrkAccCode.GcAccNo = fiAccNos;
                 Acc.AccCodeWrite = WrkAccCode;
-                if (Acw.giAccCodeWrite(1) != 1) // 신규추가
+                if (Acw.giAccCodeWrite(Com.cINSERT) != 1) // 신규추가
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 else Mnu.GiAccCodeEditFlg = 1;
             }
             if (fiEditState == 3)
             {
                 Acc.AccCodeWrite = WrkAccCode;
-                if (Acw.giAccCodeWrite(2) != 1) // 수정반영
+                if (Acw.giAccCodeWrite(Com.cUPDATE) != 1) // 수정반영
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 else Mnu.GiAccCodeEditFlg = 2;
             }
@@ -275,7 +275,7 @@ namespace MS
         private void ftMdoDeleteBtn_Execute()
         {
             Acc.AccCodeWrite = WrkAccCode;
-            if (Acw.giAccCodeWrite(3) != 1) // 삭제
+            if (Acw.giAccCodeWrite(Com.cDELETE) != 1) // 삭제
                 MessageBox.Show(Com.GsErrMessage, "확인");
             else Mnu.GiAccCodeEditFlg = 3;
         }

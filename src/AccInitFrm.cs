@@ -1007,14 +1007,14 @@ namespace MS
                         Acc.AccMastWrite.GcMacAcc = fcAccNo;
                         Acc.AccMastWrite.GcMacDrGum = fcDrGum;
                         Acc.AccMastWrite.GcMacCrGum = fcCrGum;
-                        Acw.giAccMastWrite(1);
+                        Acw.giAccMastWrite(Com.cINSERT);
                     }
                     else
                     {
                         Acc.AccMastWrite = Acc.AccMastRead;
                         Acc.AccMastWrite.GcMacDrGum = fcDrGum;
                         Acc.AccMastWrite.GcMacCrGum = fcCrGum;
-                        Acw.giAccMastWrite(2);
+                        Acw.giAccMastWrite(Com.cUPDATE);
                     }
                     // Clearing the mark means a second save does not rewrite the same rows.
                     vaSpread1.Col = 2;

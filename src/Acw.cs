@@ -47,15 +47,15 @@ namespace MS
 			Ado.GAdoCon.BeginTrans();
 			try
 			{
-				if (iWrt == 1)
+				if (iWrt == Com.cINSERT)
 				{
 					Acw.fStrSQL = Acc.gsAccCodeInsert();
 				}
-				if (iWrt == 2)
+				if (iWrt == Com.cUPDATE)
 				{
 					Acw.fStrSQL = Acc.gsAccCodeUpdate();
 				}
-				if (iWrt == 3)
+				if (iWrt == Com.cDELETE)
 				{
 					Acw.fStrSQL = Acc.gsAccCodeDelete();
 				}
@@ -127,7 +127,7 @@ namespace MS
 		{
 			int giAtsCodeWriteRet = 0;
 			Com.GsErrMessage = "";
-			if (iWrt == 1)
+			if (iWrt == Com.cINSERT)
 			{
 				if (Acc.AtsCodeWrite.GcAtsKey == 0m)
 				{
@@ -161,15 +161,15 @@ namespace MS
 			Ado.GAdoCon.BeginTrans();
 			try
 			{
-				if (iWrt == 1)
+				if (iWrt == Com.cINSERT)
 				{
 					Acw.fStrSQL = Acc.gsAtsCodeInsert();
 				}
-				if (iWrt == 2)
+				if (iWrt == Com.cUPDATE)
 				{
 					Acw.fStrSQL = Acc.gsAtsCodeUpdate();
 				}
-				if (iWrt == 3)
+				if (iWrt == Com.cDELETE)
 				{
 					Acw.fStrSQL = Acc.gsAtsCodeDelete();
 				}
@@ -236,7 +236,7 @@ namespace MS
 			Ado.GAdoCon.BeginTrans();
 			try
 			{
-				if (iWrt == 1)
+				if (iWrt == Com.cINSERT)
 				{
 					Acw.fStrSQL = Acc.gsAccMastInsert();
 					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
@@ -246,7 +246,7 @@ namespace MS
 						bOk = false;
 					}
 				}
-				if (iWrt == 2)
+				if (iWrt == Com.cUPDATE)
 				{
 					Acw.fStrSQL = Acc.gsAccMastUpdate();
 					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
@@ -256,7 +256,7 @@ namespace MS
 						bOk = false;
 					}
 				}
-				if (iWrt == 3)
+				if (iWrt == Com.cDELETE)
 				{
 					Acw.fStrSQL = Acc.gsAccMastDelete();
 					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
@@ -325,7 +325,7 @@ namespace MS
 			Ado.GAdoCon.BeginTrans();
 			try
 			{
-				if (iWrt == 1)
+				if (iWrt == Com.cINSERT)
 				{
 					Acw.fStrSQL = Acc.gsAtsMastInsert();
 					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
@@ -335,7 +335,7 @@ namespace MS
 						bOk = false;
 					}
 				}
-				if (iWrt == 2)
+				if (iWrt == Com.cUPDATE)
 				{
 					Acw.fStrSQL = Acc.gsAtsMastUpdate();
 					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
@@ -345,7 +345,7 @@ namespace MS
 						bOk = false;
 					}
 				}
-				if (iWrt == 3)
+				if (iWrt == Com.cDELETE)
 				{
 					Acw.fStrSQL = Acc.gsAtsMastDelete();
 					Ado.GAdoCon.Execute(Acw.fStrSQL, out Ado.GobjRecAffected, 0);
@@ -430,7 +430,7 @@ namespace MS
 					// writers on the same IDX queue on the WrtLock row until this commit or rollback;
 					// number lookup and insert then see a stable table.
 					bOk = Acw.giAccChitLock_Sets(Acc.AccChitWrite.GiActIDX) != 0;
-					if (bOk && iWrt == 1)
+					if (bOk && iWrt == Com.cINSERT)
 					{
 						// The requested voucher number is only a starting point: the first free number
 						// at or above it for this IDX and date is used, and 0 means none was free up
@@ -455,7 +455,7 @@ namespace MS
 							}
 						}
 					}
-					if (bOk && iWrt == 2)
+					if (bOk && iWrt == Com.cUPDATE)
 					{
 						if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
 						{
@@ -481,7 +481,7 @@ namespace MS
 							}
 						}
 					}
-					if (bOk && iWrt == 3)
+					if (bOk && iWrt == Com.cDELETE)
 					{
 						if (Acw.giAccChitRead(Acc.AccChitWrite.GiActIDX, Acc.AccChitWrite.GsActDate, Acc.AccChitWrite.GiActChtNo) <= 0)
 						{

@@ -176,13 +176,13 @@ namespace MS
                 Acc.AtsCodeWrite = WrkAtsCode;
                 // Write mode 1 adds and mode 2 updates; a result other than 1 shows the stored
                 // error message. On success the flag is set to 1 for add or 2 for update.
-                if (Acw.giAtsCodeWrite(1) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); }
+                if (Acw.giAtsCodeWrite(Com.cINSERT) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); }
                 else { Mnu.GiAtsCodeEditFlg = 1; }
             }
             if (fiEditState == 3)
             {
                 Acc.AtsCodeWrite = WrkAtsCode;
-                if (Acw.giAtsCodeWrite(2) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); }
+                if (Acw.giAtsCodeWrite(Com.cUPDATE) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); }
                 else { Mnu.GiAtsCodeEditFlg = 2; }
             }
         }
@@ -234,7 +234,7 @@ namespace MS
             Acc.AtsCodeWrite = WrkAtsCode;
             // Write mode 3 deletes the record held in WrkAtsCode and sets the flag to 3 on
             // success.
-            if (Acw.giAtsCodeWrite(3) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); }
+            if (Acw.giAtsCodeWrite(Com.cDELETE) != 1) { MessageBox.Show(Com.GsErrMessage, "확인"); }
             else { Mnu.GiAtsCodeEditFlg = 3; }
         }
 

@@ -1674,14 +1674,14 @@ namespace MS
 						Acc.AtsMastWrite.GcMatAts = fcAtsKey;
 						Acc.AtsMastWrite.GcMatDrGum = fcDrGum;
 						Acc.AtsMastWrite.GcMatCrGum = fcCrGum;
-						Acw.giAtsMastWrite(1);
+						Acw.giAtsMastWrite(Com.cINSERT);
 					}
 					else
 					{
 						Acc.AtsMastWrite = Acc.AtsMastRead;
 						Acc.AtsMastWrite.GcMatDrGum = fcDrGum;
 						Acc.AtsMastWrite.GcMatCrGum = fcCrGum;
-						Acw.giAtsMastWrite(2);
+						Acw.giAtsMastWrite(Com.cUPDATE);
 					}
 					vaSpread2.Col = 3;
 					vaSpread2.Value = "";

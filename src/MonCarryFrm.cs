@@ -1058,7 +1058,7 @@ namespace MS
                             Acc.AccMastWrite.GcMacAcc = foAccNo;
                             Acc.AccMastWrite.GcMacDrGum = fcDrGum;
                             Acc.AccMastWrite.GcMacCrGum = fcCrGum;
-                            Acw.giAccMastWrite(1);
+                            Acw.giAccMastWrite(Com.cINSERT);
                         }
                     }
                     Ado.GAdoRst3.MoveNext();
@@ -1081,7 +1081,7 @@ namespace MS
                 Acc.AccMastWrite.GcMacAcc = foAccNo;
                 Acc.AccMastWrite.GcMacDrGum = fcDrGum;
                 Acc.AccMastWrite.GcMacCrGum = fcCrGum;
-                Acw.giAccMastWrite(1);
+                Acw.giAccMastWrite(Com.cINSERT);
 
                 AccMastTxt.Text = "* 작업종료............ !";
                 System.Windows.Forms.Application.DoEvents();
@@ -1186,7 +1186,7 @@ namespace MS
                         Acc.AtsMastWrite.GcMatAts = fcAtsKey;
                         Acc.AtsMastWrite.GcMatDrGum = fcDrGum;
                         Acc.AtsMastWrite.GcMatCrGum = fcCrGum;
-                        Acw.giAtsMastWrite(1);
+                        Acw.giAtsMastWrite(Com.cINSERT);
                     }
                     Ado.GAdoRst3.MoveNext();
                 }
