@@ -47,7 +47,7 @@ namespace MS
 				{
 					Cht.MipGodsExWrite[i] = WrkMipGodsEx[i];
 				}
-				if (Chw.giBalChitWrite(1) != 1)
+				if (Chw.giBalChitWrite(Com.cINSERT) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}
@@ -81,7 +81,7 @@ namespace MS
 				{
 					Cht.MipGodsExWrtOrg[i] = OrgMipGodsEx[i];
 				}
-				if (Chw.giBalChitWrite(2) != 1)
+				if (Chw.giBalChitWrite(Com.cUPDATE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}
@@ -180,7 +180,7 @@ namespace MS
 				{
 					Cht.MipGodsExWrtOrg[i] = OrgMipGodsEx[i];
 				}
-				if (Chw.giBalChitWrite(3) != 1)
+				if (Chw.giBalChitWrite(Com.cDELETE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}

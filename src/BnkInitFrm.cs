@@ -1358,11 +1358,11 @@ namespace MS
                         Cht.BnkMastWrite.GcBmsBnkKey = fcBnkKey;
                         Cht.BnkMastWrite.GcBmsGdsKey = fcGdsKey;
                         Cht.BnkMastWrite.GcBmsMiSu = fcSu;
-                        Chw.giBnkMastWrite(1);
+                        Chw.giBnkMastWrite(Com.cINSERT);
                     } else {
                         Cht.BnkMastWrite = Cht.BnkMastRead;
                         Cht.BnkMastWrite.GcBmsMiSu = fcSu;
-                        Chw.giBnkMastWrite(2);
+                        Chw.giBnkMastWrite(Com.cUPDATE);
                     }
                     vaSpread1.Col = 2; vaSpread1.Value = "";
                 }

@@ -874,19 +874,19 @@ namespace MS
                                 Cht.MipChitWrite.GsMctBigo1 = IDX + "-" + sDate + "-" + Vlu.gsNos06o(oChtNo);
                                 if (iCht == 1)
                                 {
-                                    iRtn = Chw.giMipChitWrite(1);
+                                    iRtn = Chw.giMipChitWrite(Com.cINSERT);
                                 }
                                 if (iCht == 2)
                                 {
-                                    iRtn = Chw.giBalChitWrite(1);
+                                    iRtn = Chw.giBalChitWrite(Com.cINSERT);
                                 }
                                 if (iCht == 3)
                                 {
-                                    iRtn = Chw.giMchChitWrite(1);
+                                    iRtn = Chw.giMchChitWrite(Com.cINSERT);
                                 }
                                 if (iCht == 4)
                                 {
-                                    iRtn = Chw.giJmnChitWrite(1);
+                                    iRtn = Chw.giJmnChitWrite(Com.cINSERT);
                                 }
                             }
                             // An Ext slip is built from a Mip-style source. Only item key,
@@ -1025,7 +1025,7 @@ namespace MS
                                 Cht.ExtChitWrite.GsEctBigo1 = IDX + "-" + sDate + "-" + Vlu.gsNos06o(oChtNo);
                                 if (iCht == 5)
                                 {
-                                    iRtn = Chw.giExtChitWrite(1);
+                                    iRtn = Chw.giExtChitWrite(Com.cINSERT);
                                 }
                             }
                             // Deletion runs whenever iDel is 1, after the write step. The Write
@@ -1045,19 +1045,19 @@ namespace MS
                                 }
                                 if (iIO == 1)
                                 {
-                                    iRtn = Chw.giMipChitWrite(3);
+                                    iRtn = Chw.giMipChitWrite(Com.cDELETE);
                                 }
                                 if (iIO == 2)
                                 {
-                                    iRtn = Chw.giBalChitWrite(3);
+                                    iRtn = Chw.giBalChitWrite(Com.cDELETE);
                                 }
                                 if (iIO == 3)
                                 {
-                                    iRtn = Chw.giMchChitWrite(3);
+                                    iRtn = Chw.giMchChitWrite(Com.cDELETE);
                                 }
                                 if (iIO == 4)
                                 {
-                                    iRtn = Chw.giJmnChitWrite(3);
+                                    iRtn = Chw.giJmnChitWrite(Com.cDELETE);
                                 }
                             }
                         }
@@ -1306,19 +1306,19 @@ namespace MS
                                 Cht.MipChitWrite.GsMctBigo1 = IDX + "-" + sDate + "-" + Vlu.gsNos06o(oChtNo);
                                 if (iCht == 1)
                                 {
-                                    iRtn = Chw.giMipChitWrite(1);
+                                    iRtn = Chw.giMipChitWrite(Com.cINSERT);
                                 }
                                 if (iCht == 2)
                                 {
-                                    iRtn = Chw.giBalChitWrite(1);
+                                    iRtn = Chw.giBalChitWrite(Com.cINSERT);
                                 }
                                 if (iCht == 3)
                                 {
-                                    iRtn = Chw.giMchChitWrite(1);
+                                    iRtn = Chw.giMchChitWrite(Com.cINSERT);
                                 }
                                 if (iCht == 4)
                                 {
-                                    iRtn = Chw.giJmnChitWrite(1);
+                                    iRtn = Chw.giJmnChitWrite(Com.cINSERT);
                                 }
                             }
                             if (iCht == 5)
@@ -1411,7 +1411,7 @@ namespace MS
                                 Cht.ExtChitWrite.GsEctBigo1 = IDX + "-" + sDate + "-" + Vlu.gsNos06o(oChtNo);
                                 if (iCht == 5)
                                 {
-                                    iRtn = Chw.giExtChitWrite(1);
+                                    iRtn = Chw.giExtChitWrite(Com.cINSERT);
                                 }
                             }
                             // Deletion uses the untouched Wrk copy of the Ext source with mode 3,
@@ -1430,7 +1430,7 @@ namespace MS
                                 }
                                 if (iIO == 5)
                                 {
-                                    iRtn = Chw.giExtChitWrite(3);
+                                    iRtn = Chw.giExtChitWrite(Com.cDELETE);
                                 }
                             }
                         }

@@ -70,7 +70,7 @@ namespace MS
             bOk = (giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0);
 
             // 등록
-            if (bOk && iWrt == 1)
+            if (bOk && iWrt == Com.cINSERT)
             {
               // A new slip takes the number returned here. Zero counts as failure, and the slip's
               // own number is replaced before the insert.
@@ -103,7 +103,7 @@ namespace MS
             }
 
             // 수정
-            if (bOk && iWrt == 2)
+            if (bOk && iWrt == Com.cUPDATE)
             {
               // The stored slip is read before an amend. Its header and lines, plain and extended,
               // are copied into the original buffers, and the change log written below is taken from
@@ -144,7 +144,7 @@ namespace MS
             }
 
             // 삭제
-            if (bOk && iWrt == 3)
+            if (bOk && iWrt == Com.cDELETE)
             {
               bOk = (giJmnChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) > 0);
 
@@ -211,7 +211,7 @@ namespace MS
             bOk = (giPanChitLock_Sets(Cht.PanChitWrite.GiPctIDX) != 0);
 
             // 등록
-            if (bOk && iWrt == 1)
+            if (bOk && iWrt == Com.cINSERT)
             {
               fStrSQL = Cht.gsPanChitInsert();
               Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);

@@ -40,7 +40,7 @@ namespace MS
 					if (MS.Chw.giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0)
 					{
 						//등록
-						if (iWrt == 1)
+						if (iWrt == Com.cINSERT)
 						{
 							// The search returns the chit number to use, or 0 when none can be given.
 							// A 0 leaves the result at 0, so the transaction rolls back. The number
@@ -89,7 +89,7 @@ namespace MS
 						else
 						{
 							//수정
-							if (iWrt == 2)
+							if (iWrt == Com.cUPDATE)
 							{
 								if (MS.Chw.giMchChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
 								{
@@ -144,7 +144,7 @@ namespace MS
 							else
 							{
 								//삭제
-								if (iWrt == 3)
+								if (iWrt == Com.cDELETE)
 								{
 									if (MS.Chw.giMchChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
 									{
@@ -306,7 +306,7 @@ namespace MS
 					if (MS.Chw.giPanChitLock_Sets(Cht.ExtChitWrite.GiEctIDX) != 0)
 					{
 						//등록
-						if (iWrt == 1)
+						if (iWrt == Com.cINSERT)
 						{
 							int tmpNo = MS.Chw.giFindExtChit_No(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo);
 							if (tmpNo == 0)
@@ -347,7 +347,7 @@ namespace MS
 						else
 						{
 							//수정
-							if (iWrt == 2)
+							if (iWrt == Com.cUPDATE)
 							{
 								if (MS.Chw.giExtChitRead(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo) <= 0)
 								{
@@ -393,7 +393,7 @@ namespace MS
 							else
 							{
 								//삭제
-								if (iWrt == 3)
+								if (iWrt == Com.cDELETE)
 								{
 									if (MS.Chw.giExtChitRead(Cht.ExtChitWrite.GiEctIDX, Cht.ExtChitWrite.GsEctDate, Cht.ExtChitWrite.GiEctChtNo) <= 0)
 									{
@@ -534,7 +534,7 @@ namespace MS
 				if (MS.Chw.giPanChitLock_Sets(Cht.MipChitWrite.GiMctIDX) != 0)
 				{
 					//등록
-					if (iWrt == 1)
+					if (iWrt == Com.cINSERT)
 					{
 						int tmpNo = MS.Chw.giFindBalChit_No(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo);
 						if (tmpNo == 0)
@@ -575,7 +575,7 @@ namespace MS
 					else
 					{
 						//수정
-						if (iWrt == 2)
+						if (iWrt == Com.cUPDATE)
 						{
 							if (MS.Chw.giBalChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
 							{
@@ -621,7 +621,7 @@ namespace MS
 						else
 						{
 							//삭제
-							if (iWrt == 3)
+							if (iWrt == Com.cDELETE)
 							{
 								if (MS.Chw.giBalChitRead(Cht.MipChitWrite.GiMctIDX, Cht.MipChitWrite.GsMctDate, Cht.MipChitWrite.GiMctChtNo) <= 0)
 								{

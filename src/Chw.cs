@@ -82,7 +82,7 @@ namespace MS
             GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) // 1=INSERT
+                if (iWrt == cINSERT)
                 {
                     fStrSQL = gsGdsMastInsert();
 
@@ -94,7 +94,7 @@ namespace MS
                     // back and is passed on.
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 2) // 2=UPDATE
+                if (iWrt == cUPDATE)
                 {
                     fStrSQL = gsGdsMastUpdate();
 
@@ -103,7 +103,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 3) // 3=DELETE
+                if (iWrt == cDELETE)
                 {
                     fStrSQL = gsGdsMastDelete();
 
@@ -166,7 +166,7 @@ namespace MS
             GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) // 1=INSERT
+                if (iWrt == cINSERT)
                 {
                     fStrSQL = gsBnkMastInsert();
 
@@ -175,7 +175,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 2) // 2=UPDATE
+                if (iWrt == cUPDATE)
                 {
                     fStrSQL = gsBnkMastUpdate();
 
@@ -184,7 +184,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 3) // 3=DELETE
+                if (iWrt == cDELETE)
                 {
                     fStrSQL = gsBnkMastDelete();
 
@@ -245,7 +245,7 @@ namespace MS
             GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) // 1=INSERT
+                if (iWrt == cINSERT)
                 {
                     fStrSQL = gsPsnMastInsert();
 
@@ -254,7 +254,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 2) // 2=UPDATE
+                if (iWrt == cUPDATE)
                 {
                     fStrSQL = gsPsnMastUpdate();
 
@@ -263,7 +263,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 3) // 3=DELETE
+                if (iWrt == cDELETE)
                 {
                     fStrSQL = gsPsnMastDelete();
 
@@ -324,7 +324,7 @@ namespace MS
             GAdoCon.BeginTrans();
             try
             {
-                if (iWrt == 1) // 1=INSERT
+                if (iWrt == cINSERT)
                 {
                     fStrSQL = gsTrsMastInsert();
 
@@ -333,7 +333,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 2) // 2=UPDATE
+                if (iWrt == cUPDATE)
                 {
                     fStrSQL = gsTrsMastUpdate();
 
@@ -342,7 +342,7 @@ namespace MS
                     GiRecAffected = giValue(GobjRecAffected.ToString());
                     if (GiRecAffected == 0) goto LErr;
                 }
-                if (iWrt == 3) // 3=DELETE
+                if (iWrt == cDELETE)
                 {
                     fStrSQL = gsTrsMastDelete();
 
@@ -484,7 +484,7 @@ namespace MS
                 // lock succeeds.
                 if (giPanChitLock_Sets(MipChitWrite.GiMctIDX) == 0)
                     goto LERR;
-                if (iWrt == 1)           // 1=INSERT
+                if (iWrt == cINSERT)
                 {
                     // The slip number is taken from the finder's result rather than from the caller,
                     // and it is written back before the insert SQL is built. A zero result aborts the
@@ -523,7 +523,7 @@ namespace MS
                     if (giMipGodsInsert_Wrk(1) == 0) goto LERR;
                     if (giMipChitWrite_Log(1, 1) == 0) goto LERR;
                 }
-                if (iWrt == 2)         // 2=UPDATE
+                if (iWrt == cUPDATE)
                 {
                     // Re-reading the slip loads the stored header and items into the Read buffers. It
                     // also fails the update when the slip no longer exists (count <= 0).
@@ -573,7 +573,7 @@ namespace MS
                     if (giMipGodsInsert_Wrk(1) == 0) goto LERR;
                     if (giMipChitWrite_Log(2, 1) == 0) goto LERR;
                 }
-                if (iWrt == 3)           // 3=DELETE
+                if (iWrt == cDELETE)
                 {
                     // A delete also re-reads first, so deleting a slip that does not exist fails and
                     // rolls back instead of reporting success.

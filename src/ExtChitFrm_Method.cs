@@ -145,7 +145,7 @@ namespace MS
                 }
                 // The writer must return exactly 1 to count as success. On any other value its
                 // error message is shown and the edit flag stays 0.
-                if (Chw.giExtChitWrite(1) != 1)
+                if (Chw.giExtChitWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }
@@ -191,7 +191,7 @@ namespace MS
                     oOrgGdsEx = OrgExtGodsEx[iOrgGdsEx];
                     iOrgGdsEx += 1;
                 }
-                if (Chw.giExtChitWrite(2) != 1)
+                if (Chw.giExtChitWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }
@@ -310,7 +310,7 @@ namespace MS
                     oOrgGdsEx = OrgExtGodsEx[iOrgGdsEx];
                     iOrgGdsEx += 1;
                 }
-                if (Chw.giExtChitWrite(3) != 1)
+                if (Chw.giExtChitWrite(Com.cDELETE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }

@@ -1672,14 +1672,14 @@ namespace MS
                     Cht.GdsMastWrite.GiGmsDay = li_Day;
                     Cht.GdsMastWrite.GcGmsGdsKey = fcGdsKey;
                     Cht.GdsMastWrite.GcGmsMiSu = fcSu;
-                    Chw.giGdsMastWrite(1);
+                    Chw.giGdsMastWrite(Com.cINSERT);
                 }
                 else
                 {
                     Cht.GdsMastWrite = Cht.GdsMastRead;
 
                     Cht.GdsMastWrite.GcGmsMiSu = fcSu;
-                    Chw.giGdsMastWrite(2);
+                    Chw.giGdsMastWrite(Com.cUPDATE);
                 }
 
                 // The mark is cleared after each write, so a second press saves only rows edited

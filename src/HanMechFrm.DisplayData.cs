@@ -75,7 +75,7 @@ namespace MS
                     Cht.MipChitWrite.GsMctDate = sDate;
 
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;
-                    if (Chw.giMchChitWrite(1) != 1)
+                    if (Chw.giMchChitWrite(Com.cINSERT) != 1)
                         {
                         MessageBox.Show(Com.GsErrMessage, "확인");
                         }
@@ -105,7 +105,7 @@ namespace MS
                     Cht.MipChitWrite.GsMctDate = sDate;
 
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;
-                    if (Chw.giJmnChitWrite(1) != 1)
+                    if (Chw.giJmnChitWrite(Com.cINSERT) != 1)
                         {
                         MessageBox.Show(Com.GsErrMessage, "확인");
                         }

@@ -71,7 +71,7 @@ namespace MS
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;
                     // If the write does not return 1, the error is only shown. Nothing is queued
                     // for printing, and the method goes on.
-                    if (Chw.giMipChitWrite(1) != 1)
+                    if (Chw.giMipChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show(Com.GsErrMessage, "확인");
                     }
@@ -95,7 +95,7 @@ namespace MS
                     Cht.MipChitWrite.GiMctIO = 4;
                     Cht.MipChitWrite.GsMctDate = sDate;
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;
-                    if (Chw.giMipChitWrite(1) != 1)
+                    if (Chw.giMipChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show(Com.GsErrMessage, "확인");
                     }
@@ -119,7 +119,7 @@ namespace MS
                     Cht.ExtChitWrite.GiEctIO = 0;
                     Cht.ExtChitWrite.GsEctDate = sDate;
                     Cht.ExtChitWrite.GiEctChtNo = oChitNo;
-                    if (Chw.giExtChitWrite(1) != 1)
+                    if (Chw.giExtChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show(Com.GsErrMessage, "확인");
                     }

@@ -234,7 +234,7 @@ namespace MS
 
                     // Only a return of 1 counts as success. On any other value the error text is
                     // shown and the slip is not queued for printing.
-                    if (Chw.giMipChitWrite(1) != 1)
+                    if (Chw.giMipChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show (Com.GsErrMessage, "확인");
                     }
@@ -261,7 +261,7 @@ namespace MS
                     Cht.MipChitWrite.GiMctIO = 4;                                                             // 발주
                     Cht.MipChitWrite.GsMctDate = sDate;                                                       // "일자"@
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;                                                    // 전표번호
-                    if (Chw.giMipChitWrite(1) != 1)
+                    if (Chw.giMipChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show( Com.GsErrMessage, "확인");
                     }
@@ -285,7 +285,7 @@ namespace MS
                     Cht.ExtChitWrite.GiEctIO = 0;                                                                // 입출고 구분(0입고 1출고 2이전 3이후 4재고)
                     Cht.ExtChitWrite.GsEctDate = sDate;                                                          // 일자
                     Cht.ExtChitWrite.GiEctChtNo = oChitNo;                                                       // 전표번호
-                    if (Chw.giExtChitWrite(1) != 1)
+                    if (Chw.giExtChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show(Com.GsErrMessage, "확인");                               // 에러시표시
                     }
@@ -312,7 +312,7 @@ namespace MS
                     Cht.MipChitWrite.GiMctIO = 2;                                                             // 출고송장
                     Cht.MipChitWrite.GsMctDate = sDate;                                                       // 일자
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;                                                    // 전표번호 
-                    if (Chw.giMchChitWrite(1) != 1)
+                    if (Chw.giMchChitWrite(Com.cINSERT) != 1)
                     {
                        MessageBox.Show (Com.GsErrMessage, "확인" );                                  // 에러시표시
                     } else {
@@ -334,7 +334,7 @@ namespace MS
                     Cht.MipChitWrite.GiMctChtNo = oChitNo;                                                    // 전표번호 
                     // On failure this branch returns right away. Since nothing follows the branch,
                     // this ends the method just as the other branches do.
-                    if (Chw.giJmnChitWrite(1) != 1)
+                    if (Chw.giJmnChitWrite(Com.cINSERT) != 1)
                     {
                         MessageBox.Show( Com.GsErrMessage, "확인" );                               // 에러시표시
                         return;

@@ -55,7 +55,7 @@ namespace MS
 				
 				// The write result counts as success only when it equals 1. On any other value the
 				// message comes from Com.GsErrMessage and the edit flag is left as it was.
-				if (Chw.giJmnChitWrite(1) != 1) 
+				if (Chw.giJmnChitWrite(Com.cINSERT) != 1) 
                 {
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				} 
@@ -95,7 +95,7 @@ namespace MS
 					Cht.MipGodsExWrtOrg[ii] = OrgMipGodsEx[ii];
 				}
 
-				if (Chw.giJmnChitWrite(2) != 1) 
+				if (Chw.giJmnChitWrite(Com.cUPDATE) != 1) 
                 {
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				} 
@@ -206,7 +206,7 @@ namespace MS
 					Cht.MipGodsExWrtOrg[ii] = OrgMipGodsEx[ii];
 				}
 				
-				if (Chw.giJmnChitWrite(3) != 1) 
+				if (Chw.giJmnChitWrite(Com.cDELETE) != 1) 
                 {
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				} 

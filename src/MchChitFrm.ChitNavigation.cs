@@ -118,7 +118,7 @@ namespace MS
 				// Mode 3 is the same value as the delete state in fiEditState. Any result other
 				// than 1 counts as a failure and shows the message the writer left in
 				// Com.GsErrMessage.
-				if (Chw.giMchChitWrite(3) != 1)
+				if (Chw.giMchChitWrite(Com.cDELETE) != 1)
 				{
 					MessageBox.Show(Com.GsErrMessage, "확인");
 				}

@@ -645,7 +645,7 @@ namespace MS
                 {
                     // Each read record is copied twice, into Wrk and Org. The Wrk copy receives
                     // the user's changes. The Org copy keeps the values as they were read, so a
-                    // state 3 write can hand both to Chw.giMchChitWrite(2).
+                    // state 3 write can hand both to Chw.giMchChitWrite(Com.cUPDATE).
                     this.WrkMipChit = Cht.MipChitRead;
                     // The goods arrays are used from index 1 to 210, one entry per goods line.
                     // Index 0 is never touched here.
@@ -838,7 +838,7 @@ namespace MS
                 {
                     Cht.MipGodsExWrite[i1] = this.WrkMipGodsEx[i1];
                 }
-                if (Chw.giMchChitWrite(1) != 1)
+                if (Chw.giMchChitWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }
@@ -871,7 +871,7 @@ namespace MS
                 {
                     Cht.MipGodsExWrtOrg[i1] = this.OrgMipGodsEx[i1];
                 }
-                if (Chw.giMchChitWrite(2) != 1)
+                if (Chw.giMchChitWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }

@@ -121,7 +121,7 @@ namespace MS
                 for (int i = 1; i <= 210; i++)
                     Cht.MipGodsExWrtOrg[i] = OrgMipGodsEx[i];
 
-                if (Chw.giMipChitWrite(3) != 1)
+                if (Chw.giMipChitWrite(Com.cDELETE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, "확인");
                 }

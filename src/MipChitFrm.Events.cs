@@ -1030,7 +1030,7 @@ namespace MS
 
                 // Mode 1 inserts; on failure the error text is shown from Com.GsErrMessage and the
                 // edit flag stays 0.
-                if (Chw.giMipChitWrite(1) != 1)
+                if (Chw.giMipChitWrite(Com.cINSERT) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, @"확인");
                 }
@@ -1070,7 +1070,7 @@ namespace MS
                 }
 
                 // Mode 2 updates using the working and original copies set above.
-                if (Chw.giMipChitWrite(2) != 1)
+                if (Chw.giMipChitWrite(Com.cUPDATE) != 1)
                 {
                     MessageBox.Show(Com.GsErrMessage, @"확인");
                 }

@@ -635,7 +635,7 @@ namespace MS
                     Cht.GdsMastWrite.GiGmsDay = 0;
                     Cht.GdsMastWrite.GcGmsGdsKey = fcGkey;
                     Cht.GdsMastWrite.GcGmsMiSu = fcYsu;
-                    Chw.giGdsMastWrite(1);
+                    Chw.giGdsMastWrite(Com.cINSERT);
                     // The loop advances the cursor by hand. It runs exactly RecordCount times, so
                     // moving the cursor anywhere else would misalign the rows.
                     Ado.GAdoRst3.MoveNext();
@@ -736,7 +736,7 @@ namespace MS
                     Cht.PsnMastWrite.GcPmsPsnKey = fcPkey;
                     Cht.PsnMastWrite.GcPmsMiMiji = fcYmiji;
                     Cht.PsnMastWrite.GcPmsMcMisu = fcYmisu;
-                    Chw.giPsnMastWrite(1);
+                    Chw.giPsnMastWrite(Com.cINSERT);
                     Ado.GAdoRst3.MoveNext();
                 }
 
@@ -828,7 +828,7 @@ namespace MS
                     Cht.TrsMastWrite.GcTmsTrsKey = fcTkey;
                     Cht.TrsMastWrite.GcTmsMiMiji = fcYmiji;
                     Cht.TrsMastWrite.GcTmsMcMisu = fcYmisu;
-                    Chw.giTrsMastWrite(1);
+                    Chw.giTrsMastWrite(Com.cINSERT);
                     Ado.GAdoRst3.MoveNext();
                 }
 
@@ -920,7 +920,7 @@ namespace MS
                     Cht.BnkMastWrite.GcBmsBnkKey = fcPkey;
                     Cht.BnkMastWrite.GcBmsGdsKey = fcGkey;
                     Cht.BnkMastWrite.GcBmsMiSu = fcYsu;
-                    Chw.giBnkMastWrite(1);
+                    Chw.giBnkMastWrite(Com.cINSERT);
                     Ado.GAdoRst3.MoveNext();
                 }
 

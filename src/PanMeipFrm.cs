@@ -2318,7 +2318,7 @@ namespace MS
                 Cht.MipChitWrite.GiMctChtNo = oChitNo;  // 전표번호
                 // If the write fails, the stored error text is shown and the loop goes on with the
                 // next voucher. Earlier vouchers are not rolled back.
-                if (Chw.giMipChitWrite(1) != 1) { System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인"); }
+                if (Chw.giMipChitWrite(Com.cINSERT) != 1) { System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인"); }
             }
             if(iChitIO == 1)
             {
@@ -2326,7 +2326,7 @@ namespace MS
                 Cht.MipChitWrite.GiMctIO = 4;   // 0:신규, 1:추가, 4:수정
                 Cht.MipChitWrite.GsMctDate = sDate;  // 현재일자
                 Cht.MipChitWrite.GiMctChtNo = oChitNo;  // 전표번호
-                if (Chw.giMipChitWrite(1) != 1) { System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인"); }
+                if (Chw.giMipChitWrite(Com.cINSERT) != 1) { System.Windows.Forms.MessageBox.Show(Com.GsErrMessage, "확인"); }
             }
         }
 

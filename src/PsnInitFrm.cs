@@ -1147,7 +1147,7 @@ namespace MS
 						Cht.PsnMastWrite.GcPmsMiMiji = fcMeip;          // 이전매입
 						Cht.PsnMastWrite.GcPmsMcMisu = fcMech;          // 이전매출
 
-						Chw.giPsnMastWrite(1);
+						Chw.giPsnMastWrite(Com.cINSERT);
 					}
 					else
 					{
@@ -1156,7 +1156,7 @@ namespace MS
 						Cht.PsnMastWrite.GcPmsMiMiji = fcMeip;
 						Cht.PsnMastWrite.GcPmsMcMisu = fcMech;
 
-						Chw.giPsnMastWrite(2);
+						Chw.giPsnMastWrite(Com.cUPDATE);
 					}
 					// Clearing the mark means a second save does not write this row again.
 					vaSpread1.Col = 2;

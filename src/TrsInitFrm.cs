@@ -1421,14 +1421,14 @@ namespace MS
                     Cht.TrsMastWrite.GcTmsTrsKey = fcTrsKey;
                     Cht.TrsMastWrite.GcTmsMiMiji = fcMeip;
                     Cht.TrsMastWrite.GcTmsMcMisu = fcMech;
-                    Chw.giTrsMastWrite(1);
+                    Chw.giTrsMastWrite(Com.cINSERT);
                 }
                 else
                 {
                     Cht.TrsMastWrite = Cht.TrsMastRead;
                     Cht.TrsMastWrite.GcTmsMiMiji = fcMeip;
                     Cht.TrsMastWrite.GcTmsMcMisu = fcMech;
-                    Chw.giTrsMastWrite(2);
+                    Chw.giTrsMastWrite(Com.cUPDATE);
                 }
                 // Clearing the marker after each write means a second save pass skips rows already
                 // stored.

@@ -212,7 +212,7 @@ namespace MS
 			Cht.MipChitWrite.GiMctIO = 1;           // 매입
 			Cht.MipChitWrite.GsMctDate = sDate;     // 전표일자
 			Cht.MipChitWrite.GiMctChtNo = 1;        // 1번부터 빈 전표번호
-			if (Chw.giMipChitWrite(1) != 1)
+			if (Chw.giMipChitWrite(Com.cINSERT) != 1)
 			{
 				MessageBox.Show(Com.GsErrMessage, "확인");
 				return 0;
