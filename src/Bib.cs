@@ -507,7 +507,7 @@ namespace MS
             if (iTitle == 51) sReturn = "골";
             if (iTitle == 52) sReturn = "살전";
             if (iTitle == 53) sReturn = "살후";
-            if (iTitle == 54) sReturn = "담전";
+            if (iTitle == 54) sReturn = "딤전";
             if (iTitle == 55) sReturn = "딤후";
             if (iTitle == 56) sReturn = "딛";
             if (iTitle == 57) sReturn = "몬";
