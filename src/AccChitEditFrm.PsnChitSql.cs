@@ -103,7 +103,7 @@ namespace MS
 							" 0 As MctMoney," +
 							" A.MctPsnKey" +
 							" from    MipChit" + this.fsYyMm + " A" +
-							" Inner Join MipGods" + this.fsYyMm + " C On A.MctIO=C.McgIO And A.MctIO=C.McgIO And A.MctDate=C.McgDate And A.MctChtNo=C.McgChtNo" +
+							" Inner Join MipGods" + this.fsYyMm + " C On A.MctIDX=C.McgIDX And A.MctIO=C.McgIO And A.MctDate=C.McgDate And A.MctChtNo=C.McgChtNo" +
 							" Left Outer Join PsnPris D On C.McgGdsKey=D.PpsGdsKey And D.PpsPsnKey=-1" +
 							" Where   A.MctIDX=" + fiCompNo +
 							"    And   A.MctDate>='" + this.fsStDate + "' And A.MctDate<='" + this.fsEdDate + "'" +
@@ -130,7 +130,7 @@ namespace MS
 							" 0 As MctMoney," +
 							" B.TcdPsnKey As MctPsnKey" +
 							" from    MipChit" + this.fsYyMm + " A" +
-							" Inner Join MipGods" + this.fsYyMm + " C On A.MctIO=C.McgIO And A.MctIO=C.McgIO And A.MctDate=C.McgDate And A.MctChtNo=C.McgChtNo" +
+							" Inner Join MipGods" + this.fsYyMm + " C On A.MctIDX=C.McgIDX And A.MctIO=C.McgIO And A.MctDate=C.McgDate And A.MctChtNo=C.McgChtNo" +
 							" Left Outer Join TrsCode B On A.MctTrsKey=B.TcdKey" +
 							" Left Outer Join PsnPris D On C.McgGdsKey=D.PpsGdsKey And D.PpsPsnKey=-1" +
 							" Where   A.MctIDX=" + fiCompNo +
@@ -172,7 +172,7 @@ namespace MS
 						" " + ((Acc.GiActPsnIik == 1) ? "A.MctPsnKey" : "B.TcdPsnKey As MctPsnKey" ) +
 						", B.TcdName, 0 As MctCardKey, 0 As MctBankKey" +
 						" from    MipChit" + fsYyMm + " A" +
-						"          Inner Join MipGods" + this.fsYyMm + " C On A.MctIO=C.McgIO And A.MctIO=C.McgIO And A.MctDate=C.McgDate And A.MctChtNo=C.McgChtNo" +
+						"          Inner Join MipGods" + this.fsYyMm + " C On A.MctIDX=C.McgIDX And A.MctIO=C.McgIO And A.MctDate=C.McgDate And A.MctChtNo=C.McgChtNo" +
 						"          Left Outer Join TrsCode B On A.MctTrsKey=B.TcdKey" +
 						"          Left Outer Join PsnPris D On C.McgGdsKey=D.PpsGdsKey And D.PpsPsnKey=-1" +
 						" Where   A.MctIDX=" + fiCompNo +
