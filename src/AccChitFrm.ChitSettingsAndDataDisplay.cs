@@ -480,6 +480,7 @@ namespace MS {
 		{
 			if (fiMdoDispExecute != 0) return ;
 			fiMdoDispExecute = 1;
+			try {
 			fiDspCompNo = fiCompNo;
 
 			fsDspDate =Com.gsGetDateTimePicker(DateTimePicker1);
@@ -536,14 +537,18 @@ namespace MS {
 
 			}
 
-            fiMdoDispExecute = 0;
+			} finally {
+				fiMdoDispExecute = 0;
+				this.Cursor = System.Windows.Forms.Cursors.Default;
+				DataLoadLbl.Visible = false;
+			}
 		}
 
 		
         /// <summary>
         /// Fills vaSpread1 with one row per journal entry for company fiCompNo on sNowDate, in
-        /// ActChtNo order. It also writes the count and sum boxes. When no rows match, the grid and
-        /// the total boxes are left exactly as they were.
+        /// ActChtNo order. It also writes the count and sum boxes. When no rows match, the grid is
+        /// left exactly as it was and the total boxes show zero.
         /// </summary>
         private void ftDisplayDataSub(String sTbName, String sNowDate)
 		{
@@ -591,6 +596,7 @@ namespace MS {
 			// The grid is sized from that count.
 			Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
 
+			try {
 			li_Records=Ado.GAdoRst.RecordCount;
 			if (li_Records >= 1) {
 				// MaxRows is set to the exact record count, which drops the 500 blank rows used
@@ -680,19 +686,20 @@ namespace MS {
                     }
 					Ado.GAdoRst.MoveNext();
 				}
-				// The totals are written only when at least one row was read, so an empty day
-				// keeps the totals of the previous load on screen.
-				TotCntTxt.Text=Str.gsIStr(li_TotCnt);
-				TotDrGumTxt.Text=Vlu.gsCurToStr140(lr_TotDrGum);
-				TotCrGumTxt.Text=Vlu.gsCurToStr140(lr_TotCrGum);
-				TotICntTxt.Text=Str.gsIStr(li_TotICnt);
-				TotIGumTxt.Text=Vlu.gsCurToStr140(lr_TotIGum);
-				TotOCntTxt.Text=Str.gsIStr(li_TotOCnt);
-				TotOGumTxt.Text=Vlu.gsCurToStr140(lr_TotOGum);
 				vaSpread1.ReDraw =true;
 			}
+			// The totals are written on every load, so an empty day shows zero totals.
+			TotCntTxt.Text=Str.gsIStr(li_TotCnt);
+			TotDrGumTxt.Text=Vlu.gsCurToStr140(lr_TotDrGum);
+			TotCrGumTxt.Text=Vlu.gsCurToStr140(lr_TotCrGum);
+			TotICntTxt.Text=Str.gsIStr(li_TotICnt);
+			TotIGumTxt.Text=Vlu.gsCurToStr140(lr_TotIGum);
+			TotOCntTxt.Text=Str.gsIStr(li_TotOCnt);
+			TotOGumTxt.Text=Vlu.gsCurToStr140(lr_TotOGum);
+			} finally {
 			// The shared Ado.GAdoRst is closed on every path so the next load can open it again.
 			Ado.GAdoRst.Close();
+			}
 		}
 		#endregion Function
 	}
