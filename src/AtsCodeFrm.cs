@@ -893,8 +893,16 @@ namespace MS
 			Cursor = Cursors.Default;
 			Application.DoEvents();
 
-			ftMdoHomeBtn_Click();
-			vaSpread2.Focus();
+			if (vaSpread2.MaxRows >= 1)
+			{
+				vaSpread2.Row= 1;
+				vaSpread2.Col= 1;
+				vaSpread2.Action= FPSpread.ActionConstants.ActionActiveCell;
+			}
+			if (fiCodeSeltFocus == 1)
+			{
+				vaSpread2.Focus();
+			}
 		}
 
 		private void MdoSortCmd_Click(object sender, System.EventArgs e)
@@ -1043,10 +1051,10 @@ namespace MS
 			fiMdoSeltExecute = 0;
 		}
 		/// <summary>
-		/// Walks ticked rows top to bottom in the current display order. Each call returns the next
-		/// number to use, which is passed to the next row. A return of 0 stops the walk, so the
-		/// rows after it keep their tick and old number. A renumbered row shows its new number and
-		/// loses its tick.
+		/// Walks ticked rows top to bottom in the current display order. Each call returns the number
+		/// the row was given, and the next row takes the first free number from there. A return of
+		/// 0 stops the walk, so the rows after it keep their tick and old number. A renumbered row
+		/// shows its new number and loses its tick.
 		/// </summary>
 		private void ftCdeNoChg006()
 		{
