@@ -1183,6 +1183,10 @@ namespace MS
 
 		private void MdoListBtn_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
+			if (DataLoadLbl.Visible == true)
+			{
+				return;
+			}
 			// The timer is paused while loading so the active-row poll cannot start a second load
 			// on top of this one.
 			Timer1.Enabled = false;
