@@ -320,6 +320,9 @@ namespace MS
                 //表示用変数へ格納
                 //取引先名の退避
                 WrkMipChitEx.GsMctTrsName = Cdf.GsCdeTrsName;
+                //表示用変数へ格納
+                //取引先担当者名の退避
+                WrkMipChitEx.GsMctTrsPsn = Cdf.GsCdeTrsPsn;
                 //表示ビューの取引先名を表示
                 ftDisplayViewTrsNo();
 
