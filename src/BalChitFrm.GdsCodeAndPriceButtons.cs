@@ -35,6 +35,7 @@ namespace MS
                 // stored payment is only updated when the field's Leave handler runs.
                 ChtJikupTxt.Text = ChtHabTxt.Text;
                 WrkMipChit.GcMctDc = (decimal)0;
+                ChtDcTxt.Text = Vlu.gsCurToStr140((decimal)0, 1);
                 ChtDcTxt.Focus();
             }
         }
