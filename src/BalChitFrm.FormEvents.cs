@@ -466,7 +466,7 @@ namespace MS
 		private int fiCheckSpreadLastLine()
 		{
 			int iMq = 0;
-			for (int i = 1; i <= vaSpread1.MaxCols; i++)
+			for (int i = 1; i <= 210; i++)
 			{
 				if (WrkMipGods[i].GcMcgGdsKey != 0) {iMq = i; }
 			}
