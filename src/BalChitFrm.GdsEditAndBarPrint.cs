@@ -722,8 +722,8 @@ namespace MS
 			WrkMipGods[iLn].GiMcgHabPsChk = fiMcgHabPsChk;
 			WrkMipGods[iLn].GcMcgGDanga = fcMcgGDanga;
 			WrkMipGods[iLn].GcMcgTax = fcMcgTax;
-			// Net amount is taken as tax minus tax amount here, not amount minus tax as on load.
-			WrkMipGods[iLn].GcMcgGum = Vlu.gcSub(fcMcgTax, fcMcgBuga, -1);
+			// Net amount is taken as amount minus tax amount, as on load.
+			WrkMipGods[iLn].GcMcgGum = Vlu.gcSub(fcMcgHab, fcMcgBuga, -1);
 			WrkMipGods[iLn].GcMcgBuga = fcMcgBuga;
 			WrkMipGods[iLn].GcMcgNtx = fcMcgNtx;
 			WrkMipGods[iLn].GcMcgZtx = fcMcgZtx;
