@@ -451,12 +451,12 @@ namespace MS
 					{
 						this.Cursor = Cursors.WaitCursor; Application.DoEvents();
                         // The empty line moves down step by step until it passes the last filled
-                        // line. For example, with active row 3 and last line 5, the swaps are 3↔4,
-                        // 4↔5 and 5↔6, and the blank line ends at 6.
-                        for (ii = iCntAll; ii <= iLastLine; ii++) ftGdsMoveLine_Swap(ii, ii + 1);
-                        // The line after the old last line now holds the blank that was moved
-                        // there; it is cleared so no leftover grid text stays behind.
-                        ftGdsMoveLine_Clear(iLastLine + 1);
+                        // line or reaches line 210. For example, with active row 3 and last line 5,
+                        // the swaps are 3↔4, 4↔5 and 5↔6, and the blank line ends at 6.
+                        for (ii = iCntAll; ii <= iLastLine && ii < 210; ii++) ftGdsMoveLine_Swap(ii, ii + 1);
+                        // The line after the old last line (line 210 at most) now holds the blank
+                        // that was moved there; it is cleared so no leftover grid text stays behind.
+                        ftGdsMoveLine_Clear(Math.Min(iLastLine + 1, 210));
                         ftDisplayGdsLine_Sets();         // 상품top합계에 Display
                         this.Cursor = Cursors.Default; Application.DoEvents();
                         ftSpreadFocus(iCntAll);
