@@ -522,9 +522,9 @@ namespace MS {
             liReturnCode = Ado.GAdoRst.RecordCount;
             // Needs the keyset cursor opened above; a forward-only cursor would not give a usable
             // record count.
-            if ((liReturnCode >= 1)) {
+            while (true) {
                 //OPTION START ************************************************************************************************
-                string wkRstBarCode = Str.gsGetNullTrim( Ado.GAdoRst.Fields["BarCode"].Value.ToString());
+                string wkRstBarCode = Ado.GAdoRst.EOF ? "" : Str.gsLeft(Str.gsGetNullTrim( Ado.GAdoRst.Fields["BarCode"].Value.ToString()), 12);
                 // Pads the counter with zeros to fill the code out to 12 digits. With a 7 digit
                 // body and counter 3 this gives "00003".
                 wkBarCode = wkBarCodeBody + Str.gsRight ("000000000000" + Str.gsIStr (wiErrFlg), 12 - Str.giLen (wkBarCodeBody));
@@ -538,6 +538,7 @@ namespace MS {
                     if ((wiBarCodeLen == 13)) {
                         ftGdsBarChkBtn_Click();
                     }
+                    break;
 
                 } else {
                     wiErrFlg += 1;
