@@ -290,6 +290,7 @@ namespace MS
 			MdoEnterBtn.Enabled = false;
 
 
+			ftFormCloseExecute();
 			Mnu.GiBarPrintAllPrinter = fiBarPrinter;
 			Mnu.GiBarPrintAllPort = fiBarPort;
 			Mnu.GiBarPrintAllPaper = fiBarPaper;
