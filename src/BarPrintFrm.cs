@@ -395,6 +395,7 @@ namespace MS
 
 			MdoEnterBtn.Enabled = false;
 
+			ftFormCloseExecute();
 			Mnu.GiBarPrintPrinter = fiBarPrinter;
 			Mnu.GiBarPrintPort = fiBarPort;
 			Mnu.GiBarPrintPaper = fiBarPaper;
