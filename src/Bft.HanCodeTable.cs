@@ -230,7 +230,7 @@ namespace MS
             strData = strData + "굽 121 218 349 : 1 00010 10100 10011";
             strData = strData + "굿 121 218 351 : 1 00010 10100 10101";
             strData = strData + "궁 121 218 353 : 1 00010 10100 10111";
-            strData = strData + "궂 121 218 355 : 1 00010 10100 11001";
+            strData = strData + "궂 121 218 354 : 1 00010 10100 11000";
             // ㅝ takes k = 4, so 81. Its closed forms join the k = 3 vowels in the 140s: 궉 is 141,
             // the same as 곽 and 괵. The k = 4 set is ㅝ ㅞ ㅟ. The final ㄱ after ㅝ falls in the 277
             // block, so 궉 has 277, not the 249 of 곽.
@@ -1774,7 +1774,7 @@ namespace MS
             strData = strData + "쟌 113 229 252 : 1 01110 00101 00101";
             strData = strData + "쟎 113 229 254 : 1 01110 00101 00111";
             strData = strData + "쟐 113 229 256 : 1 01110 00101 01001";
-            strData = strData + "쟘 113 229 265 : 1 01110 00101 10011";
+            strData = strData + "쟘 113 229 264 : 1 01110 00101 10001";
             strData = strData + "쟝 113 229 269 : 1 01110 00101 10111";
             strData = strData + "쟤  13 186   0 : 1 01110 00110 00001";
             strData = strData + "쟨 113 230 308 : 1 01110 00110 00101";
