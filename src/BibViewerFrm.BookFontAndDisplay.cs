@@ -203,9 +203,9 @@ namespace MS {
 			if (fiMdoEnterExecute != 0) {
 				return;
 			}
-			// The flag is cleared only at the end of this method. If anything below throws, it
-			// stays 1 and every later call returns at once.
+			// The flag is cleared at the end of this method, also when anything below throws.
 			fiMdoEnterExecute = 1;
+			try {
 			// Each group of options resolves to the highest-numbered checked option, or 0 when
 			// none is checked. A value of 0 leaves that parallel column out of the query.
 			Bib2SeltPnl.Visible = false;
@@ -372,7 +372,10 @@ namespace MS {
 			ftDisplayDataSub();
 			this.Cursor = Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
-			fiMdoEnterExecute = 0;
+			}
+			finally {
+				fiMdoEnterExecute = 0;
+			}
 			WebBrowser1.Focus();
 		}
 
