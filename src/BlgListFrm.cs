@@ -1159,7 +1159,16 @@ namespace MS
             string sTbName = fsGetTableNameMons(ref sTbName0);
             if (sTbName != "")
             {
-                ftDisplayDataSub(sTbName, sTbName0);
+                try
+                {
+                    ftDisplayDataSub(sTbName, sTbName0);
+                }
+                catch (Exception err)
+                {
+                    Com.GsErrMessage = err.Message;
+                    this.vaSpread1.ReDraw = true;
+                    if ((Ado.GAdoRst.State & (int)ObjectStateEnum.adStateOpen) != 0) { Ado.GAdoRst.Close(); }
+                }
             }
 
             this.Cursor = System.Windows.Forms.Cursors.Default;
