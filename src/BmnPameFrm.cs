@@ -1303,9 +1303,7 @@ namespace MS
   }
   private void vaSpread3_Leave(object sender, EventArgs e)
   {
-   // Leaving the line grid opens the editor too. At that point fiCodeSeltFocus is still 2, so
-   // ftMdoView1BtnClick goes ahead.
-   ftMdoView1BtnClick();
+   // Leaving the line grid does not open the editor. It opens from F5 or the view button.
   }
 
   private void ftGotoDirectGo()
@@ -1935,7 +1933,7 @@ namespace MS
      // 선택한 시간대를 검색
      if(fiSelTime > 0)
      {
-      fStrSQL = fStrSQL + " And T.PctWrtTime Like '" + Vlu.gsNos02i(fiSelTime) + "%' ";
+      fStrSQL = fStrSQL + " And T.PctWrtTime Like '" + Vlu.gsNos02i((fiSelTime == 24) ? 0 : fiSelTime) + "%' ";
      }
 
      if(fiCompNo != 0)
