@@ -59,8 +59,8 @@ namespace MS
 					Cht.GdsMastWrite.GcGmsMiMech1 -= Cht.MipGodsWrtOrg[ii].GcMcgMiMc1;
 					Cht.GdsMastWrite.GcGmsMiMech2 -= Cht.MipGodsWrtOrg[ii].GcMcgMiMc2;
 					//단가
-					Cht.GdsMastWrite.GcGmsMiDanga -= Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab, Cht.GdsMastWrite.GcGmsMiSu, 0);
-					Cht.GdsMastWrite.GcGmsMiGDanga -= Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab - Cht.GdsMastWrite.GcGmsMiBuga, Cht.GdsMastWrite.GcGmsMiSu, 0);
+					Cht.GdsMastWrite.GcGmsMiDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab, Cht.GdsMastWrite.GcGmsMiSu, 0);
+					Cht.GdsMastWrite.GcGmsMiGDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab - Cht.GdsMastWrite.GcGmsMiBuga, Cht.GdsMastWrite.GcGmsMiSu, 0);
 				}//매입
 				if (iCht == 2)
 				{
@@ -83,8 +83,8 @@ namespace MS
 					Cht.GdsMastWrite.GcGmsMcMeip1 -= Cht.MipGodsWrtOrg[ii].GcMcgMiMc1;
 					Cht.GdsMastWrite.GcGmsMcMeip2 -= Cht.MipGodsWrtOrg[ii].GcMcgMiMc2;
 					//단가
-					Cht.GdsMastWrite.GcGmsMcDanga -= Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
-                    Cht.GdsMastWrite.GcGmsMcGDanga -= Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
+					Cht.GdsMastWrite.GcGmsMcDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
+                    Cht.GdsMastWrite.GcGmsMcGDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
 
 					//매출수량
 					Cht.GdsMastWrite.GcGmsMc1Su -= Cht.MipGodsWrtOrg[ii].GcMcgSu;
@@ -105,8 +105,8 @@ namespace MS
 					Cht.GdsMastWrite.GcGmsMc1Meip1 -= Cht.MipGodsWrtOrg[ii].GcMcgMiMc1;
 					Cht.GdsMastWrite.GcGmsMc1Meip2 -= Cht.MipGodsWrtOrg[ii].GcMcgMiMc2;
 					//단가
-					Cht.GdsMastWrite.GcGmsMc1Danga -= Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab, Cht.GdsMastWrite.GcGmsMc1Su, 1);
-                    Cht.GdsMastWrite.GcGmsMc1GDanga -= Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab - Cht.GdsMastWrite.GcGmsMc1Buga, Cht.GdsMastWrite.GcGmsMc1Su, 1);
+					Cht.GdsMastWrite.GcGmsMc1Danga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab, Cht.GdsMastWrite.GcGmsMc1Su, 1);
+                    Cht.GdsMastWrite.GcGmsMc1GDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab - Cht.GdsMastWrite.GcGmsMc1Buga, Cht.GdsMastWrite.GcGmsMc1Su, 1);
 				}//매출
 				// The row is inserted when none was read, and updated otherwise.
 				if (b == 0)
