@@ -273,9 +273,9 @@ namespace MS
 					}
 				}
 
-				// Zero-valued lines are left off the rewritten tape, though they have already been
-				// applied to the total.
-				if(curVlu != 0)
+				// Zero-valued lines other than a multiply are left off the rewritten tape, though they
+				// have already been applied to the total.
+				if(curVlu != 0 || sSym == "*")
 				{
 					if(sSym == "*" || sSym == "/")
 					{
