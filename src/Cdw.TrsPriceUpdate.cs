@@ -269,6 +269,11 @@ namespace MS
 							+ "  Where   TpsIDX=" + IDX + "    And   TpsTrsKey=" + cTrsKey	+ "    And   TpsGdsKey=" + cGdsKey	+ " ";
 						Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 						Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
+						Cde.TrsPrisWrite = Cde.TrsPrisRead;
+						if (Mnu.GiTrsPrisSetsSet == 1) Cde.TrsPrisWrite.GcTpsMeip1 = cCopyPrice;
+						if (Mnu.GiTrsPrisSetsSet == 2) Cde.TrsPrisWrite.GcTpsMeip2 = cCopyPrice;
+						if (Mnu.GiTrsPrisSetsSet == 3) Cde.TrsPrisWrite.GcTpsMech1 = cCopyPrice;
+						if (Mnu.GiTrsPrisSetsSet == 4) Cde.TrsPrisWrite.GcTpsMech2 = cCopyPrice;
 					}
 					//파일이 없으면 등록
 					else
