@@ -671,6 +671,7 @@ namespace MS
                             {
                                 WrkMipGodsEx[i] = Cht.MipGodsExRead[i];
                             }
+                            iRtn = 0;
                             if (((iCht == 1) || (iCht == 2)) || ((iCht == 3) || (iCht == 4)))
                             {
                                 Cht.MipChitWrite = WrkMipChit;
@@ -1028,10 +1029,10 @@ namespace MS
                                     iRtn = Chw.giExtChitWrite(Com.cINSERT);
                                 }
                             }
-                            // Deletion runs whenever iDel is 1, after the write step. The Write
+                            // Deletion runs when iDel is 1 and the write step succeeded. The Write
                             // buffers were changed for the new slip, so the original is restaged
                             // from the Wrk copies before the writer is called with mode 3.
-                            if (iDel == 1)
+                            if ((iDel == 1) && (iRtn > 0))
                             {
                                 Cht.MipChitWrite = WrkMipChit;
                                 for (int i = 1; i <= 210; i++)
@@ -1081,6 +1082,7 @@ namespace MS
                             {
                                 WrkExtGodsEx[i] = Cht.ExtGodsExRead[i];
                             }
+                            iRtn = 0;
                             if (((iCht == 1) || (iCht == 2)) || ((iCht == 3) || (iCht == 4)))
                             {
                                 // These placeholders are replaced by the final identity set after
@@ -1415,8 +1417,8 @@ namespace MS
                                 }
                             }
                             // Deletion uses the untouched Wrk copy of the Ext source with mode 3,
-                            // after any write above.
-                            if (iDel == 1)
+                            // after a successful write above.
+                            if ((iDel == 1) && (iRtn > 0))
                             {
                                 Cht.ExtChitWrite = WrkExtChit;
                                 for (int i = 1; i <= 210; i++)
