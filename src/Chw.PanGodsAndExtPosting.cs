@@ -68,9 +68,9 @@ namespace MS
 						Cht.GdsMastWrite.GcGmsMcMeip2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
 						// The unit price is computed from the running totals after this line's
 						// amounts are added. For example, Hab 12000 and Su 4 give 3000.
-						Cht.GdsMastWrite.GcGmsMcDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
+						Cht.GdsMastWrite.GcGmsMcDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
 						// This is the same division with Buga taken out of the amount first.
-						Cht.GdsMastWrite.GcGmsMcGDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
+						Cht.GdsMastWrite.GcGmsMcGDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
 						Cht.GdsMastWrite.GcGmsMc2Su += Cht.MipGodsWrite[i].GcMcgSu;
 						Cht.GdsMastWrite.GcGmsMc2SuEx += (Cht.MipGodsWrite[i].GcMcgSu < 0 ? Cht.MipGodsWrite[i].GcMcgSu : 0);
 						Cht.GdsMastWrite.GcGmsMc2SuPs += (Cht.MipGodsWrite[i].GiMcgHabPsChk == 1 ? Cht.MipGodsWrite[i].GcMcgSu : 0);
@@ -86,9 +86,9 @@ namespace MS
 						Cht.GdsMastWrite.GcGmsMc2Chaek += Cht.MipGodsWrite[i].GcMcgChaek;
 						Cht.GdsMastWrite.GcGmsMc2Meip1 += Cht.MipGodsWrite[i].GcMcgMiMc1;
 						Cht.GdsMastWrite.GcGmsMc2Meip2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
-						Cht.GdsMastWrite.GcGmsMc2Danga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab, Cht.GdsMastWrite.GcGmsMc1Su, 1);
-						Cht.GdsMastWrite.GcGmsMc2GDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab - Cht.GdsMastWrite.GcGmsMc1Buga,
-							Cht.GdsMastWrite.GcGmsMc1Su, 1);
+						Cht.GdsMastWrite.GcGmsMc2Danga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc2Hab, Cht.GdsMastWrite.GcGmsMc2Su, 1);
+						Cht.GdsMastWrite.GcGmsMc2GDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc2Hab - Cht.GdsMastWrite.GcGmsMc2Buga,
+							Cht.GdsMastWrite.GcGmsMc2Su, 1);
 					}
 
 					// The read count from giGdsMastRead decides between insert and update. It must
