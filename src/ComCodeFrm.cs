@@ -1614,9 +1614,9 @@ namespace MS
             {
                 sComDay = "";
             }
-            // Dates whose text sorts before "2022" or after "2999" are rejected. This keeps the
-            // picker from receiving a value it would refuse.
-            if (Str.gbStrCompLt(sComDay, "2022") == true || Str.gbStrCompGt(sComDay, "2999") == true)
+            // Dates whose text sorts before the picker's minimum date or after "2999" are
+            // rejected. This keeps the picker from receiving a value it would refuse.
+            if (Str.gbStrCompLt(sComDay, ComDayDtp.MinDate.ToString("yyyyMMdd")) == true || Str.gbStrCompGt(sComDay, "2999") == true)
             {
                 sComDay = "";
             }
