@@ -328,11 +328,10 @@ namespace MS
 						// printedLines restarts at 0 on each page and sets the row position.
 						GiPrtChtLineNo++;
 						// The text sits in printed-row order at 5 units per row, from 65 to 230,
-						// which is exactly 33 rows. rowBottom uses the loop counter instead, so
-						// skipped slots move the separator lines and column rules below the text
-						// rows.
+						// which is exactly 33 rows. rowBottom uses the same printed-row count, so
+						// the separator lines and column rules stay with their text rows.
 						float rowTop = top + 65f + (float)(printedLines - 1) * 5f + 1f;
-						float rowBottom = top + 65f + (float)(row * 5);
+						float rowBottom = top + 65f + (float)(printedLines * 5);
 						fsPrt = Str.gsRightSpace(Str.gsIStr(GiPrtChtLineNo), 3L);
 						e.Graphics.DrawString(fsPrt, new Font("굴림체", 10f, FontStyle.Regular), Brushes.Black, left, rowTop);
 						e.Graphics.DrawLine(new Pen(Color.Black, 0.1f), left, rowBottom, left + 193f, rowBottom);
