@@ -662,6 +662,8 @@ namespace MS
 				fStrSQL = fStrSQL + " A.CcdName, A.CcdNo ";
 			}
 
+			try
+			{
 			Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoConRo, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
 
 			iRowCnt = Ado.GAdoRst.RecordCount;
@@ -744,6 +746,18 @@ namespace MS
 			}
 
 			Ado.GAdoRst.Close();
+			}
+			catch
+			{
+				if (Ado.GAdoRst.State != 0)
+				{
+					Ado.GAdoRst.Close();
+				}
+				vaSpread1.ReDraw = true;
+				this.Cursor = Cursors.Default;
+				DataLoadLbl.Visible = false;
+				throw;
+			}
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
