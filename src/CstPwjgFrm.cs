@@ -2520,10 +2520,10 @@ namespace MS
                     {
                         cCstYGum = cCstNGum - cCstAddGum;
                         cCstYPnt = cCstNPnt - cCstAddPnt;
-                        // Before-coin is the after-coin plus both conversions made on this row.
-                        // For example, an after-coin of 1,200 with 300 coin-to-money and 500
-                        // points-to-money gives 2,000 before.
-                        cCstYPntCoin = cCstNPntCoin + cCstCoinToMoney + cCstPntToMoney;
+                        // Before-coin is the after-coin less the coin added, plus both conversions
+                        // made on this row. For example, an after-coin of 1,200 with no coin added,
+                        // 300 coin-to-money and 500 points-to-money gives 2,000 before.
+                        cCstYPntCoin = cCstNPntCoin - cCstAddPntCoin + cCstCoinToMoney + cCstPntToMoney;
                     }
 
 
