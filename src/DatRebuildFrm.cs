@@ -440,7 +440,7 @@ namespace MS
                 fiReWriteExtChitErr = 0;
                 fiReWriteAccChitErr = 0;
                 ErrMsgLbl.Text = "";
-                // The buttons and date picker are disabled because the long run calls
+                // The buttons, date picker and company choice are disabled because the long run calls
                 // Application.DoEvents, which would otherwise let a second click start another run
                 // in the middle of this one.
                 this.Cursor = Cursors.WaitCursor;
@@ -448,6 +448,8 @@ namespace MS
                 MonEnterBtn.Enabled = false;
                 MonExitBtn.Enabled = false;
                 DateTimePicker1.Enabled = false;
+                bool bCompGbxEnabled = MdoCompGbx.Enabled;
+                MdoCompGbx.Enabled = false;
                 // Argument 0 clears the progress labels but keeps the day boxes the user just
                 // filled in.
                 ftClearDisplay(0);
@@ -471,6 +473,7 @@ namespace MS
                 MonEnterBtn.Enabled = true;
                 MonExitBtn.Enabled = true;
                 DateTimePicker1.Enabled = true;
+                MdoCompGbx.Enabled = bCompGbxEnabled;
                 this.Cursor = Cursors.Default;
                 Application.DoEvents();
                 // The label appears only if some step failed. It joins the five counters in a
