@@ -979,6 +979,7 @@ namespace MS
                     fStrSQL = " Select  column_name As Cname, data_type As Tname, character_maximum_length As Clength " +
                                    " from    information_schema.columns " +
                                    " Where   table_name='" + Str.gsLowerCase(sTbName) + "' " +
+                                   " And   table_schema=current_schema() " +
                                    " Order by ordinal_position ";
                 };
                 Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockReadOnly, 0);
@@ -1906,6 +1907,7 @@ namespace MS
                     fStrSQL = " Select  column_name As Cname, data_type As Tname, character_maximum_length As Clength " +
                                    " from    information_schema.columns " +
                                    " Where   table_name='" + Str.gsLowerCase(sTbName) + "' " +
+                                   " And   table_schema=current_schema() " +
                                    " Order by ordinal_position ";
                 };
                 Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockReadOnly, 0);
