@@ -1381,6 +1381,7 @@ namespace MS
                               "  T.EctChtNo," +
                               "  T.EctGubun," +
                               "  T.EctGubun2," +
+                              "  T.EctPsnKey, T.EctOutBnkKey," +
                               "  G.*," +
                               "  A.GcdKey,A.GcdNo,A.GcdName,A.GcdKyg,A.GcdBarcode,A.GcdBarcodeChk,A.GcdCompNo," +
                               "  A.GcdMeipKey,A.GcdBmn1Key,A.GcdBmn2Key,A.GcdBmn3Key,A.GcdLocateKey,A.GcdSel1,A.GcdSel2," +
@@ -1521,9 +1522,9 @@ namespace MS
                       "  T.EcgSeq," +
                       "  T.EctGubun," +
                       "  T.EctGubun2," +
-                      "  0 As PcdNo," +
+                      "  P.PcdNo," +
                       "  '' As PcdName," +
-                      "  0 As EcdNo1," +
+                      "  C.EcdNo As EcdNo1," +
                       "  '' As EcdName1," +
                       "  0 As EcdNo2," +
                       "  '' As EcdName2," +
@@ -1572,6 +1573,8 @@ namespace MS
                       "          Left Outer Join ExtCode X2 On T.GcdBmn2Key=X2.EcdKey" +
                       "          Left Outer Join ExtCode X3 On T.GcdBmn3Key=X3.EcdKey" +
                       "          Left Outer Join ExtCode X5 On T.GcdLocateKey=X5.EcdKey" +
+                      "          Left Outer Join PsnCode P On T.EctPsnKey=P.PcdKey" +
+                      "          Left Outer Join ExtCode C On T.EctOutBnkKey=C.EcdKey And C.EcdIO=107" +
                       "  Order by ";
 
             if (MdoSort0Opt.Checked)
