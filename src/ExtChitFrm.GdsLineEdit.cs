@@ -360,14 +360,14 @@ namespace MS
 						Application.DoEvents();
 
 						// The empty line bubbles down one step per swap. For example, with i3=2
-						// and i2=4 the swaps run 2↔3, 3↔4, 4↔5, and the blank line ends up at 5.
-						for (i1 = i3; i1 <= i2; i1++)
+						// and i2=4 the swaps run 2↔3, 3↔4, and the blank line ends up at 4.
+						for (i1 = i3; i1 <= i2 - 1; i1++)
 						{
 							ftGdsMoveLine_Swap(i1, i1 + 1);
 						}
 
-						// Line i2+1 now holds the blank line carried down, so it is cleared.
-						ftGdsMoveLine_Clear(i2 + 1);
+						// Line i2 now holds the blank line carried down, so it is cleared.
+						ftGdsMoveLine_Clear(i2);
 						ftDisplayGdsLine_Sets();
 
 						this.Cursor = Cursors.Default;
