@@ -700,10 +700,8 @@ namespace MS
         private int fiCheckSpreadIsEmpty()
         {
             int rCheckSpreadIsEmpty = 0;
-            int ciColLast = vaSpread1.MaxCols;
-            // The loop runs over the number of columns, not rows, while indexing the goods-line
-            // array.
-            for (int i = 1; i <= ciColLast; i++)
+            // The loop runs over all 210 goods lines of the goods-line array.
+            for (int i = 1; i <= 210; i++)
             {
                 if (WrkExtGods[i].GcEcgGdsKey != 0m)
                 {
@@ -720,8 +718,7 @@ namespace MS
         private int fiCheckSpreadLastLine()
         {
             int rCheckSpreadLastLine = 0;
-            int ciColLast = vaSpread1.MaxCols;
-            for (int i = 1; i <= ciColLast; i++)
+            for (int i = 1; i <= 210; i++)
             {
                 if (WrkExtGods[i].GcEcgGdsKey != 0m)
                 {
