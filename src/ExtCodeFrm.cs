@@ -859,6 +859,7 @@ namespace MS
 					InsertKisBtn.Enabled = false;
 					InsertSmtBtn.Enabled = false;
 					InsertFdkBtn.Enabled = false;
+					InsertNiceBtn.Enabled = false;
 				}
 				if (fiMnuAll != 1)
 				{
@@ -868,6 +869,7 @@ namespace MS
 					InsertKisBtn.Enabled = false;
 					InsertSmtBtn.Enabled = false;
 					InsertFdkBtn.Enabled = false;
+					InsertNiceBtn.Enabled = false;
 					// This return exits before the else branch, leaving the panel open but
 					// read-only.
 					return;
