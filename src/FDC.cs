@@ -394,7 +394,7 @@ namespace MS
             {
                 FDC.Gi_MSX_TAPE_Work = 2; // 2=Save Cassett CAS File 
                 FDC.Gi_MSX_TAPE_Count = 0;
-                fsCasFile = @"C:\MSX~" + DateTime.Now.ToString("yyyyMMdd") + "~" + DateTime.Now.ToString("HHmmss");
+                fsCasFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "MSX~" + DateTime.Now.ToString("yyyyMMdd") + "~" + DateTime.Now.ToString("HHmmss"));
             }
             // A zero A only continues when a save is already in progress; otherwise it fails with
             // carry set.
@@ -482,10 +482,9 @@ namespace MS
             i = 0;
             try
             {
-                while (true)
+                while (i < MSX_TAPE_Buffer.Length)
                 {
-                    // Reads until end of stream; a file over 65536 bytes overruns the buffer
-                    // index.
+                    // Reads until end of stream or until the 65536-byte buffer is full.
                     MSX_TAPE_Buffer[i++] = binReader.ReadByte();
                 }
             }
@@ -521,13 +520,15 @@ namespace MS
             if (hname != "") { hname = "~" + hname; }
             fname = fsCasFile + hname + ".CAS";
             //
-            BinaryWriter binWriter = new BinaryWriter(File.Open(fname, FileMode.Create));
-            // Writes exactly the Gi_MSX_TAPE_Count bytes produced by TAPOUT.
-            for (i = 0; i <= Gi_MSX_TAPE_Count - 1; i++)
+            using (BinaryWriter binWriter = new BinaryWriter(File.Open(fname, FileMode.Create)))
             {
-                binWriter.Write(MSX_TAPE_Buffer[i]);
+                // Writes exactly the Gi_MSX_TAPE_Count bytes produced by TAPOUT.
+                for (i = 0; i <= Gi_MSX_TAPE_Count - 1; i++)
+                {
+                    binWriter.Write(MSX_TAPE_Buffer[i]);
+                }
+                binWriter.Close();
             }
-            binWriter.Close();
         }
         //////////////////////////////////////////////////////////////////////////////
         // BIOS: DSKIO, Disk Create
