@@ -709,11 +709,11 @@ namespace MS
         private void GdsSel1Txt_Leave(System.Object sender, System.EventArgs e)
         {
             GdsSel1Txt.BackColor = Color.White;
-            // The typed selection is trimmed to six characters and parsed. Anything outside 0 to 7
+            // The typed selection is trimmed to six characters and parsed. Anything outside 0 to 9
             // is replaced by 0 before being stored and shown.
             GdsSel1Txt.Text = Str.gsGetTrimH(GdsSel1Txt.Text, 6);
             fcVal = (decimal)Str.goValue06(GdsSel1Txt.Text);
-            if (fcVal < 0 || fcVal > 7) {
+            if (fcVal < 0 || fcVal > 9) {
                 fcVal = 0;
             }
             GdsSel1Txt.Text = Str.gsCStr(fcVal, 1);
