@@ -1142,8 +1142,14 @@ namespace MS
         private void MdoListBtn_Click(System.Object sender, System.EventArgs e)
         {
             ft_AllButton_Disable();
-            ftDisplayDataRtn();
-            ft_AllButton_Enable();
+            try
+            {
+                ftDisplayDataRtn();
+            }
+            finally
+            {
+                ft_AllButton_Enable();
+            }
         }
 
         private void MdoCancelBtn_Click(System.Object sender, System.EventArgs e)
@@ -1316,6 +1322,8 @@ namespace MS
                 return;
             }
             fiMdoEnterExecute = 1;
+            try
+            {
             // The cancel flag is cleared before loading, so a cancel pressed earlier does not
             // abort this run.
             Com.GiViewStop = 0;
@@ -1338,8 +1346,12 @@ namespace MS
             ftMdoHomeBtn_Click();
 
             vaSpread1.Focus();
-            DataLoadLbl.Visible = false;
-            fiMdoEnterExecute = 0;
+            }
+            finally
+            {
+                DataLoadLbl.Visible = false;
+                fiMdoEnterExecute = 0;
+            }
         }
 
         private void ftDisplayDataSub(string sSeek)
@@ -1475,6 +1487,8 @@ namespace MS
             // forward-only cursor would report no reliable count, and MaxRows would be sized
             // wrongly.
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoConRo, CursorTypeEnum.adOpenStatic, LockTypeEnum.adLockReadOnly, 0);
+            try
+            {
 
             i = Ado.GAdoRst.RecordCount;
             GdsCountLbl.Text = Vlu.gsCurToStr140(i);
@@ -1828,9 +1842,13 @@ namespace MS
 
             }
 
-            // The recordset is shared through Ado, so it has to be closed even when no rows came
-            // back. Otherwise the next Open on it would fail.
-            Ado.GAdoRst.Close();
+            }
+            finally
+            {
+                // The recordset is shared through Ado, so it has to be closed even when no rows came
+                // back. Otherwise the next Open on it would fail.
+                Ado.GAdoRst.Close();
+            }
 
         }
 
