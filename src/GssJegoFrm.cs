@@ -655,7 +655,7 @@ namespace MS
 			myKeys[0] = 1; myOrders[0] = 1;
 			myKeys[1] = 5; myOrders[1] = 1;
 			object myKey = myKeys; object myOrder = myOrders;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
 			
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -674,7 +674,7 @@ namespace MS
 			myKeys[1] = 6; myOrders[1] = 1;
 			myKeys[2] = 1; myOrders[2] = 1;
 			object myKey = myKeys; object myOrder = myOrders;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
 			
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -692,7 +692,7 @@ namespace MS
 			myKeys[0] = 15; myOrders[0] = 1;
 			myKeys[1] = 1; myOrders[1] = 1;
 			object myKey = myKeys; object myOrder = myOrders;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
 			
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
