@@ -1271,8 +1271,8 @@ namespace MS
 				int[] keyOrders = new int[2];
 				Cursor = Cursors.WaitCursor;
 				Application.DoEvents();
-				// Column 16 holds the row's share of column 13 as computed after loading.
-				keyCols[0] = 16;
+				// Column 17 holds the product barcode as written during loading.
+				keyCols[0] = 17;
 				keyOrders[0] = 1;
 				keyCols[1] = 1;
 				keyOrders[1] = 1;
