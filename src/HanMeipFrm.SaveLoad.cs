@@ -299,7 +299,7 @@ namespace MS
 					// cleared.
 					if (Mnu.GiHanHelpFlg == 1)
 					{
-						if (fiCompNo > 0)
+						if (iSel > 0)
 						{
 							fiHanLoadNo = Mnu.GiHanHelpNo;
 							fsHanLoadName = Mnu.GsHanHelpName;
