@@ -567,6 +567,7 @@ namespace MS
 			if (Str.gbSeek(fsSeek))
 			{
 				GdsBarcodeTxt.Text = "";
+				fsGdsBar = "";
 				ftGdsHelpBtn_Click(fsSeek);
 			}
 			ftDisplayGdsCode(0);
