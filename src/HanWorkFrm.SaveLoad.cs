@@ -354,7 +354,7 @@ namespace MS
 		private void MdoLoadAllBtn_Click(object sender, System.EventArgs e)
 		{
 			// A negated company number asks the load dialog to list saves for all entries rather
-			// than only this one, so the value must stay signed. The later fiCompNo > 0 test
+			// than only this one, so the value must stay signed. The later iSel > 0 test
 			// decides whether the batch name is kept.
 			ftMdoLoadBtn_Execute((fiCompNo * -1));
 		}
@@ -380,7 +380,7 @@ namespace MS
 					ftMdoLoadBtn_Click();
 					ftDisplayDataRtn(1);
 					if (Mnu.GiHanHelpFlg == 1) {
-						if (fiCompNo > 0) {
+						if (iSel > 0) {
 							fiHanLoadNo = Mnu.GiHanHelpNo;
 							fsHanLoadName = Mnu.GsHanHelpName;
 							ftHanScanLoadDisplay();
