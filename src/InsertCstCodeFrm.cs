@@ -1067,9 +1067,9 @@ namespace MS
 				// writer hands back in ftInsertCodeWrite.
 				WrkCstCode.GcCcdNo=(Decimal)(fiP01);
 
-				ftInsertCodeRtn();
-
-				this.Cursor=Cursors.Default; Application.DoEvents();
+				try { ftInsertCodeRtn(); }
+				finally { this.Cursor=Cursors.Default; MdoEnterBtn.Enabled=true; fiMdoEnterExecute=0; }
+				Application.DoEvents();
 			}
 
 			MdoEnterBtn.Enabled=true;
@@ -2024,9 +2024,9 @@ namespace MS
 			// Only the first character is used, upper-cased.
 			sData=""; if(iSelCol>0 && iSelCol<=iCnt) {sData=Str.gsUpperCase(Str.gsGetTrimHx(Str.GsSplitStr1[iSelCol],1));if(iLn==1) {sMsg +="Az("+sData+"),";}}
             // Maps a letter to 1 through 26. For example, "c" becomes "C", and 67 - 65 + 1 = 3.
-            // Any other value leaves GiCcdSel2 untouched, so it keeps whatever the shared record
-            // held before, possibly from the previous row.
+            // Any other value stores 0 in GiCcdSel2.
             if (Str.gbStrCompGtEQ(sData, "A") && Str.gbStrCompLtEQ(sData, "Z")) { WrkCstCode.GiCcdSel2 = Str.giAsc(sData) - Str.giAsc("A") + 1; }
+            else { WrkCstCode.GiCcdSel2 = 0; }
 
 			// sMsg is empty on every row after the first. It is also empty on the first row if
 			// none of the mapped columns exist in it. In either case the row is written without a
