@@ -138,9 +138,9 @@ namespace MS
 				fcVal = (decimal) (fcVal * (-1));
 			}
 			GdsWDanTxt.Text = Vlu.gsCurToStr122Int(fcVal, 1);
-			if (fcMcgPDanga != fcVal)
+			if (fcMcgWDanga != fcVal)
 			{
-				fcMcgPDanga = fcVal;
+				fcMcgWDanga = fcVal;
 				ftCompute_GdsWDan();
 			}
 		}
