@@ -351,9 +351,8 @@ namespace MS
 				WrkMipGods[iMcgLine].GiMcgHabPsChk = fiMcgHabPsChk;
 				WrkMipGods[iMcgLine].GcMcgGDanga = fcMcgGDanga;
 				WrkMipGods[iMcgLine].GcMcgTax = fcMcgTax;
-				// Unlike the load path, Gum is derived here from fcMcgTax instead of from
-				// fcMcgHab.
-				WrkMipGods[iMcgLine].GcMcgGum = Vlu.gcSub(fcMcgTax, fcMcgBuga, -1);
+				// As in the load path, Gum is derived here from fcMcgHab minus fcMcgBuga.
+				WrkMipGods[iMcgLine].GcMcgGum = Vlu.gcSub(fcMcgHab, fcMcgBuga, -1);
 				WrkMipGods[iMcgLine].GcMcgBuga = fcMcgBuga;
 				WrkMipGods[iMcgLine].GcMcgNtx = fcMcgNtx;
 				WrkMipGods[iMcgLine].GcMcgZtx = fcMcgZtx;
