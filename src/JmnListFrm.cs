@@ -2320,7 +2320,7 @@ namespace MS
 					vaSpread1.Col = 2;
 					// Column 2 holds the tick mark. When GiPrtSelectSelt is 2, only ticked rows
 					// are printed.
-					int iFlag = (Str.giGetNullValue(vaSpread1.Value) == 0) ? 0 : 1;
+					int iFlag = (Str.gsGetNullTrim(vaSpread1.Value) == "") ? 0 : 1;
 					vaSpread1.Col = 3;
 					string sIO = Str.gsGetNullTrim(vaSpread1.Value);
 					vaSpread1.Col = 4;
