@@ -285,12 +285,12 @@ namespace MS
                                 }
 
                                 Ado.GAdoRst5.MoveNext();
-                                // Reaching a 458 row ends the tail scan, and rows after it are not
-                                // checked here. It is tested before the amount test, so a 458
+                                // A 458 row is passed over, and the rows after it are still
+                                // checked. It is tested before the amount test, so a 458
                                 // balance is never reported here.
                                 if (iTrsAccNo == 458)
                                 {
-                                    break;
+                                    continue;
                                 }
                                 if (cTrsDrGum != 0 || cTrsCrGum != 0)
                                 {
@@ -324,10 +324,11 @@ namespace MS
                                     cTrsDrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYDrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacDrGum"].Value.ToString());
                                     cTrsCrGum = Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacYCrGum"].Value.ToString()) + Str.gcGetNullValue(Ado.GAdoRst5.Fields["MacCrGum"].Value.ToString());
                                     // The 458 end balance is netted into credit whatever its
-                                    // AccDcc. The debit keeps its gross value, so it is compared
-                                    // against an expected debit of 0. If no 458 row exists, both
+                                    // AccDcc, and the debit is cleared, so it matches the
+                                    // expected debit of 0. If no 458 row exists, both
                                     // end amounts stay 0.
                                     cTrsCrGum = cTrsCrGum - cTrsDrGum;
+                                    cTrsDrGum = 0;
                                     break;
                                 }
                                 Ado.GAdoRst5.MoveNext();
