@@ -42,7 +42,7 @@ namespace MS
 
 			// The name resolves only to the second. A second save within the same second gets the
 			// same name, and FileMode.Create replaces the earlier file.
-			s_FileName = "C:\\MSX-" + DateTime.Now.ToString("yyyyMMdd") + "-" + DateTime.Now.ToString("HHmmss") + ".MSX";
+			s_FileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "MSX-" + DateTime.Now.ToString("yyyyMMdd") + "-" + DateTime.Now.ToString("HHmmss") + ".MSX");
 			Writer = new BinaryWriter(File.Open(s_FileName, FileMode.Create));
 
 			//PC(2byte)
