@@ -730,9 +730,14 @@ namespace MS
             // grid that is still filling.
             ft_AllButton_Disable();
 
-            ftDisplayDataRtn();
-
-            ft_AllButton_Enable();
+            try
+            {
+                ftDisplayDataRtn();
+            }
+            finally
+            {
+                ft_AllButton_Enable();
+            }
         }
 
         private void MdoCancelBtn_Click(object sender, EventArgs e)
@@ -1400,27 +1405,32 @@ namespace MS
             if (fiMdoEnterExecute != 0) return;
             fiMdoEnterExecute = 1;
 
-            Com.GiViewStop = 0;
-            DataLoadLbl.Visible = true;
-            Cursor = Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-            // The old rows are cleared before the query, so an empty result leaves an empty grid.
-            vaSpread1.MaxRows = 0;
+            try
+            {
+                Com.GiViewStop = 0;
+                DataLoadLbl.Visible = true;
+                Cursor = Cursors.WaitCursor;
+                System.Windows.Forms.Application.DoEvents();
+                // The old rows are cleared before the query, so an empty result leaves an empty grid.
+                vaSpread1.MaxRows = 0;
 
-            // This returns the slip-level union as its result and the goods-level union through
-            // the ref argument. Both strings are empty when no monthly table covers the date
-            // range.
-            sTbName = fsGetTableNameMons(ref sTbName0);
-            // An empty table expression means neither slip family has a table for the period. The
-            // query is skipped and the grid stays at zero rows.
-            if (sTbName != "") ftDisplayDataSub(sTbName, sTbName0);
-
-            Cursor = Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-            DataLoadLbl.Visible = false;
-            fiMdoEnterExecute = 0;
+                // This returns the slip-level union as its result and the goods-level union through
+                // the ref argument. Both strings are empty when no monthly table covers the date
+                // range.
+                sTbName = fsGetTableNameMons(ref sTbName0);
+                // An empty table expression means neither slip family has a table for the period. The
+                // query is skipped and the grid stays at zero rows.
+                if (sTbName != "") ftDisplayDataSub(sTbName, sTbName0);
+            }
+            finally
+            {
+                Cursor = Cursors.Default;
+                System.Windows.Forms.Application.DoEvents();
+                ftMdoHomeBtn_Click();
+                vaSpread1.Focus();
+                DataLoadLbl.Visible = false;
+                fiMdoEnterExecute = 0;
+            }
         }
 
         /// <summary>
@@ -1858,6 +1868,8 @@ namespace MS
             // The recordset is opened read-only with a keyset cursor. RecordCount below is used to
             // size the grid before any row is read.
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoConRo, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            try
+            {
 
             // xMax counts every row kind: slip, daily subtotal and goods line. The label shows all
             // rows, not only goods.
@@ -2285,7 +2297,12 @@ namespace MS
                 }
             }
 
-            Ado.GAdoRst.Close();
+            }
+            finally
+            {
+                vaSpread1.ReDraw = true;
+                Ado.GAdoRst.Close();
+            }
         }
 
         private void ft_AllButton_Disable()
