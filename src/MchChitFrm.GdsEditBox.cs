@@ -511,12 +511,12 @@ namespace MS
                         {
                             ftGdsMoveLine_Swap(ii, ii + 1);
                             ii = ii + 1;
-                            if (ii > iLastLine)
+                            if (ii > iLastLine || ii >= 210)
                             {
                                 break;
                             }
                         }
-                        ftGdsMoveLine_Clear(iLastLine + 1);
+                        ftGdsMoveLine_Clear(Math.Min(iLastLine + 1, 210));
 
                         ftDisplayGdsLine_Sets();
                         this.Cursor = Cursors.Default;
