@@ -1598,9 +1598,9 @@ namespace MS
                     vaSpread1.Col = 7; vaSpread1.Value = "매출";
                     vaSpread1.Col = 8; vaSpread1.Value = "합계";
                     vaSpread1.Col = 14; vaSpread1.Value = Vlu.gsCurToStr122Int(cCcgSu);
-                    // Averages in the totals row all divide by the total quantity, cCcgSu, even
-                    // for the plus, return and cost columns. For example, a plus amount of 30,000
-                    // over a total quantity of 10 gives 3,000.
+                    // Averages in the totals row divide by the total quantity, cCcgSu, except the
+                    // plus, return and special-price columns, which divide by their own quantity.
+                    // For example, a plus amount of 30,000 over a plus quantity of 10 gives 3,000.
                     vaSpread1.Col = 15; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cCcgHab, cCcgSu));
                     vaSpread1.Col = 16; vaSpread1.Value = Vlu.gsCurToStr140(cCcgHab);
 
@@ -1619,15 +1619,15 @@ namespace MS
                     vaSpread1.Col = 33; vaSpread1.Value = Vlu.gsCurToStr140(cXgsMech);
 
                     vaSpread1.Col = 34; vaSpread1.Value = Vlu.gsCurToStr122Int(cXgsPlsSu);
-                    vaSpread1.Col = 35; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cXgsPlsHab, cCcgSu));
+                    vaSpread1.Col = 35; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cXgsPlsHab, cXgsPlsSu));
                     vaSpread1.Col = 36; vaSpread1.Value = Vlu.gsCurToStr140(cXgsPlsHab);
                     vaSpread1.Col = 37; vaSpread1.Value = Vlu.gsCurToStr122Int(cXgsBpSu);
-                    vaSpread1.Col = 38; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cXgsBpHab, cCcgSu));
+                    vaSpread1.Col = 38; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cXgsBpHab, cXgsBpSu));
                     vaSpread1.Col = 39; vaSpread1.Value = Vlu.gsCurToStr140(cXgsBpHab);
                     vaSpread1.Col = 40; vaSpread1.Value = Vlu.gsCurToStr122(Vlu.gcPiik1(cXgsBpHab * (-1), cCcgHab - cXgsBpHab));
 
                     vaSpread1.Col = 41; vaSpread1.Value = Vlu.gsCurToStr122Int(cXgsPsSu);
-                    vaSpread1.Col = 42; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cXgsPsHab, cCcgSu));
+                    vaSpread1.Col = 42; vaSpread1.Value = Vlu.gsCurToStr122Int(Vlu.gcDiv(cXgsPsHab, cXgsPsSu));
                     vaSpread1.Col = 43; vaSpread1.Value = Vlu.gsCurToStr140(cXgsPsHab);
                     vaSpread1.Col = 44; vaSpread1.Value = Vlu.gsCurToStr122(Vlu.gcPiik1(cXgsPsHab * (-1), cCcgHab - cXgsPsHab));
 
