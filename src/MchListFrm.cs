@@ -1169,7 +1169,7 @@ namespace MS
 					string sTmpDate = Str.gsGetNumber(Str.gsGetNullTrim(vaSpread1.Value));
 					
 					vaSpread1.Col = 2;
-					int iSelect = (Str.giGetNullValue(vaSpread1.Value) == 0) ? 0 : 1;
+					int iSelect = (Str.gsGetNullTrim(vaSpread1.Value) == "") ? 0 : 1;
 					
 					vaSpread1.Col = 3;
 					string sRunName = Str.gsGetNullTrim(vaSpread1.Value);
