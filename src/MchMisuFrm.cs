@@ -1210,9 +1210,8 @@ namespace MS
         }
 
         /// <summary>
-        /// Sorts by customer number (column 1), then name (column 6). The sort covers every row
-        /// from 1 to MaxRows, so the grand-total row, whose column 1 is empty, is sorted in with
-        /// the data.
+        /// Sorts by customer number (column 1), then name (column 6). The sort covers rows 1 to
+        /// MaxRows - 1, so the grand-total row, whose column 1 is empty, stays last.
         /// </summary>
         private void ftMdoSort0Rtn()
         {
@@ -1230,7 +1229,7 @@ namespace MS
 
             object oSortCol = iSortCol;
             object oSortData = iSortData;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortCol, ref oSortData);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oSortCol, ref oSortData);
 
             Cursor = Cursors.Default;
             Application.DoEvents();
@@ -1258,7 +1257,7 @@ namespace MS
 
             object oSortCol = iSortCol;
             object oSortData = iSortData;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortCol, ref oSortData);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oSortCol, ref oSortData);
 
             Cursor = Cursors.Default;
             Application.DoEvents();
@@ -1287,7 +1286,7 @@ namespace MS
 
             object oSortCol = iSortCol;
             object oSortData = iSortData;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortCol, ref oSortData);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oSortCol, ref oSortData);
 
             Cursor = Cursors.Default;
             Application.DoEvents();
