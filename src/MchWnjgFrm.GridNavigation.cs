@@ -91,9 +91,9 @@ namespace MS
                     sVal1 = Com.gsGetDate(iVal1, iVal2, iVal3);
 
                     vaSpread1.Col = 5;
-                    // The mark column is reduced to a flag: zero or blank gives 0, any non-zero
+                    // The mark column is reduced to a flag: blank gives 0, any non-blank
                     // value gives 1. The flag is read only by the selection test below.
-                    iChit = Str.giGetNullValue(vaSpread1.Value) == 0 ? 0 : 1;
+                    iChit = Str.gsGetNullTrim(vaSpread1.Value) == "" ? 0 : 1;
 
                     vaSpread1.Col = 6;
                     sVal2 = Str.gsGetNullTrim(vaSpread1.Value);
@@ -110,7 +110,7 @@ namespace MS
                     // of them skips the row, so total or filler rows never reach a slip reader.
                     if ((sVal1 != "") && (sVal2 != "") && (sVal3 != "") && (iEditComp != 0) && (cChitKey != 0))
                     {
-                        // When GiPrtSelectSelt is 2, only rows whose mark column holds a non-zero
+                        // When GiPrtSelectSelt is 2, only rows whose mark column holds a non-blank
                         // value print; any other selection prints every complete row, marked or
                         // not.
                         if ((Mnu.GiPrtSelectSelt != 2) || (iChit == 1))
