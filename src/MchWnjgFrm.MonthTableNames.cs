@@ -117,7 +117,7 @@ namespace MS {
               + "          Cast(SubString(T.PctDate,7,2) As Integer) As TctDay,"
               + "          T.PctIDX As MctIDX, 2 As MctIO, 1 As MctPan, T.PctChtNo As MctChtNo, 0 As MctGubun, 0 As MctGubun2,"
               + "          T.PctHab As MctHab, T.PctHabEx As MctHabEx, 0 As MctHabPs,"
-              + "          T.PctHab As MctTax, T.PctGum As MctGum, T.PctBuga As MctBuga, T.PctNtx As MctNtx, T.PctZtx As MctZtx,"
+              + "          T.PctTax As MctTax, T.PctGum As MctGum, T.PctBuga As MctBuga, T.PctNtx As MctNtx, T.PctZtx As MctZtx,"
               + "          T.PctSugumDc As MctDc, T.PctSugum As MctJikup, T.PctMisu As MctMiji,"
               + "          T.PctIIk As MctIik, T.PctChaek As MctChaek, T.PctMiMc1 As MctMiMc1, T.PctMiMc2 As MctMiMc2,"
               + "          8800000000 As MctBank, T.PctCard As MctCard, 0 As MctIsTax, Case When T.PctMoneyBillNo<>0 Then 1 Else 0 End As MctIsMoney,"
