@@ -887,7 +887,7 @@ namespace MS
                 WrkMipGods[iLn].GiMcgHabPsChk = fiMcgHabPsChk;
                 WrkMipGods[iLn].GcMcgGDanga = fcMcgGDanga;
                 WrkMipGods[iLn].GcMcgTax = fcMcgTax;
-                WrkMipGods[iLn].GcMcgGum = Vlu.gcSub(fcMcgTax, fcMcgBuga, -1);
+                WrkMipGods[iLn].GcMcgGum = Vlu.gcSub(fcMcgHab, fcMcgBuga, -1);
                 WrkMipGods[iLn].GcMcgBuga = fcMcgBuga;
                 WrkMipGods[iLn].GcMcgNtx = fcMcgNtx;
                 WrkMipGods[iLn].GcMcgZtx = fcMcgZtx;
