@@ -271,6 +271,7 @@ namespace MS
 				WrkMipChitEx.GcMctTrsNo = fcVal;
 				WrkMipChit.GcMctTrsKey = Cdf.gcTrsNoToTrsKey(WrkMipChitEx.GcMctTrsNo);
 				WrkMipChitEx.GsMctTrsName = Cdf.GsCdeTrsName;
+				WrkMipChitEx.GsMctTrsPsn = Cdf.GsCdeTrsPsn;
 				ftDisplayViewTrsNo();
 				if (ChtDamAutoChk.Checked)
 				{
