@@ -544,13 +544,12 @@ namespace MS
         }
 
         /// <summary>
-        /// Counts item lines holding a goods key. The loop bound is the grid's column count, not
-        /// the 210 item lines, so it only covers as many entries as there are columns.
+        /// Counts item lines holding a goods key, scanning all 210 item lines.
         /// </summary>
         private int fiCheckSpreadIsEmpty()
         {
             var liData = 0;
-            for (var i = 1; i <= vaSpread1.MaxCols; i++)
+            for (var i = 1; i <= 210; i++)
             {
                 if (WrkMipGods[i].GcMcgGdsKey != 0)
                 {
@@ -562,13 +561,13 @@ namespace MS
         }
 
         /// <summary>
-        /// Returns the highest line with a goods key, or 0 when none has one; it uses the same
-        /// column-count bound as the method above.
+        /// Returns the highest line with a goods key, or 0 when none has one; it scans the same
+        /// 210 item lines as the method above.
         /// </summary>
         private int fiCheckSpreadLastLine()
         {
             var liData = 0;
-            for (var i = 1; i <= vaSpread1.MaxCols; i++)
+            for (var i = 1; i <= 210; i++)
             {
                 if (WrkMipGods[i].GcMcgGdsKey != 0)
                 {
