@@ -915,6 +915,13 @@ namespace MS
     	    }
     	}
 
+    	private int fiSortLastRow()
+    	{
+    	    vaSpread1.Row = vaSpread1.MaxRows;
+    	    vaSpread1.Col = 8;
+    	    return Str.gsGetNullTrim(vaSpread1.Value) == "합계" ? vaSpread1.MaxRows - 1 : vaSpread1.MaxRows;
+    	}
+
     	private void ftMdoSort0Rtn()
     	{
     	    int[] arr1_ra = new int[2];
@@ -928,8 +935,8 @@ namespace MS
     	    object arr1_o = arr1_ra;
     	    object arr2_o = arr2_ra;
     	    // Sort keys are the number column, then the name column, with 1 as the sort order for
-    	    // each. The totals row is inside the sorted range and moves with the data.
-    	    vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref arr1_o, ref arr2_o);
+    	    // each. The totals row is kept out of the sorted range and stays last.
+    	    vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiSortLastRow(), FPSpread.SortByConstants.SortByRow, ref arr1_o, ref arr2_o);
     	    this.Cursor = System.Windows.Forms.Cursors.Default;
     	    Application.DoEvents();
     	    ftMdoHomeBtn_Click();
@@ -952,7 +959,7 @@ namespace MS
     	    object arr2_o = arr2_ra;
     	    // Sort by name, then the column-5 value, then number, matching the name ordering used
     	    // by the SQL.
-    	    vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref arr1_o, ref arr2_o);
+    	    vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiSortLastRow(), FPSpread.SortByConstants.SortByRow, ref arr1_o, ref arr2_o);
     	    this.Cursor = System.Windows.Forms.Cursors.Default;
     	    Application.DoEvents();
     	    ftMdoHomeBtn_Click();
@@ -972,7 +979,7 @@ namespace MS
     	    object arr1_o = arr1_ra;
     	    object arr2_o = arr2_ra;
     	    // Column 19 is the barcode column (fiColBar), followed by number.
-    	    vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref arr1_o, ref arr2_o);
+    	    vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiSortLastRow(), FPSpread.SortByConstants.SortByRow, ref arr1_o, ref arr2_o);
     	    this.Cursor = System.Windows.Forms.Cursors.Default;
     	    Application.DoEvents();
     	    ftMdoHomeBtn_Click();
