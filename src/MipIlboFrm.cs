@@ -1276,11 +1276,11 @@ namespace MS
                         vaSpread1.Value = "";
 
                         // A row with year, month and day all zero is taken as the grand total. It
-                        // shows whatever fcPsnNow holds when that row is reached, so its figure
-                        // depends on where the ORDER BY places it.
+                        // shows the carry plus its own PmsMiMiji total, so its figure does not
+                        // depend on where the ORDER BY places it.
                         if (iGet1 == 0 && iGet2 == 0 && iGet3 == 0)
                         {
-                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnNow);
+                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnMiji + Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMiMiji"].Value.ToString()));
                         }
                         else
                         {
