@@ -2366,8 +2366,8 @@ namespace MS
 			iTmpSortOrder[1] = 1;
 			object oTmpSortKey = iTmpSortKey;
 			object oTmpSortOrder = iTmpSortOrder;
-			// Sorts all rows, including the totals row, which is the last row when present.
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oTmpSortKey, ref oTmpSortOrder);
+			// Sorts the data rows only. The totals row, which is the last row when present, stays last.
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiSortLastRow(), FPSpread.SortByConstants.SortByRow, ref oTmpSortKey, ref oTmpSortOrder);
 			this.Cursor = Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -2386,7 +2386,7 @@ namespace MS
 			iTmpSortOrder[1] = 1;
 			object oTmpSortKey = iTmpSortKey;
 			object oTmpSortOrder = iTmpSortOrder;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oTmpSortKey, ref oTmpSortOrder);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiSortLastRow(), FPSpread.SortByConstants.SortByRow, ref oTmpSortKey, ref oTmpSortOrder);
 			this.Cursor = Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -2406,11 +2406,22 @@ namespace MS
 			iTmpSortOrder[1] = 1;
 			object oTmpSortKey = iTmpSortKey;
 			object oTmpSortOrder = iTmpSortOrder;
-			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oTmpSortKey, ref oTmpSortOrder);
+			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, fiSortLastRow(), FPSpread.SortByConstants.SortByRow, ref oTmpSortKey, ref oTmpSortOrder);
 			this.Cursor = Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
 			ftMdoHomeBtn_Click();
 			vaSpread1.Focus();
+		}
+		
+		private int fiSortLastRow()
+		{
+			int iRow = vaSpread1.MaxRows;
+			vaSpread1.Row = iRow;
+			vaSpread1.Col = 1;
+			if (Str.gcGetNullValue(vaSpread1.Value) == 0) {
+				iRow -= 1;
+			}
+			return iRow;
 		}
 		
 		private void MdoSortCmd_Click(object sender, System.EventArgs e)
