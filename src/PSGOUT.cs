@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace MS
@@ -29,9 +30,10 @@ namespace MS
         public const int fiNoise   = 127;
 
         /// <summary>
-        /// Handle filled in by midiOutOpen. It is only meaningful while Gb_MidiOpened is true.
+        /// Handle filled in by midiOutOpen. It is pointer-sized, as winmm writes it, and is only
+        /// meaningful while Gb_MidiOpened is true.
         /// </summary>
-        public static int Gi_MDH;
+        public static IntPtr Gh_MDH;
         /// <summary>
         /// Every output path checks this flag, so a failed open turns all MIDI calls into no-ops
         /// instead of calls with an unset handle.
@@ -39,16 +41,16 @@ namespace MS
         public static bool Gb_MidiOpened;
 
         [DllImport("winmm.dll")]
-        public static extern int midiOutOpen(ref int lphMidiOut, int uDeviceID, int dwCallback, int dwInstance, int dwFlags);
+        public static extern int midiOutOpen(out IntPtr lphMidiOut, int uDeviceID, IntPtr dwCallback, IntPtr dwInstance, int dwFlags);
 
         [DllImport("winmm.dll")]
-        public static extern int midiOutClose(int hMidiOut);
+        public static extern int midiOutClose(IntPtr hMidiOut);
 
         [DllImport("winmm.dll")]
-        public static extern int midiOutReset(int hMidiOut);
+        public static extern int midiOutReset(IntPtr hMidiOut);
 
         [DllImport("winmm.dll")]
-        public static extern int midiOutShortMsg(int hMidiOut, int dwMsg);
+        public static extern int midiOutShortMsg(IntPtr hMidiOut, int dwMsg);
 
         //////////////////////////
         // Midi開く
@@ -57,7 +59,7 @@ namespace MS
         {
             // Opens device 0 with no callback. A nonzero return means failure, and the flag stays
             // false.
-            if(midiOutOpen(ref Gi_MDH, 0, 0, 0, 0) == 0)
+            if(midiOutOpen(out Gh_MDH, 0, IntPtr.Zero, IntPtr.Zero, 0) == 0)
             {
                 Gb_MidiOpened = true;
 
@@ -83,8 +85,8 @@ namespace MS
             {
                 // Reset before close silences any notes still sounding, because the tone routines
                 // may have left a note-on without a matching note-off.
-                midiOutReset(Gi_MDH);
-                midiOutClose(Gi_MDH);
+                midiOutReset(Gh_MDH);
+                midiOutClose(Gh_MDH);
                 Gb_MidiOpened = false;
             }
         }
@@ -98,7 +100,7 @@ namespace MS
             {
                 // + and - bind tighter than | in C#, so the status byte is formed before the OR.
                 // The winmm return code is ignored.
-                midiOutShortMsg(Gi_MDH,iCmd+iChannel-1|iTone*0x100|iVolume*0x10000);
+                midiOutShortMsg(Gh_MDH,iCmd+iChannel-1|iTone*0x100|iVolume*0x10000);
             }
         }
 

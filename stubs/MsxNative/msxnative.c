@@ -4,6 +4,7 @@
  * out, and winmm midiOut* (PSGOUT) accept the calls with no sound device.
  * Build: gcc -shared -fPIC -o libmsxnative.so msxnative.c -lX11 -lgdiplus
  * Mapped by MS.dll.config (dllmap user32.dll, gdi32.dll StretchDIBits, winmm.dll). */
+#include <stdint.h>
 #include <stdlib.h>
 #include <X11/Xlib.h>
 #include <X11/keysym.h>
@@ -78,7 +79,7 @@ int StretchDIBits(void *hdc, int xd, int yd, int wd, int hd, int xs, int ys, int
 }
 
 /* no sound device: the calls succeed and do nothing */
-int midiOutOpen(int *h, int dev, int cb, int inst, int flags) { *h = 1; return 0; }
-int midiOutClose(int h) { return 0; }
-int midiOutReset(int h) { return 0; }
-int midiOutShortMsg(int h, int msg) { return 0; }
+int midiOutOpen(intptr_t *h, int dev, intptr_t cb, intptr_t inst, int flags) { *h = 1; return 0; }
+int midiOutClose(intptr_t h) { return 0; }
+int midiOutReset(intptr_t h) { return 0; }
+int midiOutShortMsg(intptr_t h, int msg) { return 0; }
