@@ -1544,6 +1544,11 @@ namespace MS
 		/// </summary>
 		private void MdoListBtn_Click(Object eventSender, System.EventArgs eventArgs)
 		{
+			if (fiMdoSeltExecute != 0)
+			{
+				return;
+			}
+
 			Timer1.Enabled = false;
 
 			if ((fiCodeSeltFocus == 0) || (fiCodeSeltNos == 0))
