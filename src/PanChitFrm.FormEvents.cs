@@ -373,7 +373,7 @@ namespace MS
         {
             int siRet = 0;
 
-            for (int siRow = 1; siRow <= vaSpread1.MaxCols; siRow += 1)
+            for (int siRow = 1; siRow <= 210; siRow += 1)
             {
                 if (WrkMipGods[siRow].GcMcgGdsKey != 0) siRet += 1;
             }
@@ -388,7 +388,7 @@ namespace MS
         {
             int siLine = 0;
 
-            for (int siRow = 1; siRow <= vaSpread1.MaxCols; siRow += 1)
+            for (int siRow = 1; siRow <= 210; siRow += 1)
             {
                 if (WrkMipGods[siRow].GcMcgGdsKey != 0) siLine = siRow;
             }
