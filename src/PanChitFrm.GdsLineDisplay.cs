@@ -385,6 +385,12 @@ namespace MS
 			vaSpread1.BackColor = System.Drawing.Color.White;
 			vaSpread1.Col = 34;
 			vaSpread1.Value = "";
+			vaSpread1.ForeColor = System.Drawing.Color.Black;
+			vaSpread1.BackColor = System.Drawing.Color.White;
+			vaSpread1.Col = 35;
+			vaSpread1.Value = "";
+			vaSpread1.ForeColor = System.Drawing.Color.Black;
+			vaSpread1.BackColor = System.Drawing.Color.White;
 		}
 
 		// 明細（バーコード印刷）
