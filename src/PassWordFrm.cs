@@ -55,6 +55,7 @@ namespace MS
             this.WelderixPass2Txt.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.WelderixPass2Txt.Location = new System.Drawing.Point(93, 97);
             this.WelderixPass2Txt.Name = "WelderixPass2Txt";
+            this.WelderixPass2Txt.UseSystemPasswordChar = true;
             this.WelderixPass2Txt.Size = new System.Drawing.Size(220, 26);
             this.WelderixPass2Txt.TabIndex = 32;
             this.WelderixPass2Txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WelderixPass2Txt_KeyDown);
@@ -79,6 +80,7 @@ namespace MS
             this.WelderixPassTxt.Font = new System.Drawing.Font("굴림", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
             this.WelderixPassTxt.Location = new System.Drawing.Point(93, 68);
             this.WelderixPassTxt.Name = "WelderixPassTxt";
+            this.WelderixPassTxt.UseSystemPasswordChar = true;
             this.WelderixPassTxt.Size = new System.Drawing.Size(220, 26);
             this.WelderixPassTxt.TabIndex = 31;
             this.WelderixPassTxt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.WelderixPassTxt_KeyDown);
