@@ -2232,7 +2232,7 @@ namespace MS
 			iKeys1[1] = 5; iKeys2[1] = 1; //오름차순
 			object oKeys1 = iKeys1;
 			object oKeys2 = iKeys2;
-			vaSpread1.Sort ( 1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows
+			vaSpread1.Sort ( 1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1
 				, FPSpread.SortByConstants.SortByRow, ref oKeys1, ref oKeys2 );
 			this.Cursor = Cursors.Default; Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -2249,7 +2249,7 @@ namespace MS
 			iKeys1[2] = 1; iKeys2[2] = 1; //오름차순
 			object oKeys1 = iKeys1;
 			object oKeys2 = iKeys2;
-			vaSpread1.Sort ( 1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows
+			vaSpread1.Sort ( 1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1
 				, FPSpread.SortByConstants.SortByRow, ref oKeys1, ref oKeys2 );
 			this.Cursor = Cursors.Default; Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -2265,7 +2265,7 @@ namespace MS
 			iKeys1[1] = 1; iKeys2[1] = 1; //오름차순
 			object oKeys1 = iKeys1;
 			object oKeys2 = iKeys2;
-			vaSpread1.Sort ( 1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows
+			vaSpread1.Sort ( 1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1
 				, FPSpread.SortByConstants.SortByRow, ref oKeys1, ref oKeys2 );
 			this.Cursor = Cursors.Default; Application.DoEvents();
 			ftMdoHomeBtn_Click();
@@ -3006,7 +3006,10 @@ namespace MS
 			Edt.ChtEdit.GiEdtHabPsChk   = 0;
 			Edt.ChtEdit.GsEdtBigo       = "";
 			vaSpread1.Col = 10; // 과세구분
-			Edt.ChtEdit.GiEdtGdsTax     = Str.giGetNullValue ( vaSpread1.Value );
+			// Column 10 shows the tax-type name; it is read back to 0 taxable, 1 exempt, 2 zero-rated.
+			Edt.ChtEdit.GiEdtGdsTax     = 0;
+			if ( Str.gsGetNullTrim ( vaSpread1.Value ) == "면세" ) { Edt.ChtEdit.GiEdtGdsTax = 1; }
+			if ( Str.gsGetNullTrim ( vaSpread1.Value ) == "영세" ) { Edt.ChtEdit.GiEdtGdsTax = 2; }
 			Edt.ChtEdit.GsEdtGdsCountry = "";
 			Edt.ChtEdit.GcEdtWChaek0    = 0;
 			Edt.ChtEdit.GcEdtGDanga     = 0;
