@@ -1173,8 +1173,14 @@ namespace MS
 		private void MdoListBtn_Click(System.Object sender, System.EventArgs e)
 		{
             ft_AllButton_Disable();
-			ftDisplayDataRtn();
-            ft_AllButton_Enable();
+			try
+			{
+				ftDisplayDataRtn();
+			}
+			finally
+			{
+				ft_AllButton_Enable();
+			}
 		}
 
 		/// <summary>
@@ -1355,8 +1361,22 @@ namespace MS
 			{
 				// This must run before ftDisplayDataSub2. The day totals fcTtHab and fcT2Hab that
 				// it accumulates are the denominators for the share columns in the lower grid.
-				ftDisplayDataSub(sTbName);
-                ftDisplayDataSub2(sTbName0);
+				try
+				{
+					ftDisplayDataSub(sTbName);
+					ftDisplayDataSub2(sTbName0);
+				}
+				catch (Exception Exc)
+				{
+					Com.GsErrMessage = Exc.Message;
+					if ((Ado.GAdoRst.State & (int)ADODB.ObjectStateEnum.adStateOpen) != 0)
+					{
+						Ado.GAdoRst.Close();
+					}
+					vaSpread1.ReDraw = true;
+					vaSpread2.ReDraw = true;
+					MessageBox.Show(Exc.Message);
+				}
 			}
 			this.Cursor = Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
