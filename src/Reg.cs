@@ -329,7 +329,7 @@ namespace MS
                 else
                 {
                     /* Update  */
-                    RegChar = RegVal;
+                    RegChar = Str.gsGetTrimH(RegVal, 50);
                     ftMoveRegistrySet(ref RegWrtID, ref RegWrtDate, ref RegWrtTime, ref RegWrtCom, ref RegWrtLog, ref RegWrtPsn);
 
                     fStrSQL = " Update  " + (iSel == 0 ? "MdoRegistry" : "MdoKorea") + " Set          RegInt=" + RegInt + ",          RegChar='" + fsEscape(RegChar) + "',          RegText='" + fsEscape(RegText) + "',          RegBigo='" + fsEscape(RegBigo) + "',          RegWrtID='" + fsEscape(RegWrtID) + "',          RegWrtDate='" + fsEscape(RegWrtDate) + "',          RegWrtTime='" + fsEscape(RegWrtTime) + "',          RegWrtCom=" + RegWrtCom + ",          RegWrtLog=" + RegWrtLog + ",          RegWrtPsn='" + fsEscape(RegWrtPsn) + "',          RegSss1=" + RegSss1 + ",          RegSss2=" + RegSss2 + ",          RegSss3=" + RegSss3 + ",          RegSss4=" + RegSss4 + ",          RegSss5=" + RegSss5 + "  Where   RegIDX=" + IDX + "    And   RegKey='" + fsEscape(RegKey) + "' ";
