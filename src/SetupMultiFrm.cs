@@ -156,6 +156,13 @@ namespace MS
             // trims its text before the values are read. Without this, the last field typed into
             // would be saved untrimmed.
             SetFocusBtn.Focus();
+            // ftDisplayVar reads the connection string by ";" position, so a value holding ";"
+            // cannot be stored and read back intact.
+            if (ftHasSemicolon(this))
+            {
+                MessageBox.Show("* ';' 문자는 사용할 수 없습니다 !", "확인");
+                return;
+            }
             // Disabled at once so a second click cannot run the save loop again while the form is
             // closing.
             MdoEnterBtn.Enabled = false;
@@ -172,6 +179,17 @@ namespace MS
             // Closing happens only after all twelve writes. If a write throws partway, earlier
             // indexes are already saved and later ones are not.
             Close();
+        }
+
+        // True when a text box that goes into the connection string contains ";".
+        private bool ftHasSemicolon(Control oParent)
+        {
+            foreach (Control oCtl in oParent.Controls)
+            {
+                if (oCtl is TextBox && oCtl.Name.StartsWith("Main") && !oCtl.Name.StartsWith("MainBigo") && oCtl.Text.Contains(";")) return true;
+                if (ftHasSemicolon(oCtl)) return true;
+            }
+            return false;
         }
 
         //폼 종료 버튼
