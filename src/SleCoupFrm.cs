@@ -1161,6 +1161,10 @@ namespace MS
         {
             // The timer is stopped during a manual reload so that a tick cannot start a goods
             // query while the shared recordset is open.
+            if (fiMdoSeltExecute != 0)
+            {
+                return;
+            }
             Timer1.Enabled = false;
             // The coupon list reloads when it has focus or when no coupon is selected. Otherwise
             // only the goods of the selected coupon reload. With focus on the goods grid and a
