@@ -1672,9 +1672,8 @@ namespace MS
 					{
 						Mnu.GiSleGodsInstIDX = fiCompNo;
 						Mnu.GcSleGodsInstKey = fcCodeSeltKey;
-						// This assigns GiSleAppsInstGdsIdx, not GiSleGodsInstGdsIdx; the names
-						// differ by one word.
-						Mnu.GiSleAppsInstGdsIdx = fiCompNo;
+						// The new line's branch starts as the selected branch.
+						Mnu.GiSleGodsInstGdsIdx = fiCompNo;
 						Mnu.GcSleGodsInstGdsKey = 0;
 						Mnu.GiSleGodsInstOnOff = 0;
 						Mnu.GcSleGodsInstPan = 0;
@@ -1837,9 +1836,8 @@ namespace MS
 					}
 					fiMdoEnterExecute = 1;
 
-					// The condition is "> 1", so a list with exactly one row produces an empty
-					// copy.
-					if (vaSpread2.MaxRows > 1)
+					// Every row is copied when the list has at least one row.
+					if (vaSpread2.MaxRows >= 1)
 					{
 						for (iRow = 1; iRow <= vaSpread2.MaxRows; iRow++)
 						{
@@ -2894,6 +2892,7 @@ namespace MS
 					this.MdoSort22Opt.TabIndex = 2;
 					this.MdoSort22Opt.Text = "바코드";
 					this.MdoSort22Opt.UseVisualStyleBackColor = false;
+					this.MdoSort22Opt.Click += new System.EventHandler(this.MdoSort22Opt_Click);
 					//
 					// MdoSort21Opt
 					//
@@ -2906,6 +2905,7 @@ namespace MS
 					this.MdoSort21Opt.TabIndex = 1;
 					this.MdoSort21Opt.Text = "이름";
 					this.MdoSort21Opt.UseVisualStyleBackColor = false;
+					this.MdoSort21Opt.Click += new System.EventHandler(this.MdoSort21Opt_Click);
 					//
 					// MdoSort20Opt
 					//
