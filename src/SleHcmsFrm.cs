@@ -1684,9 +1684,12 @@ namespace MS
 			ftDisplayData2Sub("");
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
-			// After a goods reload the chosen sort option is reapplied. Option 20 has no call
-			// because it matches the SQL order, and the focus is then returned to whichever grid
-			// had it.
+			// After a goods reload the chosen sort option is reapplied, and the focus is then
+			// returned to whichever grid had it.
+			if (MdoSort20Opt.Checked)
+			{
+				ftMdoSort20Rtn();
+			}
 			if (MdoSort21Opt.Checked)
 			{
 				ftMdoSort21Rtn();
