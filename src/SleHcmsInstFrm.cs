@@ -449,7 +449,7 @@ namespace MS
         /// </summary>
         private void ftDisplayViewRtn(decimal cGdsKey)
         {
-            SleBarcodeTxt.Text = WrkSlhGods.GsShgBarcode;
+            if (fiRunCodeEdit == 1) { SleBarcodeTxt.Text = WrkSlhGods.GsShgBarcode; }
             if (cGdsKey != 0) { fcSlhGdsKey = cGdsKey; }
             decimal cVal = Cdf.gcGdsKeyToGdsNo(fcSlhGdsKey); Vlu.gtGet334(cVal, ref fiGdsNo0, ref fiGdsNo1, ref fiGdsNo2);
             CdeNo0Txt.Text = Str.gsIStr(fiGdsNo0, 1); CdeNo1Txt.Text = Str.gsIStr(fiGdsNo1, 1); CdeNo2Txt.Text = Str.gsIStr(fiGdsNo2, 1);
