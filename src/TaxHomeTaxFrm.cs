@@ -532,10 +532,12 @@ namespace MS
 							iLn = 100;
 							if( fiTax == 0 ){ fsXls = Com.GsDataBackupDirTax + @"\일괄발행과세(" + Str.gsRight(fsNowDate, 6)
        									+ Str.gsLeft(fsNowTime, 4) + ")_" + Vlu.gsNos03i(fiXls) + ".xls";
-								File.Copy(Application.StartupPath + @"\Data\세금계산서(이세로).xls", fsXls, true); }
+								try { File.Copy(Application.StartupPath + @"\Data\세금계산서(이세로).xls", fsXls, true);
+								} catch( Exception  Exc ) { Com.GsErrMessage = Exc.Message; } }
 							else { fsXls = Com.GsDataBackupDirTax + @"\일괄발행면세(" + Str.gsRight(fsNowDate, 6)
        									+ Str.gsLeft(fsNowTime, 4) + ")_" + Vlu.gsNos03i(fiXls) + ".xls";
-								File.Copy(Application.StartupPath + @"\Data\면세계산서(이세로).xls", fsXls, true); }
+								try { File.Copy(Application.StartupPath + @"\Data\면세계산서(이세로).xls", fsXls, true);
+								} catch( Exception  Exc ) { Com.GsErrMessage = Exc.Message; } }
 						}
 						else
 						{
@@ -543,10 +545,12 @@ namespace MS
 							iLn = 1000;
 							if( fiTax == 0 ){ fsXls = Com.GsDataBackupDirTax + @"\일괄발행과세대량(" + Str.gsRight(fsNowDate, 6)
        									+ Str.gsLeft(fsNowTime, 4) + ")_" + Vlu.gsNos03i(fiXls) + ".xls";
-								File.Copy(Application.StartupPath + @"\Data\세금계산서(일반_대량).xls", fsXls, true); }
+								try { File.Copy(Application.StartupPath + @"\Data\세금계산서(일반_대량).xls", fsXls, true);
+								} catch( Exception  Exc ) { Com.GsErrMessage = Exc.Message; } }
 							else { fsXls = Com.GsDataBackupDirTax + @"\일괄발행면세대량(" + Str.gsRight(fsNowDate, 6)
        									+ Str.gsLeft(fsNowTime, 4) + ")_" + Vlu.gsNos03i(fiXls) + ".xls";
-								File.Copy(Application.StartupPath + @"\Data\면세계산서(일반_대량).xls", fsXls, true); }
+								try { File.Copy(Application.StartupPath + @"\Data\면세계산서(일반_대량).xls", fsXls, true);
+								} catch( Exception  Exc ) { Com.GsErrMessage = Exc.Message; } }
 						}
 						Application.DoEvents();
 						// If a template copy is missing, the run stops with bNoFile set and no
@@ -897,9 +901,8 @@ namespace MS
 											Prt.GobjVaSpread.Col = 43; fsTaxPBigo = Str.gsGetNullTrim(Prt.GobjVaSpread.Value);
 											// A slot whose amounts are all zero gives no row.
 											if( fcTaxGum == 0 && fcTaxBuga == 0 ) continue;
-											// When slot 1 has no tax amount, it is re-read as slot
-											// 3 from columns 18/19, which replaces the values read
-											// from 14/15.
+											// When slot 1 has no tax amount, it is written as type
+											// "02" with the values read from 14/15.
 											if( fcTaxBuga == 0 ) iBuga = 3;
 										}
 										if( iBuga == 2 )
@@ -912,7 +915,7 @@ namespace MS
 											Prt.GobjVaSpread.Col = 44; fsTaxPBigo = Str.gsGetNullTrim(Prt.GobjVaSpread.Value);
 											if( fcTaxGum == 0 ) continue;
 										}
-										if( iBuga == 3 )
+										if( iJJ == 3 )
 										{
 											Prt.GobjVaSpread.Col = 18; fiTaxDay = Str.giGetNullValue(Prt.GobjVaSpread.Value);
 											Prt.GobjVaSpread.Col = 19; fcTaxGum = Str.gcGetNullValue(Prt.GobjVaSpread.Value);
