@@ -1974,7 +1974,7 @@ namespace MS
 					vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
 					//18.주소2
 					vaSpread1.Col = 18;
-					vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
+					vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso2"].Value.ToString());
 					//19.상태
 					vaSpread1.Col = 19;
 					vaSpread1.Value = "";
@@ -2336,7 +2336,7 @@ namespace MS
 					// when a month's data is split across tables.
 					sSum = sSum + " from    (" + sKey + ") B  Group by B.TaxKey, B.TaxYear, B.TaxMon ";
 
-					sRtn = sRtn + " Union All " + sSum;
+					sRtn = sRtn + (sRtn != "" ? " Union All " : "") + sSum;
 				}
 			}
 			return sRtn;
