@@ -2002,7 +2002,7 @@ namespace MS
 			vaSpread1.Col = 27;
 			vaSpread1.Value = Str.gsGetNullTrim("" + Ado.GAdoRst.Fields["TcdJuso1"].Value);
 			vaSpread1.Col = 28;
-			vaSpread1.Value = Str.gsGetNullTrim("" + Ado.GAdoRst.Fields["TcdJuso1"].Value);
+			vaSpread1.Value = Str.gsGetNullTrim("" + Ado.GAdoRst.Fields["TcdJuso2"].Value);
 			vaSpread1.Col = 29;
 			vaSpread1.Value = "";
 			if (iTcdStatus == 1) vaSpread1.Value = "폐업";
@@ -2210,7 +2210,7 @@ namespace MS
 			vaSpread1.Col = 27;
 			vaSpread1.Value = Str.gsGetNullTrim("" + Ado.GAdoRst.Fields["TcdJuso1"].Value);
 			vaSpread1.Col = 28;
-			vaSpread1.Value = Str.gsGetNullTrim("" + Ado.GAdoRst.Fields["TcdJuso1"].Value);
+			vaSpread1.Value = Str.gsGetNullTrim("" + Ado.GAdoRst.Fields["TcdJuso2"].Value);
 			vaSpread1.Col = 29;
 			vaSpread1.Value = "";
 			if (iTcdStatus == 1) vaSpread1.Value = "폐업";
