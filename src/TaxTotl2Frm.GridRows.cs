@@ -95,7 +95,7 @@ namespace MS
 			vaSpread1.Col = 38; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdTele2"].Value.ToString());
 			vaSpread1.Col = 39; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdEMail"].Value.ToString());
 			vaSpread1.Col = 40; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
-			vaSpread1.Col = 41; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
+			vaSpread1.Col = 41; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso2"].Value.ToString());
 			vaSpread1.Col = 42; vaSpread1.Value = "";
 			if (fiStat == 1) { vaSpread1.Value = "폐업"; }
 			if (fiStat == 2) { vaSpread1.Value = "중지"; }
