@@ -278,8 +278,8 @@ public partial class TaxTotlFrm : Form
 				}
 
 				// The TrsMast totals are appended after the invoice rows. If both invoice loops
-				// added nothing, the result begins with this separator.
-				sQry1=sQry1+" Union All "+sQry3;
+				// added nothing, the totals are returned alone without this separator.
+				sQry1=sQry1+(sQry1!="" ? " Union All " : "")+sQry3;
 			}
 		}
 
