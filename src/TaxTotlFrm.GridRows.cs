@@ -168,7 +168,7 @@ namespace MS
             this.vaSpread1.Col = 40;
             this.vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
             this.vaSpread1.Col = 0x29;
-            this.vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
+            this.vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso2"].Value.ToString());
             this.vaSpread1.Col = 0x2a;
             this.vaSpread1.Value = "";
             if (this.fiStat == 1)
