@@ -96,7 +96,7 @@ namespace MS
                     Prt.GobjVaSpread.Col = 18;
                     fcCard = Str.gcGetNullValue(Prt.GobjVaSpread.Value);
                     Prt.GobjVaSpread.Col = 32;
-                    fcHab = Str.gcGetNullValue(Prt.GobjVaSpread.Value);
+                    fcTax = Str.gcGetNullValue(Prt.GobjVaSpread.Value);
                     Prt.GobjVaSpread.Col = 33;
                     fcGum = Str.gcGetNullValue(Prt.GobjVaSpread.Value);
                     Prt.GobjVaSpread.Col = 34;
