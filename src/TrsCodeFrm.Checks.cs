@@ -48,8 +48,7 @@ namespace MS
 			bstrTableM2 = Dbc.GsTableM2;
 			
 			fStrSQL = "";
-			// When no table falls in the range, fStrSQL stays empty and the outer query below is
-			// built around an empty derived table.
+			// When no table falls in the range, no query is run and the grid is left as it was.
 			if (aiTableCnt > 0)
 			{
 				fStrSQL = fStrSQL + "(";
@@ -88,6 +87,10 @@ namespace MS
 					}
 				}
 				fStrSQL = fStrSQL + ")";
+			}
+			else
+			{
+				return;
 			}
 
 			// Each monthly row sums every table in the range, and all tables are wrapped in one
