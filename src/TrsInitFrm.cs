@@ -870,7 +870,7 @@ namespace MS
                 {
                     vaSpread1.Row = lRow;
                     vaSpread1.Col = 1;
-                    if (Mnu.GcGdsHelpNo == Str.gcGetNullValue(vaSpread1.Value))
+                    if (Mnu.GcTrsHelpNo == Str.gcGetNullValue(vaSpread1.Value))
                     {
                         vaSpread1.Row = lRow;
                         vaSpread1.Col = 1;
