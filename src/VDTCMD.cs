@@ -845,7 +845,7 @@ namespace MS
                 iiY = j + VDT.Go_MSX_VDT_CMD_REG_DY;
                 for (i = ix; cx == 1 ? i <= ex : i >= ex; i += cx)
                 {
-                    int icX = i;
+                    int icX = i + VDT.Go_MSX_VDT_CMD_REG_DX;
                     if (icX < 0)
                     {
                         if (VDT.Gi_MSX_SCREEN_MODE == 5) icX = icX + 256;
@@ -853,7 +853,7 @@ namespace MS
                         if (VDT.Gi_MSX_SCREEN_MODE == 7) icX = icX + 512;
                         if (VDT.Gi_MSX_SCREEN_MODE == 8) icX = icX + 256;
                     }
-                    iiX = icX + VDT.Go_MSX_VDT_CMD_REG_DX;
+                    iiX = icX;
                     // -1 tells the writer to use the colour register instead of an explicit
                     // colour.
                     if (VDT.Gi_MSX_SCREEN_MODE == 5) MSX_VDT_CMD_REG46_LMMV_5(iiX, iiY, -1);
