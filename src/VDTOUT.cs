@@ -665,14 +665,14 @@ namespace MS
                 {
                     // The 320x192 image is stretched to 940x691 at offset (11, 12) in the picture
                     // box. The 6-pixel text path uses 936 wide at x = 13 instead.
-                    StretchDIBits(G.GetHdc(), 11, 12, 940, 691, 0, 0, 320, 192, vdtBuffer40, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(G, 11, 12, 940, 691, 320, 192, vdtBuffer40);
                 }
                 else
                 {
                     // Scaling must run before StretchDIBits, because the draw reads vdt2Buffer40
                     // and not vdtBuffer40.
                     MOVE_SCALE_2X_Buffer40();
-                    StretchDIBits(G.GetHdc(), 11, 12, 940, 691, 0, 0, 320 * 2, 192 * 2, vdt2Buffer40, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(G, 11, 12, 940, 691, 320 * 2, 192 * 2, vdt2Buffer40);
                 }
                 // Returning here stops the 6-pixel path below from drawing over the 8-pixel
                 // result.
@@ -718,12 +718,12 @@ namespace MS
 
             if (MSX.GiSC2X == 0)
             {
-                StretchDIBits(G.GetHdc(), 13, 12, 936, 691, 0, 0, 240, 192, vdtBuffer46, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(G, 13, 12, 936, 691, 240, 192, vdtBuffer46);
             }
             else
             {
                 MOVE_SCALE_2X_Buffer46();
-                StretchDIBits(G.GetHdc(), 13, 12, 936, 691, 0, 0, 240 * 2, 192 * 2, vdt2Buffer46, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(G, 13, 12, 936, 691, 240 * 2, 192 * 2, vdt2Buffer46);
             }
         }
 
@@ -863,12 +863,12 @@ namespace MS
                 {
                     if (MSX.GiSC2X == 0)
                     {
-                        StretchDIBits(G.GetHdc(), 11, 12, 940, 691, 0, 0, 640, 192, vdtBuffer80, ref vdtBMPInfo, 0, SRCCOPY);
+                        DrawFrameAndDispose(G, 11, 12, 940, 691, 640, 192, vdtBuffer80);
                     }
                     else
                     {
                         MOVE_SCALE_2X_Buffer80();
-                        StretchDIBits(G.GetHdc(), 11, 12, 940, 691, 0, 0, 640 * 2, 192 * 2, vdt2Buffer80, ref vdtBMPInfo, 0, SRCCOPY);
+                        DrawFrameAndDispose(G, 11, 12, 940, 691, 640 * 2, 192 * 2, vdt2Buffer80);
                     }
                 }
                 else
@@ -877,12 +877,12 @@ namespace MS
                     {
                         // 212-line images are stretched to 689 high instead of 691, with the same
                         // top offset.
-                        StretchDIBits(G.GetHdc(), 11, 12, 940, 689, 0, 0, 640, 212, vdtBuffer80p, ref vdtBMPInfo, 0, SRCCOPY);
+                        DrawFrameAndDispose(G, 11, 12, 940, 689, 640, 212, vdtBuffer80p);
                     }
                     else
                     {
                         MOVE_SCALE_2X_Buffer80p();
-                        StretchDIBits(G.GetHdc(), 11, 12, 940, 689, 0, 0, 640 * 2, 212 * 2, vdt2Buffer80p, ref vdtBMPInfo, 0, SRCCOPY);
+                        DrawFrameAndDispose(G, 11, 12, 940, 689, 640 * 2, 212 * 2, vdt2Buffer80p);
                     }
                 }
                 // Returning here stops the 6-pixel path from drawing over this result.
@@ -968,24 +968,24 @@ namespace MS
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(G.GetHdc(), 11, 12, 940, 691, 0, 0, 480, 192, vdtBuffer86, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(G, 11, 12, 940, 691, 480, 192, vdtBuffer86);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer86();
-                    StretchDIBits(G.GetHdc(), 11, 12, 940, 691, 0, 0, 480 * 2, 192 * 2, vdt2Buffer86, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(G, 11, 12, 940, 691, 480 * 2, 192 * 2, vdt2Buffer86);
                 }
             }
             else
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(G.GetHdc(), 11, 12, 940, 689, 0, 0, 480, 212, vdtBuffer86p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(G, 11, 12, 940, 689, 480, 212, vdtBuffer86p);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer86p();
-                    StretchDIBits(G.GetHdc(), 11, 12, 940, 689, 0, 0, 480 * 2, 212 * 2, vdt2Buffer86p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(G, 11, 12, 940, 689, 480 * 2, 212 * 2, vdt2Buffer86p);
                 }
             }
         }
@@ -1084,12 +1084,12 @@ namespace MS
 
             if (MSX.GiSC2X == 0)
             {
-                StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256, 192, vdtBuffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256, 192, vdtBuffer32);
             }
             else
             {
                 MOVE_SCALE_2X_Buffer32();
-                StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256 * 2, 192 * 2, vdt2Buffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256 * 2, 192 * 2, vdt2Buffer32);
             }
         }
 
@@ -1227,12 +1227,12 @@ namespace MS
 
             if (MSX.GiSC2X == 0)
             {
-                StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256, 192, vdtBuffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256, 192, vdtBuffer32);
             }
             else
             {
                 MOVE_SCALE_2X_Buffer32();
-                StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256 * 2, 192 * 2, vdt2Buffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256 * 2, 192 * 2, vdt2Buffer32);
             }
         }
 
@@ -1325,12 +1325,12 @@ namespace MS
 
             if (MSX.GiSC2X == 0)
             {
-                StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256, 192, vdtBuffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256, 192, vdtBuffer32);
             }
             else
             {
                 MOVE_SCALE_2X_Buffer32();
-                StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256 * 2, 192 * 2, vdt2Buffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256 * 2, 192 * 2, vdt2Buffer32);
             }            
         }
 
@@ -1351,6 +1351,20 @@ namespace MS
                 vdtBuffer32[X2 + 256] = C;
                 vdtBuffer32[X2 + 512] = C;
                 vdtBuffer32[X2 + 768] = C;
+            }
+        }
+
+        /// <summary>
+        /// Draws the source buffer into the picture box through the given Graphics, then releases
+        /// its device context and disposes it.
+        /// </summary>
+        private static void DrawFrameAndDispose(Graphics G, Int32 XDest, Int32 YDest, Int32 nDestWidth, Int32 nDestHeight, Int32 nSrcWidth, Int32 nSrcHeight, Int32[] lpBits) {
+            IntPtr hdc = G.GetHdc();
+            try {
+                StretchDIBits(hdc, XDest, YDest, nDestWidth, nDestHeight, 0, 0, nSrcWidth, nSrcHeight, lpBits, ref vdtBMPInfo, 0, SRCCOPY);
+            } finally {
+                G.ReleaseHdc(hdc);
+                G.Dispose();
             }
         }
 
@@ -1539,24 +1553,24 @@ namespace MS
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256, 192, vdtBuffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256, 192, vdtBuffer32);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer32();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256 * 2, 192 * 2, vdt2Buffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256 * 2, 192 * 2, vdt2Buffer32);
                 }
             }
             else
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 256, 212, vdtBuffer32p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 256, 212, vdtBuffer32p);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer32p();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 256 * 2, 212 * 2, vdt2Buffer32p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 256 * 2, 212 * 2, vdt2Buffer32p);
                 }
             }
         }
@@ -1723,24 +1737,24 @@ namespace MS
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 512, 192, vdtBuffer64, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 512, 192, vdtBuffer64);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer64();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 512 * 2, 192 * 2, vdt2Buffer64, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 512 * 2, 192 * 2, vdt2Buffer64);
                 }
             }
             else
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 512, 212, vdtBuffer64p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 512, 212, vdtBuffer64p);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer64p();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 512 * 2, 212 * 2, vdt2Buffer64p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 512 * 2, 212 * 2, vdt2Buffer64p);
                 }
             }
         }
@@ -1893,24 +1907,24 @@ namespace MS
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 512, 192, vdtBuffer64, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 512, 192, vdtBuffer64);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer64();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 512 * 2, 192 * 2, vdt2Buffer64, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 512 * 2, 192 * 2, vdt2Buffer64);
                 }
             }
             else
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 512, 212, vdtBuffer64p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 512, 212, vdtBuffer64p);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer64p();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 512 * 2, 212 * 2, vdt2Buffer64p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 512 * 2, 212 * 2, vdt2Buffer64p);
                 }
             }
         }
@@ -2052,24 +2066,24 @@ namespace MS
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256, 192, vdtBuffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256, 192, vdtBuffer32);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer32();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 691, 0, 0, 256 * 2, 192 * 2, vdt2Buffer32, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 691, 256 * 2, 192 * 2, vdt2Buffer32);
                 }
             }
             else
             {
                 if (MSX.GiSC2X == 0)
                 {
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 256, 212, vdtBuffer32p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 256, 212, vdtBuffer32p);
                 }
                 else
                 {
                     MOVE_SCALE_2X_Buffer32p();
-                    StretchDIBits(ptFrame.CreateGraphics().GetHdc(), 11, 12, 942, 689, 0, 0, 256 * 2, 212 * 2, vdt2Buffer32p, ref vdtBMPInfo, 0, SRCCOPY);
+                    DrawFrameAndDispose(ptFrame.CreateGraphics(), 11, 12, 942, 689, 256 * 2, 212 * 2, vdt2Buffer32p);
                 }
             }
 

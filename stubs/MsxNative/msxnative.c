@@ -54,12 +54,13 @@ extern int GdipDrawImageRectRectI(GpGraphics *g, GpImage *img, int dx, int dy, i
                                   int sx, int sy, int sw, int sh, int unit, void *attr, void *cb, void *cbdata);
 extern int GdipDisposeImage(GpImage *img);
 extern int GdipReleaseDC(GpGraphics *g, void *hdc);
+extern int GdipGetDC(GpGraphics *g, void **hdc);
 
 typedef struct { unsigned int biSize; int biWidth; int biHeight; } BITMAPINFOHEADER_HEAD;
 
-/* hdc is what Mono's Graphics.GetHdc returns: the GpGraphics itself. The emulator never calls
- * ReleaseHdc, and a Graphics left busy can neither draw nor be disposed, so it is released here
- * before drawing. */
+/* hdc is what Mono's Graphics.GetHdc returns: the GpGraphics itself. A Graphics whose DC is
+ * taken cannot draw, so the DC is released for the draw and taken again after it, leaving it to
+ * the caller's ReleaseHdc as on Windows. */
 int StretchDIBits(void *hdc, int xd, int yd, int wd, int hd, int xs, int ys, int ws, int hs,
                   void *bits, BITMAPINFOHEADER_HEAD *bmi, unsigned int usage, unsigned int rop)
 {
@@ -74,6 +75,7 @@ int StretchDIBits(void *hdc, int xd, int yd, int wd, int hd, int xs, int ys, int
         GdipDrawImageRectRectI(hdc, bmp, xd, yd, wd, hd, xs, ys, ws, hs, 2 /* UnitPixel */, NULL, NULL, NULL);
         GdipDisposeImage(bmp);
     }
+    GdipGetDC(hdc, &hdc);
     free(argb);
     return hs;
 }
