@@ -403,7 +403,7 @@ namespace MS
 			if (VDT.Gi_MSX_SCREEN_MODE == 6 || VDT.Gi_MSX_SCREEN_MODE == 7)
 			{
 				// Wide modes get each sprite pixel written twice side by side to fill the doubled
-				// width; iAdPos10 advances only for drawn pixels.
+				// width; iAdPos10 is set to twice the sprite cell position.
 				iAdPos10 = 0;
 				if (iLn == 0)
 				{
@@ -412,9 +412,10 @@ namespace MS
 						if (VDTOUT.vdtBufferSpr2[iAdPos] >= 0)
 						{
 							iSgn = (int)VDT.Go_MSX_Color[VDTOUT.vdtBufferSpr2[iAdPos]];
-							VDTOUT.vdtBuffer80[iAdPos10] = iSgn;
+							iAdPos10 = iAdPos * 2;
+							VDTOUT.vdtBuffer64[iAdPos10] = iSgn;
 							iAdPos10++;
-							VDTOUT.vdtBuffer80[iAdPos10] = iSgn;
+							VDTOUT.vdtBuffer64[iAdPos10] = iSgn;
 
 						}
 					}
@@ -426,9 +427,10 @@ namespace MS
 						if (VDTOUT.vdtBufferSpr2[iAdPos] >= 0)
 						{
 							iSgn = (int)VDT.Go_MSX_Color[VDTOUT.vdtBufferSpr2[iAdPos]];
-							VDTOUT.vdtBuffer80p[iAdPos10] = iSgn;
+							iAdPos10 = iAdPos * 2;
+							VDTOUT.vdtBuffer64p[iAdPos10] = iSgn;
 							iAdPos10++;
-							VDTOUT.vdtBuffer80p[iAdPos10] = iSgn;
+							VDTOUT.vdtBuffer64p[iAdPos10] = iSgn;
 
 						}
 					}
