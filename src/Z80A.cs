@@ -492,9 +492,9 @@ namespace MS {
             byte Reg8 = giGetIntToInt((int)ii);
             PUT_Z80A_FLAG_C((sbyte)((Reg8 == ii) ? 0 : 1));
             PUT_Z80A_FLAG_H((sbyte)(((Z80A_REG_A & 0x0F) < (iVal2 & 0x0F)) ? 1 : 0));
-            // PV is cleared here. The block compares rely on this and set PV themselves afterwards
+            // PV shows signed overflow here. The block compares set PV themselves afterwards
             // from BC.
-            PUT_Z80A_FLAG_PV(0);
+            PUT_Z80A_FLAG_PV((sbyte)((((Z80A_REG_A ^ iVal2) & (Z80A_REG_A ^ ii) & 0x80) == 0) ? 0 : 1));
             PUT_Z80A_FLAG_S(giGet8Sign(Reg8));
             PUT_Z80A_FLAG_Z(giGet8Zero(Reg8));
         }
@@ -944,7 +944,7 @@ namespace MS {
 
             PUT_Z80A_REG_HL(Reg01);
             PUT_Z80A_REG_BC(Reg02);
-            // gt_CP clears PV on every pass, so PV is set again here from the BC left after the
+            // gt_CP sets PV from overflow on every pass, so PV is set again here from the BC left after the
             // loop. It is 1 when the search stopped on a match before BC ran out.
             PUT_Z80A_FLAG_PV((sbyte)((GET_Z80A_REG_BC() > 0) ? 1 : 0));
         }
