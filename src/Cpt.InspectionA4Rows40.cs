@@ -357,16 +357,16 @@ namespace MS
                             if (liCnt <= 20)
                             {
                                 fnNameX = 0;
-                                // The row is placed by liLine, the source line index. For example,
-                                // liLine 3 gives a y offset of 65 + 20 + 1 = 86.
-                                fnNameY = 65 + (liLine - 1) * 10 + 1;
+                                // The row is placed by liCnt, the printed line count. For example,
+                                // liCnt 3 gives a y offset of 65 + 20 + 1 = 86.
+                                fnNameY = 65 + (liCnt - 1) * 10 + 1;
                             }
                             else
                             {
                                 fnNameX = fcRmarginX;
                                 // Printed lines 21 to 40 go to the right column. For example,
-                                // liLine 21 gives 65 + 0 + 1 = 66, the top row again.
-                                fnNameY = 65 + (liLine - 20 - 1) * 10 + 1;
+                                // liCnt 21 gives 65 + 0 + 1 = 66, the top row again.
+                                fnNameY = 65 + (liCnt - 20 - 1) * 10 + 1;
                             }
 
                             // 첫째줄
