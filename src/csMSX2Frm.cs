@@ -132,6 +132,8 @@ namespace MS
 
         private void csMSX2Frm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // MSX実行ステータスオフ
+            MSX.Gi_MSX_Execute = 0;
             // MIDI出力用
             if (PSGOUT.Gb_MidiOpened)
                 PSGOUT.gt_MSX_Midi_Close();
