@@ -887,7 +887,7 @@ namespace MS
                             this.vaSpread1.Col = 2;
                             checked
                             {
-                                int selected = (Str.giGetNullValue(this.vaSpread1.Value) == 0) ? 0 : 1;
+                                int selected = (Str.gsGetNullTrim(this.vaSpread1.Value) == "") ? 0 : 1;
                                 this.vaSpread1.Col = 3;
                                 string kind = Str.gsGetNullTrim(this.vaSpread1.Value);
                                 this.vaSpread1.Col = 4;

@@ -772,7 +772,7 @@ namespace MS
                     string lsChtDate = Str.gsGetNumber(Str.gsGetNullTrim(vaSpread1.Value));
 
                     vaSpread1.Col = 2;
-                    int liChtSelt = Str.giGetNullValue(vaSpread1.Value) == 0 ? 0 : 1;
+                    int liChtSelt = Str.gsGetNullTrim(vaSpread1.Value) == "" ? 0 : 1;
 
                     vaSpread1.Col = 3;
                     string lsChtName = Str.gsGetNullTrim(vaSpread1.Value);

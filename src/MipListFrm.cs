@@ -1934,8 +1934,8 @@ public class MipListFrm : System.Windows.Forms.Form
                 sChtDate = Str.gsGetNumber(Str.gsGetNullTrim(vaSpread1.Value));
                 vaSpread1.Col = 2;
                 // Column 2 holds the selection mark. When the select option is 2, only rows whose
-                // column 2 value reads as non-zero are printed.
-                iChtIO = Str.giGetNullValue(vaSpread1.Value) == 0 ? 0 : 1;
+                // column 2 is not blank are printed.
+                iChtIO = Str.gsGetNullTrim(vaSpread1.Value) == "" ? 0 : 1;
                 vaSpread1.Col = 3;
                 sGubun = Str.gsGetNullTrim(vaSpread1.Value);
                 vaSpread1.Col = 4;

@@ -714,10 +714,7 @@ namespace MS
                     int iDateNo = Str.giGetNullValue(vaSpread1.Value);
                     string sDate = Com.gsGetDate(iYear4, iMonthNo, iDateNo);
                     vaSpread1.Col = 5;
-                    int iPrintLock = Str.giGetNullValue(vaSpread1.Value);
-                    // Any nonzero mark counts as 1, so the selection filter below only has to
-                    // compare with 1.
-                    if (iPrintLock == 0) { iPrintLock = 0; } else { iPrintLock = 1; }
+                    int iPrintLock = Str.gsGetNullTrim(vaSpread1.Value) == "" ? 0 : 1;
                     vaSpread1.Col = 6;
                     string sChitDiv = Str.gsGetNullTrim(vaSpread1.Value);
                     vaSpread1.Col = 7;
