@@ -739,11 +739,11 @@ namespace MS
                         // amount 15000 with 3000 added gives a before amount of 12000.
                         cSang = cNSang - cAddSang;
                         cJung = cNJung - cAddJung;
-                        // The third before-value adds both conversion columns back, so whatever
-                        // was converted to money during the sale counts as still held before it.
-                        // Example: after 200, coin conversion 50 and point conversion 100 gives
-                        // 350 before.
-                        cHu = cNHu + cCoin + cPnt;
+                        // The third before-value takes off the coin added and adds both
+                        // conversion columns back, so whatever was converted to money during the
+                        // sale counts as still held before it. Example: after 200, nothing added,
+                        // coin conversion 50 and point conversion 100 gives 350 before.
+                        cHu = cNHu - cAddHu + cCoin + cPnt;
                     }
 
                     iCenter = iCenter + 1;
