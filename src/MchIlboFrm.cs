@@ -1292,12 +1292,12 @@ namespace MS
 
                         vaSpread1.Col = 10;
                         vaSpread1.Value = "";
-                        // The rollup rows carry 0 in the grouped columns. With the ascending order
-                        // by year, month and day, the all-zero grand-total row comes first, so it
-                        // shows the opening balance before any day is added.
+                        // The rollup rows carry 0 in the grouped columns. The all-zero grand-total
+                        // row shows the carry plus its own PmsMcMisu total, so its figure does not
+                        // depend on where the ORDER BY places it.
                         if (iPmsYear == 0 && iPmsMon == 0 && iPmsDay == 0)
                         {
-                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnNow);
+                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnMisu + Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMcMisu"].Value.ToString()));
                         }
                         else
                         {

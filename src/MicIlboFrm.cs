@@ -2505,10 +2505,10 @@ namespace MS
                         vaSpread1.Col = 10;
                         vaSpread1.Value = "";
                         // A row whose year, month and day are all zero is the roll-up grand total.
-                        // It shows the running balance as it stands rather than adding to it.
+                        // It shows the carry plus its own PmsMiMiji total, the closing balance.
                         if (iPsnYear == 0 && iPsnMon == 0 && iPsnDay_N == 0)
                         {
-                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnMiNow);
+                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnMiji + Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMiMiji"].Value.ToString()));
                         }
                         else
                         {
@@ -2548,7 +2548,7 @@ namespace MS
                         vaSpread1.Value = "";
                         if (iPsnYear == 0 && iPsnMon == 0 && iPsnDay_N == 0)
                         {
-                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnMcNow);
+                            vaSpread1.Value = Vlu.gsCurToStr140(fcPsnMisu + Str.gcGetNullValue(Ado.GAdoRst.Fields["PmsMcMisu"].Value.ToString()));
                         }
                         else
                         {
