@@ -868,8 +868,16 @@ namespace MS
 			Cursor = Cursors.Default;
 			Application.DoEvents();
 
-			ftMdoHomeBtn_Click();
-			vaSpread2.Focus();
+			if (vaSpread2.MaxRows >= 1)
+			{
+				vaSpread2.Row= 1;
+				vaSpread2.Col= 1;
+				vaSpread2.Action= FPSpread.ActionConstants.ActionActiveCell;
+			}
+			if (fiCodeSeltFocus == 1)
+			{
+				vaSpread2.Focus();
+			}
 		}
 
 		/// <summary>

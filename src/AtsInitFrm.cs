@@ -878,8 +878,16 @@ namespace MS
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
-			ftMdoHomeBtn_Click();
-			vaSpread2.Focus();
+			if (vaSpread2.MaxRows >= 1)
+			{
+				vaSpread2.Row = 1;
+				vaSpread2.Col = 1;
+				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
+			}
+			if (fiCodeSeltFocus == 1)
+			{
+				vaSpread2.Focus();
+			}
 		}
 
 		private void ftMdoSort21Rtn()
@@ -900,8 +908,16 @@ namespace MS
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
-			ftMdoHomeBtn_Click();
-			vaSpread2.Focus();
+			if (vaSpread2.MaxRows >= 1)
+			{
+				vaSpread2.Row = 1;
+				vaSpread2.Col = 1;
+				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
+			}
+			if (fiCodeSeltFocus == 1)
+			{
+				vaSpread2.Focus();
+			}
 		}
 
 		private void MdoSortCmd_Click(System.Object eventSender, System.EventArgs eventArgs)
