@@ -1367,6 +1367,10 @@ namespace MS
 		/// </summary>
 		private void MdoListBtn_Click(object sender, System.EventArgs e)
 		{
+			if (DataLoadLbl.Visible == true)
+			{
+				return;
+			}
 			Timer1.Enabled= false;
 			// Reloads the account list when it had focus or no account is chosen. Otherwise it
 			// reloads only the codes.
