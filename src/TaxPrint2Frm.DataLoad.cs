@@ -259,7 +259,7 @@ namespace MS
 					vaSpread1.Col = 28;
 					vaSpread1.Value = Str.gsGetNullTrim (Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
 					vaSpread1.Col = 29;
-					vaSpread1.Value = Str.gsGetNullTrim (Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
+					vaSpread1.Value = Str.gsGetNullTrim (Ado.GAdoRst.Fields["TcdJuso2"].Value.ToString());
 					vaSpread1.Col = 30;
 					vaSpread1.Value = "";
 					if (iTcdStatus==1) {vaSpread1.Value = "폐업";}

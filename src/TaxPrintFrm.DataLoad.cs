@@ -430,7 +430,7 @@ namespace MS
                     vaSpread1.Col = 28;
                     vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
                     vaSpread1.Col = 29;
-                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso2"].Value.ToString());
 
                     vaSpread1.Col = 30;
                     vaSpread1.Value = "";

@@ -1343,7 +1343,7 @@ namespace MS
                     this.vaSpread1.Col = 41;
                     vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
                     this.vaSpread1.Col = 42;
-                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso1"].Value.ToString());
+                    vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdJuso2"].Value.ToString());
                     this.vaSpread1.Col = 43;
                     vaSpread1.Value = "";
                     if (iTcdStatus == 1) { vaSpread1.Value = "폐업"; }
