@@ -489,10 +489,9 @@ namespace MS
                 iiY = j + VDT.Go_MSX_VDT_CMD_REG_DY;
                 for (i = ix; cx == 1 ? i <= ex : i >= ex; i += cx)
                 {
-                    icX = i;
-                    // A negative offset gets the mode's width added, so with DX = 10 and offset -1
-                    // in mode 5 the target X is 255 + 10 = 265. The per-pixel writer then skips
-                    // that pixel because it falls outside 0..255.
+                    icX = i + VDT.Go_MSX_VDT_CMD_REG_DX;
+                    // A negative target X gets the mode's width added, so with DX = 0 and offset
+                    // -1 in mode 5 the target X is 255.
                     if (icX < 0)
                     {
                         if (VDT.Gi_MSX_SCREEN_MODE == 5) icX = icX + 256;
@@ -500,7 +499,7 @@ namespace MS
                         if (VDT.Gi_MSX_SCREEN_MODE == 7) icX = icX + 512;
                         if (VDT.Gi_MSX_SCREEN_MODE == 8) icX = icX + 256;
                     }
-                    iiX = icX + VDT.Go_MSX_VDT_CMD_REG_DX;
+                    iiX = icX;
                     ibC = VDT.MSX_VRAM_Buff[k];
                     if (VDT.Gi_MSX_SCREEN_MODE == 5) MSX_VDT_CMD_REG46_LMMV_5(iiX, iiY, ibC);
                     if (VDT.Gi_MSX_SCREEN_MODE == 6) MSX_VDT_CMD_REG46_LMMV_6(iiX, iiY, ibC);
@@ -561,7 +560,7 @@ namespace MS
                 iiY = j + VDT.Go_MSX_VDT_CMD_REG_SY;
                 for (i = ix; cx == 1 ? i <= ex : i >= ex; i += cx)
                 {
-                    int icX = i;
+                    int icX = i + VDT.Go_MSX_VDT_CMD_REG_SX;
                     if (icX < 0)
                     {
                         if (VDT.Gi_MSX_SCREEN_MODE == 5) icX = icX + 256;
@@ -569,7 +568,7 @@ namespace MS
                         if (VDT.Gi_MSX_SCREEN_MODE == 7) icX = icX + 512;
                         if (VDT.Gi_MSX_SCREEN_MODE == 8) icX = icX + 256;
                     }
-                    iiX = icX + VDT.Go_MSX_VDT_CMD_REG_SX;
+                    iiX = icX;
                     if (VDT.Gi_MSX_SCREEN_MODE == 5) MSX_VDT_CMD_REG46_LMCM_5(iiX, iiY);
                     if (VDT.Gi_MSX_SCREEN_MODE == 6) MSX_VDT_CMD_REG46_LMCM_6(iiX, iiY);
                     if (VDT.Gi_MSX_SCREEN_MODE == 7) MSX_VDT_CMD_REG46_LMCM_7(iiX, iiY);
@@ -689,7 +688,8 @@ namespace MS
                 iiYD = j + VDT.Go_MSX_VDT_CMD_REG_DY;
                 for (i = ix; cx == 1 ? i <= ex : i >= ex; i += cx)
                 {
-                    int icX = i;
+                    int icX = i + VDT.Go_MSX_VDT_CMD_REG_SX;
+                    int idX = i + VDT.Go_MSX_VDT_CMD_REG_DX;
                     if (icX < 0)
                     {
                         if (VDT.Gi_MSX_SCREEN_MODE == 5) icX = icX + 256;
@@ -697,8 +697,15 @@ namespace MS
                         if (VDT.Gi_MSX_SCREEN_MODE == 7) icX = icX + 512;
                         if (VDT.Gi_MSX_SCREEN_MODE == 8) icX = icX + 256;
                     }
-                    iiXS = icX + VDT.Go_MSX_VDT_CMD_REG_SX;
-                    iiXD = icX + VDT.Go_MSX_VDT_CMD_REG_DX;
+                    if (idX < 0)
+                    {
+                        if (VDT.Gi_MSX_SCREEN_MODE == 5) idX = idX + 256;
+                        if (VDT.Gi_MSX_SCREEN_MODE == 6) idX = idX + 512;
+                        if (VDT.Gi_MSX_SCREEN_MODE == 7) idX = idX + 512;
+                        if (VDT.Gi_MSX_SCREEN_MODE == 8) idX = idX + 256;
+                    }
+                    iiXS = icX;
+                    iiXD = idX;
                     if (VDT.Gi_MSX_SCREEN_MODE == 5) MSX_VDT_CMD_REG46_LMMM_5(iiXS, iiYS, iiXD, iiYD);
                     if (VDT.Gi_MSX_SCREEN_MODE == 6) MSX_VDT_CMD_REG46_LMMM_6(iiXS, iiYS, iiXD, iiYD);
                     if (VDT.Gi_MSX_SCREEN_MODE == 7) MSX_VDT_CMD_REG46_LMMM_7(iiXS, iiYS, iiXD, iiYD);
