@@ -78,11 +78,11 @@ namespace MS
 							Cht.GdsMastWrite.GcGmsMiChaek += Cht.MipGodsWrite[i].GcMcgChaek;
 							Cht.GdsMastWrite.GcGmsMiMech1 += Cht.MipGodsWrite[i].GcMcgMiMc1;
 							Cht.GdsMastWrite.GcGmsMiMech2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
-							// Unit price is added from the running totals after this line is
+							// Unit price is computed from the running totals after this line is
 							// included, with 0 passed as the last argument of gcDiv; the sales
 							// branch passes 1.
-							Cht.GdsMastWrite.GcGmsMiDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab, Cht.GdsMastWrite.GcGmsMiSu, 0);
-							Cht.GdsMastWrite.GcGmsMiGDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab - Cht.GdsMastWrite.GcGmsMiBuga, Cht.GdsMastWrite.GcGmsMiSu, 0);
+							Cht.GdsMastWrite.GcGmsMiDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab, Cht.GdsMastWrite.GcGmsMiSu, 0);
+							Cht.GdsMastWrite.GcGmsMiGDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMiHab - Cht.GdsMastWrite.GcGmsMiBuga, Cht.GdsMastWrite.GcGmsMiSu, 0);
 						}
 						if (iCht == 2)
 						{
@@ -101,8 +101,8 @@ namespace MS
 							Cht.GdsMastWrite.GcGmsMcChaek += Cht.MipGodsWrite[i].GcMcgChaek;
 							Cht.GdsMastWrite.GcGmsMcMeip1 += Cht.MipGodsWrite[i].GcMcgMiMc1;
 							Cht.GdsMastWrite.GcGmsMcMeip2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
-							Cht.GdsMastWrite.GcGmsMcDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
-							Cht.GdsMastWrite.GcGmsMcGDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
+							Cht.GdsMastWrite.GcGmsMcDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
+							Cht.GdsMastWrite.GcGmsMcGDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
 							// Mc1 totals receive the same figures as Mc; both sets are kept and
 							// updated together.
 							Cht.GdsMastWrite.GcGmsMc1Su += Cht.MipGodsWrite[i].GcMcgSu;
@@ -120,8 +120,8 @@ namespace MS
 							Cht.GdsMastWrite.GcGmsMc1Chaek += Cht.MipGodsWrite[i].GcMcgChaek;
 							Cht.GdsMastWrite.GcGmsMc1Meip1 += Cht.MipGodsWrite[i].GcMcgMiMc1;
 							Cht.GdsMastWrite.GcGmsMc1Meip2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
-							Cht.GdsMastWrite.GcGmsMc1Danga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab, Cht.GdsMastWrite.GcGmsMc1Su, 1);
-							Cht.GdsMastWrite.GcGmsMc1GDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab - Cht.GdsMastWrite.GcGmsMc1Buga, Cht.GdsMastWrite.GcGmsMc1Su, 1);
+							Cht.GdsMastWrite.GcGmsMc1Danga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab, Cht.GdsMastWrite.GcGmsMc1Su, 1);
+							Cht.GdsMastWrite.GcGmsMc1GDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab - Cht.GdsMastWrite.GcGmsMc1Buga, Cht.GdsMastWrite.GcGmsMc1Su, 1);
 						}
 						// iRead is reused below for other reads, so insert versus update must be
 						// chosen here, before it is overwritten.
