@@ -415,23 +415,22 @@ namespace MS
 						gfcSavePageVar = gfcSavePageScaleVar + 65 + (lines_printed - 1) * 5 + 1;
 						fsPrt = Str.gsRightSpace(Str.gsIStr(GiPrtChtLineNo), 3);
 						e.Graphics.DrawString(fsPrt, new Font("굴림체", 10, FontStyle.Regular), Brushes.Black, gfcSavePageScale + 0, gfcSavePageVar);
-						// The rule under the row and the vertical dividers use i, not
-						// lines_printed. Once a skipped row has occurred, the grid extends further
-						// than the text, by 5 units for each skipped step.
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.1), gfcSavePageScale, gfcSavePageScaleVar + 65 + i * 5, gfcSavePageScale + (float)193, gfcSavePageScaleVar + 65 + i * 5);
+						// The rule under the row and the vertical dividers use lines_printed too,
+						// so they stay with the text rows.
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.1), gfcSavePageScale, gfcSavePageScaleVar + 65 + lines_printed * 5, gfcSavePageScale + (float)193, gfcSavePageScaleVar + 65 + lines_printed * 5);
 
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)6, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)6, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)42, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)42, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)61, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)61, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)67, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)67, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)80, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)80, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)93, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)93, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)106, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)106, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)126, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)126, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)144, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)144, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)149, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)149, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)162, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)162, gfcSavePageScaleVar + 65 + i * 5);
-						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)186, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)186, gfcSavePageScaleVar + 65 + i * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)6, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)6, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)42, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)42, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)61, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)61, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)67, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)67, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)80, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)80, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)93, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)93, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)106, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)106, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)126, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)126, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)144, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)144, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)149, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)149, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)162, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)162, gfcSavePageScaleVar + 65 + lines_printed * 5);
+						e.Graphics.DrawLine(new Pen(Color.Black, (float)0.2), gfcSavePageScale + (float)186, gfcSavePageScaleVar + (float)58, gfcSavePageScale + (float)186, gfcSavePageScaleVar + 65 + lines_printed * 5);
 						// When both a name and a spec are present, the name shares the cell with
 						// the spec and is shrunk to fit. Widths up to 20 use 9 pt, 21–22 use 8 pt,
 						// 23–26 use 7 pt, and 27 or more use 6 pt with the name cut to 30. Without
