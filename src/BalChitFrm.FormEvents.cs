@@ -447,13 +447,12 @@ namespace MS
 		}
 
 		/// <summary>
-		/// Counts lines with a goods key, but it loops up to the grid's column count rather than
-		/// its row count.
+		/// Counts the 210 lines that hold a goods key.
 		/// </summary>
 		private int fiCheckSpreadIsEmpty()
 		{
 			int iMq = 0;
-			for (int i = 1; i <= vaSpread1.MaxCols; i++)
+			for (int i = 1; i <= 210; i++)
 			{
 				if (WrkMipGods[i].GcMcgGdsKey != 0) {iMq = iMq + 1; }
 			}

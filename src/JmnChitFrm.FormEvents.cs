@@ -612,7 +612,7 @@ namespace MS
         private int fiCheckSpreadIsEmpty()
         {
             int iCnt = 0;
-            for (int i = 1; i <= vaSpread1.MaxCols; i++)
+            for (int i = 1; i <= 210; i++)
             {
                 if (WrkMipGods[i].GcMcgGdsKey != 0m)
                 {
@@ -628,7 +628,7 @@ namespace MS
         private int fiCheckSpreadLastLine()
         {
             int iLast = 0;
-            for (int i = 1; i <= vaSpread1.MaxCols; i++)
+            for (int i = 1; i <= 210; i++)
             {
                 if (WrkMipGods[i].GcMcgGdsKey != 0m)
                 {

@@ -434,7 +434,7 @@ namespace MS
             int i;
             //-----------------------------------------------------------
             CheckSpreadIsEmpty = 0;
-            for (i = 1; i <= this.vaSpread1.MaxCols; i++)
+            for (i = 1; i <= 210; i++)
             {
                 if (this.WrkMipGods[i].GcMcgGdsKey != 0)
                 {
