@@ -917,12 +917,12 @@ namespace MS
 						this.Cursor = Cursors.WaitCursor;
 						Application.DoEvents();
 
-						for (a = iLine; a <= iStopLine; a++)
+						for (a = iLine; a <= iStopLine && a < 210; a++)
 						{
 							ftGdsMoveLine_Swap(a, a + 1);
 						}
 
-						ftGdsMoveLine_Clear(iStopLine + 1);
+						ftGdsMoveLine_Clear(Math.Min(iStopLine + 1, 210));
 						ftDisplayGdsLine_Sets();
 
 						this.Cursor = Cursors.Default;

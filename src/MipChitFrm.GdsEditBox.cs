@@ -495,12 +495,12 @@ namespace MS
 						this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 						System.Windows.Forms.Application.DoEvents();
 
-						for (iCnt1 = iChgLine; iCnt1 <= iLastLine; iCnt1++) {
+						for (iCnt1 = iChgLine; iCnt1 <= iLastLine && iCnt1 < 210; iCnt1++) {
 							ftGdsMoveLine_Swap(iCnt1, iCnt1 + 1);
 						}
-						// After the bubbling, the emptied line sits at iLastLine + 1 and is
-						// cleared there.
-						ftGdsMoveLine_Clear(iLastLine + 1);
+						// After the bubbling, the emptied line sits at iLastLine + 1 (line 210 at
+						// most) and is cleared there.
+						ftGdsMoveLine_Clear(Math.Min(iLastLine + 1, 210));
 						ftDisplayGdsLine_Sets();
 
 						this.Cursor = System.Windows.Forms.Cursors.Default;
