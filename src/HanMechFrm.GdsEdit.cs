@@ -1785,9 +1785,8 @@ namespace MS
                 WrkMipGods[iLn].GiMcgHabPsChk = fiMcgHabPsChk;
                 WrkMipGods[iLn].GcMcgGDanga = fcMcgGDanga;
                 WrkMipGods[iLn].GcMcgTax = fcMcgTax;
-                // On write-back, Gum is taken from Tax minus Buga, whereas on load it comes from
-                // Hab minus Buga.
-                WrkMipGods[iLn].GcMcgGum = Vlu.gcSub(fcMcgTax, fcMcgBuga, -1);
+                // On write-back, as on load, Gum is Hab minus Buga.
+                WrkMipGods[iLn].GcMcgGum = Vlu.gcSub(fcMcgHab, fcMcgBuga, -1);
                 WrkMipGods[iLn].GcMcgBuga = fcMcgBuga;
                 WrkMipGods[iLn].GcMcgNtx = fcMcgNtx;
                 WrkMipGods[iLn].GcMcgZtx = fcMcgZtx;
