@@ -502,8 +502,6 @@ namespace MS
 
                 //  取引先情報を取得する。
                 this.WrkMipChitEx.GsMctTrsName = Cdf.GsCdeTrsName;
-                // The trading partner's staff value is only taken on the lookup path. A number
-                // typed into the field refreshes the name but leaves GsMctTrsPsn as it was.
                 this.WrkMipChitEx.GsMctTrsPsn = Cdf.GsCdeTrsPsn;
 
                 //  取引先担当者を番号＋名前をセットする。
@@ -629,6 +627,7 @@ namespace MS
                 //  取引先コ−ド番号を求め＋取引先名を取得する。
                 this.WrkMipChit.GcMctTrsKey = Cdf.gcTrsNoToTrsKey(this.WrkMipChitEx.GcMctTrsNo);
                 this.WrkMipChitEx.GsMctTrsName = Cdf.GsCdeTrsName;
+                this.WrkMipChitEx.GsMctTrsPsn = Cdf.GsCdeTrsPsn;
 
                 //  取引先担当者を番号＋名前をセットする。
                 this.ftDisplayViewTrsNo();

@@ -183,7 +183,7 @@ namespace MS
                 WrkMipChitEx.GcMctTrsNo = Cdf.gcTrsKeyToTrsNo(WrkMipChit.GcMctTrsKey);
                 WrkMipChitEx.GsMctTrsName = Cdf.GsCdeTrsName;
                 // GsCdeTrsPsn is filled by the same key-to-number lookup, so it must be read
-                // before another Cdf call runs. The leave handler does not set GsMctTrsPsn.
+                // before another Cdf call runs.
                 WrkMipChitEx.GsMctTrsPsn = Cdf.GsCdeTrsPsn;
                 ftDisplayViewTrsNo();
 
@@ -273,6 +273,7 @@ namespace MS
                 WrkMipChitEx.GcMctTrsNo = fcVal;
                 WrkMipChit.GcMctTrsKey = Cdf.gcTrsNoToTrsKey(WrkMipChitEx.GcMctTrsNo);
                 WrkMipChitEx.GsMctTrsName = Cdf.GsCdeTrsName;
+                WrkMipChitEx.GsMctTrsPsn = Cdf.GsCdeTrsPsn;
                 ftDisplayViewTrsNo();
 
                 if (ChtDamAutoChk.Checked) {
