@@ -527,6 +527,7 @@ namespace MS
             {
                 ChtJikupTxt.Text = ChtHabTxt.Text;
                 WrkMipChit.GcMctDc = 0;
+                ChtDcTxt.Text = Vlu.gsCurToStr140(0m, 1);
                 ChtDcTxt.Focus();
             }
         }

@@ -19,6 +19,7 @@ namespace MS
 				// the discount box so it can be adjusted.
 				ChtJikupTxt.Text		= ChtHabTxt.Text;
 				WrkMipChit.GcMctDc	= 0;
+				ChtDcTxt.Text		= Vlu.gsCurToStr140(0m, 1);
 				ChtDcTxt.Focus();
 			}
 		}

@@ -36,6 +36,7 @@ namespace MS
                 // the discount box.
                 ChtJikupTxt.Text = ChtHabTxt.Text;
                 WrkMipChit.GcMctDc = 0;
+                ChtDcTxt.Text = Vlu.gsCurToStr140(0m, 1);
                 ChtDcTxt.Focus();
             }
         }
