@@ -719,11 +719,11 @@ namespace MS
                 fcVal = fcVal * -1;
             }
             GdsWDanTxt.Text = Vlu.gsCurToStr122Int(fcVal, 1);
-            // The W price is stored in fcMcgPDanga and uses the 122 format, unlike the other
-            // prices. It is kept unsigned.
-            if (fcMcgPDanga != fcVal)
+            // The W price is stored in fcMcgWDanga, the value the field shows, and uses the 122
+            // format, unlike the other prices. It is kept unsigned.
+            if (fcMcgWDanga != fcVal)
             {
-                fcMcgPDanga = fcVal;
+                fcMcgWDanga = fcVal;
                 ftCompute_GdsWDan();
             }
         }
