@@ -8,8 +8,8 @@ namespace MS
 	public partial class BalChitFrm : Form
 	{
 		/// <summary>
-		/// Blanks all 34 columns of the line and restores black-on-white colours; column 34 keeps
-		/// its colours.
+		/// Blanks columns 1 to 35 of the line and restores black-on-white colours; columns 34 and
+		/// 35 keep their colours.
 		/// </summary>
 		private void ftDisplayGdsLineCls(int iLn)
 		{
@@ -147,6 +147,8 @@ namespace MS
 			vaSpread1.ForeColor = Color.Black;
 			vaSpread1.BackColor = Color.White;
 			vaSpread1.Col = 34;
+			vaSpread1.Value = "";
+			vaSpread1.Col = 35;
 			vaSpread1.Value = "";
 		}
 

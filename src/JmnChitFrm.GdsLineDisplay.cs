@@ -353,6 +353,8 @@ namespace MS
 				vaSpread1.BackColor = Color.White;
 			vaSpread1.Col = 34;
 				vaSpread1.Value = "";
+			vaSpread1.Col = 35;
+				vaSpread1.Value = "";
 		}
 		
 		private void BarPrintBtn_Click(System.Object eventSender, System.EventArgs eventArgs)

@@ -185,6 +185,8 @@ namespace MS
 
             vaSpread1.Col = 34;
             vaSpread1.Value = "";
+            vaSpread1.Col = 35;
+            vaSpread1.Value = "";
         }
 
         //------------------------------------------------------------------------

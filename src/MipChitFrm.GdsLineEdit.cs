@@ -154,6 +154,8 @@ namespace MS
             // Column 34 only has its value cleared here. Its colours are left as they are.
             vaSpread1.Col = 34;
             vaSpread1.Value = "";
+            vaSpread1.Col = 35;
+            vaSpread1.Value = "";
         }
 
         private void BarPrintBtn_Click(System.Object sender, System.EventArgs e)
