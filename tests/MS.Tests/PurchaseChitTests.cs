@@ -106,5 +106,42 @@ namespace MS.Tests
             Chf.gtComputeGdsMastNow(1, cGdsKey, Com.GsDate, ref cJego);
             Assert.Equal(5m, cJego);
         }
+
+        // A tax-free line's supply amount is its whole amount, as the line is loaded again.
+        [Fact]
+        public void TaxFreeLineKeepsItsAmountAsSupplyAmount()
+        {
+            Cde.gtTrsCode_Clear(2);
+            Cde.TrsCodeWrite.GcTcdNo = 2;
+            Cde.TrsCodeWrite.GsTcdName = "면세거래처";
+            Assert.True(1 == Cdw.giTrsCodeWrite(Com.cINSERT), Com.GsErrMessage);
+            Cde.gtGdsCode_Clear(2);
+            Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(2, 1, 2);
+            Cde.GdsCodeWrite.GsGcdName = "면세상품";
+            Cde.GdsCodeWrite.GiGcdTax = 1;
+            Assert.True(1 == Cdw.giGdsCodeWrite(0, Com.cINSERT), Com.GsErrMessage);
+            int iNo0 = 0, iNo1 = 0, iNo2 = 0, iChtNo;
+            Vlu.gtGet334(Cde.GdsCodeWrite.GcGcdNo, ref iNo0, ref iNo1, ref iNo2);
+
+            Mnu.mnuMipChit_Run();
+            Form f = Application.OpenForms["MipChitFrm"];
+            ((Button)ftMember(f, "MdoInputBtn")).PerformClick();
+            ((Button)ftMember(f, "ChtNoNewBtn")).PerformClick();
+            iChtNo = Str.giValue(((TextBox)ftMember(f, "ChtNosTxt")).Text);
+            ftType(f, "ChtPsnTxt", "88000");
+            ftType(f, "ChtTrsTxt", "2");
+            ((Button)ftMember(f, "GdsEditBtn")).PerformClick();
+            ftType(f, "GdsNo0Txt", iNo0.ToString());
+            ftType(f, "GdsNo1Txt", iNo1.ToString());
+            ftType(f, "GdsNo2Txt", iNo2.ToString());
+            ftType(f, "GdsSuTxt", "5");
+            ftType(f, "GdsDanTxt", "1200");
+            ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
+            ((Button)ftMember(f, "MdoWriteBtn")).PerformClick();
+            f.Close();
+
+            Assert.Equal(1, Chw.giMipChitRead(1, Com.GsDate, iChtNo));
+            Assert.Equal(new object[] { 6000m, 0m, 6000m }, new object[] { Cht.MipGodsRead[1].GcMcgHab, Cht.MipGodsRead[1].GcMcgBuga, Cht.MipGodsRead[1].GcMcgGum });
+        }
     }
 }
