@@ -235,7 +235,7 @@ namespace MS
 					// them, so a save does not default to one source batch.
 					if(Mnu.GiHanHelpFlg == 1) 
 					{
-						if(fiCompNo > 0) 
+						if(iSel > 0) 
 						{
 							fiHanLoadNo = Mnu.GiHanHelpNo;
 							fsHanLoadName = Mnu.GsHanHelpName;
