@@ -947,13 +947,14 @@ namespace MS
                 }
                 if (e.keyCode == 122)
                 {
-                    // Setting Checked from code does not raise Click, so the current rows are not
-                    // re-sorted here. The new order takes effect on the next load.
+                    // Setting Checked from code does not raise Click, so the sort is called here.
                     MdoSort0Opt.Checked = true;
+                    MdoSort0Opt_Click(MdoSort0Opt, EventArgs.Empty);
                 }
                 if (e.keyCode == 123)
                 {
                     MdoSort1Opt.Checked = true;
+                    MdoSort1Opt_Click(MdoSort1Opt, EventArgs.Empty);
                 }
                 if (e.keyCode == 112)
                 {

@@ -573,8 +573,8 @@ namespace MS
                 if (e.keyCode == 120) this.MdoStatusChk.Checked = (!this.MdoStatusChk.Checked) ? true : false;
 
                 // 정렬사용
-                if (e.keyCode == 122) this.MdoSort0Opt.Checked = true;
-                if (e.keyCode == 123) this.MdoSort1Opt.Checked = true;
+                if (e.keyCode == 122) { this.MdoSort0Opt.Checked = true; this.MdoSort0Opt_Click(this.MdoSort0Opt, System.EventArgs.Empty); }
+                if (e.keyCode == 123) { this.MdoSort1Opt.Checked = true; this.MdoSort1Opt_Click(this.MdoSort1Opt, System.EventArgs.Empty); }
             }
         }
 

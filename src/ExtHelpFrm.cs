@@ -658,9 +658,9 @@ namespace MS
 				}
 
 				//F5
-				if (e.keyCode == Con.iVK_F5) { MdoSort0Opt.Checked = true; }
+				if (e.keyCode == Con.iVK_F5) { MdoSort0Opt.Checked = true; MdoSort0Opt_Click(MdoSort0Opt, EventArgs.Empty); }
 				//F6
-				if (e.keyCode == Con.iVK_F6) { MdoSort1Opt.Checked = true; }
+				if (e.keyCode == Con.iVK_F6) { MdoSort1Opt.Checked = true; MdoSort1Opt_Click(MdoSort1Opt, EventArgs.Empty); }
 				//F7
 				if (e.keyCode == Con.iVK_F7) { MdoStatusChk.Checked = (MdoStatusChk.Checked == true) ? false : true; }
 			}

@@ -404,10 +404,9 @@ namespace MS
                 if (e.keyCode == 27) ftMdoExitBtnClick();//vaSpread1_Esc
                 if (e.keyCode == 13) ftMdoEnterBtnClick();//vaSpread1_Enter
                 if (e.keyCode == 32) ftMdoSpaceBtnClick();//vaSpread1_Space
-                // F5 and F6 only tick the radio buttons; the grid is resorted on the next load,
-                // not immediately.
-                if (e.keyCode == 116) MdoSort0Opt.Checked = true;//vaSpread1_F5
-                if (e.keyCode == 117) MdoSort1Opt.Checked = true;//vaSpread1_F6
+                // Setting Checked from code raises no Click, so F5 and F6 call the sort too.
+                if (e.keyCode == 116) { MdoSort0Opt.Checked = true; MdoSort0Opt_Click(MdoSort0Opt, EventArgs.Empty); }//vaSpread1_F5
+                if (e.keyCode == 117) { MdoSort1Opt.Checked = true; MdoSort1Opt_Click(MdoSort1Opt, EventArgs.Empty); }//vaSpread1_F6
                 if (e.keyCode == 118)
                 {
                     // F7 flips the active-only filter, which takes effect on the next load.

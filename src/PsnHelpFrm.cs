@@ -897,16 +897,17 @@ namespace MS
                 }
 
                 // F5 and F6 set the radio button directly. Setting Checked in code raises no Click
-                // event, so the rows are not re-sorted here; the choice applies at the next load
-                // and is saved on close.
+                // event, so the sort is called here; the choice is saved on close.
                 if (e.keyCode == 116)
                 {
                     MdoSort0Opt.Checked = true;
+                    MdoSort0Opt_Click(MdoSort0Opt, EventArgs.Empty);
                 }
 
                 if (e.keyCode == 117)
                 {
                     MdoSort1Opt.Checked = true;
+                    MdoSort1Opt_Click(MdoSort1Opt, EventArgs.Empty);
                 }
 
                 // F7 flips the status filter, which takes effect at the next load.

@@ -588,14 +588,16 @@ namespace MS
                         ftMdoSpaceBtnClick();
                         break;
 
-                    // F5/F6 and F9/F11/F12 only set the options. The sort handlers are wired to
-                    // Click, so setting Checked from code does not re-sort, and the rows are not
-                    // reloaded until the next search or view.
+                    // F9/F11/F12 only set the options, and the rows are not reloaded until the next
+                    // search or view. The sort handlers are wired to Click, which setting Checked
+                    // from code does not raise, so F5/F6 call them.
                     case (int)Keys.F5:
                         MdoSort0Opt.Checked = true;
+                        MdoSort0Opt_Click(MdoSort0Opt, EventArgs.Empty);
                         break;
                     case (int)Keys.F6:
                         MdoSort1Opt.Checked = true;
+                        MdoSort1Opt_Click(MdoSort1Opt, EventArgs.Empty);
                         break;
                     case (int)Keys.F7:
                         // F7 and F8 toggle the checks. The change takes effect on the next load,
