@@ -67,5 +67,45 @@ namespace MS.Tests
             Assert.NotEqual(0, Cdw.giGdsCodeRead(0, Cdf.gcGdsNoToGdsKey(Vlu.gcNos10T3(7, 2, 3))));
             Assert.Equal(sName, Str.gsGetNullTrim(Cde.GdsCodeRead.GsGcdName));
         }
+
+        // The barcode dialog proposes the first code of a prefix that no goods carry: with
+        // 88-97531-00000 taken by a 13-digit code, it is counter 1.
+        [Fact]
+        public void BarcodeDialogProposesTheFirstFreeCodeOfAPrefix()
+        {
+            Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdBarcode Like '8897531%' Or GcdNo=" + Vlu.gcNos10T3(7, 2, 7), out Ado.GobjRecAffected, 0);
+            Cde.gtGdsCode_Clear(0);
+            Cde.GdsCodeWrite.GcGcdKey = 1102;
+            Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(7, 2, 8);
+            Cde.GdsCodeWrite.GsGcdBarcode = "8897531000007";
+            Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey=1102 Or GcdNo=" + Cde.GdsCodeWrite.GcGcdNo, out Ado.GobjRecAffected, 0);
+            Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
+            Mnu.mnuGdsCode_Run();
+            GdsCodeFrm g = (GdsCodeFrm)Application.OpenForms["GdsCodeFrm"];
+            Application.DoEvents();
+            g.MdoInputBtn.PerformClick();
+            ftType(g, "CdeNo0Txt", "7", "CdeNo1Txt");
+            ftType(g, "CdeNo1Txt", "2", "CdeNo2Txt");
+            ftType(g, "CdeNo2Txt", "7", "CdeNoEntBtn");
+            g.CdeNoEntBtn.PerformClick();
+            var t = new Timer { Interval = 300 };
+            t.Tick += (o, e) =>
+            {
+                Form f = Application.OpenForms["BarCodeEditFrm"];
+                if (f == null || !f.Visible || !Activation.Done(f)) { return; }
+                t.Stop();
+                ftType(f, "GdsBarcode10Txt", "88", "GdsBarcode11Txt");
+                ftType(f, "GdsBarcode11Txt", "97531", "MdoEnterBtn");
+                ((CheckBox)f.Controls.Find("GdsBarcode1Chk", true)[0]).Checked = false;
+                ((Button)f.Controls.Find("GdsBar1SeltChk", true)[0]).PerformClick();
+                ((Button)f.Controls.Find("MdoEnterBtn", true)[0]).PerformClick();
+            };
+            t.Start();
+            ((Button)g.Controls.Find("GdsBarcodeHelpBtn", true)[0]).PerformClick();
+            t.Stop();
+            string sBar = g.Controls.Find("GdsBarcodeTxt", true)[0].Text;
+            g.Close();
+            Assert.Equal("889753100001", Str.gsLeft(sBar, 12));
+        }
     }
 }
