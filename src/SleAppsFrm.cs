@@ -1137,6 +1137,7 @@ namespace MS
 		//'* 조회하기
 		private void MdoListBtn_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
+			if (fiMdoSeltExecute != 0) { return; }
 			//' 일정시간 정지
 			Timer1.Enabled = false;
 			

@@ -1346,6 +1346,10 @@ namespace MS
 		/// </summary>
 		private void MdoListBtn_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
+					if (fiMdoSeltExecute != 0)
+					{
+						return;
+					}
 					Timer1.Enabled = false;
 					if (fiCodeSeltFocus == 0 || fiCodeSeltNos == 0)
 					{

@@ -1040,6 +1040,10 @@ namespace MS
 
 		private void MdoListBtn_Click(object sender, EventArgs e)
 		{
+			if (fiMdoSeltExecute != 0)
+			{
+				return;
+			}
 			// The timer is stopped during a manual reload so the tick handler does not read grid
 			// rows while they are being rewritten.
 			Timer1.Enabled = false;
