@@ -54,6 +54,11 @@ namespace MS
       // Focus moves to the 1x1 SetFocusBtn so the text box being edited fires its Leave handler
       // and is trimmed or normalised before its value is read.
       this.SetFocusBtn.Focus();
+      // The connection string is read back by ";" position, so no field may hold a ";".
+      if ((this.MainServerTxt.Text + this.MainDbTxt.Text + this.MainIdTxt.Text + this.MainPassTxt.Text + this.MainPortTxt.Text).Contains(";")) {
+        MessageBox.Show("* ';' 문자는 사용할 수 없습니다 !", "확인");
+        return;
+      }
       this.MdoEnterBtn.Enabled = false;
       // Screen values must reach Sts before both registry writes.
       ftMoveSetVar();
