@@ -92,7 +92,7 @@ namespace MS.Tests
         public void ACountShortOfTheBookLeavesTheCountedStock()
         {
             const decimal cGds = 2612281101m;
-            Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey=" + cGds + " Or GcdNo=7281101", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey In (" + cGds + "," + (cGds + 1) + ") Or GcdNo In (7281101,7281102)", out Ado.GobjRecAffected, 0);
             Ado.GAdoCon.Execute(" Delete from GdsMast2612 Where GmsGdsKey=" + cGds, out Ado.GobjRecAffected, 0);
             Ado.GAdoCon.Execute(" Delete from MipChit2612 Where MctIDX=1 And MctChtNo=4028", out Ado.GobjRecAffected, 0);
             Ado.GAdoCon.Execute(" Delete from MipGods2612 Where McgIDX=1 And McgChtNo=4028", out Ado.GobjRecAffected, 0);
@@ -104,6 +104,10 @@ namespace MS.Tests
             Cde.GdsCodeWrite.GcGcdKey = cGds;
             Cde.GdsCodeWrite.GcGcdNo = 7281101;
             Cde.GdsCodeWrite.GsGcdName = "감자칩";
+            Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
+            Cde.GdsCodeWrite.GcGcdKey = cGds + 1;
+            Cde.GdsCodeWrite.GcGcdNo = 7281102;
+            Cde.GdsCodeWrite.GsGcdName = "고구마칩";
             Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
             Cde.gtPsnCode_Clear(2);
             Cde.PsnCodeWrite.GcPcdNo = 39;
@@ -132,6 +136,8 @@ namespace MS.Tests
             Cde.GdsJegoWrite.GcJgsNsu = 30;
             Cde.GdsJegoWrite.GcJgsRsu = 28;
             Ado.GAdoCon.Execute(Cde.gsGdsJegoInsert(), out Ado.GobjRecAffected, 0);
+            Cde.GdsJegoWrite.GcJgsKey = cGds + 1;
+            Ado.GAdoCon.Execute(Cde.gsGdsJegoInsert(), out Ado.GobjRecAffected, 0);
 
             Mnu.mnuPosJego_Run();
             Form f = Application.OpenForms["PosJegoFrm"];
@@ -139,6 +145,10 @@ namespace MS.Tests
             ((DateTimePicker)f.Controls.Find("DateTimePicker1", true)[0]).Value = new DateTime(2026, 12, 14);
             ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
             var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
+            // The name sort keeps the totals row last, below both goods.
+            ((RadioButton)f.Controls.Find("MdoSort1Opt", true)[0]).PerformClick();
+            g.Row = 3; g.Col = 5;
+            Assert.StartsWith("[[ 합", Str.gsGetNullTrim(g.Value));
             Func<int, string> cell = c => { g.Row = 1; g.Col = c; return Str.gsGetNullTrim(g.Value); };
             // 현재수량, 실재수량, 차이수량
             Assert.Equal(new[] { "감자칩", "30", "28", "2" }, new[] { cell(5), cell(15), cell(18), cell(21) });
