@@ -1243,6 +1243,10 @@ namespace MS
         /// </summary>
         private void MdoListBtn_Click(object sender, EventArgs e)
         {
+            if (DataLoadLbl.Visible == true)
+            {
+                return;
+            }
             // The timer is paused so its tick cannot start a detail load while this query runs.
             Timer1.Enabled = false;
             //==================================================

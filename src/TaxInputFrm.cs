@@ -1418,6 +1418,10 @@ namespace MS
 
 		private void MdoListBtn_Click(System.Object sender, System.EventArgs e)
 		{
+			if (DataLoadLbl.Visible == true)
+			{
+				return;
+			}
 
 			// The timer is stopped during a full load so a tick cannot start a right-grid reload
 			// while rows are still being filled.
