@@ -512,10 +512,12 @@ namespace MS
 				if (e.keyCode == 116)
 				{
 					MdoSort0Opt.Checked = true;
+					MdoSort0Opt_Click(MdoSort0Opt, EventArgs.Empty);
 				}
 				if (e.keyCode == 117)
 				{
 					MdoSort1Opt.Checked = true;
+					MdoSort1Opt_Click(MdoSort1Opt, EventArgs.Empty);
 				}
 				if (e.keyCode == 118)
 				{
