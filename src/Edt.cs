@@ -190,7 +190,8 @@ namespace MS
                 ChtEdit.GsEdtBigo = Str.gsGetNullTrim(vntData.Value);
 
                 vntData.Col = 17;
-                ChtEdit.GiEdtGdsTax = Str.giGetNullValue(vntData.Value);
+                // The cell shows the tax-type name (Cde.gsGetTaxSeltName), read back to 0, 1 or 2.
+                ChtEdit.GiEdtGdsTax = Str.gsGetNullTrim(vntData.Value) == "면세" ? 1 : Str.gsGetNullTrim(vntData.Value) == "영세" ? 2 : 0;
 
                 vntData.Col = 18;
                 ChtEdit.GsEdtGdsCountry = Str.gsGetNullTrim(vntData.Value);
