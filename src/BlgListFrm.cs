@@ -1239,6 +1239,7 @@ namespace MS
                     // same filters as the header source, so header rows and their item lines
                     // always come from the same set of slips.
                     sTbName0 = sTbName0 + " Select  T.MctIDX, T.MctIO, T.MctDate, T.MctChtNo, T.MctGubun, T.MctGubun2,"
+                        + "          T.MctPsnKey,"
                         + "          G.*,"
                         + "          A.GcdKey, A.GcdNo, A.GcdName, A.GcdKyg, A.GcdBarcode, A.GcdBarcodeChk, A.GcdCompNo,"
                         + "          A.GcdMeipKey, A.GcdBmn1Key, A.GcdBmn2Key, A.GcdBmn3Key, A.GcdLocateKey, A.GcdSel1, A.GcdSel2,"
@@ -1422,7 +1423,7 @@ namespace MS
                 + "          T.McgSeq,"
                 + "          T.MctGubun,"
                 + "          T.MctGubun2,"
-                + "          0 As PcdNo,"
+                + "          P.PcdNo,"
                 + "          '' As PcdName,"
                 + "          0 As TcdNo,"
                 + "          '' As TcdName,"
@@ -1500,6 +1501,7 @@ namespace MS
                 + "          Left Outer Join ExtCode X2 On T.GcdBmn2Key=X2.EcdKey"
                 + "          Left Outer Join ExtCode X3 On T.GcdBmn3Key=X3.EcdKey"
                 + "          Left Outer Join ExtCode X5 On T.GcdLocateKey=X5.EcdKey"
+                + "          Left Outer Join PsnCode P On T.MctPsnKey=P.PcdKey"
                 + "  Order by ";
 
             // Within each date, IO and branch, the daily total row has MctChtNo 0 and McgSeq 0, so

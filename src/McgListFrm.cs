@@ -1518,6 +1518,7 @@ namespace MS
                         s = s +
                             " Select " +
                             "T.MctIDX, T.MctIO, T.MctDate, 0 As MctPan, T.MctChtNo, T.MctGubun, T.MctGubun2, " +
+                            "T.MctPsnKey, " +
                             "G.McgSeq, G.McgSu, G.McgDanga, G.McgHab, G.McgChaek, G.McgChaekChk, " +
                             "G.McgHabPsChk, G.McgPDanga, G.McgIik, " +
                             "G.McgTax, G.McgGum, G.McgBuga, G.McgNtx, G.McgZtx, " +
@@ -1583,6 +1584,7 @@ namespace MS
                         // position, in the union.
                         s = s +
                             " Select  T.PctIDX As MctIDX, 2 As MctIO, T.PctDate As MctDate, 1 As MctPan, T.PctChtNo As MctChtNo, 0 As MctGubun, 0 As MctGubun2," +
+                            "          T.PctPsnKey As MctPsnKey," +
                             "          G.PcgSeqNo As McgSeq, G.PcgSu As McgSu, G.PcgDanga As McgDanga, G.PcgHab As McgHab, G.PcgChaek As McgChaek, G.PcgChaekChk As McgChaekChk," +
                             "          0 As McgHabPsChk, G.PcgPDanga As McgPDanga, G.PcgIik As McgIik," +
                             "          G.PcgGTax As McgTax, G.PcgGGum As McgGum, G.PcgGBuga As McgBuga, G.PcgGNtx As McgNtx, G.PcgGZtx As McgZtx," +
@@ -1643,8 +1645,8 @@ namespace MS
             // gives one row per slip. The second gives one daily subtotal row per date, IO, IDX
             // and Pan, with MctChtNo forced to 0. The third gives one row per goods line, with a
             // non-zero McgSeq. Slip and subtotal rows carry McgSeq 0, and the goods branch zeroes
-            // every slip-level column. Adding a column to one branch means adding a placeholder at
-            // the same position in the other two.
+            // every slip-level column but its slip's PcdNo. Adding a column to one branch means
+            // adding a placeholder at the same position in the other two.
             fStrSQL = " Select  " +
             "          " + Com.gsTop() + "" +
             "          T.MctDate," +
@@ -1766,7 +1768,7 @@ namespace MS
             "          T.McgSeq," +
             "          T.MctGubun," +
             "          T.MctGubun2," +
-            "          0 As PcdNo," +
+            "          P.PcdNo," +
             "          '' As PcdName," +
             "          0 As TcdNo," +
             "          '' As TcdName," +
@@ -1845,6 +1847,7 @@ namespace MS
             "          Left Outer Join ExtCode X2 On T.GcdBmn2Key=X2.EcdKey" +
             "          Left Outer Join ExtCode X3 On T.GcdBmn3Key=X3.EcdKey" +
             "          Left Outer Join ExtCode X5 On T.GcdLocateKey=X5.EcdKey" +
+            "          Left Outer Join PsnCode P On T.MctPsnKey=P.PcdKey" +
             "  Order by ";
 
             // The server ORDER BY puts each day's subtotal row (MctChtNo 0) ahead of that day's
