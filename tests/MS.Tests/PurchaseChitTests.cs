@@ -143,5 +143,67 @@ namespace MS.Tests
             Assert.Equal(1, Chw.giMipChitRead(1, Com.GsDate, iChtNo));
             Assert.Equal(new object[] { 6000m, 0m, 6000m }, new object[] { Cht.MipGodsRead[1].GcMcgHab, Cht.MipGodsRead[1].GcMcgBuga, Cht.MipGodsRead[1].GcMcgGum });
         }
+
+        // The day's purchase unit price in the stock master stays the average of the day's slips
+        // as a second slip is saved and deleted.
+        [Fact]
+        public void SecondChitSavedAndDeletedKeepsTheDailyUnitPrice()
+        {
+            Cde.gtTrsCode_Clear(2);
+            Cde.TrsCodeWrite.GcTcdNo = 3;
+            Cde.TrsCodeWrite.GsTcdName = "단가거래처";
+            Assert.True(1 == Cdw.giTrsCodeWrite(Com.cINSERT), Com.GsErrMessage);
+            Cde.gtGdsCode_Clear(2);
+            Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(2, 1, 3);
+            Cde.GdsCodeWrite.GsGcdName = "단가상품";
+            Assert.True(1 == Cdw.giGdsCodeWrite(0, Com.cINSERT), Com.GsErrMessage);
+            decimal cGdsKey = Cde.GdsCodeWrite.GcGcdKey;
+            int iNo0 = 0, iNo1 = 0, iNo2 = 0, iChtNo = 0;
+            Vlu.gtGet334(Cde.GdsCodeWrite.GcGcdNo, ref iNo0, ref iNo1, ref iNo2);
+
+            Mnu.mnuMipChit_Run();
+            Form f = Application.OpenForms["MipChitFrm"];
+            ((Button)ftMember(f, "MdoInputBtn")).PerformClick();
+            // Two slips of 2 x 1000; after a save the screen is ready for the next slip.
+            for (int i = 0; i < 2; i++)
+            {
+                ((Button)ftMember(f, "ChtNoNewBtn")).PerformClick();
+                iChtNo = Str.giValue(((TextBox)ftMember(f, "ChtNosTxt")).Text);
+                ftType(f, "ChtPsnTxt", "88000");
+                ftType(f, "ChtTrsTxt", "3");
+                ((Button)ftMember(f, "GdsEditBtn")).PerformClick();
+                ftType(f, "GdsNo0Txt", iNo0.ToString());
+                ftType(f, "GdsNo1Txt", iNo1.ToString());
+                ftType(f, "GdsNo2Txt", iNo2.ToString());
+                ftType(f, "GdsSuTxt", "2");
+                ftType(f, "GdsDanTxt", "1000");
+                ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
+                ((Button)ftMember(f, "MdoWriteBtn")).PerformClick();
+            }
+            Assert.Equal(1, Chw.giGdsMastRead(1, Com.GsDate, cGdsKey));
+            Assert.Equal(new object[] { 4m, 1000m }, new object[] { Cht.GdsMastRead.GcGmsMiSu, Cht.GdsMastRead.GcGmsMiDanga });
+
+            // The delete asks Yes/No, then the code.
+            var t = new Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList())
+                {
+                    TextBox oCode = w.Controls.OfType<TextBox>().FirstOrDefault();
+                    if (oCode == null) { w.DialogResult = DialogResult.Yes; continue; }
+                    oCode.Text = "<DELETE_AUTH_CODE>";
+                    w.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                }
+            };
+            ftType(f, "ChtNosTxt", iChtNo.ToString());
+            ((Button)ftMember(f, "ChtNoEntBtn")).PerformClick();
+            t.Start();
+            ((Button)ftMember(f, "MdoDeleteBtn")).PerformClick();
+            t.Stop();
+            f.Close();
+            Assert.Equal(0, Chw.giMipChitRead(1, Com.GsDate, iChtNo));
+            Assert.Equal(1, Chw.giGdsMastRead(1, Com.GsDate, cGdsKey));
+            Assert.Equal(new object[] { 2m, 1000m }, new object[] { Cht.GdsMastRead.GcGmsMiSu, Cht.GdsMastRead.GcGmsMiDanga });
+        }
     }
 }
