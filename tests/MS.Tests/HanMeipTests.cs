@@ -10,7 +10,8 @@ namespace MS.Tests
     /// <summary>
     /// The hand-scanner purchase entry (HanMeipFrm): a saved scan batch loaded onto its grid
     /// (불러오기) and saved again (저장) under another number, on the test database; and the
-    /// hand-scanner work screen (HanWorkFrm), whose chit (전표 발생) takes the selected lines only.
+    /// hand-scanner work screen (HanWorkFrm), whose chit (전표 발생) takes the selected lines only;
+    /// and the sales entry (HanMechFrm), whose edit box recomputes a line.
     /// </summary>
     [Collection("Database")]
     public class HanMeipTests : IDisposable
@@ -29,7 +30,7 @@ namespace MS.Tests
             // Company 1: the screen saves and loads batches under a real company only.
             Sts.GiSetCompNo = 1;
             Com.GcPsnKey = 8800000000;
-            foreach (string sID in new[] { Idm.GsMnuHanMeipID, Idm.GsMnuHanWorkID, Idm.GsMnuMipChitID })
+            foreach (string sID in new[] { Idm.GsMnuHanMeipID, Idm.GsMnuHanWorkID, Idm.GsMnuMipChitID, Idm.GsMnuHanMechID })
             {
                 Cde.ManageWrite = new Cde.TManage { GiMngIDX = 1, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
                                                     GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
@@ -108,14 +109,15 @@ namespace MS.Tests
         }
 
         // Saved batch 1 of company 1 with iLines lines of the goods 007-006-0009 (key 1069),
-        // the n-th line of n + 1 pieces at 1,000.
-        static void ftBatch(int iLines)
+        // the n-th line of n + 1 pieces at 1,000; the goods of tax type iTax.
+        static void ftBatch(int iLines, int iTax = 0)
         {
             Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey=1069 Or GcdNo=" + Vlu.gcNos10T3(7, 6, 9), out Ado.GobjRecAffected, 0);
             Cde.gtGdsCode_Clear(0);
             Cde.GdsCodeWrite.GcGcdKey = 1069;
             Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(7, 6, 9);
             Cde.GdsCodeWrite.GsGcdName = "스캔상품";
+            Cde.GdsCodeWrite.GiGcdTax = iTax;
             Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
             Ado.GAdoCon.Execute(" Delete from HanSave Where HscIDX=1 And HscComNo=0 And HscSave In (1, 2) ", out Ado.GobjRecAffected, 0);
             ftHanSaveWrite(0, "시험묶음");
@@ -194,6 +196,40 @@ namespace MS.Tests
             Assert.Equal(1, Chw.giMipChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
             Assert.Equal(new object[] { 1069m, 2m, 0m }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
                 Cht.MipGodsRead[2].GcMcgGdsKey });
+        }
+
+        // A tax-free (면세) line confirmed in the edit box of the sales hand-scanner screen
+        // (HanMechFrm) stays tax-free: no VAT, its amount non-taxed.
+        [Fact]
+        public void EditedTaxFreeLineStaysTaxFree()
+        {
+            ftBatch(1, 1);
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                Mnu.mnuHanMech_Run();
+                Form f = Application.OpenForms["HanMechFrm"];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                ((Button)ftMember(f, "MdoLoadBtn")).PerformClick();
+                Assert.True(Activation.Until(() => g.MaxRows == 1 && cell(1, 17) == "면세"));
+
+                // Opened with Enter, its 2 pieces typed and confirmed.
+                g.SetActiveCell(1, 1);
+                g.Focus();
+                XInput.Key(g, XInput.Return);
+                Assert.True(Activation.Until(() => ((GroupBox)ftMember(f, "GdsEditGbx")).Visible));
+                XInput.Retype((TextBox)ftMember(f, "GdsSuTxt"), "2");
+                ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
+                // Amount, VAT, taxable and non-taxed amounts.
+                Assert.Equal(new[] { "2,000", "", "", "2,000" }, new[] { cell(1, 13), cell(1, 22), cell(1, 56), cell(1, 59) });
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
         }
     }
 }
