@@ -93,7 +93,10 @@ namespace MS.Tests
                 if (w.Name == "HanHelpFrm")
                 {
                     var oSpr = (AxFPSpread.AxvaSpread)ftMember(w, "vaSpread1");
-                    oSpr.SetActiveCell(1, Enumerable.Range(1, oSpr.MaxRows).First(r => { oSpr.Row = r; oSpr.Col = 1; return Str.giGetNullValue(oSpr.Value) == 1; }));
+                    int iRow = Enumerable.Range(1, oSpr.MaxRows).FirstOrDefault(r => { oSpr.Row = r; oSpr.Col = 1; return Str.giGetNullValue(oSpr.Value) == 1; });
+                    // The list fills in Activated, whose DoEvents may run this tick before batch 1 is there.
+                    if (iRow == 0) { continue; }
+                    oSpr.SetActiveCell(1, iRow);
                 }
                 if (w.Name == "HanScanSaveFrm")
                 {
