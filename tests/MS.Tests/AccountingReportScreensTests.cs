@@ -7,7 +7,7 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The accounting report screens of issue 11, opened through their Mnu launchers as the 회계
+    /// The accounting report screens, opened through their Mnu launchers as the 회계
     /// menu opens them, on vouchers written by the program's own voucher write (Acw.giAccChitWrite,
     /// which also keeps the daily AccMast/AtsMast balances). December 2026: 12/05 외상 회수 400
     /// (현금/외상매출금 가나상사), 12/10 현금 매출 500 (현금/상품매출), 12/14 급여 300 (급여/현금),

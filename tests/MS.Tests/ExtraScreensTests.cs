@@ -12,7 +12,7 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The screens of issue 15 (go-to dialog, coin calculator, calendar, colour chart, anniversary
+    /// The extra screens (go-to dialog, coin calculator, calendar, colour chart, anniversary
     /// codes, hymn viewer, tax invoice totals), opened through their launchers as the program
     /// opens them, on the test database (MS_TEST_DB_HOST, _PORT, _NAME, _USER, _PASS, else
     /// 127.0.0.1:5432 ms_test ms/ms) that the program's own start makes up.

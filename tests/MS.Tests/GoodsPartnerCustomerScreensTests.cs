@@ -7,7 +7,7 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The goods, partner and customer screens of issue 12, opened through their Mnu launchers as
+    /// The goods, partner and customer screens, opened through their Mnu launchers as
     /// the menus open them, on a database that the program's own start creates (Admin, HQ).
     /// </summary>
     public class GoodsPartnerCustomerScreensTests : IDisposable

@@ -6,7 +6,7 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The import, settings and selector screens of issue 13, opened as their launchers open them,
+    /// The import, settings and selector screens, opened as their launchers open them,
     /// on a database that the program's own start creates.
     /// </summary>
     public class ImportSettingsSelectorScreensTests : IDisposable
