@@ -205,14 +205,11 @@ namespace MS
 
 		private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			bool flag = false; 
-
 			// Incremented before drawing, so the layout routines see a 1-based page number.
 			Prt.GiPrintExecutePage++;
 			// All page layouts draw in millimetres on the A4 page.
 			e.Graphics.PageUnit = GraphicsUnit.Millimeter;
-			flag = ftPrintExecuteSelt(ref sender, ref e);
-			e.HasMorePages = flag;
+			e.HasMorePages = ftPrintExecuteSelt(ref sender, ref e);
 		}
 		
 		private void printDocument1_EndPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -257,219 +254,219 @@ namespace MS
 		/// </summary>
 		private bool ftPrintExecuteSelt(ref object sender, ref System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			bool flag = false; 
+			bool bMorePages = false; 
 
 			if (Prt.GiPrintExecuteChit > 0) {
 				//------< 제품 상세 내역서 출력 >------
 				if (Prt.GiPrintExecuteCPrt == 0) {
 					fiPrtOnOff = 1;
-					flag = Cpt.gbPrintExecute_ChtPrnt00(ref sender, ref e);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt00(ref sender, ref e);
 				}
 				if (Prt.GiPrintExecuteCPrt == 1) {
 					fiPrtOnOff = 1;
-					flag = Cpt.gbPrintExecute_ChtPrnt01(ref sender, ref e);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt01(ref sender, ref e);
 				}
 				if (Prt.GiPrintExecuteCPrt == 2) {
 					fiPrtOnOff = 1;
-					flag = Cpt.gbPrintExecute_ChtPrnt02(ref sender, ref e);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt02(ref sender, ref e);
 				}
 				if (Prt.GiPrintExecuteCPrt == 3) {
 					fiPrtOnOff = 1;
-					flag = Cpt.gbPrintExecute_ChtPrnt03(ref sender, ref e);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt03(ref sender, ref e);
 				}
 				if (Prt.GiPrintExecuteCPrt == 4) {
 					fiPrtOnOff = 1;
 					// Layouts 4 and 5 share one routine and differ only by the final argument.
-					flag = Cpt.gbPrintExecute_ChtPrnt04(ref sender, ref e, 0);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt04(ref sender, ref e, 0);
 				}
 				if (Prt.GiPrintExecuteCPrt == 5) {
 					fiPrtOnOff = 1;
-					flag = Cpt.gbPrintExecute_ChtPrnt04(ref sender, ref e, 1);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt04(ref sender, ref e, 1);
 				}
 				if (Prt.GiPrintExecuteCPrt == 6) {
 					fiPrtOnOff = 1;
-					flag = Cpt.gbPrintExecute_ChtPrnt06(ref sender, ref e);
+					bMorePages = Cpt.gbPrintExecute_ChtPrnt06(ref sender, ref e);
 				}
 			} else {
 				//리스트 내역 출력 
 				if (Prt.GsPrintExecuteCall == "MipList" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MipList00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MipList00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MchList" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MchList00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MchList00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "ExtList" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_ExtList00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_ExtList00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "BalList" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_BalList00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_BalList00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "JmnList" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_JmnList00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_JmnList00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MipGlst" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MipGlst00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MipGlst00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MchGlst" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MchGlst00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MchGlst00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "ExtGlst" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_ExtGlst00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_ExtGlst00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "BalGlst" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_BalGlst00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_BalGlst00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "JmnGlst" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_JmnGlst00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_JmnGlst00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MipMiji" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MipMiji00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MipMiji00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MchMisu" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MchMisu00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MchMisu00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MipWnjg" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MipWnjg00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MipWnjg00(ref sender, ref e);
 				}
 				if (Prt.GsPrintExecuteCall == "MchWnjg" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Lpt.gbPrintExecute_MchWnjg00(ref sender, ref e);
+					bMorePages = Lpt.gbPrintExecute_MchWnjg00(ref sender, ref e);
 				}
 
 				//세금계산서 출력 
 				if (Prt.GsPrintExecuteCall == "TaxPrint") {
 					if (Prt.GiPrintExecutePrnt == 0) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint00(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint00(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 1) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
 					}
 					// Forms 1 to 3 all use the same TaxPrint01 routine with the same argument.
 					if (Prt.GiPrintExecutePrnt == 2) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 3) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
 					}
 				}
 				if (Prt.GsPrintExecuteCall == "TaxPrint2") {
 					if (Prt.GiPrintExecutePrnt == 0) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint00(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint00(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 1) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 2) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 3) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
 					}
 				}
 				if (Prt.GsPrintExecuteCall == "TaxTotl") {
 					if (Prt.GiPrintExecutePrnt == 0) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxTotl00(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxTotl00(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 1) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 2) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 3) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 0);
 					}
 				}
 				if (Prt.GsPrintExecuteCall == "TaxTotl_2" && Prt.GiPrintExecutePrnt == 0) { 
 					fiPrtOnOff = 1;
-					flag = Tpt.gbPrintExecute_TaxTotl20(ref sender, ref e, 0);
+					bMorePages = Tpt.gbPrintExecute_TaxTotl20(ref sender, ref e, 0);
 				}
 				if (Prt.GsPrintExecuteCall == "TaxTotl2") {
 					if (Prt.GiPrintExecutePrnt == 0) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxTotl00(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxTotl00(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 1) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 2) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 3) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPrint01(ref sender, ref e, 1);
 					}
 				}
 				if (Prt.GsPrintExecuteCall == "TaxTotl2_2" && Prt.GiPrintExecutePrnt == 0) { 
 					fiPrtOnOff = 1;
-					flag = Tpt.gbPrintExecute_TaxTotl20(ref sender, ref e, 1);
+					bMorePages = Tpt.gbPrintExecute_TaxTotl20(ref sender, ref e, 1);
 				}
 				if (Prt.GsPrintExecuteCall == "TaxPhab") {
 					if (Prt.GiPrintExecutePrnt == 0) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPhab00(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPhab00(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 1) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 0);
 					}
 					if (Prt.GiPrintExecutePrnt == 2) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 0);
+						bMorePages = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 0);
 					}
 				}
 				if (Prt.GsPrintExecuteCall == "TaxPhab2") {
 					if (Prt.GiPrintExecutePrnt == 0) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPhab00(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPhab00(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 1) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 1);
 					}
 					if (Prt.GiPrintExecutePrnt == 2) {
 						fiPrtOnOff = 1;
-						flag = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 1);
+						bMorePages = Tpt.gbPrintExecute_TaxPhab01(ref sender, ref e, 1);
 					}
 				}
 				if (Prt.GsPrintExecuteCall == "TaxList" && Prt.GiPrintExecutePrnt == 0) {
 					fiPrtOnOff = 1;
-					flag = Tpt.gbPrintExecute_TaxList00(ref sender, ref e);
+					bMorePages = Tpt.gbPrintExecute_TaxList00(ref sender, ref e);
 				}
 				// TaxCibo is printed only with paper form 4.
 				if (Prt.GsPrintExecuteCall == "TaxCibo" && Prt.GiPrintExecutePrnt == 4) {
 					fiPrtOnOff = 1;
-					flag = Tpt.gbPrintExecute_TaxCibo04(ref sender, ref e);
+					bMorePages = Tpt.gbPrintExecute_TaxCibo04(ref sender, ref e);
 				}
 			}
-			return flag;
+			return bMorePages;
 		} 
 		
 		protected override void Dispose(bool disposing)
