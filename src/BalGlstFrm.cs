@@ -452,7 +452,7 @@ namespace MS
             this.SetFocusBtn.Focus();
             Mnu.GiTrsHelpIDX = this.fiCompNo;           // 거래처도움말 처리회사번호 '0~10'
             // The supplier lookup is opened with class 1, as listed in the trailing comment.
-            Mnu.GiTrsHelpIO = 1;                        // 거래처도움말 분류 '0:전체, 1:매출, 2:매입, 9:기타'
+            Mnu.GiTrsHelpIO = 1;                        // 거래처도움말 분류 '0:전체, 1:매입, 2:매출, 9:기타'
             Mnu.GsTrsHelpSeek = sSeek;                  // 거래처도움말 자동찾기
             Mnu.GcTrsHelpPsnKey = 0;                    // 거래처도움말 담당사원
             Mnu.GcTrsHelpPsnNo = 0;                     // 거래처도움말 담당사원번호

@@ -63,8 +63,8 @@ namespace MS
             // 기간설정
 
             DateTimePicker0.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Str.gsLeft(Com.GsDate, 6) + "01"));
-            // The default range runs from the first of the current month to today, and the month
-            // option is checked to match.
+            // The default range runs from the first of the current month to today, and the daily
+            // (일계) option is checked, as in the other goods lists.
             DateTimePicker1.Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(Com.GsDate));
             MdoDate0Opt.Checked = true;
 

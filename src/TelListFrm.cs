@@ -785,8 +785,8 @@ namespace MS
         {
             int iRow;
             decimal cNewNos;
-            // Numbering starts from the value entered in the dialog. Each update returns the next
-            // number to use.
+            // Numbering starts from the value entered in the dialog. Each update returns the number
+            // it wrote: the first free one at or above the number passed in.
             cNewNos = Mnu.GcCdeNoChg006Nos;
             //
             for (iRow = 1; iRow <= vaSpread1.MaxRows; iRow++)
