@@ -7,8 +7,8 @@ namespace MS
     {
         public enum GiTaxKbn
         {
-            Taxfree = 0,
-            TaxSome = 1,
+            Taxable = 0,
+            TaxFree = 1,
             TaxZero = 2
         }
     }

@@ -408,7 +408,7 @@
   				WrkGdsCode.GiGcdTax = 2;
   			}
 
-  			//과세구분( 0:면세, 1:과세, 2:영세)
+  			//과세구분( 0:과세, 1:면세, 2:영세)
 
   			if (WrkGdsCode.GiGcdTax == 0) {
   				// Cost is only converted when the tax type moves between group 0 and group 1/2.

@@ -280,11 +280,11 @@ namespace MS
 		    Edt.ChtEdit.GcEdtNtx    = 0;
 		    Edt.ChtEdit.GcEdtZtx    = 0;
 		    // Any nonzero tax puts the whole total in the taxable bucket. Otherwise the total goes
-		    // to non-taxed for tax-free or TaxSome items, or to zero-rated for TaxZero. At most
+		    // to non-taxed for Taxable or TaxFree items, or to zero-rated for TaxZero. At most
 		    // one bucket is ever nonzero.
 		    if  ( Edt.ChtEdit.GcEdtBuga0 != 0 ) Edt.ChtEdit.GcEdtTax  = Edt.ChtEdit.GcEdtHab;
 		    else {
-		        if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxfree || Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxSome ) Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
+		        if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxable || Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxFree ) Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
 			    if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxZero ) Edt.ChtEdit.GcEdtZtx = Edt.ChtEdit.GcEdtHab;
 		    }
 
@@ -308,7 +308,7 @@ namespace MS
 		    Edt.ChtEdit.GcEdtZtx    = 0;
 		    if  ( Edt.ChtEdit.GcEdtBuga0 != 0 )                 Edt.ChtEdit.GcEdtTax  = Edt.ChtEdit.GcEdtHab;
 		    else {
-			    if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxfree  || Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxSome ) Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
+			    if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxable  || Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxFree ) Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
 			    if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxZero )                                                 Edt.ChtEdit.GcEdtZtx = Edt.ChtEdit.GcEdtHab;
 		    }
 
@@ -329,7 +329,7 @@ namespace MS
             Edt.ChtEdit.GcEdtZtx    = 0;
             if  ( Edt.ChtEdit.GcEdtBuga0 != 0 )                 Edt.ChtEdit.GcEdtTax  = Edt.ChtEdit.GcEdtHab;
             else {
-                if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxfree  || Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxSome ) Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
+                if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxable  || Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxFree ) Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
                 if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxZero )                                                 Edt.ChtEdit.GcEdtZtx = Edt.ChtEdit.GcEdtHab;
             }
 
@@ -342,7 +342,7 @@ namespace MS
         }
         /// <summary>
         /// Splits the total back into supply and tax. Unlike the routines above, the bucket is
-        /// chosen only by tax class: Taxfree fills GcEdtTax here and TaxSome fills GcEdtNtx.
+        /// chosen only by tax class: Taxable fills GcEdtTax here and TaxFree fills GcEdtNtx.
         /// </summary>
         private void ftComputeGdsGumBuga () {
             Com.gtComputeGumBuga ( Edt.ChtEdit.GiEdtGdsTax, Edt.ChtEdit.GcEdtHab, ref Edt.ChtEdit.GcEdtGum0, ref Edt.ChtEdit.GcEdtBuga0 );
@@ -351,8 +351,8 @@ namespace MS
             Edt.ChtEdit.GcEdtTax    = 0;
             Edt.ChtEdit.GcEdtNtx    = 0;
             Edt.ChtEdit.GcEdtZtx    = 0;
-            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxfree  )   Edt.ChtEdit.GcEdtTax = Edt.ChtEdit.GcEdtHab;
-            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxSome )    Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
+            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxable  )   Edt.ChtEdit.GcEdtTax = Edt.ChtEdit.GcEdtHab;
+            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxFree )    Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
             if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxZero )    Edt.ChtEdit.GcEdtZtx = Edt.ChtEdit.GcEdtHab;
         }
         private void ftComputeGdsIik () {

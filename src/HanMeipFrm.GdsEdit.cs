@@ -317,7 +317,7 @@ namespace MS
 
         /// <summary>
         /// Splits the total back into supply and tax. Unlike the routines above, the bucket is
-        /// chosen only by tax class: Taxfree fills GcEdtTax here and TaxSome fills GcEdtNtx.
+        /// chosen only by tax class: Taxable fills GcEdtTax here and TaxFree fills GcEdtNtx.
         /// </summary>
         private void ftComputeGdsGumBuga () {
             Com.gtComputeGumBuga ( Edt.ChtEdit.GiEdtGdsTax, Edt.ChtEdit.GcEdtHab, ref Edt.ChtEdit.GcEdtGum0, ref Edt.ChtEdit.GcEdtBuga0 );
@@ -326,8 +326,8 @@ namespace MS
             Edt.ChtEdit.GcEdtTax    = 0;
             Edt.ChtEdit.GcEdtNtx    = 0;
             Edt.ChtEdit.GcEdtZtx    = 0;
-            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxfree  )   Edt.ChtEdit.GcEdtTax = Edt.ChtEdit.GcEdtHab;
-            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxSome )    Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
+            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.Taxable  )   Edt.ChtEdit.GcEdtTax = Edt.ChtEdit.GcEdtHab;
+            if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxFree )    Edt.ChtEdit.GcEdtNtx = Edt.ChtEdit.GcEdtHab;
             if  ( Edt.ChtEdit.GiEdtGdsTax == (int)Cdc.GiTaxKbn.TaxZero )    Edt.ChtEdit.GcEdtZtx = Edt.ChtEdit.GcEdtHab;
         }
 
