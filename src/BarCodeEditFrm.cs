@@ -484,7 +484,6 @@ namespace MS {
         /// check digit is then computed.
         /// </summary>
         private void ftGdsBarCodeSelt() {
-            int liReturnCode;
             string wkBarCode;
             string wkBarCodeBody = fsGdsBarSet0 + fsGdsBarSet1;
             // Unticked means 13 digits. The SQL length filter uses this, so only codes of the
@@ -519,9 +518,6 @@ namespace MS {
             //OPTION START ****************************************************************************************************
             Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
             //OPTION END   ****************************************************************************************************
-            liReturnCode = Ado.GAdoRst.RecordCount;
-            // Needs the keyset cursor opened above; a forward-only cursor would not give a usable
-            // record count.
             while (true) {
                 //OPTION START ************************************************************************************************
                 string wkRstBarCode = Ado.GAdoRst.EOF ? "" : Str.gsLeft(Str.gsGetNullTrim( Ado.GAdoRst.Fields["BarCode"].Value.ToString()), 12);

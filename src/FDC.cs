@@ -527,7 +527,6 @@ namespace MS
                 {
                     binWriter.Write(MSX_TAPE_Buffer[i]);
                 }
-                binWriter.Close();
             }
         }
         //////////////////////////////////////////////////////////////////////////////
