@@ -500,6 +500,14 @@ namespace MS {
 
 				fiBakCompNo = fiDspCompNo;
 				fsBakDate = fsDspDate;
+				// The totals start at zero, so a company or month without entries shows no old totals.
+				TotCntTxt.Text=Str.gsIStr(0);
+				TotDrGumTxt.Text=Vlu.gsCurToStr140(0);
+				TotCrGumTxt.Text=Vlu.gsCurToStr140(0);
+				TotICntTxt.Text=Str.gsIStr(0);
+				TotIGumTxt.Text=Vlu.gsCurToStr140(0);
+				TotOCntTxt.Text=Str.gsIStr(0);
+				TotOGumTxt.Text=Vlu.gsCurToStr140(0);
 				if (fiDspCompNo != 0) {
 
 
