@@ -868,15 +868,9 @@ namespace MS
 			Cursor = Cursors.Default;
 			Application.DoEvents();
 
-			if (vaSpread2.MaxRows >= 1)
-			{
-				vaSpread2.Row= 1;
-				vaSpread2.Col= 1;
-				vaSpread2.Action= FPSpread.ActionConstants.ActionActiveCell;
-			}
 			if (fiCodeSeltFocus == 1)
 			{
-				vaSpread2.Focus();
+				ftMdoHomeBtn_Click();
 			}
 		}
 
@@ -901,15 +895,9 @@ namespace MS
 			Cursor = Cursors.Default;
 			Application.DoEvents();
 
-			if (vaSpread2.MaxRows >= 1)
-			{
-				vaSpread2.Row= 1;
-				vaSpread2.Col= 1;
-				vaSpread2.Action= FPSpread.ActionConstants.ActionActiveCell;
-			}
 			if (fiCodeSeltFocus == 1)
 			{
-				vaSpread2.Focus();
+				ftMdoHomeBtn_Click();
 			}
 		}
 

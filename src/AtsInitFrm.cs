@@ -878,15 +878,9 @@ namespace MS
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
-			if (vaSpread2.MaxRows >= 1)
-			{
-				vaSpread2.Row = 1;
-				vaSpread2.Col = 1;
-				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
-			}
 			if (fiCodeSeltFocus == 1)
 			{
-				vaSpread2.Focus();
+				ftMdoHomeBtn_Click();
 			}
 		}
 
@@ -908,15 +902,9 @@ namespace MS
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
-			if (vaSpread2.MaxRows >= 1)
-			{
-				vaSpread2.Row = 1;
-				vaSpread2.Col = 1;
-				vaSpread2.Action = FPSpread.ActionConstants.ActionActiveCell;
-			}
 			if (fiCodeSeltFocus == 1)
 			{
-				vaSpread2.Focus();
+				ftMdoHomeBtn_Click();
 			}
 		}
 
