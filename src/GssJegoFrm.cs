@@ -650,7 +650,7 @@ namespace MS
 			
 			this.Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			// Key columns: number sort uses column 1 then 5. Name sort uses 5, 6, 1. Barcode sort
+			// Key columns: number sort uses column 1 then 5. Name sort uses 4, 5, 1. Barcode sort
 			// uses 15 then 1.
 			myKeys[0] = 1; myOrders[0] = 1;
 			myKeys[1] = 5; myOrders[1] = 1;
@@ -670,8 +670,8 @@ namespace MS
 			
 			this.Cursor = Cursors.WaitCursor;
 			Application.DoEvents();
-			myKeys[0] = 5; myOrders[0] = 1;
-			myKeys[1] = 6; myOrders[1] = 1;
+			myKeys[0] = 4; myOrders[0] = 1;
+			myKeys[1] = 5; myOrders[1] = 1;
 			myKeys[2] = 1; myOrders[2] = 1;
 			object myKey = myKeys; object myOrder = myOrders;
 			vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref myKey, ref myOrder);
