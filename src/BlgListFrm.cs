@@ -1239,7 +1239,7 @@ namespace MS
                     // same filters as the header source, so header rows and their item lines
                     // always come from the same set of slips.
                     sTbName0 = sTbName0 + " Select  T.MctIDX, T.MctIO, T.MctDate, T.MctChtNo, T.MctGubun, T.MctGubun2,"
-                        + "          T.MctPsnKey,"
+                        + "          T.MctPsnKey, T.MctTrsKey,"
                         + "          G.*,"
                         + "          A.GcdKey, A.GcdNo, A.GcdName, A.GcdKyg, A.GcdBarcode, A.GcdBarcodeChk, A.GcdCompNo,"
                         + "          A.GcdMeipKey, A.GcdBmn1Key, A.GcdBmn2Key, A.GcdBmn3Key, A.GcdLocateKey, A.GcdSel1, A.GcdSel2,"
@@ -1351,8 +1351,8 @@ namespace MS
                 + "          0 As GcdBarcodeChk,"
                 + "          '' As GcdCompNo,"
                 + "          0 As GcdMeipKey,"
-                + "          0 As TcdNo,"
-                + "          '' As TcdName,"
+                + "          0 As GcdMeipNo,"
+                + "          '' As GcdMeipName,"
                 + "          0 As GcdBmn1Key,"
                 + "          0 As Bmn1No,"
                 + "          '' As Bmn1Name,"
@@ -1425,7 +1425,7 @@ namespace MS
                 + "          T.MctGubun2,"
                 + "          P.PcdNo,"
                 + "          '' As PcdName,"
-                + "          0 As TcdNo,"
+                + "          S.TcdNo,"
                 + "          '' As TcdName,"
                 + "          '' As EcdName,"
                 + "          0 As MctHab,"
@@ -1502,6 +1502,7 @@ namespace MS
                 + "          Left Outer Join ExtCode X3 On T.GcdBmn3Key=X3.EcdKey"
                 + "          Left Outer Join ExtCode X5 On T.GcdLocateKey=X5.EcdKey"
                 + "          Left Outer Join PsnCode P On T.MctPsnKey=P.PcdKey"
+                + "          Left Outer Join TrsCode S On T.MctTrsKey=S.TcdKey"
                 + "  Order by ";
 
             // Within each date, IO and branch, the daily total row has MctChtNo 0 and McgSeq 0, so
@@ -1689,8 +1690,8 @@ namespace MS
 
                         vaSpread1.Col = 51; vaSpread1.Value = Vlu.gsCurToStr122Int(iA, 1);
                         vaSpread1.Col = 52; vaSpread1.Value = Vlu.gsCurToStr122Int(iB, 1);
-                        vaSpread1.Col = 53; vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdNo"].Value.ToString()), 1);
-                        vaSpread1.Col = 54; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdName"].Value.ToString());
+                        vaSpread1.Col = 53; vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdMeipNo"].Value.ToString()), 1);
+                        vaSpread1.Col = 54; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["GcdMeipName"].Value.ToString());
                         vaSpread1.Col = 55; vaSpread1.Value = Vlu.gsNos10cFm(Str.gcGetNullValue(Ado.GAdoRst.Fields["LocNo"].Value.ToString()), 1);
                         vaSpread1.Col = 56; vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["LocName"].Value.ToString());
                         vaSpread1.Col = 57; vaSpread1.Value = Vlu.gsNos10cFm(Str.gcGetNullValue(Ado.GAdoRst.Fields["Bmn1No"].Value.ToString()), 1);

@@ -1518,7 +1518,7 @@ namespace MS
                         s = s +
                             " Select " +
                             "T.MctIDX, T.MctIO, T.MctDate, 0 As MctPan, T.MctChtNo, T.MctGubun, T.MctGubun2, " +
-                            "T.MctPsnKey, " +
+                            "T.MctPsnKey, T.MctTrsKey, " +
                             "G.McgSeq, G.McgSu, G.McgDanga, G.McgHab, G.McgChaek, G.McgChaekChk, " +
                             "G.McgHabPsChk, G.McgPDanga, G.McgIik, " +
                             "G.McgTax, G.McgGum, G.McgBuga, G.McgNtx, G.McgZtx, " +
@@ -1584,7 +1584,7 @@ namespace MS
                         // position, in the union.
                         s = s +
                             " Select  T.PctIDX As MctIDX, 2 As MctIO, T.PctDate As MctDate, 1 As MctPan, T.PctChtNo As MctChtNo, 0 As MctGubun, 0 As MctGubun2," +
-                            "          T.PctPsnKey As MctPsnKey," +
+                            "          T.PctPsnKey As MctPsnKey, T.PctTrsKey As MctTrsKey," +
                             "          G.PcgSeqNo As McgSeq, G.PcgSu As McgSu, G.PcgDanga As McgDanga, G.PcgHab As McgHab, G.PcgChaek As McgChaek, G.PcgChaekChk As McgChaekChk," +
                             "          0 As McgHabPsChk, G.PcgPDanga As McgPDanga, G.PcgIik As McgIik," +
                             "          G.PcgGTax As McgTax, G.PcgGGum As McgGum, G.PcgGBuga As McgBuga, G.PcgGNtx As McgNtx, G.PcgGZtx As McgZtx," +
@@ -1645,7 +1645,7 @@ namespace MS
             // gives one row per slip. The second gives one daily subtotal row per date, IO, IDX
             // and Pan, with MctChtNo forced to 0. The third gives one row per goods line, with a
             // non-zero McgSeq. Slip and subtotal rows carry McgSeq 0, and the goods branch zeroes
-            // every slip-level column but its slip's PcdNo. Adding a column to one branch means
+            // every slip-level column but its slip's PcdNo and TcdNo. Adding a column to one branch means
             // adding a placeholder at the same position in the other two.
             fStrSQL = " Select  " +
             "          " + Com.gsTop() + "" +
@@ -1695,8 +1695,8 @@ namespace MS
             "          0 As GcdBarcodeChk," +
             "          '' As GcdCompNo," +
             "          0 As GcdMeipKey," +
-            "          0 As TcdNo," +
-            "          '' As TcdName," +
+            "          0 As GcdMeipNo," +
+            "          '' As GcdMeipName," +
             "          0 As GcdBmn1Key," +
             "          0 As Bmn1No," +
             "          '' As Bmn1Name," +
@@ -1770,7 +1770,7 @@ namespace MS
             "          T.MctGubun2," +
             "          P.PcdNo," +
             "          '' As PcdName," +
-            "          0 As TcdNo," +
+            "          S.TcdNo," +
             "          '' As TcdName," +
             "          '' As EcdName," +
             "          0 As MctHab," +
@@ -1848,6 +1848,7 @@ namespace MS
             "          Left Outer Join ExtCode X3 On T.GcdBmn3Key=X3.EcdKey" +
             "          Left Outer Join ExtCode X5 On T.GcdLocateKey=X5.EcdKey" +
             "          Left Outer Join PsnCode P On T.MctPsnKey=P.PcdKey" +
+            "          Left Outer Join TrsCode S On T.MctTrsKey=S.TcdKey" +
             "  Order by ";
 
             // The server ORDER BY puts each day's subtotal row (MctChtNo 0) ahead of that day's
@@ -2164,9 +2165,9 @@ namespace MS
                         vaSpread1.Col = 52;
                         vaSpread1.Value = Vlu.gsCurToStr122Int(cBoxEa, 1);
                         vaSpread1.Col = 53;
-                        vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["TcdNo"].Value.ToString()), 1);
+                        vaSpread1.Value = Vlu.gsNos06c(Str.gcGetNullValue(Ado.GAdoRst.Fields["GcdMeipNo"].Value.ToString()), 1);
                         vaSpread1.Col = 54;
-                        vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["TcdName"].Value.ToString());
+                        vaSpread1.Value = Str.gsGetNullTrim(Ado.GAdoRst.Fields["GcdMeipName"].Value.ToString());
                         vaSpread1.Col = 55;
                         vaSpread1.Value = Vlu.gsNos10cFm(Str.gcGetNullValue(Ado.GAdoRst.Fields["LocNo"].Value.ToString()), 1);
                         vaSpread1.Col = 56;
