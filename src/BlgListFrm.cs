@@ -719,8 +719,8 @@ namespace MS
         }
 
         /// <summary>
-        /// Choosing a sort option re-sorts rows already loaded in the grid, without querying again.
-        /// It only happens when row 1 column 1 holds something, which means data has been loaded.
+        /// Choosing a sort option loads the list again in that option's order: goods lines hold no
+        /// slip employee or partner in the grid to re-sort by. It only happens when row 1 column 1 holds something, which means data has been loaded.
         /// </summary>
         private void MdoSort0Opt_Click(object sender, EventArgs e)
         {
@@ -730,7 +730,7 @@ namespace MS
                 this.vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(this.vaSpread1.Value) != "")
                 {
-                    ftMdoSort0Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -743,7 +743,7 @@ namespace MS
                 this.vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(this.vaSpread1.Value) != "")
                 {
-                    ftMdoSort1Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -756,105 +756,9 @@ namespace MS
                 this.vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(this.vaSpread1.Value) != "")
                 {
-                    ftMdoSort2Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
-        }
-
-        /// <summary>
-        /// The keys are date, then columns 3, 4 and 5, then slip number (6), then column 7, all
-        /// ascending. The sorted range starts at row 1, and the "0000.00.00" date keeps the grand
-        /// total row on top.
-        /// </summary>
-        void ftMdoSort0Rtn()
-        {
-            int[] xCols = new int[6];
-            int[] xDir = new int[6];
-
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            Application.DoEvents();
-
-            int cnt = 0;
-            cnt++; xCols[cnt - 1] = 1; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 3; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 4; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 5; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 6; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 7; xDir[cnt - 1] = 1;
-
-            // Spread's Sort takes the key and direction arrays boxed as objects passed by
-            // reference.
-            object oCols = xCols;
-            object oDir = xDir;
-            this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oCols, ref oDir);
-
-            this.Cursor = System.Windows.Forms.Cursors.Default;
-            Application.DoEvents();
-
-            this.ftMdoHomeBtn_Click();
-            this.vaSpread1.Focus();
-        }
-
-        /// <summary>
-        /// This matches Sort0 except that column 7 (staff number on header rows) is compared before
-        /// the slip number.
-        /// </summary>
-        void ftMdoSort1Rtn()
-        {
-            int[] xCols = new int[6];
-            int[] xDir = new int[6];
-
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            Application.DoEvents();
-
-            int cnt = 0;
-            cnt++; xCols[cnt - 1] = 1; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 3; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 4; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 5; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 7; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 6; xDir[cnt - 1] = 1;
-
-            object oCols = xCols;
-            object oDir = xDir;
-            this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oCols, ref oDir);
-
-            this.Cursor = System.Windows.Forms.Cursors.Default;
-            Application.DoEvents();
-
-            ftMdoHomeBtn_Click();
-            this.vaSpread1.Focus();
-        }
-
-        /// <summary>
-        /// This matches Sort0 except that column 9 (supplier number on header rows) is compared
-        /// before the slip number.
-        /// </summary>
-        void ftMdoSort2Rtn()
-        {
-            int[] xCols = new int[6];
-            int[] xDir = new int[6];
-
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            Application.DoEvents();
-
-            int cnt = 0;
-            cnt++; xCols[cnt - 1] = 1; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 3; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 4; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 5; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 9; xDir[cnt - 1] = 1;
-            cnt++; xCols[cnt - 1] = 6; xDir[cnt - 1] = 1;
-
-            object oCols = xCols;
-            object oDir = xDir;
-            this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oCols, ref oDir);
-
-            this.Cursor = System.Windows.Forms.Cursors.Default;
-            Application.DoEvents();
-
-            ftMdoHomeBtn_Click();
-            this.vaSpread1.Focus();
         }
 
         private void MdoSortCmd_Click(object sender, EventArgs e) { ftMdoSpaceBtnClick(); }
@@ -1526,7 +1430,7 @@ namespace MS
                 this.vaSpread1.ReDraw = false;
 
                 // Row 1's date cell gets "0000.00.00" so that the grand total stays first when the
-                // grid is re-sorted ascending on column 1 by the sort routines.
+                // grid is sorted ascending on column 1.
                 vaSpread1.Row = 1; vaSpread1.Col = 1; vaSpread1.Value = "0000.00.00";
                 for (i = 1; i <= vaSpread1.MaxCols; i++)
                 {

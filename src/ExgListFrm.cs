@@ -848,11 +848,12 @@ namespace MS
                 vaSpread1.Row = 1;
                 vaSpread1.Col = 1;
 
-                // A sort runs only when column 1 of row 1 holds something, which is true only
-                // after a load has written the placeholder date there.
+                // The list is loaded again in this option's order (goods lines hold no slip employee
+                // or depot in the grid to re-sort by), only when column 1 of row 1 holds something,
+                // which is true only after a load has written the placeholder date there.
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort0Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -866,7 +867,7 @@ namespace MS
 
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort1Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -880,107 +881,9 @@ namespace MS
 
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort2Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
-        }
-
-        private void ftMdoSort0Rtn()
-        {
-            int[] iKey1S = new int[6];
-            int[] iKey1O = new int[6];
-
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            Application.DoEvents();
-
-            // The keys are columns 1, 3, 4, 5, 6 and 7, all ascending, and the range includes row
-            // 1, which relies on its placeholder date. Column 7 is the employee number on header
-            // rows and the line sequence on goods lines.
-            iKey1S[0] = 1;
-            iKey1O[0] = 1;
-            iKey1S[1] = 3;
-            iKey1O[1] = 1;
-            iKey1S[2] = 4;
-            iKey1O[2] = 1;
-            iKey1S[3] = 5;
-            iKey1O[3] = 1;
-            iKey1S[4] = 6;
-            iKey1O[4] = 1;
-            iKey1S[5] = 7;
-            iKey1O[5] = 1;
-
-            object oKey1S = iKey1S;
-            object oKey1O = iKey1O;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oKey1S, ref oKey1O);
-
-            this.Cursor = Cursors.Default;
-            Application.DoEvents();
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-        }
-
-        private void ftMdoSort1Rtn()
-        {
-            int[] iKey1S = new int[6];
-            int[] iKey1O = new int[6];
-
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            Application.DoEvents();
-
-            iKey1S[0] = 1;
-            iKey1O[0] = 1;
-            iKey1S[1] = 3;
-            iKey1O[1] = 1;
-            iKey1S[2] = 4;
-            iKey1O[2] = 1;
-            iKey1S[3] = 5;
-            iKey1O[3] = 1;
-            // This differs from ftMdoSort0Rtn only in comparing column 7 before column 6.
-            iKey1S[4] = 7;
-            iKey1O[4] = 1;
-            iKey1S[5] = 6;
-            iKey1O[5] = 1;
-
-            object oKey1S = iKey1S;
-            object oKey1O = iKey1O;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oKey1S, ref oKey1O);
-
-            this.Cursor = Cursors.Default;
-            Application.DoEvents();
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-        }
-
-        private void ftMdoSort2Rtn()
-        {
-            int[] iKey1S = new int[6];
-            int[] iKey1O = new int[6];
-
-            this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
-            Application.DoEvents();
-
-            iKey1S[0] = 1;
-            iKey1O[0] = 1;
-            iKey1S[1] = 3;
-            iKey1O[1] = 1;
-            iKey1S[2] = 4;
-            iKey1O[2] = 1;
-            iKey1S[3] = 5;
-            iKey1O[3] = 1;
-            // Column 9 is the outgoing depot number on header rows and the barcode on goods lines.
-            iKey1S[4] = 9;
-            iKey1O[4] = 1;
-            iKey1S[5] = 6;
-            iKey1O[5] = 1;
-
-            object oKey1S = iKey1S;
-            object oKey1O = iKey1O;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oKey1S, ref oKey1O);
-
-            this.Cursor = Cursors.Default;
-            Application.DoEvents();
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
         }
 
 
@@ -1608,8 +1511,8 @@ namespace MS
 
                 vaSpread1.Row = 1;
                 vaSpread1.Col = 1;
-                // Row 1 gets this placeholder date so the ascending sorts in ftMdoSort0Rtn through
-                // ftMdoSort2Rtn keep the total row first. It stays on top only while this string
+                // Row 1 gets this placeholder date so an ascending sort on column 1 keeps the total
+                // row first. It stays on top only while this string
                 // sorts below every real date string in column 1.
                 vaSpread1.Value = "0000.00.00";
                 for (iz = 1; iz <= vaSpread1.MaxCols; iz++)

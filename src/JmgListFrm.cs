@@ -794,11 +794,12 @@ namespace MS
             {
                 vaSpread1.Row = 1;
                 vaSpread1.Col = 1;
-                // Sorting is skipped when row 1, column 1 is empty, which is the case before a
-                // load or after a branch change.
+                // The list is loaded again in this option's order (goods lines hold no slip
+                // employee or partner in the grid to re-sort by), but not when row 1, column 1 is
+                // empty, which is the case before a load or after a branch change.
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort0Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -811,7 +812,7 @@ namespace MS
                 vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort1Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -824,96 +825,9 @@ namespace MS
                 vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort2Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
-        }
-
-        private void ftMdoSort0Rtn()
-        {
-            int i_CCnt = 0;
-            int[] i_Sort = new int[6];
-            int[] i_Order = new int[6];
-            //
-            Cursor = Cursors.WaitCursor;
-            Application.DoEvents();
-            //
-            i_CCnt = 0;
-            // The grid is re-sorted in place by columns 1, 3, 4 and 5, then 6 and 7, all
-            // ascending. The total row stays first because of its placeholder date.
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 1; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 3; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 4; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 5; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 6; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 7; i_Order[i_CCnt - 1] = 1;
-            //
-            object oSort = i_Sort;
-            object oOrder = i_Order;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSort, ref oOrder);
-            //
-            Cursor = Cursors.Default;
-            Application.DoEvents();
-            // After the sort, the active cell returns to row 1.
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-        }
-
-        private void ftMdoSort1Rtn()
-        {
-            int i_CCnt = 0;
-            int[] i_Sort = new int[6];
-            int[] i_Order = new int[6];
-            //
-            Cursor = Cursors.WaitCursor;
-            Application.DoEvents();
-            //
-            i_CCnt = 0;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 1; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 3; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 4; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 5; i_Order[i_CCnt - 1] = 1;
-            // This order sorts by column 7 before column 6, which differs from the order used by
-            // ftMdoSort0Rtn.
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 7; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 6; i_Order[i_CCnt - 1] = 1;
-            //
-            object oSort = i_Sort;
-            object oOrder = i_Order;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSort, ref oOrder);
-            //
-            Cursor = Cursors.Default;
-            Application.DoEvents();
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-        }
-
-        private void ftMdoSort2Rtn()
-        {
-            int i_CCnt = 0;
-            int[] i_Sort = new int[6];
-            int[] i_Order = new int[6];
-            //
-            Cursor = Cursors.WaitCursor;
-            Application.DoEvents();
-            //
-            i_CCnt = 0;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 1; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 3; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 4; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 5; i_Order[i_CCnt - 1] = 1;
-            // Column 9 is used here as the key in place of column 7.
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 9; i_Order[i_CCnt - 1] = 1;
-            i_CCnt = i_CCnt + 1; i_Sort[i_CCnt - 1] = 6; i_Order[i_CCnt - 1] = 1;
-            //
-            object oSort = i_Sort;
-            object oOrder = i_Order;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSort, ref oOrder);
-            //
-            Cursor = Cursors.Default;
-            Application.DoEvents();
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
         }
 
         //======================================================

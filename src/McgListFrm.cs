@@ -962,11 +962,12 @@ namespace MS
             {
                 vaSpread1.Row = 1;
                 vaSpread1.Col = 1;
-                // Sorting needs a loaded list, and an empty first cell means nothing has been
-                // loaded yet.
+                // A loaded list is loaded again in this option's order (goods lines hold no slip
+                // employee or partner in the grid to re-sort by); an empty first cell means
+                // nothing has been loaded yet.
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort0Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -979,7 +980,7 @@ namespace MS
                 vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort1Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
         }
@@ -992,78 +993,9 @@ namespace MS
                 vaSpread1.Col = 1;
                 if (Str.gsGetNullTrim(vaSpread1.Value) != "")
                 {
-                    ftMdoSort2Rtn();
+                    MdoListBtn_Click(sender, e);
                 }
             }
-        }
-
-        private void ftMdoSort0Rtn()
-        {
-            int[] SortKeys;
-            int[] SortKeyOrders;
-
-            Cursor = Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-
-            // The sort covers rows 1 to MaxRows, including the total row, with all keys ascending.
-            // The total row stays first because of its "0000.00.00" date. Column 7 holds the
-            // employee number on slip rows and the sequence number on goods rows.
-            SortKeys = new int[] { 1, 3, 4, 5, 6, 7 };
-            SortKeyOrders = new int[] { 1, 1, 1, 1, 1, 1 };
-            object paramSortKeys = SortKeys;
-            object paramSortKeyOrders = SortKeyOrders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys, ref paramSortKeyOrders);
-
-            Cursor = Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-        }
-
-        private void ftMdoSort1Rtn()
-        {
-            int[] SortKeys;
-            int[] SortKeyOrders;
-
-            Cursor = Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-
-            // This is the same as the slip order except that columns 6 and 7 are swapped, so
-            // column 7 is compared first.
-            SortKeys = new int[] { 1, 3, 4, 5, 7, 6 };
-            SortKeyOrders = new int[] { 1, 1, 1, 1, 1, 1 };
-            object paramSortKeys = SortKeys;
-            object paramSortKeyOrders = SortKeyOrders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys, ref paramSortKeyOrders);
-
-            Cursor = Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
-        }
-
-        private void ftMdoSort2Rtn()
-        {
-            int[] SortKeys;
-            int[] SortKeyOrders;
-
-            Cursor = Cursors.WaitCursor;
-            System.Windows.Forms.Application.DoEvents();
-
-            // This uses column 9, the customer number on slip rows, as the key ahead of column 6.
-            SortKeys = new int[] { 1, 3, 4, 5, 9, 6 };
-            SortKeyOrders = new int[] { 1, 1, 1, 1, 1, 1 };
-            object paramSortKeys = SortKeys;
-            object paramSortKeyOrders = SortKeyOrders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref paramSortKeys, ref paramSortKeyOrders);
-
-            Cursor = Cursors.Default;
-            System.Windows.Forms.Application.DoEvents();
-
-            ftMdoHomeBtn_Click();
-            vaSpread1.Focus();
         }
 
         // -------------------------------------------------------------
@@ -1892,8 +1824,7 @@ namespace MS
                 vaSpread1.Row = 1;
                 vaSpread1.Col = 1;
                 // The total row gets "0000.00.00" as its date. This string sorts before any real
-                // formatted date, and the in-grid sorts use column 1 ascending as their first key,
-                // so re-sorting keeps the total row at the top.
+                // formatted date, so a sort on column 1 ascending keeps the total row at the top.
                 vaSpread1.Value = "0000.00.00";
                 for (xCol = 1; xCol <= vaSpread1.MaxCols; xCol++)
                 {

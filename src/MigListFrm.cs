@@ -1113,11 +1113,11 @@ public class MigListFrm : Form
 		{
 			vaSpread1.Row = 1;
 			vaSpread1.Col = 1;
-			// The sort runs only after data has loaded, which is detected by a non-empty first
-			// cell.
+			// A loaded list (a non-empty first cell) is loaded again in this option's order: goods
+			// lines hold no slip employee or partner in the grid to re-sort by.
 			if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 			{
-				ftMdoSort0Rtn();
+				MdoListBtn_Click(sender, e);
 			}
 		}
 	}
@@ -1130,7 +1130,7 @@ public class MigListFrm : Form
 			vaSpread1.Col = 1;
 			if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 			{
-				ftMdoSort1Rtn();
+				MdoListBtn_Click(sender, e);
 			}
 		}
 	}
@@ -1143,95 +1143,9 @@ public class MigListFrm : Form
 			vaSpread1.Col = 1;
 			if (Str.gsGetNullTrim(vaSpread1.Value) != "")
 			{
-				ftMdoSort2Rtn();
+				MdoListBtn_Click(sender, e);
 			}
 		}
-	}
-
-	private void ftMdoSort0Rtn()
-	{
-		// Client-side re-sort over all columns. The key order is date, column 3, column 4, branch,
-		// then voucher number (column 6) before column 7. The other two sort routines swap which
-		// of 6, 7 or 9 comes first, matching the server-side Order by options.
-		int[] iSortCols = new int[6];
-		int[] iSortOrders = new int[6];
-		Cursor = Cursors.WaitCursor;
-		Application.DoEvents();
-		iSortCols[0] = 1;
-		iSortOrders[0] = 1;
-		iSortCols[1] = 3;
-		iSortOrders[1] = 1;
-		iSortCols[2] = 4;
-		iSortOrders[2] = 1;
-		iSortCols[3] = 5;
-		iSortOrders[3] = 1;
-		iSortCols[4] = 6;
-		iSortOrders[4] = 1;
-		iSortCols[5] = 7;
-		iSortOrders[5] = 1;
-		object Col = iSortCols;
-		object Order = iSortOrders;
-		// The sort range starts at row 1, so the grand-total row is sorted too. Its placeholder
-		// date of zeros keeps it first only while its date cell keeps that value.
-		vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref Col, ref Order);
-		Cursor = Cursors.Default;
-		Application.DoEvents();
-		ftMdoHomeBtn_Click();
-		vaSpread1.Focus();
-	}
-
-	private void ftMdoSort1Rtn()
-	{
-		int[] iSortCols = new int[6];
-		int[] iSortOrders = new int[6];
-		Cursor = Cursors.WaitCursor;
-		Application.DoEvents();
-		iSortCols[0] = 1;
-		iSortOrders[0] = 1;
-		iSortCols[1] = 3;
-		iSortOrders[1] = 1;
-		iSortCols[2] = 4;
-		iSortOrders[2] = 1;
-		iSortCols[3] = 5;
-		iSortOrders[3] = 1;
-		iSortCols[4] = 7;
-		iSortOrders[4] = 1;
-		iSortCols[5] = 6;
-		iSortOrders[5] = 1;
-		object Col = iSortCols;
-		object Order = iSortOrders;
-		vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref Col, ref Order);
-		Cursor = Cursors.Default;
-		Application.DoEvents();
-		ftMdoHomeBtn_Click();
-		vaSpread1.Focus();
-	}
-
-	private void ftMdoSort2Rtn()
-	{
-		int[] iSortCols = new int[6];
-		int[] iSortOrders = new int[6];
-		Cursor = Cursors.WaitCursor;
-		Application.DoEvents();
-		iSortCols[0] = 1;
-		iSortOrders[0] = 1;
-		iSortCols[1] = 3;
-		iSortOrders[1] = 1;
-		iSortCols[2] = 4;
-		iSortOrders[2] = 1;
-		iSortCols[3] = 5;
-		iSortOrders[3] = 1;
-		iSortCols[4] = 9;
-		iSortOrders[4] = 1;
-		iSortCols[5] = 6;
-		iSortOrders[5] = 1;
-		object Col = iSortCols;
-		object Order = iSortOrders;
-		vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref Col, ref Order);
-		Cursor = Cursors.Default;
-		Application.DoEvents();
-		ftMdoHomeBtn_Click();
-		vaSpread1.Focus();
 	}
 
 	private void MdoSortCmd_Click(object sender, EventArgs e)
