@@ -120,7 +120,7 @@ namespace MS {
               + "          T.PctTax As MctTax, T.PctGum As MctGum, T.PctBuga As MctBuga, T.PctNtx As MctNtx, T.PctZtx As MctZtx,"
               + "          T.PctSugumDc As MctDc, T.PctSugum As MctJikup, T.PctMisu As MctMiji,"
               + "          T.PctIIk As MctIik, T.PctChaek As MctChaek, T.PctMiMc1 As MctMiMc1, T.PctMiMc2 As MctMiMc2,"
-              + "          8800000000 As MctBank, T.PctCard As MctCard, 0 As MctIsTax, Case When T.PctMoneyBillNo<>0 Then 1 Else 0 End As MctIsMoney,"
+              + "          0 As MctBank, T.PctCard As MctCard, 0 As MctIsTax, Case When T.PctMoneyBillNo<>0 Then 1 Else 0 End As MctIsMoney,"
               + "          A.PcdKey, A.PcdNo, A.PcdName"
               + "  from    PanChit" + Str.gsMid( fsTb3Y1, K, 1 ) + Str.gsMid( fsTb3Y2, K, 1 ) + Str.gsMid( fsTb3M1, K, 1 ) + Str.gsMid( fsTb3M2, K, 1 ) + " T"
               + "          Left Outer Join PsnCode A On T.PctPsnKey=A.PcdKey"
