@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using MS;
@@ -8,7 +9,8 @@ namespace MS.Tests
 {
     /// <summary>
     /// A counter sale as the POS hands it in (Chw.giPanChitWrite), found in the POS receipt list
-    /// (PosChitFrm) and opened from there in the sale receipt screen (PanChitFrm).
+    /// (PosChitFrm) and opened from there in the sale receipt screen (PanChitFrm); a sale on a
+    /// partner's account in the partner's sales ledger (MchWnjgFrm).
     /// </summary>
     [Collection("Database")]
     public class PosSaleTests : IDisposable
@@ -25,7 +27,7 @@ namespace MS.Tests
             Com.GsNowDate = "20261214";
             Com.GiUserGrb = 0;
             Com.GcPsnKey = 8800000000;
-            foreach (string sID in new[] { Idm.GsMnuPosChitID, Idm.GsMnuPanChitID })
+            foreach (string sID in new[] { Idm.GsMnuPosChitID, Idm.GsMnuPanChitID, Idm.GsMnuMchWnjgID })
             {
                 Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
                                                     GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
@@ -104,6 +106,55 @@ namespace MS.Tests
             Assert.Equal("4,500", ftField<TextBox>(p, "ChtMoneyTxt").Text.Trim());
             p.Close();
             l.Close();
+        }
+
+        [Fact]
+        public void SaleOnAccountShowsItsCashInThePartnerLedger()
+        {
+            Ado.GAdoCon.Execute(" Delete from TrsCode Where TcdNo=41", out Ado.GobjRecAffected, 0);
+            Cde.gtTrsCode_Clear(2);
+            Cde.TrsCodeWrite.GcTcdNo = 41;
+            Cde.TrsCodeWrite.GsTcdName = "외상거래처";
+            Assert.Equal(1, Cdw.giTrsCodeWrite(Com.cINSERT));
+
+            Ado.GAdoCon.Execute(" Delete from PanChit2612 Where PctDate='20261214' And PctChtNo=8", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from PanGods2612 Where PcgDate='20261214' And PcgChtNo=8", out Ado.GobjRecAffected, 0);
+            Cht.gtPanChit_Clear(2);
+            Cht.gtPanGods_Clear(2);
+            Cht.PanChitWrite.GsPctDate = "20261214";
+            Cht.PanChitWrite.GiPctChtNo = 8;
+            Cht.PanChitWrite.GiPctPosNo = 1;
+            Cht.PanChitWrite.GcPctPsnKey = 8800000000;
+            Cht.PanChitWrite.GcPctTrsKey = Cde.TrsCodeWrite.GcTcdKey;
+            Cht.PanChitWrite.GcPctHab = 4500;
+            Cht.PanChitWrite.GcPctSugum = 1500;
+            Cht.PanChitWrite.GcPctMoney = 1500;
+            Cht.PanChitWrite.GcPctMisu = 3000;
+            Cht.PanGodsWrite[1].GsPcgDate = "20261214";
+            Cht.PanGodsWrite[1].GiPcgChtNo = 8;
+            Cht.PanGodsWrite[1].GiPcgSeqNo = 1;
+            Cht.PanGodsWrite[1].GcPcgGdsKey = 2612149001m;
+            Cht.PanGodsWrite[1].GcPcgSu = 3;
+            Cht.PanGodsWrite[1].GcPcgDanga = 1500;
+            Cht.PanGodsWrite[1].GcPcgHab = 4500;
+            Assert.Equal(1, Chw.giPanChitWrite(1));
+
+            // The partner's ledger of the month so far: the sale's row shows the cash taken as
+            // 현금 (column 40) and nothing as 통장 (column 42).
+            Mnu.mnuMchWnjg_Run();
+            Form f = Application.OpenForms["MchWnjgFrm"];
+            f.Controls.Find("MdoTrsNoTxt", true)[0].Focus();
+            f.Controls.Find("MdoTrsNoTxt", true)[0].Text = "41";
+            f.Controls.Find("vaSpread1", true)[0].Focus();
+            Assert.Equal("외상거래처", f.Controls.Find("MdoTrsNameTxt", true)[0].Text.Trim());
+            ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
+            var g = ftField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            int iRow = Enumerable.Range(1, g.MaxRows).FirstOrDefault(r => cell(r, 7) == "판매");
+            Assert.NotEqual(0, iRow);
+            Assert.Equal(new[] { "4,500", "1,500", "3,000", "1,500", "0" },
+                         new[] { cell(iRow, 12), cell(iRow, 14), cell(iRow, 15), cell(iRow, 40), cell(iRow, 42) });
+            f.Close();
         }
     }
 }
