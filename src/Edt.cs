@@ -130,6 +130,10 @@ namespace MS
             // cell that the next Value and ForeColor act on, so each Col line must come before its
             // reads and writes.
             vntData.Row = iLn;
+            // HanWorkFrm's grid has 85 columns and a blank column 69 (GmjMech). HanMechFrm's and
+            // HanMeipFrm's grids have 84 and no such column: from the differences on, each of
+            // their columns stands one place lower (원가차액 in 69, the scanned quantity in 73).
+            int iGap = vntData.MaxCols < 85 ? 1 : 0;
 
 
             if (iSel == 0)
@@ -351,26 +355,26 @@ namespace MS
                 ChtEdit.GcEdtGdsKey = Str.gcGetNullValue(vntData.Value);
 
                 vntData.Col = 69;
-                ChtEdit.GcEdtGmjMech = Str.gcGetNullValue(vntData.Value);
+                ChtEdit.GcEdtGmjMech = iGap == 0 ? Str.gcGetNullValue(vntData.Value) : 0;
 
 
-                vntData.Col = 70;
+                vntData.Col = 70 - iGap;
                 ChtEdit.GcEdtWChaek = Str.gcGetNullValue(vntData.Value);
 
-                vntData.Col = 71;
+                vntData.Col = 71 - iGap;
                 ChtEdit.GiEdtWChaekChk = Str.giGetNullValue(vntData.Value);
 
 
-                vntData.Col = 72;
+                vntData.Col = 72 - iGap;
                 ChtEdit.GcEdtPChaek = Str.gcGetNullValue(vntData.Value);
 
-                vntData.Col = 73;
+                vntData.Col = 73 - iGap;
                 ChtEdit.GiEdtPChaekChk = Str.giGetNullValue(vntData.Value);
 
-                vntData.Col = 74;
+                vntData.Col = 74 - iGap;
                 ChtEdit.GcEdtSu0 = Str.gcGetNullValue(vntData.Value);
 
-                vntData.Col = 75;
+                vntData.Col = 75 - iGap;
                 // Only the exact labels "기본", "설정" and "해제" map to 0, 1 and 9. Any other text,
                 // including blank, leaves 0, which is the same value as "기본".
                 ChtEdit.GiEdtGdsSaleSel = 0;
@@ -383,38 +387,38 @@ namespace MS
                 if (val == "해제") { ChtEdit.GiEdtGdsSaleSel = 9; }
 
 
-                vntData.Col = 76;
+                vntData.Col = 76 - iGap;
                 // The sale start and end dates are kept as digits only, stripped by gsGetNumber.
                 // On write they are passed back through gsDate8To_Fm, so this field is expected to
                 // hold a digit string.
                 ChtEdit.GsEdtGdsStDtSale = Str.gsGetNumber(Str.gsGetNullTrim(vntData.Value));
 
-                vntData.Col = 77;
+                vntData.Col = 77 - iGap;
                 ChtEdit.GsEdtGdsEdDtSale = Str.gsGetNumber(Str.gsGetNullTrim(vntData.Value));
 
-                vntData.Col = 78;
+                vntData.Col = 78 - iGap;
                 ChtEdit.GcEdtGdsSalega = Str.gcGetNullValue(vntData.Value);
 
 
-                vntData.Col = 79;
+                vntData.Col = 79 - iGap;
                 ChtEdit.GcEdtExtNo1 = Str.gcGetNullValue(vntData.Value);
 
-                vntData.Col = 80;
+                vntData.Col = 80 - iGap;
                 ChtEdit.GsEdtExtName1 = Str.gsGetNullTrim(vntData.Value);
 
-                vntData.Col = 81;
+                vntData.Col = 81 - iGap;
                 ChtEdit.GcEdtExtNo2 = Str.gcGetNullValue(vntData.Value);
 
-                vntData.Col = 82;
+                vntData.Col = 82 - iGap;
                 ChtEdit.GsEdtExtName2 = Str.gsGetNullTrim(vntData.Value);
 
-                vntData.Col = 83;
+                vntData.Col = 83 - iGap;
                 ChtEdit.GcEdtExtNo3 = Str.gcGetNullValue(vntData.Value);
 
-                vntData.Col = 84;
+                vntData.Col = 84 - iGap;
                 ChtEdit.GsEdtExtName3 = Str.gsGetNullTrim(vntData.Value);
 
-                vntData.Col = 85;
+                vntData.Col = 85 - iGap;
                 ChtEdit.GsEdtNull = Str.gsGetNullTrim(vntData.Value);
 
 
@@ -710,24 +714,24 @@ namespace MS
                 vntData.Col = 69;
                 vntData.Value = Vlu.gsCurToStr140(ChtEdit.GcEdtGmjMech, 1);
 
-                vntData.Col = 70;
+                vntData.Col = 70 - iGap;
                 vntData.Value = Vlu.gsCurToStr140(ChtEdit.GcEdtWChaek, 1);
 
-                vntData.Col = 71;
+                vntData.Col = 71 - iGap;
                 // The integer check flag is converted to decimal so it can go through the same
                 // number formatter as the amount columns.
                 vntData.Value = Vlu.gsCurToStr140(ChtEdit.GiEdtWChaekChk, 1);
 
-                vntData.Col = 72;
+                vntData.Col = 72 - iGap;
                 vntData.Value = Vlu.gsCurToStr140(ChtEdit.GcEdtPChaek, 1);
 
-                vntData.Col = 73;
+                vntData.Col = 73 - iGap;
                 vntData.Value = Vlu.gsCurToStr140(ChtEdit.GiEdtPChaekChk, 1);
 
-                vntData.Col = 74;
+                vntData.Col = 74 - iGap;
                 vntData.Value = Vlu.gsCurToStr122Int(ChtEdit.GcEdtSu0, 1);
 
-                vntData.Col = 75;
+                vntData.Col = 75 - iGap;
                 // The cell is cleared and set to the default colour first. When no case in the
                 // switch below matches, it stays blank.
                 vntData.Value = ""; vntData.ForeColor = Clr.GcnClrFromArgb(0x0);
@@ -744,34 +748,34 @@ namespace MS
                     }
                 }
 
-                vntData.Col = 76;
+                vntData.Col = 76 - iGap;
                 vntData.Value = Com.gsDate8To_Fm(ChtEdit.GsEdtGdsStDtSale);
 
-                vntData.Col = 77;
+                vntData.Col = 77 - iGap;
                 vntData.Value = Com.gsDate8To_Fm(ChtEdit.GsEdtGdsEdDtSale);
 
-                vntData.Col = 78;
+                vntData.Col = 78 - iGap;
                 vntData.Value = Vlu.gsCurToStr140(ChtEdit.GcEdtGdsSalega, 1);
 
-                vntData.Col = 79;
+                vntData.Col = 79 - iGap;
                 vntData.Value = Vlu.gsNos10c(ChtEdit.GcEdtExtNo1, 1);
 
-                vntData.Col = 80;
+                vntData.Col = 80 - iGap;
                 vntData.Value = ChtEdit.GsEdtExtName1;
 
-                vntData.Col = 81;
+                vntData.Col = 81 - iGap;
                 vntData.Value = Vlu.gsNos10c(ChtEdit.GcEdtExtNo2, 1);
 
-                vntData.Col = 82;
+                vntData.Col = 82 - iGap;
                 vntData.Value = ChtEdit.GsEdtExtName2;
 
-                vntData.Col = 83;
+                vntData.Col = 83 - iGap;
                 vntData.Value = Vlu.gsNos10c(ChtEdit.GcEdtExtNo3, 1);
 
-                vntData.Col = 84;
+                vntData.Col = 84 - iGap;
                 vntData.Value = ChtEdit.GsEdtExtName3;
 
-                vntData.Col = 85;
+                vntData.Col = 85 - iGap;
                 vntData.Value = ChtEdit.GsEdtNull;
             }
         }
