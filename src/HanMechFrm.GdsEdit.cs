@@ -87,68 +87,68 @@ namespace MS
 			// The product is read only when its key differs from the last one read; for the same
 			// key this returns with the read flag at 0, so callers skip recomputing prices and
 			// keep what the user already edited.
-			if(fcMcgGdsKey == fcOrgGdsKey) return;
-			fcOrgGdsKey = fcMcgGdsKey;
+			if(Edt.ChtEdit.GcEdtGdsKey == fcOrgGdsKey) return;
+			fcOrgGdsKey = Edt.ChtEdit.GcEdtGdsKey;
 
 			// A failed read zeroes the key and all code parts, but the fields below are still
 			// copied from the reader, so they hold whatever it left.
-			if(Chf.giGdsCodeRead_Chit(2, fiCompNo, fcMcgGdsKey, fcTrs2Key) != 1)
+			if(Chf.giGdsCodeRead_Chit(2, fiCompNo, Edt.ChtEdit.GcEdtGdsKey, fcTrs2Key) != 1)
 			{
-				fcMcgGdsKey		= 0;
-				fiMcgGdsNo0		= 0;
-				fiMcgGdsNo1		= 0;
-				fiMcgGdsNo2		= 0;
+				Edt.ChtEdit.GcEdtGdsKey		= 0;
+				Edt.ChtEdit.GiEdtGdsNo0		= 0;
+				Edt.ChtEdit.GiEdtGdsNo1		= 0;
+				Edt.ChtEdit.GiEdtGdsNo2		= 0;
 			}
 			else fiMcgGdsReadChk = 1;
 
-			fsMcgGdsName			= Chf.GsCht_GdsName;
-			fsMcgGdsKyg				= Chf.GsCht_GdsKyg;
-			fsMcgGdsDanwi			= Chf.GsCht_GdsDanwi;
-			fsMcgGdsAbc				= Chf.GsCht_GdsAbc;
-			fiMcgGdsTax				= Chf.GiCht_GdsTax;
-			fsMcgGdsBarcode			= Chf.GsCht_GdsBarcode;
-			fiMcgGdsBarcodeChk		= Chf.GiCht_GdsBarcodeChk;
-			fsMcgGdsCompNo			= Chf.GsCht_GdsCompNo;
-			fsMcgGdsCountry			= Chf.GsCht_GdsCountry;
-			fcMcgGdsBoxSu		= Chf.GcCht_GdsBoxSu;
+			Edt.ChtEdit.GsEdtGdsName			= Chf.GsCht_GdsName;
+			Edt.ChtEdit.GsEdtGdsKyg				= Chf.GsCht_GdsKyg;
+			Edt.ChtEdit.GsEdtGdsDanwi			= Chf.GsCht_GdsDanwi;
+			Edt.ChtEdit.GsEdtGdsAbc				= Chf.GsCht_GdsAbc;
+			Edt.ChtEdit.GiEdtGdsTax				= Chf.GiCht_GdsTax;
+			Edt.ChtEdit.GsEdtGdsBarcode			= Chf.GsCht_GdsBarcode;
+			Edt.ChtEdit.GiEdtGdsBarcodeChk		= Chf.GiCht_GdsBarcodeChk;
+			Edt.ChtEdit.GsEdtGdsCompNo			= Chf.GsCht_GdsCompNo;
+			Edt.ChtEdit.GsEdtGdsCountry			= Chf.GsCht_GdsCountry;
+			Edt.ChtEdit.GcEdtBoxSu		= Chf.GcCht_GdsBoxSu;
 
-			fcMcgTpsMeip1			= Chf.GcCht_TpsMeip1;
-			fcMcgTpsMeip2			= Chf.GcCht_TpsMeip2;
-			fcMcgTpsMech1			= Chf.GcCht_TpsMech1;
-			fcMcgTpsMech2			= Chf.GcCht_TpsMech2;
-			fsMcgTpsBarcode			= Chf.GsCht_TpsBarcode;
-			fiMcgTpsBarcodeChk		= Chf.GiCht_TpsBarcodeChk;
+			Edt.ChtEdit.GcEdtTpsMeip1			= Chf.GcCht_TpsMeip1;
+			Edt.ChtEdit.GcEdtTpsMeip2			= Chf.GcCht_TpsMeip2;
+			Edt.ChtEdit.GcEdtTpsMech1			= Chf.GcCht_TpsMech1;
+			Edt.ChtEdit.GcEdtTpsMech2			= Chf.GcCht_TpsMech2;
+			Edt.ChtEdit.GsEdtTpsBarcode			= Chf.GsCht_TpsBarcode;
+			Edt.ChtEdit.GiEdtTpsBarcodeChk		= Chf.GiCht_TpsBarcodeChk;
 
 
-			fcMcgGdsMeipNo		= Chf.GcCht_GdsMeipNo;
+			Edt.ChtEdit.GoEdtTrsNo		= (int)Chf.GcCht_GdsMeipNo;
 			fcMcgGdsMeipKey		= Chf.GcCht_GdsMeipKey;
-			fsMcgGdsMeipName		= Chf.GsCht_GdsMeipName;
-			fcMcgGdsLocateNo	= Chf.GcCht_GdsLocateNo;
+			Edt.ChtEdit.GsEdtTrsName		= Chf.GsCht_GdsMeipName;
+			Edt.ChtEdit.GcEdtExtNo	= Chf.GcCht_GdsLocateNo;
 			fcMcgGdsLocateKey	= Chf.GcCht_GdsLocateKey;
-			fsMcgGdsLocateName	= Chf.GsCht_GdsLocateName;
+			Edt.ChtEdit.GsEdtExtName	= Chf.GsCht_GdsLocateName;
 
-			fcMcgGdsDanga1		= Chf.GcCht_GdsDanga1;
-			fcMcgGdsDanga2		= Chf.GcCht_GdsDanga2;
-			fcMcgGdsDanga3		= Chf.GcCht_GdsDanga3;
-			fcMcgGdsMech1		= Chf.GcCht_GdsMech1;
-			fcMcgGdsMech2		= Chf.GcCht_GdsMech2;
-			fcMcgGdsMech3		= Chf.GcCht_GdsMech3;
-			fcMcgGdsSpMech1		= Chf.GcCht_GdsSpMech1;
-			fcMcgGdsSpMech2		= Chf.GcCht_GdsSpMech2;
-			fcMcgGdsSpMech3		= Chf.GcCht_GdsSpMech3;
-			fcMcgGdsSome1		= Chf.GcCht_GdsSome1;
-			fcMcgGdsLast		= Chf.GcCht_GdsLast;
-			fcMcgGdsLastAll		= Chf.GcCht_GdsLastAll;
-			fcMcgGdsYsIrt		= Chf.GcCht_GdsYsIrt;
+			Edt.ChtEdit.GcEdtGdsDanga1		= Chf.GcCht_GdsDanga1;
+			Edt.ChtEdit.GcEdtGdsDanga2		= Chf.GcCht_GdsDanga2;
+			Edt.ChtEdit.GcEdtGdsDanga3		= Chf.GcCht_GdsDanga3;
+			Edt.ChtEdit.GcEdtGdsMech1		= Chf.GcCht_GdsMech1;
+			Edt.ChtEdit.GcEdtGdsMech2		= Chf.GcCht_GdsMech2;
+			Edt.ChtEdit.GcEdtGdsMech3		= Chf.GcCht_GdsMech3;
+			Edt.ChtEdit.GcEdtGdsSpMech1		= Chf.GcCht_GdsSpMech1;
+			Edt.ChtEdit.GcEdtGdsSpMech2		= Chf.GcCht_GdsSpMech2;
+			Edt.ChtEdit.GcEdtGdsSpMech3		= Chf.GcCht_GdsSpMech3;
+			Edt.ChtEdit.GcEdtGdsSome1		= Chf.GcCht_GdsSome1;
+			Edt.ChtEdit.GcEdtLmcDanga		= Chf.GcCht_GdsLast;
+			Edt.ChtEdit.GcEdtLmcDangaAll		= Chf.GcCht_GdsLastAll;
+			Edt.ChtEdit.GcEdtGdsYsIrt		= Chf.GcCht_GdsYsIrt;
 
 			// With this option set, the second and third price tiers and sale prices are taken
 			// from the client-specific values instead of the product defaults.
 			if(fiInit_MjMech == 1)
 			{
-				fcMcgGdsDanga2  =	Chf.GcCht_GmjDanga2;
-  				fcMcgGdsDanga3  =	Chf.GcCht_GmjDanga3;
-				fcMcgGdsMech2   =	Chf.GcCht_GmjMech2;
-				fcMcgGdsMech3   =	Chf.GcCht_GmjMech3;
+				Edt.ChtEdit.GcEdtGdsDanga2  =	Chf.GcCht_GmjDanga2;
+  				Edt.ChtEdit.GcEdtGdsDanga3  =	Chf.GcCht_GmjDanga3;
+				Edt.ChtEdit.GcEdtGdsMech2   =	Chf.GcCht_GmjMech2;
+				Edt.ChtEdit.GcEdtGdsMech3   =	Chf.GcCht_GmjMech3;
 			}
 		}
 
@@ -159,46 +159,46 @@ namespace MS
         }
 
         /// <summary>
-        /// Splits the quantity fcMcgSu into box and single-item counts using the box size
-        /// fcMcgGdsBoxSu. It then shows only those two results.
+        /// Splits the quantity Edt.ChtEdit.GcEdtSu into box and single-item counts using the box size
+        /// Edt.ChtEdit.GcEdtBoxSu. It then shows only those two results.
         /// </summary>
         void ftGdsEditComputeBoxEa()
         {
-            Com.gtComputeBoxEa(fcMcgSu, fcMcgGdsBoxSu, ref fcMcgGdsBox, ref fcMcgGdsEa);
-            GdsBoxTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsBox, 1);
-            GdsEaTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsEa, 1);
+            Com.gtComputeBoxEa(Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtBoxSu, ref Edt.ChtEdit.GcEdtBox, ref Edt.ChtEdit.GcEdtEa);
+            GdsBoxTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtBox, 1);
+            GdsEaTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtEa, 1);
         }
 
 		private void ftGdsEditVarClear()
 		{
-			fcMcgGdsKey = 0;
-			fcMcgGdsNo = 0;
-			fiMcgGdsNo0 = 0;
-			fiMcgGdsNo1 = 0;
-			fiMcgGdsNo2 = 0;
+			Edt.ChtEdit.GcEdtGdsKey = 0;
+			Edt.ChtEdit.GcEdtGdsNo = 0;
+			Edt.ChtEdit.GiEdtGdsNo0 = 0;
+			Edt.ChtEdit.GiEdtGdsNo1 = 0;
+			Edt.ChtEdit.GiEdtGdsNo2 = 0;
 
-			fcMcgSu = 0;
-			fcMcgDanga = 0;
-			fcMcgHab = 0;
-			fiMcgHabPsChk = 0;
-			fcMcgGDanga = 0;
-			fcMcgGum = 0;
-			fcMcgBuga = 0;
-			fcMcgTax = 0;
-			fcMcgNtx = 0;
-			fcMcgZtx = 0;
-			fcMcgChaek = 0;
-			fiMcgChaekChk = 0;
-			fcMcgWDanga = 0;
-			fcMcgWonga = 0;
-			fcMcgPDanga = 0;
-			fcMcgPanme = 0;
+			Edt.ChtEdit.GcEdtSu = 0;
+			Edt.ChtEdit.GcEdtDanga = 0;
+			Edt.ChtEdit.GcEdtHab = 0;
+			Edt.ChtEdit.GiEdtHabPsChk = 0;
+			Edt.ChtEdit.GcEdtGDanga = 0;
+			Edt.ChtEdit.GcEdtGum0 = 0;
+			Edt.ChtEdit.GcEdtBuga0 = 0;
+			Edt.ChtEdit.GcEdtTax = 0;
+			Edt.ChtEdit.GcEdtNtx = 0;
+			Edt.ChtEdit.GcEdtZtx = 0;
+			Edt.ChtEdit.GcEdtPChaek = 0;
+			Edt.ChtEdit.GiEdtPChaekChk = 0;
+			Edt.ChtEdit.GcEdtWDanga = 0;
+			Edt.ChtEdit.GcEdtWonga = 0;
+			Edt.ChtEdit.GcEdtPDanga = 0;
+			Edt.ChtEdit.GcEdtPanme = 0;
 
-			fcMcgIik = 0;
+			Edt.ChtEdit.GcEdtWIik = 0;
 
-			fsMcgBigo = "";
-			fsMcgSerial = "";
-			fsMcgCert = "";
+			Edt.ChtEdit.GsEdtBigo = "";
+			Edt.ChtEdit.GsEdtSerial = "";
+			Edt.ChtEdit.GsEdtCert = "";
 
 			ftGdsEditVarClearGds();
 		}
@@ -242,11 +242,11 @@ namespace MS
             if (GdsMonSelt4Opt.Checked == true) iMons = 12;
             // The list is reloaded only when either the month span or the item key differs from
             // what is currently shown.
-            if (fiTGdsMons_Chk != iMons || fcTGdsList_Chk != fcMcgGdsKey)
+            if (fiTGdsMons_Chk != iMons || fcTGdsList_Chk != Edt.ChtEdit.GcEdtGdsKey)
             {
                 fiTGdsMons_Chk = iMons;
-                fcTGdsList_Chk = fcMcgGdsKey;
-                ftDisplayTGdsList_Dsp(fcTrs2Key, fcMcgGdsKey, cDate, iMons);
+                fcTGdsList_Chk = Edt.ChtEdit.GcEdtGdsKey;
+                ftDisplayTGdsList_Dsp(fcTrs2Key, Edt.ChtEdit.GcEdtGdsKey, cDate, iMons);
             }
         }
 
@@ -277,36 +277,36 @@ namespace MS
             GdsDanTxt.Text = Vlu.gsCurToStr140(fcVal, 1);
             // Recompute only on a real change. Otherwise, tabbing through the field would
             // recompute the amount from the price again and overwrite an amount typed by hand.
-            if (fcMcgDanga != fcVal)
+            if (Edt.ChtEdit.GcEdtDanga != fcVal)
             {
-                fcMcgDanga = fcVal;
+                Edt.ChtEdit.GcEdtDanga = fcVal;
                 ftCompute_GdsDan();
             }
         }
 
 	    void ftGdsEditDisplayEdt()
 	    {
-	        GdsSuTxt.Text = Vlu.gsCurToStr122Int(fcMcgSu, 1);
-	        GdsBoxTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsBox, 1);
-	        GdsEaTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsEa, 1);
+	        GdsSuTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtSu, 1);
+	        GdsBoxTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtBox, 1);
+	        GdsEaTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtEa, 1);
 
-            GdsDanTxt.Text = Vlu.gsCurToStr140(fcMcgDanga, 1);
-            GdsHabTxt.Text = Vlu.gsCurToStr140(fcMcgHab, 1);
-            GdsGDanTxt.Text = Vlu.gsCurToStr140(fcMcgGDanga, 1);
-            GdsGumTxt.Text = Vlu.gsCurToStr140(fcMcgGum, 1);
-            GdsBugaTxt.Text = Vlu.gsCurToStr140(fcMcgBuga, 1);
+            GdsDanTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtDanga, 1);
+            GdsHabTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtHab, 1);
+            GdsGDanTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGDanga, 1);
+            GdsGumTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGum0, 1);
+            GdsBugaTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtBuga0, 1);
             
-            GdsChaekTxt.Text = Vlu.gsCurToStr140(fcMcgChaek);
-            GdsWDanTxt.Text = Vlu.gsCurToStr122Int(fcMcgWDanga, 1);
-            GdsIikTxt.Text = Vlu.gsCurToStr140(fcMcgIik);
-	        // Both rates are derived from the margin fcMcgIik and the amount fcMcgHab, and are not
+            GdsChaekTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtPChaek);
+            GdsWDanTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtWDanga, 1);
+            GdsIikTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtWIik);
+	        // Both rates are derived from the margin Edt.ChtEdit.GcEdtWIik and the amount Edt.ChtEdit.GcEdtHab, and are not
 	        // stored in fields.
-	        GdsIrt1Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik1(fcMcgIik, fcMcgHab));
-	        GdsIrt2Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik2(fcMcgIik, fcMcgHab));
+	        GdsIrt1Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik1(Edt.ChtEdit.GcEdtWIik, Edt.ChtEdit.GcEdtHab));
+	        GdsIrt2Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik2(Edt.ChtEdit.GcEdtWIik, Edt.ChtEdit.GcEdtHab));
 
-            GdsBigoTxt.Text = fsMcgBigo;
-	        GdsSerialTxt.Text = fsMcgSerial;
-	        GdsCertTxt.Text = fsMcgCert;
+            GdsBigoTxt.Text = Edt.ChtEdit.GsEdtBigo;
+	        GdsSerialTxt.Text = Edt.ChtEdit.GsEdtSerial;
+	        GdsCertTxt.Text = Edt.ChtEdit.GsEdtCert;
 	    }
 
         private void GdsJegoTit2Lbl_Click(object sender, EventArgs e)
@@ -362,20 +362,20 @@ namespace MS
 
 		private void GdsLastAllViewBtn_Click(object sender, System.EventArgs e)
 		{
-			if(fcMcgGdsKey == 0) return;
+			if(Edt.ChtEdit.GcEdtGdsKey == 0) return;
 			if(fiMdoHelpExecute != 0) return;
 			fiMdoHelpExecute						= 1;
 			Mnu.GiGdsLdanEditIDX		= fiCompNo;
 			// A client key of 0 asks for the last price across all clients, where the previous
 			// handler passes the current client.
 			Mnu.GcGdsLdanEditTrsKey	= 0;
-			Mnu.GcGdsLdanEditGdsKey	= fcMcgGdsKey;
+			Mnu.GcGdsLdanEditGdsKey	= Edt.ChtEdit.GcEdtGdsKey;
 			Mnu.GiGdsLdanEditIO		= 2;
 			Mnu.mnuGdsLdanEdit_Run();
 			if(Mnu.GiGdsLdanEditFlg == 1)
 			{
-				fcMcgGdsLastAll		= Mnu.GcGdsLdanEditDanga;
-				GdsLastAllTxt.Text		= Vlu.gsCurToStr140(fcMcgGdsLastAll);
+				Edt.ChtEdit.GcEdtLmcDangaAll		= Mnu.GcGdsLdanEditDanga;
+				GdsLastAllTxt.Text		= Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtLmcDangaAll);
 			}
 			fiMdoHelpExecute = 0;
 		}
@@ -384,20 +384,20 @@ namespace MS
 		{
 			// Nothing to look up without a product; the flag blocks a second lookup window while
 			// one is already open.
-			if(fcMcgGdsKey == 0) return;
+			if(Edt.ChtEdit.GcEdtGdsKey == 0) return;
 			if(fiMdoHelpExecute != 0) return;
 			fiMdoHelpExecute						= 1;
 			Mnu.GiGdsLdanEditIDX		= fiCompNo;
 			Mnu.GcGdsLdanEditTrsKey	= fcTrs2Key;
-			Mnu.GcGdsLdanEditGdsKey	= fcMcgGdsKey;
+			Mnu.GcGdsLdanEditGdsKey	= Edt.ChtEdit.GcEdtGdsKey;
 			Mnu.GiGdsLdanEditIO		= 2;
 			Mnu.mnuGdsLdanEdit_Run();
 			// The shown price is replaced only when the lookup window reports a selection;
 			// cancelling keeps the old value.
 			if(Mnu.GiGdsLdanEditFlg == 1)
 			{
-				fcMcgGdsLast			= Mnu.GcGdsLdanEditDanga;
-				GdsLastTxt.Text		= Vlu.gsCurToStr140(fcMcgGdsLast);
+				Edt.ChtEdit.GcEdtLmcDanga			= Mnu.GcGdsLdanEditDanga;
+				GdsLastTxt.Text		= Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtLmcDanga);
 			}
 			fiMdoHelpExecute = 0;
 		}
@@ -492,9 +492,9 @@ namespace MS
                 fcVal = fcVal * -1;
             }
             GdsEaTxt.Text = Vlu.gsCurToStr122Int(fcVal, 1);
-            if (fcMcgGdsEa != fcVal)
+            if (Edt.ChtEdit.GcEdtEa != fcVal)
             {
-                fcMcgGdsEa = fcVal;
+                Edt.ChtEdit.GcEdtEa = fcVal;
                 ftCompute_GdsBoxEa(1);
             }
         }
@@ -571,9 +571,9 @@ namespace MS
             GdsBoxTxt.Text = Vlu.gsCurToStr122Int(fcVal, 1);
             // The recompute is skipped when the box count did not change. Merely leaving the field
             // therefore keeps the quantity and everything derived from it as they were.
-            if (fcMcgGdsBox != fcVal)
+            if (Edt.ChtEdit.GcEdtBox != fcVal)
             {
-                fcMcgGdsBox = fcVal;
+                Edt.ChtEdit.GcEdtBox = fcVal;
                 ftCompute_GdsBoxEa(0);
             }
         }
@@ -781,9 +781,9 @@ namespace MS
             GdsGDanTxt.Text = Vlu.gsCurToStr140(fcVal, 1);
             // GDanga, like Danga, is kept unsigned. Its own recompute is called only when the
             // value really changes.
-            if (fcMcgGDanga != fcVal)
+            if (Edt.ChtEdit.GcEdtGDanga != fcVal)
             {
-                fcMcgGDanga = fcVal;
+                Edt.ChtEdit.GcEdtGDanga = fcVal;
                 ftCompute_GdsGDan();
             }
         }
@@ -842,49 +842,49 @@ namespace MS
             // so the freshly computed amount is ready for the next key.
             if (e.KeyCode == System.Windows.Forms.Keys.F1)
             {
-                fcMcgDanga = fcMcgGdsMech1;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech1;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F2)
             {
-                fcMcgDanga = fcMcgGdsMech2;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech2;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F3)
             {
-                fcMcgDanga = fcMcgGdsMech3;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech3;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F4)
             {
-                fcMcgDanga = fcMcgTpsMech1;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtTpsMech1;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F5)
             {
-                fcMcgDanga = fcMcgGdsSpMech1;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech1;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F6)
             {
-                fcMcgDanga = fcMcgGdsSpMech2;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech2;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F7)
             {
-                fcMcgDanga = fcMcgGdsSpMech3;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech3;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F8)
             {
-                fcMcgDanga = fcMcgGdsLast;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtLmcDanga;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
@@ -902,15 +902,15 @@ namespace MS
             // The amount is forced to carry the same sign as the quantity, after the return flag
             // has been applied. With a quantity of -3 and a typed amount of 4500, the stored
             // amount becomes -4500. A zero quantity leaves the sign as typed.
-            if ((fcMcgSu > 0 && fcVal < 0) ||
-                (fcMcgSu < 0 && fcVal > 0))
+            if ((Edt.ChtEdit.GcEdtSu > 0 && fcVal < 0) ||
+                (Edt.ChtEdit.GcEdtSu < 0 && fcVal > 0))
             {
                 fcVal = fcVal * -1;
             }
             GdsHabTxt.Text = Vlu.gsCurToStr140(fcVal, 1);
-            if (fcMcgHab != fcVal)
+            if (Edt.ChtEdit.GcEdtHab != fcVal)
             {
-                fcMcgHab = fcVal;
+                Edt.ChtEdit.GcEdtHab = fcVal;
                 ftCompute_GdsHab();
             }
         }
@@ -994,49 +994,49 @@ namespace MS
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F1)
             {
-                fcMcgDanga = fcMcgGdsMech1;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech1;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F2)
             {
-                fcMcgDanga = fcMcgGdsMech2;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech2;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F3)
             {
-                fcMcgDanga = fcMcgGdsMech3;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech3;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F4)
             {
-                fcMcgDanga = fcMcgTpsMech1;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtTpsMech1;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F5)
             {
-                fcMcgDanga = fcMcgGdsSpMech1;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech1;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F6)
             {
-                fcMcgDanga = fcMcgGdsSpMech2;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech2;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F7)
             {
-                fcMcgDanga = fcMcgGdsSpMech3;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech3;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
             if (e.KeyCode == System.Windows.Forms.Keys.F8)
             {
-                fcMcgDanga = fcMcgGdsLast;
+                Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtLmcDanga;
                 ftCompute_GdsDan();
                 this.GdsHabTxt.Focus();
             }
@@ -1112,63 +1112,63 @@ namespace MS
 
 			// Quantity totals are recomputed only on a real change, so tabbing through the box
 			// does not disturb amounts.
-			if(fcMcgSu != fcVal)
+			if(Edt.ChtEdit.GcEdtSu != fcVal)
 			{
-				fcMcgSu = fcVal;
+				Edt.ChtEdit.GcEdtSu = fcVal;
 				ftCompute_GdsSu();
 			}
 
 			// A default price is filled only while none is set, so a price the user already
 			// entered is never overwritten.
-			if(fcMcgDanga == 0)
+			if(Edt.ChtEdit.GcEdtDanga == 0)
 			{
 				// The client-specific sale price takes precedence; the tier options below apply
 				// only when it is absent or zero.
-				if(GdsPrsSeltAChk.Checked == true) fcMcgDanga = fcMcgTpsMech1;
+				if(GdsPrsSeltAChk.Checked == true) Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtTpsMech1;
 
-				if(fcMcgDanga == 0)
+				if(Edt.ChtEdit.GcEdtDanga == 0)
 				{
 					if(GdsPrsSelt1Opt.Checked == true)
 					{
-						fcMcgDanga = fcMcgGdsMech1;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech1;
 						// Within tier 1, the tier 2 price and then the special price override in
 						// that order, each only when non-zero, so the special price wins when both
 						// checks are on.
-						if(GdsPrsSeltBChk.Checked == true && fcMcgGdsMech2   != 0) fcMcgDanga = fcMcgGdsMech2;
-						if(GdsPrsSeltCChk.Checked == true && fcMcgGdsSpMech1 != 0) fcMcgDanga = fcMcgGdsSpMech1;
+						if(GdsPrsSeltBChk.Checked == true && Edt.ChtEdit.GcEdtGdsMech2   != 0) Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech2;
+						if(GdsPrsSeltCChk.Checked == true && Edt.ChtEdit.GcEdtGdsSpMech1 != 0) Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech1;
 					}
 					if(GdsPrsSelt2Opt.Checked == true)
 					{
-						fcMcgDanga = fcMcgGdsMech2;
-						if(GdsPrsSeltCChk.Checked == true && fcMcgGdsSpMech2 != 0) fcMcgDanga = fcMcgGdsSpMech2;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech2;
+						if(GdsPrsSeltCChk.Checked == true && Edt.ChtEdit.GcEdtGdsSpMech2 != 0) Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech2;
 					}
 					if(GdsPrsSelt3Opt.Checked == true)
 					{
-						fcMcgDanga = fcMcgGdsMech3;
-						if(GdsPrsSeltCChk.Checked == true && fcMcgGdsSpMech3 != 0) fcMcgDanga = fcMcgGdsSpMech3;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsMech3;
+						if(GdsPrsSeltCChk.Checked == true && Edt.ChtEdit.GcEdtGdsSpMech3 != 0) Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech3;
 					}
 					// The option checks are not exclusive in code; if several were checked, the
 					// last one checked in this order decides.
 					if(GdsPrsSelt4Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsSpMech1;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech1;
 					if(GdsPrsSelt5Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsSpMech2;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech2;
 					if(GdsPrsSelt6Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsSpMech3;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSpMech3;
 					if(GdsPrsSelt7Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsLast;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtLmcDanga;
 					if(GdsPrsSelt8Opt.Checked == true)
-						fcMcgDanga = fcMcgTpsMech1;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtTpsMech1;
 					if(GdsPrsSelt9Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsDanga1;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsDanga1;
 					if(GdsPrsSelt10Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsDanga2;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsDanga2;
 					if(GdsPrsSelt11Opt.Checked == true)
-						fcMcgDanga = fcMcgGdsSome1;
+						Edt.ChtEdit.GcEdtDanga = Edt.ChtEdit.GcEdtGdsSome1;
 				}
 				// Amounts are recomputed only when some source produced a price; a zero price
 				// leaves them untouched.
-				if(fcMcgDanga != 0) ftCompute_GdsDan();
+				if(Edt.ChtEdit.GcEdtDanga != 0) ftCompute_GdsDan();
 			}
 		}
 
@@ -1205,7 +1205,7 @@ namespace MS
 			fiVal = Str.giValue04(GdsNo2Txt.Text);
 			if(fiVal < 0) fiVal = 0;
 			GdsNo2Txt.Text = Str.gsIStr(fiVal, 1);
-			fiMcgGdsNo2	= fiVal;
+			Edt.ChtEdit.GiEdtGdsNo2	= fiVal;
 			if(Str.gbSeek(fsSeek) == true || Str.giLen(fsSeek) >= 5) ftGdsHelpBtn_Click(fsSeek);
 			ftDisplayGdsCode(2);
 		}
@@ -1239,7 +1239,7 @@ namespace MS
 			fiVal = Str.giValue03(GdsNo1Txt.Text);
 			if(fiVal < 0) fiVal = 0;
 			GdsNo1Txt.Text	= Str.gsIStr(fiVal, 1);
-			fiMcgGdsNo1		= fiVal;
+			Edt.ChtEdit.GiEdtGdsNo1		= fiVal;
 			if(Str.gbSeek(fsSeek) == true || Str.giLen(fsSeek) >= 5) ftGdsHelpBtn_Click(fsSeek);
 			ftDisplayGdsCode(1);
 		}
@@ -1277,7 +1277,7 @@ namespace MS
 			fiVal = Str.giValue03(GdsNo0Txt.Text);
 			if(fiVal < 1) fiVal = 1;
 			GdsNo0Txt.Text	= Str.gsIStr(fiVal, 1);
-			fiMcgGdsNo0		= fiVal;
+			Edt.ChtEdit.GiEdtGdsNo0		= fiVal;
 			// Text that is a search term, or any entry of five or more characters, is handed to
 			// the product help with the raw text captured before trimming, so a pasted full code
 			// or name still finds the product.
@@ -1329,14 +1329,14 @@ namespace MS
             Cursor = Cursors.WaitCursor;
             Application.DoEvents();
             if (Mnu.GiGdsHelpFlg == 1) {
-                fcMcgGdsKey = Mnu.GcGdsHelpKey;
-                fcMcgGdsNo = Mnu.GcGdsHelpNo;
+                Edt.ChtEdit.GcEdtGdsKey = Mnu.GcGdsHelpKey;
+                Edt.ChtEdit.GcEdtGdsNo = Mnu.GcGdsHelpNo;
                 // The goods number is split into three parts, which fill the three code boxes.
-                Vlu.gtGet334(fcMcgGdsNo, ref fiMcgGdsNo0, ref fiMcgGdsNo1, ref fiMcgGdsNo2);
+                Vlu.gtGet334(Edt.ChtEdit.GcEdtGdsNo, ref Edt.ChtEdit.GiEdtGdsNo0, ref Edt.ChtEdit.GiEdtGdsNo1, ref Edt.ChtEdit.GiEdtGdsNo2);
 
-                GdsNo0Txt.Text = Str.gsIStr(fiMcgGdsNo0, 1);
-                GdsNo1Txt.Text = Str.gsIStr(fiMcgGdsNo1, 1);
-                GdsNo2Txt.Text = Str.gsIStr(fiMcgGdsNo2, 1);
+                GdsNo0Txt.Text = Str.gsIStr(Edt.ChtEdit.GiEdtGdsNo0, 1);
+                GdsNo1Txt.Text = Str.gsIStr(Edt.ChtEdit.GiEdtGdsNo1, 1);
+                GdsNo2Txt.Text = Str.gsIStr(Edt.ChtEdit.GiEdtGdsNo2, 1);
                 ftDisplayGdsCode_Execute();
 
                 ftGdsEditDisplayGds();
@@ -1377,99 +1377,99 @@ namespace MS
 
 	    void ftGdsEditDisplayGds()
 	    {
-	        GdsBarcodeLbl.Text = fsMcgGdsBarcode;
+	        GdsBarcodeLbl.Text = Edt.ChtEdit.GsEdtGdsBarcode;
             GdsBarcodeLbl.ForeColor = Color.Black;
             // Check value 1 shows the barcode in a distinct colour, and 2 in olive. Any other
             // value stays black.
-            if(fiMcgGdsBarcodeChk == 1) GdsBarcodeLbl.ForeColor = Clr.GcnClrFromArgb(255);
-            if(fiMcgGdsBarcodeChk == 2) GdsBarcodeLbl.ForeColor = Clr.GcnClrFromArgb(0x808000);
+            if(Edt.ChtEdit.GiEdtGdsBarcodeChk == 1) GdsBarcodeLbl.ForeColor = Clr.GcnClrFromArgb(255);
+            if(Edt.ChtEdit.GiEdtGdsBarcodeChk == 2) GdsBarcodeLbl.ForeColor = Clr.GcnClrFromArgb(0x808000);
 
-            GdsAbcLbl.Text = fsMcgGdsAbc;
-            GdsNameTxt.Text = fsMcgGdsName;
-            GdsKygTxt.Text = fsMcgGdsKyg;
-            GdsTaxTxt.Text = Cde.gsGetTaxSeltName(fiMcgGdsTax, 1);
-            GdsBoxSuTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsBoxSu, 1);
-            GdsDanwiTxt.Text = fsMcgGdsDanwi;
-            GdsCompNoLbl.Text = fsMcgGdsCompNo;
+            GdsAbcLbl.Text = Edt.ChtEdit.GsEdtGdsAbc;
+            GdsNameTxt.Text = Edt.ChtEdit.GsEdtGdsName;
+            GdsKygTxt.Text = Edt.ChtEdit.GsEdtGdsKyg;
+            GdsTaxTxt.Text = Cde.gsGetTaxSeltName(Edt.ChtEdit.GiEdtGdsTax, 1);
+            GdsBoxSuTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtBoxSu, 1);
+            GdsDanwiTxt.Text = Edt.ChtEdit.GsEdtGdsDanwi;
+            GdsCompNoLbl.Text = Edt.ChtEdit.GsEdtGdsCompNo;
 
             // The A/B boxes repeat the values of the 1/2 boxes further down, from the same fields.
-            GdsMeipATxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsDanga1);
-            GdsMeipBTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsDanga2);
+            GdsMeipATxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtGdsDanga1);
+            GdsMeipBTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtGdsDanga2);
 
-            GdsMechATxt.Text = Vlu.gsCurToStr140(fcMcgGdsMech1);
-            GdsMechBTxt.Text = Vlu.gsCurToStr140(fcMcgGdsMech2);
+            GdsMechATxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsMech1);
+            GdsMechBTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsMech2);
 
-            GdsMeip1Txt.Text = Vlu.gsCurToStr122Int(fcMcgGdsDanga1);
-            GdsMeip2Txt.Text = Vlu.gsCurToStr122Int(fcMcgGdsDanga2);
-            GdsMeip3Txt.Text = Vlu.gsCurToStr122Int(fcMcgGdsDanga3);
+            GdsMeip1Txt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtGdsDanga1);
+            GdsMeip2Txt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtGdsDanga2);
+            GdsMeip3Txt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtGdsDanga3);
 
-            GdsLastTxt.Text = Vlu.gsCurToStr140(fcMcgGdsLast);
-            GdsLastAllTxt.Text = Vlu.gsCurToStr140(fcMcgGdsLastAll);
+            GdsLastTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtLmcDanga);
+            GdsLastAllTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtLmcDangaAll);
 
-            GdsTsPris1Txt.Text = Vlu.gsCurToStr140(fcMcgTpsMech1, 1);
-            GdsTsPris2Txt.Text = Vlu.gsCurToStr140(fcMcgTpsMech2, 1);
+            GdsTsPris1Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtTpsMech1, 1);
+            GdsTsPris2Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtTpsMech2, 1);
             
-            GdsMech1Txt.Text = Vlu.gsCurToStr140(fcMcgGdsMech1);
-            GdsMech2Txt.Text = Vlu.gsCurToStr140(fcMcgGdsMech2);
-            GdsMech3Txt.Text = Vlu.gsCurToStr140(fcMcgGdsMech3);
-            GdsSpMech1Txt.Text = Vlu.gsCurToStr140(fcMcgGdsSpMech1);
-            GdsSpMech2Txt.Text = Vlu.gsCurToStr140(fcMcgGdsSpMech2);
-            GdsSpMech3Txt.Text = Vlu.gsCurToStr140(fcMcgGdsSpMech3);
-            GdsSome1Txt.Text = Vlu.gsCurToStr140(fcMcgGdsSome1);
+            GdsMech1Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsMech1);
+            GdsMech2Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsMech2);
+            GdsMech3Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsMech3);
+            GdsSpMech1Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsSpMech1);
+            GdsSpMech2Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsSpMech2);
+            GdsSpMech3Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsSpMech3);
+            GdsSome1Txt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGdsSome1);
         }
 
         void ftGdsEditVarClearGds()
         {
-            fsMcgGdsName = "";
-            fsMcgGdsKyg = "";
-            fsMcgGdsDanwi = "";
-            fsMcgGdsAbc = "";
-            fiMcgGdsTax = 0;
-            fsMcgGdsBarcode = "";
-            fiMcgGdsBarcodeChk = 0;
+            Edt.ChtEdit.GsEdtGdsName = "";
+            Edt.ChtEdit.GsEdtGdsKyg = "";
+            Edt.ChtEdit.GsEdtGdsDanwi = "";
+            Edt.ChtEdit.GsEdtGdsAbc = "";
+            Edt.ChtEdit.GiEdtGdsTax = 0;
+            Edt.ChtEdit.GsEdtGdsBarcode = "";
+            Edt.ChtEdit.GiEdtGdsBarcodeChk = 0;
 
-            fsMcgGdsCompNo = "";
-            fsMcgGdsCountry = "";
+            Edt.ChtEdit.GsEdtGdsCompNo = "";
+            Edt.ChtEdit.GsEdtGdsCountry = "";
 
-            fcMcgGdsBoxSu = 0;
-            fcMcgGdsBox = 0;
-            fcMcgGdsEa = 0;
+            Edt.ChtEdit.GcEdtBoxSu = 0;
+            Edt.ChtEdit.GcEdtBox = 0;
+            Edt.ChtEdit.GcEdtEa = 0;
             
-            fcMcgTpsMeip1 = 0;
-            fcMcgTpsMeip2 = 0;
-            fcMcgTpsMech1 = 0;
-            fcMcgTpsMech2 = 0;
-            fsMcgTpsBarcode = ""; //공급업체의 바코드
-            fiMcgTpsBarcodeChk = 0;//공급업체의 바코드체크 : 필리핀 양식에서 ,3:공급업체가 불량이면
+            Edt.ChtEdit.GcEdtTpsMeip1 = 0;
+            Edt.ChtEdit.GcEdtTpsMeip2 = 0;
+            Edt.ChtEdit.GcEdtTpsMech1 = 0;
+            Edt.ChtEdit.GcEdtTpsMech2 = 0;
+            Edt.ChtEdit.GsEdtTpsBarcode = ""; //공급업체의 바코드
+            Edt.ChtEdit.GiEdtTpsBarcodeChk = 0;//공급업체의 바코드체크 : 필리핀 양식에서 ,3:공급업체가 불량이면
             
 
-            fcMcgGdsMeipNo = 0;
+            Edt.ChtEdit.GoEdtTrsNo = 0;
             fcMcgGdsMeipKey = 0;
-            fsMcgGdsMeipName = "";
+            Edt.ChtEdit.GsEdtTrsName = "";
 
-            fcMcgGdsLocateNo = 0;
+            Edt.ChtEdit.GcEdtExtNo = 0;
             fcMcgGdsLocateKey = 0;
-            fsMcgGdsLocateName = "";
+            Edt.ChtEdit.GsEdtExtName = "";
 
             fcMcgJego1 = 0;
             fcMcgJego2 = 0;
             fcMcgJego3 = 0;
 
-            fcMcgGdsDanga1 = 0;
-            fcMcgGdsDanga2 = 0;
-            fcMcgGdsDanga3 = 0;
+            Edt.ChtEdit.GcEdtGdsDanga1 = 0;
+            Edt.ChtEdit.GcEdtGdsDanga2 = 0;
+            Edt.ChtEdit.GcEdtGdsDanga3 = 0;
 
-            fcMcgGdsMech1 = 0;
-            fcMcgGdsMech2 = 0;
-            fcMcgGdsMech3 = 0;
+            Edt.ChtEdit.GcEdtGdsMech1 = 0;
+            Edt.ChtEdit.GcEdtGdsMech2 = 0;
+            Edt.ChtEdit.GcEdtGdsMech3 = 0;
 
-            fcMcgGdsSpMech1 = 0;
-            fcMcgGdsSpMech2 = 0;
-            fcMcgGdsSpMech3 = 0;
-            fcMcgGdsSome1 = 0;
-            fcMcgGdsLast = 0;
-            fcMcgGdsLastAll = 0;
-            fcMcgGdsYsIrt = 0;
+            Edt.ChtEdit.GcEdtGdsSpMech1 = 0;
+            Edt.ChtEdit.GcEdtGdsSpMech2 = 0;
+            Edt.ChtEdit.GcEdtGdsSpMech3 = 0;
+            Edt.ChtEdit.GcEdtGdsSome1 = 0;
+            Edt.ChtEdit.GcEdtLmcDanga = 0;
+            Edt.ChtEdit.GcEdtLmcDangaAll = 0;
+            Edt.ChtEdit.GcEdtGdsYsIrt = 0;
         }
 
 	    void ftGdsEditDspClearEdt()
@@ -1554,13 +1554,13 @@ namespace MS
 
             // The stock is recomputed only when the item changed since the last display. A key of
             // 0 shows 0 without a lookup.
-            if (fcGdsJego1_Chk != fcMcgGdsKey)
+            if (fcGdsJego1_Chk != Edt.ChtEdit.GcEdtGdsKey)
             {
-                fcGdsJego1_Chk = fcMcgGdsKey;
-                if (fcMcgGdsKey != 0)
+                fcGdsJego1_Chk = Edt.ChtEdit.GcEdtGdsKey;
+                if (Edt.ChtEdit.GcEdtGdsKey != 0)
                 {
                     // Stock is taken as of the slip's date picker, not today's date.
-                    Chf.gtComputeGdsMastNow(fiCompNo, fcMcgGdsKey, cDate, ref nJego);
+                    Chf.gtComputeGdsMastNow(fiCompNo, Edt.ChtEdit.GcEdtGdsKey, cDate, ref nJego);
                 }
                 else nJego = 0;
                 GdsJego1Lbl.Text = Vlu.gsCurToStr122Int(nJego);
@@ -1582,14 +1582,14 @@ namespace MS
             }
             GdsJegoTit2Lbl.ForeColor = Color.Blue;
 
-            if (fcGdsJego2_Chk != fcMcgGdsKey)
+            if (fcGdsJego2_Chk != Edt.ChtEdit.GcEdtGdsKey)
             {
-                fcGdsJego2_Chk = fcMcgGdsKey;
-                if (fcMcgGdsKey != 0)
+                fcGdsJego2_Chk = Edt.ChtEdit.GcEdtGdsKey;
+                if (Edt.ChtEdit.GcEdtGdsKey != 0)
                 {
                     // Bank key 0 is passed here. The third figure passes the slip's own bank key
                     // instead.
-                    Chf.gtComputeBnkMastNow(fiCompNo, 0, fcMcgGdsKey, cDate, ref nJego);
+                    Chf.gtComputeBnkMastNow(fiCompNo, 0, Edt.ChtEdit.GcEdtGdsKey, cDate, ref nJego);
                 }
                 else nJego = 0;
                 GdsJego2Lbl.Text = Vlu.gsCurToStr122Int(nJego);
@@ -1611,13 +1611,13 @@ namespace MS
             }
             GdsJegoTit3Lbl.ForeColor = Color.Blue;
 
-            if (fcGdsJego3_Chk != fcMcgGdsKey)
+            if (fcGdsJego3_Chk != Edt.ChtEdit.GcEdtGdsKey)
             {
-                fcGdsJego3_Chk = fcMcgGdsKey;
-                if (fcMcgGdsKey != 0)
+                fcGdsJego3_Chk = Edt.ChtEdit.GcEdtGdsKey;
+                if (Edt.ChtEdit.GcEdtGdsKey != 0)
                 {
                     // Uses the warehouse set on this screen.
-                    Chf.gtComputeBnkMastNow(fiCompNo, fcSetsBnkKey, fcMcgGdsKey, cDate, ref nJego);
+                    Chf.gtComputeBnkMastNow(fiCompNo, fcSetsBnkKey, Edt.ChtEdit.GcEdtGdsKey, cDate, ref nJego);
                 }
                 else nJego = 0;
                 GdsJego3Lbl.Text = Vlu.gsCurToStr122Int(nJego);
@@ -1637,9 +1637,9 @@ namespace MS
 			// The three code parts are combined into one product number and mapped to a key; a
 			// product is shown only when the key is found and all three parts are non-zero,
 			// otherwise every product field and amount on the edit panel is cleared.
-			fcMcgGdsNo		= Vlu.gcNos10T3(fiMcgGdsNo0, fiMcgGdsNo1, fiMcgGdsNo2);
-			fcMcgGdsKey		= Cdf.gcGdsNoToGdsKey(fcMcgGdsNo);
-			if(fcMcgGdsKey != 0 && fiMcgGdsNo0 != 0 && fiMcgGdsNo1 != 0 && fiMcgGdsNo2 != 0)
+			Edt.ChtEdit.GcEdtGdsNo		= Vlu.gcNos10T3(Edt.ChtEdit.GiEdtGdsNo0, Edt.ChtEdit.GiEdtGdsNo1, Edt.ChtEdit.GiEdtGdsNo2);
+			Edt.ChtEdit.GcEdtGdsKey		= Cdf.gcGdsNoToGdsKey(Edt.ChtEdit.GcEdtGdsNo);
+			if(Edt.ChtEdit.GcEdtGdsKey != 0 && Edt.ChtEdit.GiEdtGdsNo0 != 0 && Edt.ChtEdit.GiEdtGdsNo1 != 0 && Edt.ChtEdit.GiEdtGdsNo2 != 0)
 			{
 				ftDisplayGdsCode_Execute();
 				ftGdsEditDisplayGds();
