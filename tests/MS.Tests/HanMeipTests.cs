@@ -30,7 +30,7 @@ namespace MS.Tests
             // Company 1: the screen saves and loads batches under a real company only.
             Sts.GiSetCompNo = 1;
             Com.GcPsnKey = 8800000000;
-            foreach (string sID in new[] { Idm.GsMnuHanMeipID, Idm.GsMnuHanWorkID, Idm.GsMnuMipChitID, Idm.GsMnuHanMechID })
+            foreach (string sID in new[] { Idm.GsMnuHanMeipID, Idm.GsMnuHanWorkID, Idm.GsMnuMipChitID, Idm.GsMnuHanMechID, Idm.GsMnuMchChitID })
             {
                 Cde.ManageWrite = new Cde.TManage { GiMngIDX = 1, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
                                                     GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
@@ -220,19 +220,74 @@ namespace MS.Tests
                 ((Button)ftMember(f, "MdoLoadBtn")).PerformClick();
                 Assert.True(Activation.Until(() => g.MaxRows == 1 && cell(1, 17) == "면세"));
 
-                // Opened with Enter, its 2 pieces typed and confirmed.
+                // Opened with Enter, 3 pieces typed over its 2 and confirmed.
                 g.SetActiveCell(1, 1);
                 g.Focus();
                 XInput.Key(g, XInput.Return);
                 Assert.True(Activation.Until(() => ((GroupBox)ftMember(f, "GdsEditGbx")).Visible));
-                XInput.Retype((TextBox)ftMember(f, "GdsSuTxt"), "2");
+                XInput.Retype((TextBox)ftMember(f, "GdsSuTxt"), "3");
                 ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
                 // Amount, VAT, taxable and non-taxed amounts.
-                Assert.Equal(new[] { "2,000", "", "", "2,000" }, new[] { cell(1, 13), cell(1, 22), cell(1, 56), cell(1, 59) });
+                Assert.Equal(new[] { "3,000", "", "", "3,000" }, new[] { cell(1, 13), cell(1, 22), cell(1, 56), cell(1, 59) });
                 f.Close();
             }
             finally { t.Stop(); }
             Assert.Equal("", fsOther);
+        }
+
+        // In the sales screen (HanMechFrm) a quantity typed in the edit box and confirmed changes
+        // the line's quantity and amount, and the box works out its differences again from the
+        // goods' purchase price 850 and sales price 1,200; the saved batch and the chit take them.
+        [Fact]
+        public void EditedLineKeepsItsDifferencesIntoTheChit()
+        {
+            ftBatch(1);
+            Ado.GAdoCon.Execute(" Update GdsCode Set GcdDanga=850, GcdMech=1200 Where GcdKey=1069 ", out Ado.GobjRecAffected, 0);
+            Com.GsDate = Com.gsGetNowDate8();
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                Mnu.mnuHanMech_Run();
+                Form f = Application.OpenForms["HanMechFrm"];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                XInput.Retype((TextBox)ftMember(f, "MdoPsnNoTxt"), "88000");
+                XInput.Retype((TextBox)ftMember(f, "MdoTrsNoTxt"), "88000");
+                ((Button)ftMember(f, "MdoLoadBtn")).PerformClick();
+                Assert.True(Activation.Until(() => g.MaxRows == 1 && cell(1, 11) == "2"));
+
+                // Opened with Enter on the line of 2 at 1,000, 5 typed and confirmed: name, quantity,
+                // price, amount, the purchase and sales differences with their flags, the scanned
+                // quantity and the sale state.
+                g.SetActiveCell(1, 1);
+                g.Focus();
+                XInput.Key(g, XInput.Return);
+                Assert.True(Activation.Until(() => ((GroupBox)ftMember(f, "GdsEditGbx")).Visible));
+                Assert.Equal("2", ((TextBox)ftMember(f, "GdsSuTxt")).Text);
+                XInput.Retype((TextBox)ftMember(f, "GdsSuTxt"), "5");
+                ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
+                Assert.Equal(new[] { "스캔상품", "5", "1,000", "5,000", "750", "1", "-1,000", "3", "5", "기본" },
+                    new[] { 7, 11, 12, 13, 69, 70, 71, 72, 73, 74 }.Select(c => cell(1, c)).ToArray());
+
+                ((Button)ftMember(f, "MdoSaveBtn")).PerformClick();
+                XInput.Click((Button)ftMember(f, "MdoWriteBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 0));
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
+
+            Ado.GAdoRst.Open(" Select * from HanSave Where HscIDX=1 And HscComNo=0 And HscSave=2 And HscNo=1 ", Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            Cde.gtHanSaveRget(ref Ado.GAdoRst);
+            Ado.GAdoRst.Close();
+            Assert.Equal(new object[] { 5m, 5000m, 750m, 1, -1000m, 3 }, new object[] { Cde.HanSaveRead.GcHscSu, Cde.HanSaveRead.GcHscHab,
+                Cde.HanSaveRead.GcHscWChaek, Cde.HanSaveRead.GiHscWChaekChk, Cde.HanSaveRead.GcHscPChaek, Cde.HanSaveRead.GiHscPChaekChk });
+            Assert.Equal(1, Chw.giMchChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
+            Assert.Equal(new object[] { 1069m, 5m, -1000m, 3 }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
+                Cht.MipGodsRead[1].GcMcgChaek, Cht.MipGodsRead[1].GiMcgChaekChk });
         }
     }
 }
