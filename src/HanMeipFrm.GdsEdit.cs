@@ -128,6 +128,61 @@ namespace MS
 			ftDisplayJegoStat();
 		}
 
+		private void GdsSuTxt_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Return) GdsEnterBtn.Focus();
+		}
+
+		/// <summary>
+		/// The typed quantity goes into the line being edited; amount, tax split, margin and
+		/// differences follow it. Only a real change recomputes, so passing through the box keeps
+		/// the line as it is.
+		/// </summary>
+		private void GdsSuTxt_Leave(object sender, EventArgs e)
+		{
+			fcVal = Vlu.gcStrToCur122(Str.gsGetTrim(GdsSuTxt.Text));
+			if (Edt.ChtEdit.GcEdtSu != fcVal)
+			{
+				Edt.ChtEdit.GcEdtSu = fcVal;
+				ftCompute_GdsDan();
+			}
+		}
+
+		/// <summary>
+		/// 확인: the edited line goes back onto its grid row, which is then refilled from its goods
+		/// with the edited figures (ftSelectHanScanGds, iSel 2), as HanMechFrm's box does; the
+		/// totals follow and the box closes. A line without goods stays open.
+		/// </summary>
+		private void GdsEnterBtn_Click(object sender, EventArgs e)
+		{
+			if (fiMdoEnterExecute != 0) return;
+			fiMdoEnterExecute = 1;
+			SetFocusBtn.Focus();
+			Cursor = Cursors.WaitCursor;
+			Application.DoEvents();
+
+			int iEdit = Edt.ChtEdit.GcEdtGdsKey != 0 ? 1 : 0;
+			if (iEdit == 1)
+			{
+				Edt.ChtEdit.GiEdtHabPsChk = GdsPasonChk.Checked ? 1 : 0;
+				Edt.gtMoveSpreadToVars(1, fiLn, ref vaSpread1, 1);
+				ftSelectHanScanGds(fiLn, Edt.ChtEdit.GcEdtGdsKey, Edt.ChtEdit.GcEdtSu, 2);
+				ftComputeTotDisplay();
+			}
+			Cursor = Cursors.Default;
+			Application.DoEvents();
+
+			fiMdoEnterExecute = 0;
+			if (iEdit == 1) GdsExitBtn_Click(sender, e);
+		}
+
+		/// <summary>The exit button closes the box without writing the line back.</summary>
+		private void GdsExitBtn_Click(object sender, EventArgs e)
+		{
+			ftGdsEditGbx_Close();
+			ftSpreadFocus();
+		}
+
         private void ftCompute_GdsDan () {
             Edt.ChtEdit.GcEdtHab = Vlu.gcMul ( Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtDanga, 1 );
             ftComputeGdsGumBuga ();
@@ -404,27 +459,26 @@ namespace MS
 
 	    void ftGdsEditDisplayEdt()
 	    {
-	        GdsSuTxt.Text = Vlu.gsCurToStr122Int(fcMcgSu, 1);
+	        GdsSuTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtSu, 1);
 	        GdsBoxTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsBox, 1);
 	        GdsEaTxt.Text = Vlu.gsCurToStr122Int(fcMcgGdsEa, 1);
 
-            GdsDanTxt.Text = Vlu.gsCurToStr140(fcMcgDanga, 1);
-            GdsHabTxt.Text = Vlu.gsCurToStr140(fcMcgHab, 1);
-            GdsGDanTxt.Text = Vlu.gsCurToStr140(fcMcgGDanga, 1);
-            GdsGumTxt.Text = Vlu.gsCurToStr140(fcMcgGum, 1);
-            GdsBugaTxt.Text = Vlu.gsCurToStr140(fcMcgBuga, 1);
+            GdsDanTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtDanga, 1);
+            GdsHabTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtHab, 1);
+            GdsGDanTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGDanga, 1);
+            GdsGumTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtGum0, 1);
+            GdsBugaTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtBuga0, 1);
             
-            GdsChaekTxt.Text = Vlu.gsCurToStr140(fcMcgChaek);
-            GdsWDanTxt.Text = Vlu.gsCurToStr122Int(fcMcgWDanga, 1);
-            GdsIikTxt.Text = Vlu.gsCurToStr140(fcMcgIik);
-	        // Both rates are derived from the margin fcMcgIik and the amount fcMcgHab, and are not
-	        // stored in fields.
-	        GdsIrt1Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik1(fcMcgIik, fcMcgHab));
-	        GdsIrt2Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik2(fcMcgIik, fcMcgHab));
+            GdsChaekTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtWChaek);
+            GdsWDanTxt.Text = Vlu.gsCurToStr122Int(Edt.ChtEdit.GcEdtWDanga, 1);
+            GdsIikTxt.Text = Vlu.gsCurToStr140(Edt.ChtEdit.GcEdtPIik);
+	        // Both rates are derived from the margin and the amount, and are not stored in fields.
+	        GdsIrt1Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik1(Edt.ChtEdit.GcEdtPIik, Edt.ChtEdit.GcEdtHab));
+	        GdsIrt2Txt.Text = Vlu.gsCurToStr122(Vlu.gcPiik2(Edt.ChtEdit.GcEdtPIik, Edt.ChtEdit.GcEdtHab));
 
-            GdsBigoTxt.Text = fsMcgBigo;
-	        GdsSerialTxt.Text = fsMcgSerial;
-	        GdsCertTxt.Text = fsMcgCert;
+            GdsBigoTxt.Text = Edt.ChtEdit.GsEdtBigo;
+	        GdsSerialTxt.Text = Edt.ChtEdit.GsEdtSerial;
+	        GdsCertTxt.Text = Edt.ChtEdit.GsEdtCert;
 	    }
 
 	    void ftGdsEditDisplayGds()

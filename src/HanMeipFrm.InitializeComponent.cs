@@ -2261,6 +2261,10 @@ namespace MS
             GdsInsertBtn.Click += new System.EventHandler(GdsInsertBtn_Click);
             GdsDeleteBtn.Click += new System.EventHandler(GdsDeleteBtn_Click);
             GdsMoveUpBtn.Click += new System.EventHandler(GdsMoveUpBtn_Click);
+            GdsSuTxt.KeyDown += new System.Windows.Forms.KeyEventHandler(GdsSuTxt_KeyDown);
+            GdsSuTxt.Leave += new System.EventHandler(GdsSuTxt_Leave);
+            GdsEnterBtn.Click += new System.EventHandler(GdsEnterBtn_Click);
+            GdsExitBtn.Click += new System.EventHandler(GdsExitBtn_Click);
             Load += new System.EventHandler(HanMeipFrm_Load);
             Activated += new System.EventHandler(HanMeipFrm_Activated);
             Resize += new System.EventHandler(HanMeipFrm_Resize);
