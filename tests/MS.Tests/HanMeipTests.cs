@@ -39,6 +39,7 @@ namespace MS.Tests
             Com.MDIMain = new Form { IsMdiContainer = true };
             Com.MDIMain.Show();
             fsOther = "";
+            fiLoadNo = 1;
         }
 
         public void Dispose()
@@ -70,8 +71,9 @@ namespace MS.Tests
 
         static string fsOther = "";
         static Form fAnswered;
+        static int fiLoadNo, fiAnswers;
 
-        // Answers the screen's dialogs: no scan file, batch 1 to load, number 2 to save under,
+        // Answers the screen's dialogs: no scan file, batch fiLoadNo to load, number 2 to save under,
         // the line edit set to 4 pieces and confirmed, the chit confirmed as it is offered;
         // any other dialog (a message box) is noted and closed.
         static void ftDialogs(object o, EventArgs e)
@@ -93,7 +95,7 @@ namespace MS.Tests
                 if (w.Name == "HanHelpFrm")
                 {
                     var oSpr = (AxFPSpread.AxvaSpread)ftMember(w, "vaSpread1");
-                    int iRow = Enumerable.Range(1, oSpr.MaxRows).FirstOrDefault(r => { oSpr.Row = r; oSpr.Col = 1; return Str.giGetNullValue(oSpr.Value) == 1; });
+                    int iRow = Enumerable.Range(1, oSpr.MaxRows).FirstOrDefault(r => { oSpr.Row = r; oSpr.Col = 1; return Str.giGetNullValue(oSpr.Value) == fiLoadNo; });
                     // The list fills in Activated, whose DoEvents may run this tick before batch 1 is there.
                     if (iRow == 0) { continue; }
                     oSpr.SetActiveCell(1, iRow);
@@ -107,7 +109,7 @@ namespace MS.Tests
                         ((Button)ftMember(w, "SetFocusBtn")).Focus();
                     }
                 }
-                if (w.Name == "HanScanInptFrm") { w.Close(); } else { ((Button)ftMember(w, "MdoEnterBtn")).PerformClick(); }
+                if (w.Name == "HanScanInptFrm") { w.Close(); } else { ((Button)ftMember(w, "MdoEnterBtn")).PerformClick(); fiAnswers++; }
             }
         }
 
@@ -154,6 +156,71 @@ namespace MS.Tests
             Ado.GAdoRst.Close();
             Assert.Equal(new object[] { 1069m, 2m, 300m, 1, 700m, 3 }, new object[] { Cde.HanSaveRead.GcHscGdsKey, Cde.HanSaveRead.GcHscSu,
                 Cde.HanSaveRead.GcHscWChaek, Cde.HanSaveRead.GiHscWChaekChk, Cde.HanSaveRead.GcHscPChaek, Cde.HanSaveRead.GiHscPChaekChk });
+        }
+
+        // A line of the purchase screen edited in its box: the exit button drops a typed
+        // quantity, 확인 takes it with the line's differences recomputed in their own columns;
+        // a batch save and reload shows the same, and the chit takes that difference and flag.
+        [Fact]
+        public void EditedLineKeepsItsDifferencesThroughSaveAndChit()
+        {
+            ftBatch(1);
+            Ado.GAdoCon.Execute(" Update GdsCode Set GcdDanga=900, GcdMech=1200 Where GcdKey=1069 ", out Ado.GobjRecAffected, 0);
+            Com.GsDate = Com.gsGetNowDate8();
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                Mnu.mnuHanMeip_Run();
+                Form f = Application.OpenForms["HanMeipFrm"];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                var oBox = (GroupBox)ftMember(f, "GdsEditGbx");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                // Quantity, amount, the two differences with their flags, the quantity again, the name.
+                Func<string[]> line = () => new[] { 11, 13, 69, 70, 71, 72, 73, 7 }.Select(c => cell(1, c)).ToArray();
+                Action<string, string> edit = (sSu, sBtn) =>
+                {
+                    g.SetActiveCell(1, 1);
+                    g.Focus();
+                    XInput.Key(g, XInput.Return);
+                    Assert.True(Activation.Until(() => oBox.Visible));
+                    XInput.Retype((TextBox)ftMember(f, "GdsSuTxt"), sSu);
+                    XInput.Click((Button)ftMember(f, sBtn));
+                    Assert.True(Activation.Until(() => !oBox.Visible));
+                };
+                XInput.Click((Button)ftMember(f, "MdoLoadBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 1 && cell(1, 11) == "2"));
+                edit("9", "GdsExitBtn");
+                Assert.Equal(new[] { "2", "2,000", "300", "1", "700", "3", "2", "스캔상품" }, line());
+                // 5 × 1,000: 100 over purchase price 900 and 200 under sales price 1,200 a piece.
+                edit("5", "GdsEnterBtn");
+                var sEdited = new[] { "5", "5,000", "500", "1", "-1,000", "3", "5", "스캔상품" };
+                Assert.Equal(sEdited, line());
+
+                // Saved as batch 2 and batch 2 loaded: each button is done once its dialog is answered.
+                int iAnswers = fiAnswers;
+                XInput.Click((Button)ftMember(f, "MdoSaveBtn"));
+                Assert.True(Activation.Until(() => fiAnswers == iAnswers + 1));
+                fiLoadNo = 2;
+                XInput.Click((Button)ftMember(f, "MdoLoadBtn"));
+                Assert.True(Activation.Until(() => fiAnswers == iAnswers + 2));
+                Assert.Equal(sEdited, line());
+
+                XInput.Retype((TextBox)ftMember(f, "MdoPsnNoTxt"), "88000");
+                XInput.Retype((TextBox)ftMember(f, "MdoTrsNoTxt"), "88000");
+                XInput.Click((Button)ftMember(f, "MdoWriteBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 0));
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
+
+            Assert.Equal(1, Chw.giMipChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
+            Assert.Equal(new object[] { 1069m, 5m, 500m, 1 }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
+                Cht.MipGodsRead[1].GcMcgChaek, Cht.MipGodsRead[1].GiMcgChaekChk });
         }
 
         [Fact]
