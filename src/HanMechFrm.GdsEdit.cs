@@ -49,9 +49,7 @@ namespace MS
 		private decimal fcMcgPanme = 0;
 		private decimal fcMcgIik = 0;
 		private decimal fcMcgTpsMeip1 = 0;
-		private decimal fcMcgTpsMeip2 = 0;
 		private decimal fcMcgTpsMech1 = 0;
-		private decimal fcMcgTpsMech2 = 0;
 		private string fsMcgTpsBarcode = "";
 		private int fiMcgTpsBarcodeChk = 0;
 		private decimal fcMcgGdsMeipNo = 0;
@@ -67,13 +65,6 @@ namespace MS
 		private decimal fcMcgGdsMech1 = 0;
 		private decimal fcMcgGdsMech2 = 0;
 		private decimal fcMcgGdsMech3 = 0;
-		private decimal fcMcgGdsSpMech1 = 0;
-		private decimal fcMcgGdsSpMech2 = 0;
-		private decimal fcMcgGdsSpMech3 = 0;
-		private decimal fcMcgGdsSome1 = 0;
-		private decimal fcMcgGdsLast = 0;
-		private decimal fcMcgGdsLastAll = 0;
-		private decimal fcMcgGdsYsIrt = 0;
 		// The sales chit's focus options; HanMechFrm shows none of them, so they stay unchecked.
 		internal System.Windows.Forms.CheckBox ChtGoTaxChk = new System.Windows.Forms.CheckBox();
 		internal System.Windows.Forms.CheckBox ChtGoBpmChk = new System.Windows.Forms.CheckBox();
