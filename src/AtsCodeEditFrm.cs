@@ -208,7 +208,7 @@ namespace MS
                         if (MessageBox.Show("* 거래코드 정보를 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                         {
                             sVal = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "");
-                            if (sVal == "4093764")
+                            if (sVal == Properties.Settings.Default.AuthorizationCode)
                             {
                                 Mnu.GiAtsCodeEditFlg = 0;
                                 ftMdoDeleteBtn_Execute();

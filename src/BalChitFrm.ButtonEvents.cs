@@ -120,7 +120,7 @@ namespace MS
 				else if (MessageBox.Show("* 등록된 전표를 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
 					string sAuthNo = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-					if (Operators.CompareString(sAuthNo, "4093764", false) == 0)
+					if (Operators.CompareString(sAuthNo, Properties.Settings.Default.AuthorizationCode, false) == 0)
 					{
 						// The flag is cleared before the call, so a non-zero value afterwards
 						// means the delete write succeeded.

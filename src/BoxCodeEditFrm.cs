@@ -632,7 +632,7 @@ namespace MS
                 if (MessageBox.Show("* 박스낱개 정보를 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     string prompt = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-                    if (prompt == "4093764")
+                    if (prompt == Properties.Settings.Default.AuthorizationCode)
                     {
                         this.SetFocusBtn.Focus();
                         this.MdoDeleteBtn.Enabled = false;

@@ -442,7 +442,7 @@ namespace MS
 								if ( System.Windows.Forms.MessageBox.Show("* 상품 등급(ABC) 지정을 할까요 ?", "작업선택", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes )
 								{
 									string sPassNo = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?","작업선택","",-1,-1);
-									if ( sPassNo != "4093764" )
+									if ( sPassNo != Properties.Settings.Default.AuthorizationCode )
 									{
 										System.Windows.Forms.MessageBox.Show("* 인증번호   입력 오류 !", "확인");
 									}

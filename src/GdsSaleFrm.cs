@@ -1070,7 +1070,7 @@ namespace MS
               // The entered code is compared as an exact string, so leading or trailing spaces in
               // the input box make it fail; cancelling the box returns an empty string, which also
               // fails.
-              if (sPassword == "4093764")
+              if (sPassword == Properties.Settings.Default.AuthorizationCode)
               {
                 this.Cursor = Cursors.WaitCursor;
                 Application.DoEvents();

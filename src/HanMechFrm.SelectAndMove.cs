@@ -151,7 +151,7 @@ namespace MS
 			// Anything else, including a cancelled box, aborts.
 			string cInput = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
 
-			if (cInput != "4093764")
+			if (cInput != Properties.Settings.Default.AuthorizationCode)
 			{
 				MessageBox.Show("* 인증번호   입력 오류 !", "확인", MessageBoxButtons.OK);
 				ftSpreadFocus();

@@ -181,7 +181,7 @@ namespace MS
                             if (Mnu.GiGdsSeltSetsFlg != 0)
                             {
                                 string sVal = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?","작업선택","",-1,-1);
-                                if (sVal != "4093764")
+                                if (sVal != Properties.Settings.Default.AuthorizationCode)
                                 {
                                     MessageBox.Show("* 인증번호   입력 오류 !","확인");
                                 }

@@ -472,7 +472,7 @@ int yyyi = fiEditState ;
 				if (MessageBox.Show("* 등록된 직원을 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
 					string smsg = VB.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택","" , -1, -1);
-					if (smsg == "4093764")
+					if (smsg == Properties.Settings.Default.AuthorizationCode)
 					{
                         Mnu.GiJikCodeEditFlg = 0;		//반환값      0=변경없음  1=신규추가  2=변경  3=삭제
                         ftMdoDeleteBtn_Execute();

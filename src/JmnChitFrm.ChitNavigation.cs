@@ -132,7 +132,7 @@ namespace MS
                 else if ((MessageBox.Show("* 등록된 전표를 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)) 
                 {
 					string userResponce = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-					if ((userResponce == "4093764")) 
+					if ((userResponce == Properties.Settings.Default.AuthorizationCode)) 
                     {
 						// The flag is cleared before the delete so that a nonzero value afterwards
 						// can only mean the delete succeeded.

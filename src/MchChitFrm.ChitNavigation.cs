@@ -37,7 +37,7 @@ namespace MS
 					
 					// The slip is deleted only if the typed text matches exactly. An empty string,
 					// or a cancelled input box, falls to the error message.
-					if (gsInputBox == "4093764")
+					if (gsInputBox == Properties.Settings.Default.AuthorizationCode)
 					{
 						Mnu.GiMchChitEditFlg = 0;
 						

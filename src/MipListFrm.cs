@@ -2611,7 +2611,7 @@ public class MipListFrm : System.Windows.Forms.Form
                         // The copy goes ahead only after a confirmation and a matching code. A
                         // wrong code shows a message and copies nothing.
                         string sAuthorize = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택");
-                        if (sAuthorize != "4093764") {
+                        if (sAuthorize != Properties.Settings.Default.AuthorizationCode) {
                             MessageBox.Show("* 인증번호   입력 오류 !", "확인");
                         } else {
                             SetFocusBtn.Focus();

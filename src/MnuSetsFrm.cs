@@ -248,7 +248,7 @@ namespace MS
                 if ((MessageBox.Show("* 사용자 메뉴를 삭제할까요 ?", ("작업선택"), MessageBoxButtons.YesNo) == DialogResult.Yes))
                 {
                     string tmpX = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-                    if (tmpX == "4093764")
+                    if (tmpX == Properties.Settings.Default.AuthorizationCode)
                     {
                         // Flag 2 tells the caller to delete the entry. The early return leaves the
                         // button disabled, because the exit handler closes the form.

@@ -1244,7 +1244,7 @@ namespace MS
                                 // The bulk update runs only when the number typed in the box
                                 // matches exactly. Cancel returns an empty string and fails the
                                 // check.
-                                if (fsSeek != "4093764")
+                                if (fsSeek != Properties.Settings.Default.AuthorizationCode)
                                 {
                                     MessageBox.Show("* 인증번호   입력 오류 !", "확인");
                                 }

@@ -664,7 +664,7 @@ namespace MS
                 string InputData = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택");
                 // Exact ordinal match. A cancelled input box returns an empty string and is
                 // rejected here.
-                if (string.Compare(InputData, "4093764") != 0)
+                if (string.Compare(InputData, Properties.Settings.Default.AuthorizationCode) != 0)
                 {
                     MessageBox.Show("* 인증번호   입력 오류 !", "확인");
                     MdoEnterBtn.Enabled = true;

@@ -341,7 +341,7 @@ namespace MS
 				else {
 					if(System.Windows.Forms.MessageBox.Show("* 등록된 상품정보를 삭제할까요 ?", "작업선택", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes) {
 						string st = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택");
-						if(st == "4093764") {
+						if(st == Properties.Settings.Default.AuthorizationCode) {
 							Mnu.GiSleCoupInstFlg = 0;
 							ftMdoDeleteBtn_Execute();
 							if(Mnu.GiSleCoupInstFlg != 0) {

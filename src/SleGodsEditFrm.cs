@@ -221,7 +221,7 @@ namespace MS
                 {
                     String InputYet = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
 
-                    if (InputYet == "4093764")
+                    if (InputYet == Properties.Settings.Default.AuthorizationCode)
                     {
                         // 목록은 2 이면 그 행을 비운다
                         Mnu.GiSleGodsEditFlg = 0;

@@ -349,7 +349,7 @@ namespace MS
                     {
                         sInputData = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
 
-                        if (sInputData == "4093764")
+                        if (sInputData == Properties.Settings.Default.AuthorizationCode)
                         {
                             Mnu.GiSleGodsInstFlg = 0;
                             ftMdoDeleteBtn_Execute();

@@ -313,7 +313,7 @@ namespace MS
                         // or a different length count as a mismatch and nothing is deleted.
                         String InputYet = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
 
-                        if (InputYet == "4093764")
+                        if (InputYet == Properties.Settings.Default.AuthorizationCode)
                         {
                             // As with saving, the flag is reset first; after a successful delete
                             // it is set to 2 before closing, which the caller can read once the

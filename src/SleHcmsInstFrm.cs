@@ -150,7 +150,7 @@ namespace MS
                         {
                             string sVal = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
                             // On success the caller receives flag 2 and the form closes.
-                            if (sVal == "4093764") { Mnu.GiSleHcmsInstFlg = 0; ftMdoDeleteBtn_Execute(); if (Mnu.GiSleHcmsInstFlg != 0) { Mnu.GiSleHcmsInstFlg = 2; Close(); return; } }
+                            if (sVal == Properties.Settings.Default.AuthorizationCode) { Mnu.GiSleHcmsInstFlg = 0; ftMdoDeleteBtn_Execute(); if (Mnu.GiSleHcmsInstFlg != 0) { Mnu.GiSleHcmsInstFlg = 2; Close(); return; } }
                             else { MessageBox.Show("* 인증번호   입력 오류 !", "확인"); }
                         }
                     }

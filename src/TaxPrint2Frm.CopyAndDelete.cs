@@ -233,7 +233,7 @@ namespace MS
                                     // cancelling takes the error-message branch and deletes
                                     // nothing.
                                     var sInput = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "", -1, -1);
-                                    if (sInput == "4093764")
+                                    if (sInput == Properties.Settings.Default.AuthorizationCode)
                                     {
                                         SetFocusBtn.Focus();
                                         Cursor = Cursors.WaitCursor;

@@ -497,7 +497,7 @@ namespace MS
 					// Deletion needs the user's confirmation and then a typed code. A wrong code
 					// only shows a message and changes nothing.
 					string sTmp = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택");
-                                        if (sTmp == "4093764")
+                                        if (sTmp == Properties.Settings.Default.AuthorizationCode)
 					{
 						Mnu.GiTelCodeEditFlg = 0;
 						ftMdoDeleteBtn_Execute();

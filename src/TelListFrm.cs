@@ -857,7 +857,7 @@ namespace MS
                             if (Mnu.GiTrsSeltSetsFlg != 0)
                             {
                                 sCodeEdit = Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택", "");
-                                if (sCodeEdit != "4093764")
+                                if (sCodeEdit != Properties.Settings.Default.AuthorizationCode)
                                 {
                                     MessageBox.Show("* 인증번호   입력 오류 !", "확인");
                                 }
