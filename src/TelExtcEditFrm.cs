@@ -832,7 +832,7 @@ namespace MS
                         string sPassword = Microsoft.VisualBasic.Interaction.InputBox("* 인증번호를 입력하세요 ?", "작업선택");
                         // The entry is deleted only if the typed text matches exactly, with no
                         // trimming. Cancelling the input box also lands in the error branch.
-                        if (sPassword == "YOUR_DELETE_PIN")
+                        if (sPassword == Properties.Settings.Default.AuthorizationCode)
                         {
                             Mnu.GiTelExtcEditFlg = 0;
 
