@@ -30,7 +30,10 @@ namespace MS.Tests
             Com.GcPsnKey = 8800000000;
             Ado.GAdoCon.Execute("Drop Table If Exists Act_m2612", out Ado.GobjRecAffected, 0);
             Dbc.gtCreateTable_Act_m("2612");
-            foreach (string sTb in new[] { "AccChit2612", "AccMast2612", "AtsMast2612", "AccCode", "AtsCode" })
+            Dbc.gtCreateTable_Act_m("2511");
+            Dbc.gtCreateChtLogs_NoEx("2511");
+            Dbc.gtCreateTable_Act_m("2512");
+            foreach (string sTb in new[] { "AccChit2612", "AccMast2612", "AtsMast2612", "AccChit2511", "AccMast2511", "AccMast2512", "AccCode", "AtsCode" })
             {
                 Ado.GAdoCon.Execute(" Delete from " + sTb + " ", out Ado.GobjRecAffected, 0);
             }
@@ -88,10 +91,23 @@ namespace MS.Tests
             ftAccCode(502, "상품매출", 2, 0);
             ftAccChit("20261201", 4, 403, 2000000);
             ftAccChit("20261205", 11, 502, 1220000);
+            // The earlier period spans November and December 2025: a November voucher, and the
+            // month carry's day-0 row that brings it into December.
+            ftAccChit("20251105", 4, 403, 1000);
+            foreach (var o in new[] { new { iAcc = 4, cDr = 1000m, cCr = 0m }, new { iAcc = 403, cDr = 0m, cCr = 1000m } })
+            {
+                Acc.gtAccMast_Clear(2);
+                Acc.AccMastWrite.GiMacIDX = 1;
+                Acc.AccMastWrite.GsMacDate = "20251200";
+                Acc.AccMastWrite.GcMacAcc = o.iAcc;
+                Acc.AccMastWrite.GcMacDrGum = o.cDr;
+                Acc.AccMastWrite.GcMacCrGum = o.cCr;
+                Assert.Equal(1, Acw.giAccMastWrite(Com.cINSERT));
+            }
 
             Mnu.mnuAccBlst_Run();
             Form f = Application.OpenForms["AccBlstFrm"];
-            DateTime[] dt = { new DateTime(2026, 12, 1), new DateTime(2026, 12, 14), new DateTime(2025, 12, 1), new DateTime(2025, 12, 14) };
+            DateTime[] dt = { new DateTime(2026, 12, 1), new DateTime(2026, 12, 14), new DateTime(2025, 11, 1), new DateTime(2025, 12, 14) };
             for (int i = 0; i < 4; i++) { ((DateTimePicker)f.Controls.Find("DateTimePicker" + i, true)[0]).Value = dt[i]; }
             ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
             var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
@@ -101,6 +117,8 @@ namespace MS.Tests
             Assert.Equal("2,000,000", amount("477", 7));
             Assert.Equal("1,220,000", amount("478", 7));
             Assert.Equal("3,220,000", amount("479", 7));
+            Assert.Equal("1,000", amount("004", 8));
+            Assert.Equal("1,999,000", amount("004", 10));
             f.Close();
         }
 

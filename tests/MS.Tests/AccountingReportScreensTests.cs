@@ -176,5 +176,33 @@ namespace MS.Tests
             Assert.Equal("손          익", ftCell(g, 5, 2));
             Assert.Equal("1,200", ftCell(g, 5, 14));
         }
+
+        [Fact]
+        public void ProfitAndLossStatementSplitsTheEarlierPeriodAtItsOwnStart()
+        {
+            // The earlier period spans November and December 2025: a November sale, and the
+            // day-0 row of December that carries it in, as the opening entry writes it.
+            foreach (string sYyMm in new[] { "2511", "2512" })
+            {
+                Dbc.gtCreateTable_Act_m(sYyMm);
+                Dbc.gtCreateChtLogs_NoEx(sYyMm);
+                foreach (string sTb in new[] { "AccChit", "AccMast", "AtsMast" }) { Ado.GAdoCon.Execute(" Delete from " + sTb + sYyMm + " ", out Ado.GobjRecAffected, 0); }
+            }
+            ftAccChit("20251105", 4, 0, 502, 0, 700);
+            Acc.gtAccMast_Clear(2);
+            Acc.AccMastWrite.GiMacIDX = 1;
+            Acc.AccMastWrite.GsMacDate = "20251200";
+            Acc.AccMastWrite.GcMacAcc = 502;
+            Acc.AccMastWrite.GcMacCrGum = 700;
+            Assert.Equal(1, Acw.giAccMastWrite(Com.cINSERT));
+
+            Mnu.mnuAccIcst_Run();
+            Form f = Application.OpenForms["AccIcstFrm"];
+            ftField<DateTimePicker>(f, "DateTimePicker2").Value = new DateTime(2025, 11, 1);
+            ftField<DateTimePicker>(f, "DateTimePicker3").Value = new DateTime(2025, 12, 14);
+            AxFPSpread.AxvaSpread g = ftList("AccIcstFrm", "20261201", "20261214");
+            Assert.Equal("502", ftCell(g, 1, 1));
+            Assert.Equal("1,500|700|800", ftCell(g, 1, 7) + "|" + ftCell(g, 1, 9) + "|" + ftCell(g, 1, 10));
+        }
     }
 }
