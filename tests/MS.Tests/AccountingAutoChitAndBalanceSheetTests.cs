@@ -78,6 +78,45 @@ namespace MS.Tests
             Assert.Equal(1, Acw.giAccChitWrite(1));
         }
 
+        // Opens 전표발생 from the voucher screen, ticks day 3 and posts it; returns the first
+        // automatic voucher number.
+        static int ftAutoChitDay03()
+        {
+            int iChtNo = 0;
+            Exception oError = null;
+            EventHandler h = null;
+            h = (s, e) =>
+            {
+                Form w = Application.OpenForms["AccChitEditFrm"];
+                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
+                Application.Idle -= h;
+                iChtNo = int.Parse(w.Controls.Find("AutoChtNoTxt", true)[0].Text);
+                ((CheckBox)w.Controls.Find("AutoDay03Chk", true)[0]).Checked = true;
+                var t = new Timer { Interval = 200 };
+                t.Tick += (s2, e2) =>
+                {
+                    foreach (Form a in Application.OpenForms.Cast<Form>().Where(a => a.Visible && a.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        a.Controls.OfType<Button>().First().PerformClick();
+                    }
+                };
+                t.Start();
+                try { ((Button)w.Controls.Find("MdoEnterBtn", true)[0]).PerformClick(); }
+                catch (Exception x) { oError = x; }
+                t.Dispose();
+                if (!w.IsDisposed && w.Visible) { w.Close(); }
+            };
+            Mnu.mnuAccChit_Run();
+            Form f = Application.OpenForms["AccChitFrm"];
+            Application.Idle += h;
+            ((Button)f.Controls.Find("ActAutoBtn", true)[0]).PerformClick();
+            Application.Idle -= h;
+            f.Close();
+
+            Assert.Null(oError);
+            return iChtNo;
+        }
+
         [Fact]
         public void BalanceSheetTotalsLiabilitiesAndEquityWithTheYearsProfit()
         {
@@ -135,41 +174,47 @@ namespace MS.Tests
             Chw.giTrsMastWrite(3);  // the row an earlier run left
             Assert.Equal(1, Chw.giTrsMastWrite(1));
 
-            int iChtNo = 0;
-            Exception oError = null;
-            EventHandler h = null;
-            h = (s, e) =>
-            {
-                Form w = Application.OpenForms["AccChitEditFrm"];
-                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
-                Application.Idle -= h;
-                iChtNo = int.Parse(w.Controls.Find("AutoChtNoTxt", true)[0].Text);
-                ((CheckBox)w.Controls.Find("AutoDay03Chk", true)[0]).Checked = true;
-                var t = new Timer { Interval = 200 };
-                t.Tick += (s2, e2) =>
-                {
-                    foreach (Form a in Application.OpenForms.Cast<Form>().Where(a => a.Visible && a.GetType().Name.Contains("MessageBox")).ToList())
-                    {
-                        a.Controls.OfType<Button>().First().PerformClick();
-                    }
-                };
-                t.Start();
-                try { ((Button)w.Controls.Find("MdoEnterBtn", true)[0]).PerformClick(); }
-                catch (Exception x) { oError = x; }
-                t.Dispose();
-                if (!w.IsDisposed && w.Visible) { w.Close(); }
-            };
-            Mnu.mnuAccChit_Run();
-            Form f = Application.OpenForms["AccChitFrm"];
-            Application.Idle += h;
-            ((Button)f.Controls.Find("ActAutoBtn", true)[0]).PerformClick();
-            Application.Idle -= h;
-            f.Close();
-
-            Assert.Null(oError);
+            int iChtNo = ftAutoChitDay03();
             Assert.Equal(1, Acw.giAccChitRead(1, "20261203", iChtNo));
             Assert.Equal(new object[] { 52m, 303m, 7700m, "[자동]" },
                 new object[] { Acc.AccChitRead.GcActDrAcc, Acc.AccChitRead.GcActCrAcc, Acc.AccChitRead.GcActDrGum, Str.gsGetNullTrim(Acc.AccChitRead.GsActBigo1) });
+        }
+
+        [Fact]
+        public void AutoChitAtStandardCostTakesOnlyTheCompanysOwnGoodsLines()
+        {
+            // Company 2 has a purchase slip with the same date and number as company 1's.
+            Ado.GAdoCon.Execute(" Delete from MipChit2612 Where MctDate='20261203'", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from MipGods2612 Where McgDate='20261203'", out Ado.GobjRecAffected, 0);
+            foreach (var o in new[] { new { iIDX = 1, cHab = 5000m }, new { iIDX = 2, cHab = 3000m } })
+            {
+                Cht.gtMipChit_Clear(2);
+                Cht.gtMipGods_Clear(2);
+                Cht.MipChitWrite.GiMctIDX = o.iIDX;
+                Cht.MipChitWrite.GiMctIO = 1;
+                Cht.MipChitWrite.GsMctDate = "20261203";
+                Cht.MipChitWrite.GiMctChtNo = 1;
+                Cht.MipChitWrite.GcMctHab = o.cHab;
+                Cht.MipGodsWrite[1].GcMcgGdsKey = 2612039101m;
+                Cht.MipGodsWrite[1].GcMcgSu = 1;
+                Cht.MipGodsWrite[1].GcMcgDanga = o.cHab;
+                Cht.MipGodsWrite[1].GcMcgHab = o.cHab;
+                Assert.True(1 == Chw.giMipChitWrite(Com.cINSERT), Com.GsErrMessage);
+                Assert.Equal(1, Cht.MipChitWrite.GiMctChtNo);
+            }
+            Sts.GiSetCompNo = 1;
+            // Slips by their own salesperson, at standard cost, one voucher a day.
+            string[] sKeys = { "ActAutoPsnIik", "ActAutoPsnDanga" };
+            foreach (string sKey in sKeys) { Reg.giUpdateRegistry(0, sKey, 1); }
+            int iChtNo;
+            try { iChtNo = ftAutoChitDay03(); }
+            finally { foreach (string sKey in sKeys) { Reg.giUpdateRegistry(0, sKey, 0); } }
+            // The slips' day totals would add to the other auto-chit test's purchase total.
+            Ado.GAdoCon.Execute(" Delete from TrsMast2612 Where TmsDate='20261203' And TmsTrsKey=0", out Ado.GobjRecAffected, 0);
+
+            Assert.Equal(1, Acw.giAccChitRead(1, "20261203", iChtNo));
+            Assert.Equal(new object[] { 52m, 303m, 5000m },
+                new object[] { Acc.AccChitRead.GcActDrAcc, Acc.AccChitRead.GcActCrAcc, Acc.AccChitRead.GcActDrGum });
         }
     }
 }
