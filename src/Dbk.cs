@@ -887,8 +887,8 @@ namespace MS
         public static void ftDataBackupText(int iYear, int iMon,
                                                                                                 int iLt, string sTbName, int iMulti, string sWhere, string sFolder)
         {
-            // Writes one table to a text file: one line per row, columns in catalog order,
-            // separated by a single apostrophe. Only numeric, char, text and bit column types are
+            // Writes one table to a text file: one line per row (more where a value holds a line
+            // break), columns in catalog order, separated by a single apostrophe. Only numeric, char, text and bit column types are
             // accepted.
             string sa, sb, scc;
             int i, j;
@@ -1039,10 +1039,12 @@ namespace MS
                                     // string rather than as blank.
                                     if (jt_num[j] == 0) { siy = Str.gcGetNullValue(Ado.GAdoRst.Fields[j - 1].Value.ToString()); scc += Str.gsCStr(siy); }
                                     // Text is trimmed, and an empty value is written as one space
-                                    // so the field still exists. A value that contains an
-                                    // apostrophe would add an extra field, and restore rejects
-                                    // that line.
-                                    if (jt_num[j] == 1 || jt_num[j] == 2) { scd = Str.gsGetNullTrim(Ado.GAdoRst.Fields[j - 1].Value.ToString()); if (scd == "") { scd = " "; } scc += scd; }
+                                    // so the field still exists. An apostrophe in a value is
+                                    // written twice, and a value that then begins with one gets a
+                                    // leading space (restore trims it), so restore reads the pair
+                                    // back as one apostrophe. A line break stays in the value, and
+                                    // restore joins the lines of that row.
+                                    if (jt_num[j] == 1 || jt_num[j] == 2) { scd = Str.gsGetNullTrim(Ado.GAdoRst.Fields[j - 1].Value.ToString()); if (scd == "") { scd = " "; } scd = Str.gsReplace(scd, "'", "''"); if (Str.gsLeft(scd, 1) == "'") { scd = " " + scd; } scc += scd; }
                                     // Bits are written as integers produced by giGetAdoBit.
                                     if (jt_num[j] == 3) { scc += Str.gsIStr(Ado.giGetAdoBit(Ado.GAdoRst.Fields[j - 1].Value.ToString())); }
                                     // No separator is written after the last column. Example:
@@ -1855,9 +1857,10 @@ namespace MS
         /// <param name="sTbName"></param>
         public static void ft_Execute_FileInsert(string sFileName, string sTbName)
         {
-            // Reads an apostrophe-separated file and inserts each line as one row. Column types
-            // come from the catalog in column order. A line whose field count differs stops the
-            // load, and the rows inserted before it are kept.
+            // Reads an apostrophe-separated file and inserts each line as one row, joining the
+            // next lines to a line with too few fields. Column types come from the catalog in
+            // column order. A row whose field count differs stops the load, and the rows inserted
+            // before it are kept.
             int i;
             int j, k;
             //정수
@@ -1966,8 +1969,17 @@ namespace MS
                                 {
                                     iFileLine = iFileLine + 1;
                                     // giSplitString returns the field count and leaves the fields
-                                    // in GsSplitStr1, starting at index 1.
-                                    k = Str.giSplitString(sa, "'", 1);
+                                    // in GsSplitStr1, starting at index 1. An apostrophe pair is one
+                                    // apostrophe inside a value (the backup writes no empty field),
+                                    // held as \uFFFF through the split.
+                                    k = Str.giSplitString(Str.gsReplace(sa, "''", "\uFFFF"), "'", 1);
+                                    // Too few fields: a char or text value held a line break, so
+                                    // the row goes on over the next lines.
+                                    while (k < i_max && sr.Peek() != -1)
+                                    {
+                                        sa = sa + Str.gsCrLf() + sr.ReadLine();
+                                        k = Str.giSplitString(Str.gsReplace(sa, "''", "\uFFFF"), "'", 1);
+                                    }
                                     // The field count must equal the column count, because the
                                     // Insert has no column list and relies on position.
                                     if (k == i_max)
@@ -1995,14 +2007,14 @@ namespace MS
                                                 // Char values go in as parameters. Line breaks
                                                 // inside them become ";".
                                                 fStrSQL = fStrSQL + "?";
-                                                ftAppendTextParam(cmd, DataTypeEnum.adVarWChar, Str.gsReplace(Str.gsTrim(Str.GsSplitStr1[j]), Str.gsCrLf(), ";"));
+                                                ftAppendTextParam(cmd, DataTypeEnum.adVarWChar, Str.gsReplace(Str.gsReplace(Str.gsTrim(Str.GsSplitStr1[j]), Str.gsCrLf(), ";"), "\uFFFF", "'"));
                                             }
                                             if (jt_num[j] == 2)
                                             {
                                                 fStrSQL = fStrSQL + "?";
                                                 // Text values are sent as long parameters and keep
                                                 // their line breaks.
-                                                ftAppendTextParam(cmd, DataTypeEnum.adLongVarWChar, Str.gsTrim(Str.GsSplitStr1[j]));
+                                                ftAppendTextParam(cmd, DataTypeEnum.adLongVarWChar, Str.gsReplace(Str.gsTrim(Str.GsSplitStr1[j]), "\uFFFF", "'"));
                                             }
                                             if (j < k) fStrSQL = fStrSQL + ", ";
                                         }
