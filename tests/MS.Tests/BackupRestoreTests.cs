@@ -19,6 +19,7 @@ namespace MS.Tests
         readonly string fsRestDriv = Sts.gsGetSetting("MdoPanme", "MdoMainSet", "giSetDbRestDriv");
         readonly List<Form> fPressed = new List<Form>();
         Exception fError;
+        bool fbCode;
 
         public BackupRestoreTests()
         {
@@ -69,7 +70,7 @@ namespace MS.Tests
                     ((DateTimePicker)w.Controls.Find("DateTimePicker1", true)[0]).Value = new DateTime(2026, 12, 1);
                     ((DateTimePicker)w.Controls.Find("DateTimePicker", true)[0]).Value = new DateTime(2026, 12, 14);
                     foreach (string sChk in new[] { "CodeChk", "TaxsChk", "AccsChk" })
-                        foreach (CheckBox c in w.Controls.Find(sChk, true)) c.Checked = false;
+                        foreach (CheckBox c in w.Controls.Find(sChk, true)) c.Checked = fbCode && sChk == "CodeChk";
                     foreach (CheckBox c in w.Controls.Find("DataChk", true)) c.Checked = true;
                     // Pressed from the message loop, not inside this tick: the timer does not tick
                     // again while its handler runs, and the run ends with a message box.
@@ -124,6 +125,40 @@ namespace MS.Tests
             ftRun(Mnu.mnuDatRestore_Run);
             Assert.Equal(1, Chw.giGdsMastRead(1, "20261201", 770012));
             Assert.Equal(7, Cht.GdsMastRead.GcGmsMiSu);
+        }
+
+        [Fact]
+        public void NamesWithAnApostropheOrALineBreakComeBackFromTheRestore()
+        {
+            Sts.gtSaveSetting("MdoPanme", "MdoMainSet", "giSetDbBackDriv", "3");
+            Ado.GAdoCon.Execute("Delete From GdsCode Where GcdKey In (7701, 7702) Or GcdNo In (" + Vlu.gcNos10T3(7, 7, 1) + ", " + Vlu.gcNos10T3(7, 7, 2) + ")", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute("Delete From CdeMemo Where CmoGubun=9 And CmoCdeKey=7701", out Ado.GobjRecAffected, 0);
+            foreach (var x in new[] { Tuple.Create(7701m, 1, "'90 김's 마트'"), Tuple.Create(7702m, 2, "첫줄" + Str.gsCrLf() + "둘째줄") })
+            {
+                Cde.gtGdsCode_Clear(0);
+                Cde.GdsCodeWrite.GcGcdKey = x.Item1;
+                Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(7, 7, x.Item2);
+                Cde.GdsCodeWrite.GsGcdName = x.Item3;
+                Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
+            }
+            Cde.gtCdeMemo_Clear(2);
+            Cde.CdeMemoWrite.GiCmoGubun = 9;
+            Cde.CdeMemoWrite.GcCmoCdeKey = 7701;
+            Cde.CdeMemoWrite.GtCmoText1 = "첫줄" + Str.gsCrLf() + Str.gsCrLf() + "셋째줄";
+            Assert.Equal(1, Cdw.giCdeMemoWrite(Com.cINSERT));
+
+            fbCode = true;
+            ftRun(Mnu.mnuDatBackup_Run);
+            Dbk.GiDataRestore = 1;  // 환경설정의 자료복원 허용
+            ftRun(Mnu.mnuDatRestore_Run);
+
+            // The restore writes a line break in a char column as ";"; a text column keeps it.
+            Assert.Equal(1, Cdw.giGdsCodeRead(0, 7701));
+            Assert.Equal("'90 김's 마트'", Cde.GdsCodeRead.GsGcdName);
+            Assert.Equal(1, Cdw.giGdsCodeRead(0, 7702));
+            Assert.Equal("첫줄;둘째줄", Cde.GdsCodeRead.GsGcdName);
+            Assert.Equal(1, Cdw.giCdeMemoRead(9, 7701));
+            Assert.Equal("첫줄" + Str.gsCrLf() + Str.gsCrLf() + "셋째줄", Cde.CdeMemoRead.GtCmoText1);
         }
     }
 }
