@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MS;
+using Xunit;
+
+namespace MS.Tests
+{
+    /// <summary>
+    /// The partner-price screen's batch price set (TrsPrisFrm, 가격일괄 등록) over the marked goods
+    /// lines, with its choice dialog (TrsPrisSetsFrm) and the 인증번호 it asks for answered as a user
+    /// answers them.
+    /// </summary>
+    [Collection("Database")]
+    public class PartnerPriceBatchSetTests : IDisposable
+    {
+        public PartnerPriceBatchSetTests()
+        {
+            Sts.GsSetMainDB = "server=127.0.0.1;driver={SQL Server};uid=ms;pwd=ms;database=" + (Environment.GetEnvironmentVariable("MS_TEST_DB_NAME") ?? "ms_test") + ";port=5432";
+            Sts.GsSetMain2DB = "";
+            Sts.GiSetMainMySQL = 1;
+            Assert.Equal(0, Ado.giDbCon());
+            Run.gtFirstRunBeforeOn();
+            Com.GsDate = "20261214";
+            Com.GsNowDate = "20261214";
+            Sts.GiSetCompNo = 0;
+            Com.GiUserGrb = 0;
+            Com.GcPsnKey = 8800000000;
+            Cde.ManageWrite = new Cde.TManage { GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = Idm.GsMnuTrsPrisID, GsMngMenuName = "", GiMngAll = 1,
+                                                GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+            Assert.Equal(1, Cdw.giManageWrite());
+            Com.MDIMain = new Form { IsMdiContainer = true };
+            Com.MDIMain.Show();
+        }
+
+        public void Dispose()
+        {
+            Com.MDIMain.Dispose();
+            Ado.gtDbClose();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> ftAll(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(ftAll));
+        }
+
+        static decimal ftGoodsWithPrice(decimal cTrsKey, string sName, int iNo, decimal cMeip1, decimal cMech1)
+        {
+            Cde.gtGdsCode_Clear(2);
+            Cde.GdsCodeWrite.GcGcdNo = Vlu.gcNos10T3(8, 8, iNo);
+            Cde.GdsCodeWrite.GsGcdName = sName;
+            Assert.True(1 == Cdw.giGdsCodeWrite(0, Com.cINSERT), Com.GsErrMessage);
+            Cde.gtTrsPris_Clear(2);
+            Cde.TrsPrisWrite.GcTpsTrsKey = cTrsKey;
+            Cde.TrsPrisWrite.GcTpsGdsKey = Cde.GdsCodeWrite.GcGcdKey;
+            Cde.TrsPrisWrite.GcTpsMeip1 = cMeip1;
+            Cde.TrsPrisWrite.GcTpsMech1 = cMech1;
+            Ado.GAdoCon.Execute(Cde.gsTrsPrisInsert(), out Ado.GobjRecAffected, 0);
+            return Cde.GdsCodeWrite.GcGcdKey;
+        }
+
+        [Fact]
+        public void ClearingAPriceDropsTheLineLeftWithoutPricesAndKeepsTheOther()
+        {
+            string sTag = (DateTime.Now.Ticks % 100000).ToString();
+            Ado.GAdoCon.Execute("Delete From GdsCode Where GcdNo In (" + Vlu.gcNos10T3(8, 8, 1) + ", " + Vlu.gcNos10T3(8, 8, 2) + ")", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute("Delete From TrsPris Where TpsTrsKey In (Select TcdKey From TrsCode Where TcdNo=2 And TcdName='일괄거래처')", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute("Delete From TrsCode Where TcdNo=2 And TcdName='일괄거래처'", out Ado.GobjRecAffected, 0);
+            Cde.gtTrsCode_Clear(2);
+            Cde.TrsCodeWrite.GcTcdNo = 2;
+            Cde.TrsCodeWrite.GsTcdName = "일괄거래처";
+            Assert.True(1 == Cdw.giTrsCodeWrite(Com.cINSERT), Com.GsErrMessage);
+            decimal cTrsKey = Cde.TrsCodeWrite.GcTcdKey;
+            // The first line keeps a sales price once its purchase price is cleared; the second has
+            // only the purchase price.
+            decimal cKeyA = ftGoodsWithPrice(cTrsKey, "일괄A" + sTag, 1, 0, 300);
+            decimal cKeyB = ftGoodsWithPrice(cTrsKey, "일괄B" + sTag, 2, 500, 0);
+
+            Mnu.mnuTrsPris_Run();
+            TrsPrisFrm f = (TrsPrisFrm)Application.OpenForms["TrsPrisFrm"];
+            Application.DoEvents();
+            Control oTrsNo = f.Controls.Find("MdoTrsNoTxt", true)[0];
+            oTrsNo.Focus();
+            oTrsNo.Text = "2";
+            f.MdoListBtn.Focus();
+            f.MdoListBtn.PerformClick();
+            AxFPSpread.AxvaSpread g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
+            int rA = 0;
+            for (int i = 1; i <= g.MaxRows; i++)
+            {
+                g.Row = i; g.Col = 4;
+                if (g.Value.StartsWith("일괄")) { if (rA == 0) { rA = i; } g.Col = 2; g.Value = "V"; }
+            }
+            Assert.NotEqual(0, rA);
+            g.SetActiveCell(4, rA);
+
+            // 매입단가1 cleared (적용단가 클리어), confirmed; then the 인증번호.
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                Form d = Application.OpenForms["TrsPrisSetsFrm"];
+                if (d != null && d.Visible && Activation.Done(d))
+                {
+                    ((RadioButton)d.Controls.Find("GdsSet01Opt", true)[0]).Checked = true;
+                    ((RadioButton)d.Controls.Find("GdsCalc3Opt", true)[0]).Checked = true;
+                    ((Button)d.Controls.Find("MdoEnterBtn", true)[0]).PerformClick();
+                    return;
+                }
+                foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal && !(w is TrsPrisSetsFrm)).ToList())
+                {
+                    TextBox b = ftAll(w).OfType<TextBox>().FirstOrDefault();
+                    if (b == null) { continue; }
+                    t.Stop();
+                    b.Text = "AUTH_CODE_PLACEHOLDER";
+                    ftAll(w).OfType<Button>().OrderBy(x => x.TabIndex).First().PerformClick();
+                }
+            };
+            t.Start();
+            f.SetPriceBtn.PerformClick();
+            t.Dispose();
+
+            Assert.Equal(1, Cdw.giTrsPrisRead(0, cTrsKey, cKeyA));
+            Assert.Equal(300m, Cde.TrsPrisRead.GcTpsMech1);
+            Assert.Equal(0, Cdw.giTrsPrisRead(0, cTrsKey, cKeyB));
+        }
+    }
+}
