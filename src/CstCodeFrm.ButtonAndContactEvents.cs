@@ -40,10 +40,10 @@ namespace MS
                             MessageBoxButtons.YesNo) == DialogResult.Yes)
                         {
                             // This is a second confirmation after the Yes/No box. The typed text
-                            // must match the fixed code exactly. Cancel or an empty entry counts
+                            // must match the AuthorizationCode2 setting exactly. Cancel or an empty entry counts
                             // as a mismatch and shows the error.
                             var usinput = Interaction.InputBox("* 인증번호#2를 입력하세요 ?", "작업선택");
-                            if (usinput == "4093765")
+                            if (usinput == Properties.Settings.Default.AuthorizationCode2)
                             {
                                 // The flag is cleared first so a nonzero value afterwards can only
                                 // come from a successful write inside ftMdoDeleteBtn_Execute. A

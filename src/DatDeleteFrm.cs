@@ -488,7 +488,7 @@ namespace MS
             //-----------------
             // 삭제 인증번호 
             //-----------------
-            if (wsVar1 != "4093765")
+            if (wsVar1 != Properties.Settings.Default.AuthorizationCode2)
             {
                 MessageBox.Show("* 인증번호#2 입력 오류 !", "확인");
                 fiMdoEnterExecute = 0;

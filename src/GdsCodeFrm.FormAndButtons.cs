@@ -609,10 +609,10 @@ namespace MS
                 else if (MessageBox.Show("* 등록된 상품을 삭제할까요 ?", "작업선택", System.Windows.Forms.MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
                 {
                     string sBuff = Interaction.InputBox("* 인증번호#2를 입력하세요 ?", "작업선택");
-                    // Deletion goes ahead only when the typed text matches this fixed string
+                    // Deletion goes ahead only when the typed text matches the AuthorizationCode2 setting
                     // exactly. Cancel on the input box returns an empty string, which falls to the
                     // error message, so nothing is deleted.
-                    if (sBuff == "4093765")
+                    if (sBuff == Properties.Settings.Default.AuthorizationCode2)
                     {
                         Mnu.GiGdsCodeEditFlg = 0;
 

@@ -57,5 +57,14 @@ namespace MS.Properties {
                 return ((string)(this["AuthorizationCode"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("4093765")]
+        public string AuthorizationCode2 {
+            get {
+                return ((string)(this["AuthorizationCode2"]));
+            }
+        }
     }
 }
