@@ -64,10 +64,10 @@ namespace MS.Tests
         {
             string sTag = (DateTime.Now.Ticks % 100000).ToString();
             Ado.GAdoCon.Execute("Delete From GdsCode Where GcdNo In (" + Vlu.gcNos10T3(8, 8, 1) + ", " + Vlu.gcNos10T3(8, 8, 2) + ")", out Ado.GobjRecAffected, 0);
-            Ado.GAdoCon.Execute("Delete From TrsPris Where TpsTrsKey In (Select TcdKey From TrsCode Where TcdNo=2 And TcdName='일괄거래처')", out Ado.GobjRecAffected, 0);
-            Ado.GAdoCon.Execute("Delete From TrsCode Where TcdNo=2 And TcdName='일괄거래처'", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute("Delete From TrsPris Where TpsTrsKey In (Select TcdKey From TrsCode Where TcdNo=7702 And TcdName='일괄거래처')", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute("Delete From TrsCode Where TcdNo=7702 And TcdName='일괄거래처'", out Ado.GobjRecAffected, 0);
             Cde.gtTrsCode_Clear(2);
-            Cde.TrsCodeWrite.GcTcdNo = 2;
+            Cde.TrsCodeWrite.GcTcdNo = 7702;
             Cde.TrsCodeWrite.GsTcdName = "일괄거래처";
             Assert.True(1 == Cdw.giTrsCodeWrite(Com.cINSERT), Com.GsErrMessage);
             decimal cTrsKey = Cde.TrsCodeWrite.GcTcdKey;
@@ -81,7 +81,7 @@ namespace MS.Tests
             Application.DoEvents();
             Control oTrsNo = f.Controls.Find("MdoTrsNoTxt", true)[0];
             oTrsNo.Focus();
-            oTrsNo.Text = "2";
+            oTrsNo.Text = "7702";
             f.MdoListBtn.Focus();
             f.MdoListBtn.PerformClick();
             AxFPSpread.AxvaSpread g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
