@@ -10,6 +10,7 @@ namespace MS.Tests
     /// The main phone numbers (TelExtcFrm, 일정 › 주요 전화 번호), opened through its Mnu launcher: a
     /// number entered in its edit dialog is stored, and listed, with the day and time it was written.
     /// The cards' list (명함 등록 현황, TelListFrm) shows a card edited from it in the card screen.
+    /// A listed number is deleted from its edit dialog after Yes and the authorization code.
     /// </summary>
     [Collection("Database")]
     public class PhoneListTests : IDisposable
@@ -118,6 +119,59 @@ namespace MS.Tests
             Assert.True(Activation.Until(() => d.IsDisposed));
 
             Assert.Equal(new[] { sName, "010-3333-4444" }, new[] { cell(iRow, 5), cell(iRow, 11) });
+            f.Close();
+        }
+
+        [Fact]
+        public void AListedNumberIsDeletedWithTheAuthorizationCode()
+        {
+            int iKey = 90000 + (int)(DateTime.Now.Ticks % 9000);
+            Ado.GAdoCon.Execute(" Delete from TexList Where TexKey=" + iKey, out Ado.GobjRecAffected, 0);
+            Cde.gtTexList_Clear(2);
+            Cde.TexListWrite.GcTexKey = iKey;
+            Cde.TexListWrite.GsTexName = "삭제할 번호";
+            Cde.TexListWrite.GsTexTele = "02-765-4321";
+            Assert.True(1 == Cdw.giTexListWrite(Com.cINSERT), Com.GsErrMessage);
+
+            Mnu.mnuTelExtc_Run();
+            Form f = Application.OpenForms["TelExtcFrm"];
+            Activation.Wait(f);
+            ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
+            var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            g.SetActiveCell(1, Enumerable.Range(1, g.MaxRows).First(r => Str.giValue(cell(r, 1)) == iKey));
+
+            // The edit dialog opens on the number; delete asks Yes/No, then the code.
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form a in Application.OpenForms)
+                {
+                    if (a == f || a == Com.MDIMain || a.Name == "TelExtcEditFrm" || !a.Visible) { continue; }
+                    foreach (Control c in a.Controls) { if (c is TextBox) { c.Text = "4093764"; } }
+                    foreach (Control c in a.Controls)
+                    {
+                        if (c is Button && (c.Text.Contains("OK") || c.Text.Contains("Yes") || c.Text.Contains("확인") || c.Text.Contains("예"))) { ((Button)c).PerformClick(); return; }
+                    }
+                }
+            };
+            EventHandler h = null;
+            h = (s, e) =>
+            {
+                Form w = Application.OpenForms["TelExtcEditFrm"];
+                if (w == null || !w.Visible || !Activation.Done(w)) { return; }
+                Application.Idle -= h;
+                t.Start();
+                ((Button)w.Controls.Find("MdoDeleteBtn", true)[0]).PerformClick();
+                t.Stop();
+                if (!w.IsDisposed && w.Visible) { w.Close(); }
+            };
+            Application.Idle += h;
+            ((Button)f.Controls.Find("MdoUpdateBtn", true)[0]).PerformClick();
+            Application.Idle -= h;
+            t.Dispose();
+
+            Assert.Equal(0, Cdw.giTexListRead(iKey));
             f.Close();
         }
     }
