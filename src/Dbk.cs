@@ -888,8 +888,8 @@ namespace MS
                                                                                                 int iLt, string sTbName, int iMulti, string sWhere, string sFolder)
         {
             // Writes one table to a text file: one line per row (more where a value holds a line
-            // break), columns in catalog order, separated by a single apostrophe. Only numeric, char, text and bit column types are
-            // accepted.
+            // break), columns in catalog order, separated by a single apostrophe. Only numeric,
+            // char, text and bit column types are accepted.
             string sa, sb, scc;
             int i, j;
             string scd;
