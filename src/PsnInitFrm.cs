@@ -500,8 +500,8 @@ namespace MS
 		
 		/// <summary>
 		/// Sorts by column 1 (number) and then column 4 (name), both with the same sort order
-		/// value. ftMdoSort1Rtn uses the reverse key order. The sort covers all rows currently in
-		/// the grid.
+		/// value. ftMdoSort1Rtn uses the reverse key order. The sort stops above the last row, so
+		/// the totals row stays last.
 		/// </summary>
 		private void ftMdoSort0Rtn()
 		{
@@ -516,7 +516,7 @@ namespace MS
 
 			object loKeys = n0;
 			object loOrders = n1;
-			this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref loKeys, ref loOrders);
+			this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref loKeys, ref loOrders);
 			
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
@@ -538,7 +538,7 @@ namespace MS
 
 			object loKeys = n0;
 			object loOrders = n1;
-			this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref loKeys, ref loOrders);
+			this.vaSpread1.Sort(1, 1, this.vaSpread1.MaxCols, this.vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref loKeys, ref loOrders);
 			
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 			System.Windows.Forms.Application.DoEvents();
