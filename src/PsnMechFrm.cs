@@ -550,8 +550,7 @@ public partial class PsnMechFrm : System.Windows.Forms.Form
         {
             vaSpread1.Row = 1; vaSpread1.Col = 1;
             // The sort only runs when the first row holds a nonzero number, which means data has
-            // been loaded. The sort range covers every row up to MaxRows, and that includes the
-            // totals row.
+            // been loaded. The sort range stops above the last row, so the totals row stays last.
             if (Str.gcGetNullValue(vaSpread1.Value) != 0) { ftMdoSort0Rtn(); }
         }
     }
@@ -587,7 +586,7 @@ public partial class PsnMechFrm : System.Windows.Forms.Form
         SortKeyHi[1] = 4; SortKeyHs[1] = 1;
         object SortKeys = SortKeyHi;
         object SortOrders = SortKeyHs;
-        vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref SortKeys, ref SortOrders);
+        vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref SortKeys, ref SortOrders);
         this.Cursor = Cursors.Default; Application.DoEvents();
         ftMdoHomeBtn_Click();
         vaSpread1.Focus();
@@ -603,7 +602,7 @@ public partial class PsnMechFrm : System.Windows.Forms.Form
         SortKeyHi[1] = 1; SortKeyHs[1] = 1;
         object SortKeys = SortKeyHi;
         object SortOrders = SortKeyHs;
-        vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref SortKeys, ref SortOrders);
+        vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref SortKeys, ref SortOrders);
         this.Cursor = Cursors.Default; Application.DoEvents();
         ftMdoHomeBtn_Click();
         vaSpread1.Focus();
@@ -619,7 +618,7 @@ public partial class PsnMechFrm : System.Windows.Forms.Form
         SortKeyHi[1] = 1; SortKeyHs[1] = 1;
         object SortKeys = SortKeyHi;
         object SortOrders = SortKeyHs;
-        vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref SortKeys, ref SortOrders);
+        vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref SortKeys, ref SortOrders);
         this.Cursor = Cursors.Default; Application.DoEvents();
         ftMdoHomeBtn_Click();
         vaSpread1.Focus();
