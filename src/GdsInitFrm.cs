@@ -760,7 +760,8 @@ namespace MS
 
             // The key arrays are grid column numbers with ascending order: product number then
             // name here. Sort1 uses name, specification and number, and Sort2 uses barcode then
-            // number, the same orders the SQL uses.
+            // number, the same orders the SQL uses. Each stops above the last row, so the totals
+            // row stays last.
             li_Key1[0] = 1;
             li_Order1[0] = 1;
             li_Key1[1] = 3;
@@ -768,7 +769,7 @@ namespace MS
 
             object lo_Key1 = li_Key1;
             object lo_Order1 = li_Order1;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref lo_Key1, ref lo_Order1);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref lo_Key1, ref lo_Order1);
 
             Cursor = Cursors.Default;
             Application.DoEvents();
@@ -794,7 +795,7 @@ namespace MS
 
             object lo_Key1 = li_Key1;
             object lo_Order1 = li_Order1;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref lo_Key1, ref lo_Order1);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref lo_Key1, ref lo_Order1);
 
             Cursor = Cursors.Default;
             Application.DoEvents();
@@ -818,7 +819,7 @@ namespace MS
 
             object lo_Key1 = li_Key1;
             object lo_Order1 = li_Order1;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref lo_Key1, ref lo_Order1);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref lo_Key1, ref lo_Order1);
 
             Cursor = Cursors.Default;
             Application.DoEvents();
