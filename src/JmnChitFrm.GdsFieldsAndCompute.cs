@@ -532,11 +532,13 @@ namespace MS
 		}
 		/// <summary>
 		/// Only the margin values depend on this field. The amount and tax buckets are left as they
-		/// are.
+		/// are, and the typed cost price is kept rather than taken again from the goods' prices.
 		/// </summary>
 		private void ftCompute_GdsWDan()
 		{
-			ftComputeGdsIik();
+			fcMcgWonga = Vlu.gcMul(fcMcgSu, fcMcgWDanga, 1);
+			fcMcgIik = Vlu.gcSub(fcMcgHab, fcMcgWonga, 1);
+			ftGdsEditDisplayEdt();
 		}
 		private void ftComputeGdsGumBuga()
 		{
