@@ -40,9 +40,12 @@ public partial class MipChitFrm : System.Windows.Forms.Form
 	}
 	
 	
+	// The typed sale price is kept rather than taken again from the goods' prices.
 	private void ftCompute_GdsWDan()
 	{
-		ftComputeGdsIik();
+		fcMcgPanme = Vlu.gcMul(fcMcgSu, fcMcgPDanga, 1);
+		fcMcgIik = Vlu.gcSub(fcMcgPanme, fcMcgHab, 1);
+		ftGdsEditDisplayEdt();
 	}
 	
 	
