@@ -115,11 +115,14 @@ namespace MS
         }
 
         /// <summary>
-        /// Changing the cost price affects only profit, so no amounts are recomputed.
+        /// Changing the cost price affects only profit, so no amounts are recomputed, and the typed
+        /// cost price is kept rather than taken again from the goods' prices.
         /// </summary>
         void ftCompute_GdsWDan()
         {
-            this.ftComputeGdsIik();
+            this.fcMcgWonga = Vlu.gcMul(this.fcMcgSu, this.fcMcgWDanga, 1);
+            this.fcMcgIik = Vlu.gcSub(this.fcMcgHab, this.fcMcgWonga, 1);
+            this.ftGdsEditDisplayEdt();
         }
 
         /// <summary>
