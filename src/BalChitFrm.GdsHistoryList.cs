@@ -49,9 +49,12 @@ namespace MS
 			ftComputeGdsChaek();
 			ftGdsEditDisplayEdt();
 		}
+		// The typed price is kept rather than taken again from the goods' prices.
 		void ftCompute_GdsWDan()
 		{
-			ftComputeGdsIik();
+			fcMcgPanme = Vlu.gcMul(fcMcgSu, fcMcgPDanga, 1);
+			fcMcgIik = Vlu.gcSub(fcMcgPanme, fcMcgHab, 1);
+			ftGdsEditDisplayEdt();
 		}
 		void ftComputeGdsGumBuga()
 		{
