@@ -105,6 +105,9 @@ namespace MS.Tests
                 ftType(f, "GdsNo2Txt", "1", "GdsSuTxt");
                 ftType(f, "GdsSuTxt", "3", "GdsDanTxt");
                 ftType(f, "GdsDanTxt", "1500", "GdsHabTxt");
+                // A cost price typed over the goods' own (none here) gives the line's margin.
+                ftType(f, "GdsWDanTxt", "1000", "GdsBigoTxt");
+                Assert.Equal("1,500", f.Controls.Find("GdsIikTxt", true)[0].Text);
                 ftClick(f, "GdsEnterBtn");
                 ftClick(f, "MdoWriteBtn");
                 f.Close();
@@ -116,6 +119,7 @@ namespace MS.Tests
             Assert.Equal(Cde.TrsCodeWrite.GcTcdKey, Cht.MipChitRead.GcMctTrsKey);
             Assert.Equal(3, Cht.MipChitRead.GiMctIO);
             Assert.Equal(new object[] { 1093m, 3m, 4500m }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu, Cht.MipGodsRead[1].GcMcgHab });
+            Assert.Equal(new object[] { 1000m, 1500m }, new object[] { Cht.MipGodsRead[1].GcMcgPDanga, Cht.MipGodsRead[1].GcMcgIik });
         }
     }
 }
