@@ -121,7 +121,7 @@ namespace MS
 				}
 				else
 				{
-					vaSpread1.Row = 1;
+					vaSpread1.Row = fiCodeEditRow;
 					vaSpread1.Col = fiColKey;
 					fcCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
 
