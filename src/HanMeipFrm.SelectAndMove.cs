@@ -169,7 +169,7 @@ namespace MS
                     this.fiCodeEditRow = vaSpread1.ActiveRow;
                     if (this.fiCodeEditRow >= 1)
                     {
-                        vaSpread1.Row = 1;
+                        vaSpread1.Row = this.fiCodeEditRow;
                         vaSpread1.Col = this.fiColKey;
                         this.fcCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
                         if (this.fcCodeEditKey != 0)
