@@ -916,9 +916,7 @@ namespace MS
 					fiCodeEditRow = vaSpread1.ActiveRow;
 					if (fiCodeEditRow >= 1)
 					{
-						// The key is read from row 1, not from the active row saved just before,
-						// so a grid with an empty first row is skipped.
-						vaSpread1.Row = 1;
+						vaSpread1.Row = fiCodeEditRow;
 						vaSpread1.Col = fiColKey;
 						fcCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
 						
