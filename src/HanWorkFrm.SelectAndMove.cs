@@ -418,7 +418,7 @@ namespace MS
 						fiCodeEditRow = vaSpread1.ActiveRow;
 						if (fiCodeEditRow >= 1)
 						{
-							vaSpread1.Row = 1;
+							vaSpread1.Row = fiCodeEditRow;
 							vaSpread1.Col = fiColKey;
 							fcCodeEditKey = Str.gcGetNullValue(vaSpread1.Value);
 							if (fcCodeEditKey != 0)
