@@ -11,7 +11,8 @@ namespace MS.Tests
     /// The hand-scanner purchase entry (HanMeipFrm): a saved scan batch loaded onto its grid
     /// (불러오기) and saved again (저장) under another number, on the test database; and the
     /// hand-scanner work screen (HanWorkFrm), whose chit (전표 발생) takes the selected lines only;
-    /// and the sales entry (HanMechFrm), whose edit box recomputes a line.
+    /// and the sales entry (HanMechFrm), whose edit box recomputes a line; on all three the goods
+    /// settings and the code renumber of the active line.
     /// </summary>
     [Collection("Database")]
     public class HanMeipTests : IDisposable
@@ -69,26 +70,40 @@ namespace MS.Tests
             Ado.GAdoCon.Execute(Cde.gsHanSaveInsert(), out Ado.GobjRecAffected, 0);
         }
 
-        static string fsOther = "";
+        static string fsOther = "", fsCode;
         static Form fAnswered;
         static int fiLoadNo, fiAnswers;
 
         // Answers the screen's dialogs: no scan file, batch fiLoadNo to load, number 2 to save under,
-        // the line edit set to 4 pieces and confirmed, the chit confirmed as it is offered;
+        // the line edit set to 4 pieces and confirmed, the chit confirmed as it is offered, the goods
+        // settings and the code renumber as below, with the code they ask;
         // any other dialog (a message box) is noted and closed.
         static void ftDialogs(object o, EventArgs e)
         {
             foreach (Form w in Application.OpenForms.Cast<Form>().Where(w => w.Modal).ToList())
             {
-                if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm", "HanMeipEditFrm", "HanScanChitFrm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
+                // The code asked after the goods settings (an input box titled 작업선택).
+                if (w.Text == "작업선택")
+                {
+                    w.Controls.OfType<TextBox>().Single().Text = fsCode;
+                    w.Controls.OfType<Button>().First(b => b.Text.Contains("OK") || b.Text.Contains("확인")).PerformClick();
+                    continue;
+                }
+                if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm", "HanMeipEditFrm", "HanScanChitFrm", "GdsSeltSetsFrm", "CdeNoChg334Frm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
                 // A dialog not yet activated by the window manager is left for the next tick.
                 if (!Activation.Done(w)) { continue; }
-                // These two are answered once, with the keys and the mouse, as a user does.
-                if (w.Name == "HanMeipEditFrm" || w.Name == "HanScanChitFrm")
+                // These are answered once, with the keys and the mouse, as a user does.
+                if (w.Name == "HanMeipEditFrm" || w.Name == "HanScanChitFrm" || w.Name == "GdsSeltSetsFrm" || w.Name == "CdeNoChg334Frm")
                 {
                     if (w == fAnswered) { continue; }
                     fAnswered = w;
                     if (w.Name == "HanMeipEditFrm") { XInput.Retype((TextBox)ftMember(w, "GdsSuTxt"), "4"); }
+                    // The goods settings: tax-free (면세); the code number: 007-006-0099.
+                    if (w.Name == "GdsSeltSetsFrm") { XInput.Click((RadioButton)ftMember(w, "GdsTax1Opt")); }
+                    if (w.Name == "CdeNoChg334Frm")
+                    {
+                        foreach (var oBox in new[] { Tuple.Create("CdeNo0Txt", "7"), Tuple.Create("CdeNo1Txt", "6"), Tuple.Create("CdeNo2Txt", "99") }) { XInput.Retype((TextBox)ftMember(w, oBox.Item1), oBox.Item2); }
+                    }
                     XInput.Click((Button)ftMember(w, w.Name == "HanMeipEditFrm" ? "GdsEnterBtn" : "MdoEnterBtn"));
                     continue;
                 }
@@ -355,6 +370,71 @@ namespace MS.Tests
             Assert.Equal(1, Chw.giMchChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
             Assert.Equal(new object[] { 1069m, 5m, -1000m, 3 }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
                 Cht.MipGodsRead[1].GcMcgChaek, Cht.MipGodsRead[1].GiMcgChaekChk });
+        }
+
+        // Batch 1 of company 1 as a scan left it: line 1 a barcode that no goods has yet, line 2 the
+        // goods 007-006-0009 (key 1069, 과세). Under 통합관리 (company 0), with line 2 the active
+        // line, the goods settings (S) make it tax-free and F3 renumbers it 007-006-0099: both
+        // take the active line's goods, whatever line 1 holds. sCode: the code the screen asks.
+        void ftActiveLineActions(Action oRun, string sForm, string sCode)
+        {
+            fsCode = sCode;
+            ftBatch(2);
+            Ado.GAdoCon.Execute(" Update HanSave Set HscGdsKey=0, HscBarcode='8809990000013' Where HscIDX=1 And HscComNo=0 And HscSave=1 And HscNo=1 ", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdNo=" + Vlu.gcNos10T3(7, 6, 99), out Ado.GobjRecAffected, 0);
+            Sts.GiSetCompNo = 0;
+            foreach (string sID in new[] { Idm.GsMnuHanMeipID, Idm.GsMnuHanWorkID, Idm.GsMnuHanMechID, Idm.GsMnuGdsCodeID })
+            {
+                Cde.ManageWrite = new Cde.TManage { GiMngIDX = 0, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
+                                                    GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
+                Assert.Equal(1, Cdw.giManageWrite());
+            }
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            Func<decimal, decimal> goods = c => { Assert.Equal(1, Cdw.giGdsCodeRead(0, 1069)); return c == 0 ? Cde.GdsCodeRead.GiGcdTax : Cde.GdsCodeRead.GcGcdNo; };
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                oRun();
+                Form f = Application.OpenForms[sForm];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                XInput.Click((Button)ftMember(f, "MdoLoadBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 2 && cell(2, 7) == "스캔상품"));
+                Assert.Equal("", cell(1, 68));
+
+                g.SetActiveCell(1, 2);
+                XInput.Click((Button)ftMember(f, "MdoSeltSetsBtn"));
+                Assert.True(Activation.Until(() => goods(0) == 1));
+                g.Focus();
+                XInput.Key(g, 0xFFC0);   // XK_F3
+                Assert.True(Activation.Until(() => goods(1) == Vlu.gcNos10T3(7, 6, 99)));
+                Assert.Equal(Vlu.gsNos10c(Vlu.gcNos10T3(7, 6, 99)), cell(2, 6));
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
+        }
+
+        [Fact]
+        public void SalesScreenSettingsAndRenumberTakeTheActiveLine()
+        {
+            ftActiveLineActions(Mnu.mnuHanMech_Run, "HanMechFrm", "4093764");
+        }
+
+        [Fact]
+        public void PurchaseScreenSettingsAndRenumberTakeTheActiveLine()
+        {
+            ftActiveLineActions(Mnu.mnuHanMeip_Run, "HanMeipFrm", "4093764");
+        }
+
+        [Fact]
+        public void WorkScreenSettingsAndRenumberTakeTheActiveLine()
+        {
+            // The code this screen's goods settings compare with, as written there.
+            ftActiveLineActions(Mnu.mnuHanWork_Run, "HanWorkFrm", "AUTH_CODE_PLACEHOLDER");
         }
     }
 }
