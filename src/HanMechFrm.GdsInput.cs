@@ -337,8 +337,16 @@ namespace MS
             ftComputeGdsChaek ();
             ftGdsEditDisplayEdt ();
         }
+        /// <summary>
+        /// The typed cost price is kept rather than taken again from the goods' prices: cost,
+        /// margin and its rates are computed from it.
+        /// </summary>
         private void ftCompute_GdsWDan () {
-            ftComputeGdsIik ();
+            Edt.ChtEdit.GcEdtWonga  = Vlu.gcMul ( Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtWDanga, 1 );
+            Edt.ChtEdit.GcEdtWIik   = Vlu.gcSub ( Edt.ChtEdit.GcEdtHab, Edt.ChtEdit.GcEdtWonga, 1 );
+            Edt.ChtEdit.GcEdtWIrt1  = Vlu.gcPiik1 ( Edt.ChtEdit.GcEdtWIik, Edt.ChtEdit.GcEdtHab );
+            Edt.ChtEdit.GcEdtWIrt2  = Vlu.gcPiik2 ( Edt.ChtEdit.GcEdtWIik, Edt.ChtEdit.GcEdtHab );
+            ftGdsEditDisplayEdt ();
         }
         /// <summary>
         /// Splits the total back into supply and tax. Unlike the routines above, the bucket is
