@@ -82,11 +82,15 @@ namespace MS
 
 		/// <summary>
 		/// A cost unit-price change affects margins only; supply, VAT and totals are left as they
-		/// are.
+		/// are, and the typed cost price is kept rather than taken again from the goods' prices.
 		/// </summary>
 		private void ftCompute_GdsWDan()
 		{
-			ftComputeGdsIik();
+			Edt.ChtEdit.GcEdtWonga = Vlu.gcMul(Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtWDanga, 1);
+			Edt.ChtEdit.GcEdtWIik = Vlu.gcSub(Edt.ChtEdit.GcEdtHab, Edt.ChtEdit.GcEdtWonga, 1);
+			Edt.ChtEdit.GcEdtWIrt1 = Vlu.gcPiik1(Edt.ChtEdit.GcEdtWIik, Edt.ChtEdit.GcEdtHab);
+			Edt.ChtEdit.GcEdtWIrt2 = Vlu.gcPiik2(Edt.ChtEdit.GcEdtWIik, Edt.ChtEdit.GcEdtHab);
+			ftGdsEditDisplayEdt();
 		}
 
 		/// <summary>
