@@ -41,9 +41,14 @@ namespace MS
 			ftGdsEditDisplayEdt();
 		}
 
+		// The typed sale price is kept rather than taken again from the goods' prices.
 		private void ftCompute_GdsWDan()
 		{
-			ftComputeGdsIik();
+			Edt.ChtEdit.GcEdtPanme = Vlu.gcMul(Edt.ChtEdit.GcEdtSu, Edt.ChtEdit.GcEdtPDanga, 1);
+			Edt.ChtEdit.GcEdtPIik = Vlu.gcSub(Edt.ChtEdit.GcEdtPanme, Edt.ChtEdit.GcEdtHab, 1);
+			Edt.ChtEdit.GcEdtPIrt1 = Vlu.gcWiik1(Edt.ChtEdit.GcEdtPIik, Edt.ChtEdit.GcEdtHab);
+			Edt.ChtEdit.GcEdtPIrt2 = Vlu.gcWiik2(Edt.ChtEdit.GcEdtPIik, Edt.ChtEdit.GcEdtHab);
+			ftGdsEditDisplayEdt();
 		}
 
 		private void ftComputeGdsGumBuga()
