@@ -40,6 +40,7 @@ namespace MS.Tests
             Com.MDIMain = new Form { IsMdiContainer = true };
             Com.MDIMain.Show();
             fsOther = "";
+            fsPrice = "";
             fiLoadNo = 1;
         }
 
@@ -70,13 +71,14 @@ namespace MS.Tests
             Ado.GAdoCon.Execute(Cde.gsHanSaveInsert(), out Ado.GobjRecAffected, 0);
         }
 
-        static string fsOther = "", fsCode;
+        static string fsOther = "", fsCode, fsPrice;
         static Form fAnswered;
         static int fiLoadNo, fiAnswers;
 
         // Answers the screen's dialogs: no scan file, batch fiLoadNo to load, number 2 to save under,
-        // the line edit set to 4 pieces and confirmed, the chit confirmed as it is offered, the goods
-        // settings and the code renumber as below, with the code they ask;
+        // the line edit set to 4 pieces (and its price box to fsPrice, when set) and confirmed, the
+        // chit confirmed as it is offered, the goods settings and the code renumber as below, with
+        // the code they ask;
         // any other dialog (a message box) is noted and closed.
         static void ftDialogs(object o, EventArgs e)
         {
@@ -89,22 +91,23 @@ namespace MS.Tests
                     w.Controls.OfType<Button>().First(b => b.Text.Contains("OK") || b.Text.Contains("확인")).PerformClick();
                     continue;
                 }
-                if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm", "HanMeipEditFrm", "HanScanChitFrm", "GdsSeltSetsFrm", "CdeNoChg334Frm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
+                if (!new[] { "HanScanInptFrm", "HanHelpFrm", "HanScanSaveFrm", "HanMeipEditFrm", "HanMechEditFrm", "HanScanChitFrm", "GdsSeltSetsFrm", "CdeNoChg334Frm" }.Contains(w.Name)) { fsOther += w.Text + ";"; w.Close(); continue; }
                 // A dialog not yet activated by the window manager is left for the next tick.
                 if (!Activation.Done(w)) { continue; }
                 // These are answered once, with the keys and the mouse, as a user does.
-                if (w.Name == "HanMeipEditFrm" || w.Name == "HanScanChitFrm" || w.Name == "GdsSeltSetsFrm" || w.Name == "CdeNoChg334Frm")
+                if (w.Name.EndsWith("EditFrm") || w.Name == "HanScanChitFrm" || w.Name == "GdsSeltSetsFrm" || w.Name == "CdeNoChg334Frm")
                 {
                     if (w == fAnswered) { continue; }
                     fAnswered = w;
-                    if (w.Name == "HanMeipEditFrm") { XInput.Retype((TextBox)ftMember(w, "GdsSuTxt"), "4"); }
+                    if (w.Name.EndsWith("EditFrm")) { XInput.Retype((TextBox)ftMember(w, "GdsSuTxt"), "4"); }
+                    if (w.Name.EndsWith("EditFrm") && fsPrice != "") { XInput.Retype((TextBox)ftMember(w, "GdsWDanTxt"), fsPrice); }
                     // The goods settings: tax-free (면세); the code number: 007-006-0099.
                     if (w.Name == "GdsSeltSetsFrm") { XInput.Click((RadioButton)ftMember(w, "GdsTax1Opt")); }
                     if (w.Name == "CdeNoChg334Frm")
                     {
                         foreach (var oBox in new[] { Tuple.Create("CdeNo0Txt", "7"), Tuple.Create("CdeNo1Txt", "6"), Tuple.Create("CdeNo2Txt", "99") }) { XInput.Retype((TextBox)ftMember(w, oBox.Item1), oBox.Item2); }
                     }
-                    XInput.Click((Button)ftMember(w, w.Name == "HanMeipEditFrm" ? "GdsEnterBtn" : "MdoEnterBtn"));
+                    XInput.Click((Button)ftMember(w, w.Name.EndsWith("EditFrm") ? "GdsEnterBtn" : "MdoEnterBtn"));
                     continue;
                 }
                 if (w.Name == "HanHelpFrm")
@@ -283,6 +286,53 @@ namespace MS.Tests
                 Cht.MipGodsRead[2].GcMcgGdsKey });
         }
 
+        // On the work screen (HanWorkFrm) a price typed in the line editor is kept with the margin
+        // it gives, on the line of 4 at 1,000 of goods bought at 850 and sold at 1,200: the sales
+        // side's editor (HanMechEditFrm) keeps a cost price of 700, the purchase side's
+        // (HanMeipEditFrm) a sale price of 1,500.
+        [Fact]
+        public void WorkScreenEditorsKeepATypedPrice()
+        {
+            ftBatch(1);
+            Ado.GAdoCon.Execute(" Update GdsCode Set GcdDanga=850, GcdMech=1200 Where GcdKey=1069 ", out Ado.GobjRecAffected, 0);
+            Com.GsDate = Com.gsGetNowDate8();
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                Mnu.mnuHanWork_Run();
+                Form f = Application.OpenForms["HanWorkFrm"];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                XInput.Retype((TextBox)ftMember(f, "MdoPsnNoTxt"), "88000");
+                XInput.Retype((TextBox)ftMember(f, "MdoTrsNoTxt"), "88000");
+                XInput.Click((Button)ftMember(f, "MdoLoadBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 1 && cell(1, 11) == "2"));
+
+                // The side, the price typed, then the line's quantity, amount, price and margin.
+                foreach (var o in new[] { Tuple.Create("TrsIO1Opt", "700", new[] { "4", "4,000", "700", "1,200" }, 35, 32),
+                                          Tuple.Create("TrsIO0Opt", "1500", new[] { "4", "4,000", "1,500", "2,000" }, 30, 27) })
+                {
+                    var oSide = (RadioButton)ftMember(f, o.Item1);
+                    XInput.Click(oSide);
+                    Assert.True(Activation.Until(() => oSide.Focused && oSide.Checked));
+                    fsPrice = o.Item2;
+                    fAnswered = null;
+                    g.SetActiveCell(1, 1);
+                    g.Focus();
+                    XInput.Key(g, XInput.Return);
+                    Assert.True(Activation.Until(() => fAnswered != null && fAnswered.IsDisposed));
+                    Assert.Equal(o.Item3, new[] { 11, 13, o.Item4, o.Item5 }.Select(c => cell(1, c)).ToArray());
+                }
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
+        }
+
         // A tax-free (면세) line confirmed in the edit box of the sales hand-scanner screen
         // (HanMechFrm) stays tax-free: no VAT, its amount non-taxed.
         [Fact]
@@ -319,7 +369,8 @@ namespace MS.Tests
 
         // In the sales screen (HanMechFrm) a quantity typed in the edit box and confirmed changes
         // the line's quantity and amount, and the box works out its differences again from the
-        // goods' purchase price 850 and sales price 1,200; the saved batch and the chit take them.
+        // goods' purchase price 850 and sales price 1,200, and its margin from a cost price typed
+        // in the box; the saved batch and the chit take them.
         [Fact]
         public void EditedLineKeepsItsDifferencesIntoTheChit()
         {
@@ -343,16 +394,19 @@ namespace MS.Tests
 
                 // Opened with Enter on the line of 2 at 1,000, 5 typed and confirmed: name, quantity,
                 // price, amount, the purchase and sales differences with their flags, the scanned
-                // quantity and the sale state.
+                // quantity, the sale state, then the cost price and margin.
                 g.SetActiveCell(1, 1);
                 g.Focus();
                 XInput.Key(g, XInput.Return);
                 Assert.True(Activation.Until(() => ((GroupBox)ftMember(f, "GdsEditGbx")).Visible));
                 Assert.Equal("2", ((TextBox)ftMember(f, "GdsSuTxt")).Text);
                 XInput.Retype((TextBox)ftMember(f, "GdsSuTxt"), "5");
+                // A cost price of 700 typed over the goods' 850 is kept, with the margin it gives.
+                XInput.Retype((TextBox)ftMember(f, "GdsWDanTxt"), "700");
+                Assert.Equal(new[] { "700", "1,500" }, new[] { "GdsWDanTxt", "GdsIikTxt" }.Select(s => ((TextBox)ftMember(f, s)).Text).ToArray());
                 ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
-                Assert.Equal(new[] { "스캔상품", "5", "1,000", "5,000", "750", "1", "-1,000", "3", "5", "기본" },
-                    new[] { 7, 11, 12, 13, 69, 70, 71, 72, 73, 74 }.Select(c => cell(1, c)).ToArray());
+                Assert.Equal(new[] { "스캔상품", "5", "1,000", "5,000", "750", "1", "-1,000", "3", "5", "기본", "700", "1,500" },
+                    new[] { 7, 11, 12, 13, 69, 70, 71, 72, 73, 74, 35, 32 }.Select(c => cell(1, c)).ToArray());
 
                 ((Button)ftMember(f, "MdoSaveBtn")).PerformClick();
                 XInput.Click((Button)ftMember(f, "MdoWriteBtn"));
@@ -365,11 +419,12 @@ namespace MS.Tests
             Ado.GAdoRst.Open(" Select * from HanSave Where HscIDX=1 And HscComNo=0 And HscSave=2 And HscNo=1 ", Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
             Cde.gtHanSaveRget(ref Ado.GAdoRst);
             Ado.GAdoRst.Close();
-            Assert.Equal(new object[] { 5m, 5000m, 750m, 1, -1000m, 3 }, new object[] { Cde.HanSaveRead.GcHscSu, Cde.HanSaveRead.GcHscHab,
-                Cde.HanSaveRead.GcHscWChaek, Cde.HanSaveRead.GiHscWChaekChk, Cde.HanSaveRead.GcHscPChaek, Cde.HanSaveRead.GiHscPChaekChk });
+            Assert.Equal(new object[] { 5m, 5000m, 750m, 1, -1000m, 3, 700m, 1500m }, new object[] { Cde.HanSaveRead.GcHscSu, Cde.HanSaveRead.GcHscHab,
+                Cde.HanSaveRead.GcHscWChaek, Cde.HanSaveRead.GiHscWChaekChk, Cde.HanSaveRead.GcHscPChaek, Cde.HanSaveRead.GiHscPChaekChk,
+                Cde.HanSaveRead.GcHscWDanga, Cde.HanSaveRead.GcHscWIik });
             Assert.Equal(1, Chw.giMchChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
-            Assert.Equal(new object[] { 1069m, 5m, -1000m, 3 }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
-                Cht.MipGodsRead[1].GcMcgChaek, Cht.MipGodsRead[1].GiMcgChaekChk });
+            Assert.Equal(new object[] { 1069m, 5m, -1000m, 3, 700m, 1500m }, new object[] { Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu,
+                Cht.MipGodsRead[1].GcMcgChaek, Cht.MipGodsRead[1].GiMcgChaekChk, Cht.MipGodsRead[1].GcMcgPDanga, Cht.MipGodsRead[1].GcMcgIik });
         }
 
         // Batch 1 of company 1 as a scan left it: line 1 a barcode that no goods has yet, line 2 the
