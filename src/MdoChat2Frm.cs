@@ -255,7 +255,8 @@ namespace MS
         liColor = 7;
       }
       // The max-key read and the insert share one transaction; the loop repeats the read and
-      // insert until the insert reports at least one affected row.
+      // insert until the insert reports at least one affected row, also when another user's
+      // message has taken the key in between.
       fAdoCon.BeginTrans();
       try
       {
@@ -288,7 +289,23 @@ namespace MS
                 + "         " + ldCmsKey + ",'" + ftSqlText(fsChatComp) + "','" + ftSqlText(fsChatName) + "','','','" + ftSqlText(fsSendMsg) + "'," + liColor + ",'" + Com.GsNowDate + "','" + Com.GsNowTime + "',"
                 + "         0,0,0,0,0"
                 + "  ) ";
-          fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+          try
+          {
+            fAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+          }
+          catch
+          {
+            // Another user read the same highest key and sent first: the key is taken now, and
+            // the loop reads the new highest key and sends again. Any other failure goes on up.
+            Ado.GAdoRst.Open(" Select CmsKey from MdoChat2Msg Where CmsKey=" + ldCmsKey + " ", fAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+            lnCount = Ado.GAdoRst.RecordCount;
+            Ado.GAdoRst.Close();
+            if (lnCount == 0)
+            {
+              throw;
+            }
+            Ado.GobjRecAffected = 0;
+          }
           Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
         }
         while (Ado.GiRecAffected == 0);
