@@ -45,10 +45,10 @@ namespace MS
         {
             Com.MDIMain = this;
             Com.GsNowTime = Com.gsGetNowTime6();
+            Com.GsNowDate = Com.gsGetNowDate8();
             Com.GiNowYear = Str.giValue(Str.gsMid(Com.GsNowDate, 1, 4));
             Com.GiNowMon = Str.giValue(Str.gsMid(Com.GsNowDate, 5, 2));
             Com.GiNowDay = Str.giValue(Str.gsMid(Com.GsNowDate, 7, 2));
-            Com.GsNowDate = Com.gsGetNowDate8();
             Com.GiNowHour = Str.giValue(Str.gsMid(Com.GsNowTime, 1, 2));
             Com.GiNowMin = Str.giValue(Str.gsMid(Com.GsNowTime, 3, 2));
             Com.GiNowSec = Str.giValue(Str.gsMid(Com.GsNowTime, 5, 2));
