@@ -100,7 +100,19 @@ namespace MS.Tests
             Form fMain = ftStart("Admin", "Administrator");
             Assert.IsType<MDIMain1Frm>(fMain);
             Assert.Equal("Admin", Com.GsUserID);
-            fMain.Dispose();
+            // The log-on boxes waited past midnight: the window opens, on the connection the start
+            // keeps (ftStart closed it), with today's year, month and day.
+            Com.GsNowDate = DateTime.Today.AddDays(-1).ToString("yyyyMMdd");
+            Assert.Equal(0, Ado.giDbCon());
+            fMain.StartPosition = FormStartPosition.Manual;
+            fMain.Show();
+            Assert.Equal(new[] { DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day }, new[] { Com.GiNowYear, Com.GiNowMon, Com.GiNowDay });
+            // At the screen's top left, as on a smaller screen, 코드 › 끝내기 closes it.
+            Activation.Wait(fMain);
+            var m = (ToolStripMenuItem)fMain.MainMenuStrip.Items["MdoMenuA"];
+            XInput.Click(m);
+            XInput.Click(m.DropDownItems["exitToolStripMenuItem"]);
+            Assert.True(Activation.Until(() => fMain.IsDisposed));
 
             // Refused: no main window, after the code's message box ("* 사용자 비밀번호를 확인하세요 !").
             Assert.Empty(fMessages);
