@@ -295,10 +295,11 @@ namespace MS
           }
           catch
           {
-            // Another user read the same highest key and sent first: the key is taken now, and
-            // the loop reads the new highest key and sends again. Any other failure goes on up.
-            Ado.GAdoRst.Open(" Select CmsKey from MdoChat2Msg Where CmsKey=" + ldCmsKey + " ", fAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
-            lnCount = Ado.GAdoRst.RecordCount;
+            // Another user read the same highest key and sent first: the highest key has reached
+            // this one now, and the loop reads it again and sends under the next. Any other
+            // failure goes on up.
+            Ado.GAdoRst.Open(Com.gsSQL(" Select Max(CmsKey) As CmsMaxNo from MdoChat2Msg "), fAdoCon, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockReadOnly, 0);
+            lnCount = (Str.gcGetNullValue(Ado.GAdoRst.Fields["CmsMaxNo"].Value.ToString()) < ldCmsKey) ? 0 : 1;
             Ado.GAdoRst.Close();
             if (lnCount == 0)
             {
