@@ -262,7 +262,21 @@ namespace MS
                                             "         " + iCmsKey + ",'" + ftSqlStr(fsChatComp) + "','" + ftSqlStr(fsChatName) + "','','','" + ftSqlStr(fsSendMsg) + "'," + iColor + ",'" +
                                             Com.GsNowDate + "','" + Com.GsNowTime + "', " +
                                             "         0,0,0,0,0  ) ";
-                Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                try
+                {
+                    Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected);
+                }
+                catch
+                {
+                    // Another user read the same highest key and sent first: the highest key has
+                    // reached this one now, and the loop reads it again and sends under the next.
+                    // Any other failure goes on up.
+                    Ado.GAdoRst.Open(Com.gsSQL(" Select Max(CmsKey) As CmsMaxNo from MdoChatMsg "), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                    iRe = (Str.gcGetNullValue(Ado.GAdoRst.Fields["CmsMaxNo"].Value.ToString()) < iCmsKey) ? 0 : 1;
+                    Ado.GAdoRst.Close();
+                    if (iRe == 0) { throw; }
+                    Ado.GobjRecAffected = 0;
+                }
                 Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
 
                 if (Ado.GiRecAffected != 0)
