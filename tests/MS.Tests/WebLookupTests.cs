@@ -11,8 +11,9 @@ namespace MS.Tests
     /// <summary>
     /// The web price look-up (WebBarcodeFrm) and the second chat (MdoChat2Frm) against the local
     /// stand-in of their web pages (stubs/WebLookup), whose chat answer names the test database;
-    /// the first chat (MdoChatFrm) on the main database. The program's settings are pointed at the
-    /// stand-in here, as the program's .config points them.
+    /// the first chat (MdoChatFrm) on the main database; in both, a message sent at the same moment
+    /// as another user's. The program's settings are pointed at the stand-in here, as the program's
+    /// .config points them.
     /// </summary>
     [Collection("Database")]
     public class WebLookupTests : IDisposable
@@ -168,6 +169,47 @@ namespace MS.Tests
             if (Dbc.giIsExistTable("MdoChatLog") == 0) { Dbc.gtCreateMdoChatLog(); }
             if (Dbc.giIsExistTable("MdoChatMsg") == 0) { Dbc.gtCreateMdoChatMsg(); }
             Assert.Equal(Exchanged, Exchange(Mnu.mnuMdoChat_Run, () => new MdoChatFrm(), "MdoChatFrm"));
+        }
+
+        // 을, another program, sends while 갑 sends: both read the same highest key, 을's insert goes
+        // first and commits while 갑's waits on it. 갑's message takes the next key and both show.
+        [Theory]
+        [InlineData("MdoChat2Frm", "MdoChat2Msg")]
+        [InlineData("MdoChatFrm", "MdoChatMsg")]
+        public void AMessageSentAtTheSameMomentAsAnothersTakesTheNextKey(string sForm, string sTable)
+        {
+            if (Dbc.giIsExistTable("MdoChatLog") == 0) { Dbc.gtCreateMdoChatLog(); }
+            if (Dbc.giIsExistTable("MdoChatMsg") == 0) { Dbc.gtCreateMdoChatMsg(); }
+            string[] s = null;
+            Com.GsUserName = "갑";
+            EventHandler h = null;
+            h = (o, e) =>
+            {
+                Form a = Application.OpenForms[sForm];
+                if (a == null || !a.Visible || !Activation.Done(a)) { return; }
+                Application.Idle -= h;
+                Activation.Wait(a);
+                var b = new ADODB.Connection();
+                b.Open("server=127.0.0.1;driver={PostgreSQL Ansi};uid=ms;pwd=ms;database=ms_test;port=5432");
+                object n;
+                b.BeginTrans();
+                b.Execute(" Insert into " + sTable + " Select Coalesce(Max(CmsKey),0)+1, '시험상사', '을', '', '', '먼저 보냄', 0, '20261214', '120000', 0, 0, 0, 0, 0 from " + sTable + " ", out n, 0);
+                new System.Threading.Thread(() => { System.Threading.Thread.Sleep(1500); b.CommitTrans(); }).Start();
+
+                TextBox t = (TextBox)a.GetType().GetField("MdoTextTxt", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(a);
+                t.Focus();
+                t.Text = "안녕하세요";
+                XInput.Key(t, XInput.Return);
+                Activation.Until(() => t.Text == "");
+                AxFPSpread.AxvaSpread g = Grid(a, "vaSpread1");
+                Activation.Until(() => Cell(g, 32, 2) == "안녕하세요");
+                s = new[] { Cell(g, 31, 1), Cell(g, 31, 2), Cell(g, 32, 1), Cell(g, 32, 2) };
+                b.Close();
+                a.Close();
+            };
+            Application.Idle += h;
+            if (sForm == "MdoChatFrm") { Mnu.mnuMdoChat_Run(); } else { Mnu.mnuMdoChat2_Run(); }
+            Assert.Equal(new[] { "시험상사(을)", "먼저 보냄", "시험상사(갑)", "안녕하세요" }, s);
         }
 
         // The company screen keeps a Latin name of up to 50 letters, the chat's log row 30: such a
