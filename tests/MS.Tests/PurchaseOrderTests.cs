@@ -93,6 +93,9 @@ namespace MS.Tests
                 ftType(f, "GdsNo2Txt", iNo2.ToString());
                 ftType(f, "GdsSuTxt", "5");
                 ftType(f, "GdsDanTxt", "1200");
+                // A sale price typed over the goods' own (none here) gives the line's margin.
+                ftType(f, "GdsWDanTxt", "1500");
+                Assert.Equal("1,500", ((TextBox)ftMember(f, "GdsIikTxt")).Text);
                 ((Button)ftMember(f, "GdsEnterBtn")).PerformClick();
                 ((Button)ftMember(f, "MdoWriteBtn")).PerformClick();
                 f.Close();
@@ -103,6 +106,7 @@ namespace MS.Tests
             Assert.Equal(1, Chw.giBalChitRead(1, Com.GsDate, iChtNo));
             Assert.Equal(new object[] { 4, cTrsKey, cGdsKey, 5m, 6000m }, new object[] { Cht.MipChitRead.GiMctIO, Cht.MipChitRead.GcMctTrsKey,
                 Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu, Cht.MipGodsRead[1].GcMcgHab });
+            Assert.Equal(new object[] { 1500m, 1500m }, new object[] { Cht.MipGodsRead[1].GcMcgPDanga, Cht.MipGodsRead[1].GcMcgIik });
         }
 
         // A new order for a new supplier with one line of a new tax-free item, 5 at 1200, not yet saved.
