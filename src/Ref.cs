@@ -103,7 +103,7 @@ namespace MS
                 iK = Ado.GAdoRst.RecordCount;
                 if (iK >= 1)
                 {
-                    es = es + " && ( ";
+                    es = es + " And ( ";
                     ia = 0;
                     while (!(Ado.GAdoRst.EOF))
                     {
@@ -147,7 +147,7 @@ namespace MS
                 iK = Ado.GAdoRst.RecordCount;
                 if (iK >= 1)
                 {
-                    es = es + " && ( ";
+                    es = es + " And ( ";
                     ia = 0;
                     while (!(Ado.GAdoRst.EOF))
                     {
@@ -191,7 +191,7 @@ namespace MS
                 iK = Ado.GAdoRst.RecordCount;
                 if (iK >= 1)
                 {
-                    es = es + " && ( ";
+                    es = es + " And ( ";
                     ia = 0;
                     while (!(Ado.GAdoRst.EOF))
                     {
@@ -235,7 +235,7 @@ namespace MS
                 iK = Ado.GAdoRst.RecordCount;
                 if (iK >= 1)
                 {
-                    es = es + " && ( ";
+                    es = es + " And ( ";
                     ia = 0;
                     while (!(Ado.GAdoRst.EOF))
                     {
@@ -279,7 +279,7 @@ namespace MS
                 iK = Ado.GAdoRst.RecordCount;
                 if (iK >= 1)
                 {
-                    es = es + " && ( ";
+                    es = es + " And ( ";
                     ia = 0;
                     while (!(Ado.GAdoRst.EOF))
                     {
