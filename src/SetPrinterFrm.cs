@@ -183,10 +183,11 @@ namespace MS
 
 		private void PrtSetsBtn_Click(System.Object sender, System.EventArgs e)
 		{
-			// This opens a separate dialog that is not tied to printDocument1, so choices made in
-			// it do not change this document's settings.
+			// The dialog works on printDocument1's settings, so the printer and copies chosen in
+			// it are the ones the next print uses.
 			PrintDialog oDialog = new PrintDialog();
 			oDialog.UseEXDialog = true;
+			oDialog.Document = printDocument1;
 			oDialog.ShowDialog();
 			oDialog.Dispose();
 		}
