@@ -484,9 +484,12 @@ namespace MS
 										vaSpread1.Value = "X";
 									}
 								}
-								else if (iLn > 0)
+								else
 								{
-									ftChitWrite_Write(fsChtDate, iIO, iChitIO, oChitNo, iPrt);
+									if (iLn > 0)
+									{
+										ftChitWrite_Write(fsChtDate, iIO, iChitIO, oChitNo, iPrt);
+									}
 									cTrsKey = cTsKey;
 									iLn = 0;
 									ftChitWrite_Init(cPsnKey, cTrsKey, cBnkKey, cBnk2Key);
