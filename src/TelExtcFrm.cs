@@ -598,8 +598,8 @@ namespace MS
             // DoEvents lets the wait cursor appear before the sort blocks the thread.
             this.Cursor = Cursors.WaitCursor; Application.DoEvents();
 
-            // Keys are column 1 then column 5, both with order code 1. ftMdoSort1Rtn uses the same
-            // two columns in reverse priority.
+            // Keys are column 1 then column 5, both with order code 1. ftMdoSort1Rtn sorts on the
+            // name, column 4, then column 1.
             SortKeyPos[0] = 1; SortKeyOrd[0] = 1;
             SortKeyPos[1] = 5; SortKeyOrd[1] = 1;
             object SortKeys = SortKeyPos;
@@ -618,7 +618,7 @@ namespace MS
 
             this.Cursor = Cursors.WaitCursor; Application.DoEvents();
 
-            SortKeyPos[0] = 5; SortKeyOrd[0] = 1;
+            SortKeyPos[0] = 4; SortKeyOrd[0] = 1;
             SortKeyPos[1] = 1; SortKeyOrd[1] = 1;
             object SortKeys = SortKeyPos;
             object SortOrders = SortKeyOrd;
