@@ -286,6 +286,53 @@ namespace MS.Tests
                 Cht.MipGodsRead[2].GcMcgGdsKey });
         }
 
+        // A customer code scanned ahead of the goods on the work screen is the chit's partner for
+        // the goods below it, in place of the screen's own partner; the code's line stays.
+        [Fact]
+        public void ChitTakesTheCustomerScannedAheadOfItsGoods()
+        {
+            ftBatch(0);
+            Ado.GAdoCon.Execute(" Delete from TrsCode Where TcdKey=5805 Or TcdNo=5805 ", out Ado.GobjRecAffected, 0);
+            Cde.gtTrsCode_Clear(2);
+            Cde.TrsCodeWrite.GcTcdKey = 5805;
+            Cde.TrsCodeWrite.GcTcdNo = 5805;
+            Cde.TrsCodeWrite.GsTcdName = "스캔거래처";
+            Ado.GAdoCon.Execute(Cde.gsTrsCodeInsert(), out Ado.GobjRecAffected, 0);
+            Cde.gtHanSave_Clear(2);
+            Cde.HanSaveWrite.GiHscIDX = 1;
+            Cde.HanSaveWrite.GiHscSave = 1;
+            Cde.HanSaveWrite.GiHscNo = 1;
+            Cde.HanSaveWrite.GsHscBarcode = "5805";
+            Ado.GAdoCon.Execute(Cde.gsHanSaveInsert(), out Ado.GobjRecAffected, 0);
+            ftHanSaveWrite(2, "스캔상품");
+            Com.GsDate = Com.gsGetNowDate8();
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            var t = new Timer { Interval = 300 };
+            t.Tick += ftDialogs;
+            t.Start();
+            try
+            {
+                Mnu.mnuHanWork_Run();
+                Form f = Application.OpenForms["HanWorkFrm"];
+                Activation.Wait(f);
+                var g = (AxFPSpread.AxvaSpread)ftMember(f, "vaSpread1");
+                Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+                XInput.Retype((TextBox)ftMember(f, "MdoPsnNoTxt"), "88000");
+                XInput.Retype((TextBox)ftMember(f, "MdoTrsNoTxt"), "88000");
+                XInput.Click((Button)ftMember(f, "MdoLoadBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 2 && cell(1, 7) == "스캔거래처" && cell(2, 11) == "3"));
+                XInput.Click((Button)ftMember(f, "MdoWriteBtn"));
+                Assert.True(Activation.Until(() => g.MaxRows == 1));
+                Assert.Equal("스캔거래처", cell(1, 7));
+                f.Close();
+            }
+            finally { t.Stop(); }
+            Assert.Equal("", fsOther);
+
+            Assert.Equal(1, Chw.giMipChitRead(1, Com.GsDate, Cht.MipChitWrite.GiMctChtNo));
+            Assert.Equal(new object[] { 5805m, 1069m, 3m }, new object[] { Cht.MipChitRead.GcMctTrsKey, Cht.MipGodsRead[1].GcMcgGdsKey, Cht.MipGodsRead[1].GcMcgSu });
+        }
+
         // On the work screen (HanWorkFrm) a price typed in the line editor is kept with the margin
         // it gives, on the line of 4 at 1,000 of goods bought at 850 and sold at 1,200: the sales
         // side's editor (HanMechEditFrm) keeps a cost price of 700, the purchase side's

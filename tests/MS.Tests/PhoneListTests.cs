@@ -122,6 +122,41 @@ namespace MS.Tests
             f.Close();
         }
 
+        // The name order (이름) lists the numbers by name, the number order (번호) by number.
+        [Fact]
+        public void TheNameOrderSortsTheListByName()
+        {
+            int iKey = 80000 + 2 * (int)(DateTime.Now.Ticks % 4000);
+            string sTag = "sort" + iKey;
+            Ado.GAdoCon.Execute(" Delete from TexList Where TexKey In (" + iKey + ", " + (iKey + 1) + ")", out Ado.GobjRecAffected, 0);
+            foreach (var o in new[] { Tuple.Create(iKey, "하나상사", "02-100-0000"), Tuple.Create(iKey + 1, "가나상사", "02-900-0000") })
+            {
+                Cde.gtTexList_Clear(2);
+                Cde.TexListWrite.GcTexKey = o.Item1;
+                Cde.TexListWrite.GsTexName = o.Item2;
+                Cde.TexListWrite.GsTexTele = o.Item3;
+                Cde.TexListWrite.GsTexBigo = sTag;
+                Assert.True(1 == Cdw.giTexListWrite(Com.cINSERT), Com.GsErrMessage);
+            }
+
+            Com.MDIMain.WindowState = FormWindowState.Maximized;
+            Mnu.mnuTelExtc_Run();
+            Form f = Application.OpenForms["TelExtcFrm"];
+            Activation.Wait(f);
+            var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            var oNumber = (RadioButton)f.Controls.Find("MdoSort0Opt", true)[0];
+            XInput.Click(oNumber);
+            Assert.True(Activation.Until(() => oNumber.Checked));
+            ftType(f, "MdoSeekTxt", sTag, "MdoListBtn");
+            ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
+            Assert.True(Activation.Until(() => g.MaxRows == 2 && cell(1, 4) == "하나상사"));
+            XInput.Click((RadioButton)f.Controls.Find("MdoSort1Opt", true)[0]);
+            Assert.True(Activation.Until(() => cell(1, 4) == "가나상사"));
+            Assert.Equal(new[] { "가나상사", "하나상사" }, new[] { cell(1, 4), cell(2, 4) });
+            f.Close();
+        }
+
         [Fact]
         public void AListedNumberIsDeletedWithTheAuthorizationCode()
         {
