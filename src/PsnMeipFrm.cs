@@ -781,7 +781,7 @@ namespace MS
 
         /// <summary>
         /// Sorts the grid rows by column 1, employee number, then column 4, name, both ascending.
-        /// The range covers every row up to MaxRows.
+        /// The range stops above the last row, so the totals row stays last.
         /// </summary>
         private void ftMdoSort0Rtn()
         {
@@ -795,7 +795,7 @@ namespace MS
             orders[1] = 1;
             object keyArray = keys;
             object orderArray = orders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref keyArray, ref orderArray);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref keyArray, ref orderArray);
             Cursor = Cursors.Default;
             Application.DoEvents();
             ftMdoHomeBtn_Click();
@@ -817,7 +817,7 @@ namespace MS
             orders[1] = 1;
             object keyArray = keys;
             object orderArray = orders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref keyArray, ref orderArray);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref keyArray, ref orderArray);
             Cursor = Cursors.Default;
             Application.DoEvents();
             ftMdoHomeBtn_Click();
@@ -839,7 +839,7 @@ namespace MS
             orders[1] = 1;
             object keyArray = keys;
             object orderArray = orders;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref keyArray, ref orderArray);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref keyArray, ref orderArray);
             Cursor = Cursors.Default;
             Application.DoEvents();
             ftMdoHomeBtn_Click();
