@@ -483,7 +483,7 @@ namespace MS
 
             object oKey = iKey;
             object oOrder = iOrder;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oKey, ref oOrder);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oKey, ref oOrder);
 
             this.Cursor = Cursors.Default; Application.DoEvents();
             ftMdoHomeBtn_Click(); vaSpread1.Focus();
@@ -504,7 +504,7 @@ namespace MS
 
             object oKey = iKey;
             object oOrder = iOrder;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oKey, ref oOrder);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oKey, ref oOrder);
 
             this.Cursor = Cursors.Default; Application.DoEvents();
             ftMdoHomeBtn_Click(); vaSpread1.Focus();
