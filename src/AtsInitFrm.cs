@@ -874,7 +874,7 @@ namespace MS
 			li_De[1] = 1;
 			object oAc = li_Ac;
 			object oDe = li_De;
-			vaSpread2.Sort(1, 1, vaSpread2.MaxCols, vaSpread2.MaxRows, FPSpread.SortByConstants.SortByRow, ref oAc, ref oDe);
+			vaSpread2.Sort(1, 1, vaSpread2.MaxCols, vaSpread2.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oAc, ref oDe);
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
@@ -898,7 +898,7 @@ namespace MS
 			li_De[1] = 1;
 			object oAc = li_Ac;
 			object oDe = li_De;
-			vaSpread2.Sort(1, 1, vaSpread2.MaxCols, vaSpread2.MaxRows, FPSpread.SortByConstants.SortByRow, ref oAc, ref oDe);
+			vaSpread2.Sort(1, 1, vaSpread2.MaxCols, vaSpread2.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oAc, ref oDe);
 
 			this.Cursor = Cursors.Default;
 			Application.DoEvents();
