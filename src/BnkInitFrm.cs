@@ -722,7 +722,7 @@ namespace MS
             iarry1[1] = 1;
             object oKeys = iarry0;
             object oOrders = iarry1;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref oKeys, ref oOrders);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, SortByConstants.SortByRow, ref oKeys, ref oOrders);
             this.Cursor = System.Windows.Forms.Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
             ftMdoHomeBtn_Click();
@@ -745,7 +745,7 @@ namespace MS
             iarry1[2] = 1;
             object oKeys = iarry0;
             object oOrders = iarry1;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref oKeys, ref oOrders);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, SortByConstants.SortByRow, ref oKeys, ref oOrders);
             this.Cursor = System.Windows.Forms.Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
             ftMdoHomeBtn_Click();
@@ -766,7 +766,7 @@ namespace MS
             iarry1[1] = 1;
             object oKeys = iarry0;
             object oOrders = iarry1;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, SortByConstants.SortByRow, ref oKeys, ref oOrders);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, SortByConstants.SortByRow, ref oKeys, ref oOrders);
             this.Cursor = System.Windows.Forms.Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
             ftMdoHomeBtn_Click();
