@@ -1229,9 +1229,9 @@ namespace MS
 				keyOrders[1] = 1;
 				object sortKeys = keyCols;
 				object sortOrder = keyOrders;
-				// All rows up to MaxRows are sorted, including the totals row, by the key columns
-				// set above in ascending order.
-				vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref sortKeys, ref sortOrder);
+				// The rows above the last are sorted, so the totals row stays last, by the key
+				// columns set above in ascending order.
+				vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref sortKeys, ref sortOrder);
 				Cursor = Cursors.Default;
 				Application.DoEvents();
 				ftMdoHomeBtn_Click();
@@ -1255,7 +1255,7 @@ namespace MS
 				keyOrders[2] = 1;
 				object sortKeys = keyCols;
 				object sortOrder = keyOrders;
-				vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref sortKeys, ref sortOrder);
+				vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref sortKeys, ref sortOrder);
 				Cursor = Cursors.Default;
 				Application.DoEvents();
 				ftMdoHomeBtn_Click();
@@ -1278,7 +1278,7 @@ namespace MS
 				keyOrders[1] = 1;
 				object sortKeys = keyCols;
 				object sortOrder = keyOrders;
-				vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref sortKeys, ref sortOrder);
+				vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref sortKeys, ref sortOrder);
 				Cursor = Cursors.Default;
 				Application.DoEvents();
 				ftMdoHomeBtn_Click();
@@ -1749,8 +1749,8 @@ namespace MS
 						return;
 					}
 					GdsCountLbl.Text = Str.gsIStr(rowNo) + "/" + Str.gsIStr(recordCount);
-					// The totals row is appended after the last data row, so sorting over MaxRows
-					// includes it.
+					// The totals row is appended after the last data row, so the sorts, which stop
+					// above MaxRows, leave it last.
 					vaSpread1.MaxRows = vaSpread1.MaxRows + 1;
 					vaSpread1.Row = vaSpread1.MaxRows;
 					for (int i = 1; i <= vaSpread1.MaxCols; i++)
