@@ -1805,7 +1805,7 @@ namespace MS
 
             object oColSeq = iaColSeq;
             object oColSrt = iaColSrt;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oColSeq, ref oColSrt);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oColSeq, ref oColSrt);
 
             this.Cursor = Cursors.Default;
             Application.DoEvents();
@@ -1827,7 +1827,7 @@ namespace MS
 
             object oColSeq = iaColSeq;
             object oColSrt = iaColSrt;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oColSeq, ref oColSrt);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oColSeq, ref oColSrt);
 
             this.Cursor = Cursors.Default;
             Application.DoEvents();
