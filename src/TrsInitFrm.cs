@@ -743,8 +743,8 @@ namespace MS
         }
 
         /// <summary>
-        /// Sorts by number, then by name (column 5). The sort range includes the totals row, so it
-        /// can move from the bottom.
+        /// Sorts by number, then by name (column 5). The sort range stops above the totals row, so it
+        /// stays at the bottom.
         /// </summary>
         private void ftMdoSort0Rtn()
         {
@@ -758,7 +758,7 @@ namespace MS
             SortKeyOrder[1] = 1;
             object oSortKey = SortKey;
             object oSortKeyOrder = SortKeyOrder;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortKey, ref oSortKeyOrder);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oSortKey, ref oSortKeyOrder);
             Cursor = System.Windows.Forms.Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
             ftMdoHomeBtn_Click();
@@ -777,7 +777,7 @@ namespace MS
             SortKeyOrder[1] = 1;
             object oSortKey = SortKey;
             object oSortKeyOrder = SortKeyOrder;
-            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows, FPSpread.SortByConstants.SortByRow, ref oSortKey, ref oSortKeyOrder);
+            vaSpread1.Sort(1, 1, vaSpread1.MaxCols, vaSpread1.MaxRows - 1, FPSpread.SortByConstants.SortByRow, ref oSortKey, ref oSortKeyOrder);
             Cursor = System.Windows.Forms.Cursors.Default;
             System.Windows.Forms.Application.DoEvents();
             ftMdoHomeBtn_Click();
@@ -1660,7 +1660,7 @@ namespace MS
                 }
                 GdsCountLbl.Text = Str.gsIStr(lRow) + "/" + Str.gsIStr(lMaxCnt);
                 // One extra row past the data holds the column sums. It sits inside MaxRows, so
-                // sorting and navigation treat it as an ordinary row.
+                // navigation treats it as an ordinary row; the sorts stop above it.
                 lRow = lRow + 1;
                 vaSpread1.MaxRows = lRow;
                 vaSpread1.Row = lRow;
