@@ -9,7 +9,8 @@ namespace MS.Tests
     /// <summary>
     /// 회계 › 대차 대조표 (AccBlstFrm) on vouchers written by the program's own voucher write, and
     /// 회계 › 회계 전표 등록 › 전표발생 (AccChitFrm, AccChitEditFrm), which turns a day's trade totals
-    /// (TrsMast) into automatic vouchers; both opened through their Mnu launchers.
+    /// (TrsMast) into automatic vouchers; 거래 초기 입력 (AtsInitFrm), whose sub-account sorts keep
+    /// the totals row last; all opened through their Mnu launchers.
     /// </summary>
     [Collection("Database")]
     public class AccountingAutoChitAndBalanceSheetTests : IDisposable
@@ -38,7 +39,7 @@ namespace MS.Tests
                 Ado.GAdoCon.Execute(" Delete from " + sTb + " ", out Ado.GobjRecAffected, 0);
             }
             foreach (int iIDX in new[] { 0, 1 })
-                foreach (string sID in new[] { Idm.GsMnuAccBlstID, Idm.GsMnuAccChitID })
+                foreach (string sID in new[] { Idm.GsMnuAccBlstID, Idm.GsMnuAccChitID, Idm.GsMnuAtsInitID })
                 {
                     Cde.ManageWrite = new Cde.TManage { GiMngIDX = iIDX, GcMngPsnKey = Com.GcPsnKey, GsMngMenuID = sID, GsMngMenuName = "", GiMngAll = 1,
                                                         GsMngWrtID = "", GsMngWrtDate = "", GsMngWrtTime = "", GsMngWrtPsn = "" };
@@ -215,6 +216,38 @@ namespace MS.Tests
             Assert.Equal(1, Acw.giAccChitRead(1, "20261203", iChtNo));
             Assert.Equal(new object[] { 52m, 303m, 5000m },
                 new object[] { Acc.AccChitRead.GcActDrAcc, Acc.AccChitRead.GcActCrAcc, Acc.AccChitRead.GcActDrGum });
+        }
+
+        // A sub-account list ends in a totals row; the name order, which the list also applies
+        // on loading, keeps it last.
+        [Fact]
+        public void TheSubAccountNameOrderKeepsTheTotalsRowLast()
+        {
+            Com.GsUserID = "Admin";
+            ftAccCode(101, "외상매출금", 1, 0);
+            string[] sName = { "하보조", "가보조" };
+            for (int i = 0; i < 2; i++)
+            {
+                Acc.gtAtsCode_Clear(2);
+                Acc.AtsCodeWrite.GcAtsAcc = 101;
+                Acc.AtsCodeWrite.GcAtsNo = 1 + i;
+                Acc.AtsCodeWrite.GsAtsName = sName[i];
+                Assert.Equal(1, Acw.giAtsCodeWrite(Com.cINSERT));
+            }
+            Mnu.mnuAtsInit_Run();
+            Form f = Application.OpenForms["AtsInitFrm"];
+            Activation.Wait(f);
+            ((RadioButton)f.Controls.Find("MdoComp01Opt", true)[0]).PerformClick();
+            ((RadioButton)f.Controls.Find("MdoSort21Opt", true)[0]).Checked = true;
+            ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
+            var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread2", true)[0];
+            Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
+            // The screen's timer follows the account row and lists its sub-accounts.
+            Assert.True(Activation.Until(() => g.MaxRows == 3));
+            Assert.Equal("[[ 합        계 ]]", cell(3, 4));
+            ((RadioButton)f.Controls.Find("MdoSort20Opt", true)[0]).PerformClick();
+            Assert.Equal(new[] { "하보조", "[[ 합        계 ]]" }, new[] { cell(1, 4), cell(3, 4) });
+            f.Close();
         }
     }
 }

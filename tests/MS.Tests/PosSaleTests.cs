@@ -91,6 +91,9 @@ namespace MS.Tests
             Assert.Equal("4,500", cell(g, 1, 28));
             Assert.Equal("1", cell(g, 2, 4));
             Assert.Equal("8801234567893", cell(g, 2, 5));
+            // The amount order keeps the totals row, which has no receipt number, last.
+            ((RadioButton)l.Controls.Find("MdoSort1Opt", true)[0]).PerformClick();
+            Assert.Equal("", cell(g, 3, 1));
 
             g.SetActiveCell(1, 1);
             ((Button)l.Controls.Find("MdoView1Btn", true)[0]).PerformClick();

@@ -6,9 +6,11 @@ using Xunit;
 namespace MS.Tests
 {
     /// <summary>
-    /// The staff lists that end in a totals row (사원 초기 입력, PsnInitFrm; 사원별 매출 조회, PsnMechFrm)
-    /// and the goods opening list beside them (상품 초기 입력, GdsInitFrm), opened from their Mnu
-    /// launchers at the head office, listed for branch 1 and re-sorted with their order options.
+    /// The staff lists that end in a totals row (사원 초기 입력, PsnInitFrm; 사원별 매출 조회, PsnMechFrm;
+    /// 사원별 매입 조회, PsnMeipFrm) and the opening lists beside them (상품 초기 입력, GdsInitFrm;
+    /// 거래 초기 입력, TrsInitFrm; 계정 초기 입력, AccInitFrm; 창고 초기 입력, BnkInitFrm, for a
+    /// warehouse; 상품별 매입 매출, GssMimcFrm), opened from their Mnu launchers at the head office,
+    /// listed for branch 1 and re-sorted with their order options.
     /// </summary>
     [Collection("Database")]
     public class StaffListSortTests : IDisposable
@@ -46,13 +48,30 @@ namespace MS.Tests
         [InlineData("PsnInitFrm", 4)]
         [InlineData("PsnMechFrm", 4)]
         [InlineData("GdsInitFrm", 3)]
+        [InlineData("PsnMeipFrm", 4)]
+        [InlineData("TrsInitFrm", 5)]
+        [InlineData("AccInitFrm", 3)]
+        [InlineData("BnkInitFrm", 3)]
+        [InlineData("GssMimcFrm", 4)]
         public void ANameSortKeepsTheTotalsRowLast(string sForm, int iNameCol)
         {
             Dbc.gtCreatePsnMast_NoEx("2612");
             Dbc.gtCreateExtChit_NoEx("2612");
             Dbc.gtCreateGdsMast_NoEx("2612");
             Dbc.gtCreateBnkMast_NoEx("2612");
+            Dbc.gtCreateTrsMast_NoEx("2612");
+            Dbc.gtCreateAccMast_NoEx("2612");
             Ado.GAdoCon.Execute(" Delete from PsnCode Where PcdNo In (7301,7302)", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from TrsCode Where TcdNo In (7301,7302)", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from AccCode Where AccNo In (731,732)", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from ExtCode Where EcdIO=107 And EcdNo=7301", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from GdsCode Where GcdKey In (2612173011,2612173012) Or GcdNo In (7007301,7007302)", out Ado.GobjRecAffected, 0);
+            Ado.GAdoCon.Execute(" Delete from GdsMast2612 Where GmsGdsKey In (2612173011,2612173012)", out Ado.GobjRecAffected, 0);
+            Cde.gtExtCode_Clear(2);
+            Cde.ExtCodeWrite.GiEcdIO = 107;
+            Cde.ExtCodeWrite.GcEcdNo = 7301;
+            Cde.ExtCodeWrite.GsEcdName = "정렬창고";
+            Assert.Equal(1, Cdw.giExtCodeWrite(1));
             string[] sName = { "하정렬", "가정렬" };
             for (int i = 0; i < 2; i++)
             {
@@ -60,14 +79,46 @@ namespace MS.Tests
                 Cde.PsnCodeWrite.GcPcdNo = 7301 + i;
                 Cde.PsnCodeWrite.GsPcdName = sName[i];
                 Assert.Equal(1, Cdw.giPsnCodeWrite(Com.cINSERT));
+                Cde.gtTrsCode_Clear(2);
+                Cde.TrsCodeWrite.GcTcdNo = 7301 + i;
+                Cde.TrsCodeWrite.GsTcdName = sName[i];
+                Assert.Equal(1, Cdw.giTrsCodeWrite(Com.cINSERT));
+                Acc.gtAccCode_Clear(2);
+                Acc.AccCodeWrite.GcAccNo = 731 + i;
+                Acc.AccCodeWrite.GsAccName = sName[i];
+                Assert.Equal(1, Acw.giAccCodeWrite(Com.cINSERT));
+                Cde.gtGdsCode_Clear(0);
+                Cde.GdsCodeWrite.GcGcdKey = 2612173011m + i;
+                Cde.GdsCodeWrite.GcGcdNo = 7007301 + i;
+                Cde.GdsCodeWrite.GsGcdName = sName[i];
+                Assert.Equal(1, Cdw.giGdsCodeWrite(0, Com.cINSERT));
+                // A purchase of one on the list date, so the goods show in 상품별 매입 매출.
+                Cht.gtGdsMast_Clear(2);
+                Cht.GdsMastWrite.GiGmsIDX = 1;
+                Cht.GdsMastWrite.GsGmsDate = "20261214";
+                Cht.GdsMastWrite.GiGmsDay = 14;
+                Cht.GdsMastWrite.GcGmsGdsKey = 2612173011m + i;
+                Cht.GdsMastWrite.GcGmsMiSu = 1;
+                Assert.Equal(1, Chw.giGdsMastWrite(Com.cINSERT));
             }
 
             if (sForm == "PsnInitFrm") { Mnu.mnuPsnInit_Run(); }
             if (sForm == "PsnMechFrm") { Mnu.mnuPsnMech_Run(); }
             if (sForm == "GdsInitFrm") { Mnu.mnuGdsInit_Run(); }
+            if (sForm == "PsnMeipFrm") { Mnu.mnuPsnMeip_Run(); }
+            if (sForm == "TrsInitFrm") { Mnu.mnuTrsInit_Run(); }
+            if (sForm == "AccInitFrm") { Mnu.mnuAccInit_Run(); }
+            if (sForm == "BnkInitFrm") { Mnu.mnuBnkInit_Run(); }
+            if (sForm == "GssMimcFrm") { Mnu.mnuGssMimc_Run(); }
             Form f = Application.OpenForms[sForm];
             Activation.Wait(f);
             ((RadioButton)f.Controls.Find("MdoComp01Opt", true)[0]).PerformClick();
+            if (sForm == "BnkInitFrm")
+            {
+                f.Controls.Find("MdoBankNoTxt", true)[0].Focus();
+                f.Controls.Find("MdoBankNoTxt", true)[0].Text = "7301";
+                f.Controls.Find("vaSpread1", true)[0].Focus();
+            }
             ((RadioButton)f.Controls.Find("MdoSort0Opt", true)[0]).Checked = true;
             ((Button)f.Controls.Find("MdoListBtn", true)[0]).PerformClick();
             var g = (AxFPSpread.AxvaSpread)f.Controls.Find("vaSpread1", true)[0];
