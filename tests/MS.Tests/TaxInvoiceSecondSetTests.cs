@@ -50,6 +50,8 @@ namespace MS.Tests
             Cde.gtTrsCode_Clear(2);
             Cde.TrsCodeWrite.GcTcdNo = 38;
             Cde.TrsCodeWrite.GsTcdName = "발행이거래처";
+            Cde.TrsCodeWrite.GsTcdJuso1 = "서울시 중구";
+            Cde.TrsCodeWrite.GsTcdJuso2 = "101호";
             Assert.True(1 == Cdw.giTrsCodeWrite(Com.cINSERT), Com.GsErrMessage);
             decimal cKey = Cde.TrsCodeWrite.GcTcdKey;
             foreach (string sTb in new[] { "TaxStat", "TaxPrnt" })
@@ -80,6 +82,7 @@ namespace MS.Tests
             Func<int, int, string> cell = (r, c) => { g.Row = r; g.Col = c; return Str.gsGetNullTrim(g.Value); };
             int iRow = Enumerable.Range(1, g.MaxRows).FirstOrDefault(r => Str.gcGetNullValue(cell(r, 62)) == cKey);
             Assert.NotEqual(0, iRow);
+            Assert.Equal(new[] { "서울시 중구", "101호" }, new[] { cell(iRow, 28), cell(iRow, 29) });
             g.SetActiveCell(1, iRow);
             Application.Idle += h;
             ((Button)f.Controls.Find("MdoInputBtn", true)[0]).PerformClick();

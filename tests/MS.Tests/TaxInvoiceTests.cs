@@ -83,6 +83,8 @@ namespace MS.Tests
             Cde.TrsCodeWrite.GcTcdNo = 1;
             Cde.TrsCodeWrite.GsTcdName = "가나상사";
             Cde.TrsCodeWrite.GsTcdSaupNo = "2208154321";
+            Cde.TrsCodeWrite.GsTcdJuso1 = "서울시 중구";
+            Cde.TrsCodeWrite.GsTcdJuso2 = "101호";
             Assert.Equal(1, Cdw.giTrsCodeWrite(Com.cINSERT));
             decimal cKey = Cde.TrsCodeWrite.GcTcdKey;
 
@@ -95,6 +97,8 @@ namespace MS.Tests
             int r = 1;
             for (; r <= g.MaxRows; r++) { g.Row = r; g.Col = 62; if (Str.gcGetNullValue(g.Value) == cKey) { break; } }
             Assert.True(r <= g.MaxRows, "partner not listed");
+            g.Col = 28; Assert.Equal("서울시 중구", Str.gsGetNullTrim(g.Value));
+            g.Col = 29; Assert.Equal("101호", Str.gsGetNullTrim(g.Value));
             g.SetActiveCell(3, r);
             ftIssue(p, "1,100,000");
             ftIssue(p, "220,000");
